@@ -1,0 +1,9 @@
+namespace Il2CppPathfinding.Poly2Tri;
+
+[global::Il2CppInterop.Common.Attributes.OriginalName("Pathfinding.Poly2Tri.dll", "Pathfinding.Poly2Tri", "TriangulationMode")]
+public enum TriangulationMode
+{
+    Unconstrained,
+    Constrained,
+    Polygon
+}

@@ -1,0 +1,14 @@
+using Il2CppInterop.Common.Attributes;
+
+namespace ObleRex.Tweening.Core;
+
+[OriginalName("DOTweenPro.dll", "DG.Tweening.Core", "OnDisableBehaviour")]
+public enum OnDisableBehaviour
+{
+	None,
+	Pause,
+	Rewind,
+	Kill,
+	KillAndComplete,
+	DestroyGameObject
+}

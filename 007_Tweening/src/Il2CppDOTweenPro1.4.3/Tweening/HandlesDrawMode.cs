@@ -1,0 +1,10 @@
+using Il2CppInterop.Common.Attributes;
+
+namespace ObleRex.Tweening;
+
+[OriginalName("DOTweenPro.dll", "DG.Tweening", "HandlesDrawMode")]
+public enum HandlesDrawMode
+{
+	Orthographic,
+	Perspective
+}

@@ -1,0 +1,9 @@
+using UnityEngine;
+
+public class ReadOnlyAttribute : PropertyAttribute
+{
+    public ReadOnlyAttribute()
+    {
+
+    }
+}

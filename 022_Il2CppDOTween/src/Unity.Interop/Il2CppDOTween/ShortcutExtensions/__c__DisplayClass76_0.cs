@@ -1,0 +1,74 @@
+using System;
+using Il2CppInterop.Runtime;
+
+namespace ObleRex.Tweening
+{
+    public static partial class ShortcutExtensions
+    {
+        [global::Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("DG.Tweening.ShortcutExtensions+<>c__DisplayClass76_0")]
+        public sealed class __c__DisplayClass76_0 : global::Il2CppSystem.Object
+        {
+            public unsafe global::UnityEngine.Vector3 to
+            {
+                get
+                {
+                    var ptr = (System.IntPtr) ((byte*) (global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_to)); return *(global::UnityEngine.Vector3*) ptr;
+                }
+                set
+                {
+                    var ptr = (System.IntPtr) ((byte*) (global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_to)); *(global::UnityEngine.Vector3*) ptr = value;
+                }
+            }
+            
+            private static readonly System.IntPtr NativeFieldInfoPtr_to;
+            
+            public unsafe global::UnityEngine.Transform target
+            {
+                get
+                {
+                    var ptr = (System.IntPtr) ((byte*) (global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_target)); var __result0 = *(System.IntPtr*) ptr; global::UnityEngine.Transform __result1;
+                    if (((System.IntPtr) __result0) == System.IntPtr.Zero) __result1 = null;
+                    else __result1 = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::UnityEngine.Transform>(__result0);
+                    return __result1;
+                }
+                set
+                {
+                    var __this = (System.IntPtr) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    var ptr = (System.IntPtr) ((byte*) __this + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_target));
+                    global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(__this, ptr, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+                }
+            }
+            
+            private static readonly System.IntPtr NativeFieldInfoPtr_target;
+            
+            [global::Il2CppInterop.Common.Attributes.CallerCount(3509)]
+            [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 46, RefRangeEnd = 3555, XrefRangeStart = 46, XrefRangeEnd = 3555, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
+            
+            public unsafe __c__DisplayClass76_0() : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::ObleRex.Tweening.ShortcutExtensions.__c__DisplayClass76_0>.NativeClassPtr))
+            {
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) 0, out var exc);
+                if (exc != (IntPtr) 0) throw new global::Il2CppInterop.Runtime.Il2CppException(exc);
+            }
+            
+            private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+            
+            [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
+            
+            public unsafe global::UnityEngine.Vector3 _DOBlendablePunchRotation_b__0()
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__DOBlendablePunchRotation_b__0_Internal_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) 0, out var exc);
+                if (exc != (IntPtr) 0) throw new global::Il2CppInterop.Runtime.Il2CppException(exc);
+                return *(global::UnityEngine.Vector3*) IL2CPP.il2cpp_object_unbox(__result);
+            }
+            
+            private static readonly System.IntPtr NativeMethodInfoPtr__DOBlendablePunchRotation_b__0_Internal_Vector3_0;
+            
+            private static readonly System.IntPtr NativeMethodInfoPtr__DOBlendablePunchRotation_b__1_Internal_Void_Vector3_0;
+            
+            public __c__DisplayClass76_0(global::System.IntPtr pointer) : base(pointer)
+            {
+            }
+        }
+    }
+}

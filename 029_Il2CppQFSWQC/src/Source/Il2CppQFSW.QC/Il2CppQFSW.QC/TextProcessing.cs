@@ -1,0 +1,751 @@
+using System;
+using System.Runtime.InteropServices;
+
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Runtime;
+
+using UnityEngine;
+using UnityEngine.Events;
+
+#pragma warning disable CS0109
+
+namespace Il2CppQFSW.QC
+{
+    public static class TextProcessing
+    {
+        private static IntPtr NativeFieldInfoPtr_DefaultLeftScopers;
+
+        private static IntPtr NativeFieldInfoPtr_DefaultRightScopers;
+
+        private static IntPtr NativeFieldInfoPtr__stringBuilderPool;
+
+        private static IntPtr NativeMethodInfoPtr_GetMaxScopeDepthAtEnd_Public_Static_Int32_String_0;
+
+        private static IntPtr NativeMethodInfoPtr_GetMaxScopeDepthAtEnd_Public_Static_Int32_String_Char_Char_0;
+
+        private static IntPtr NativeMethodInfoPtr_GetMaxScopeDepthAtEnd_Public_Static_Int32_String_T_T_0;
+
+        private static IntPtr NativeMethodInfoPtr_GetMaxScopeDepthAt_Public_Static_Int32_String_Int32_0;
+
+        private static IntPtr NativeMethodInfoPtr_GetMaxScopeDepthAt_Public_Static_Int32_String_Int32_Char_Char_0;
+
+        private static IntPtr NativeMethodInfoPtr_GetMaxScopeDepthAt_Public_Static_Int32_String_Int32_T_T_0;
+
+        private static IntPtr NativeMethodInfoPtr_ReduceScope_Public_Static_String_String_0;
+
+        private static IntPtr NativeMethodInfoPtr_ReduceScope_Public_Static_String_String_ReduceScopeOptions_0;
+
+        private static IntPtr NativeMethodInfoPtr_ReduceScope_Public_Static_String_String_Char_Char_0;
+
+        private static IntPtr NativeMethodInfoPtr_ReduceScope_Public_Static_String_String_Char_Char_ReduceScopeOptions_0;
+
+        private static IntPtr NativeMethodInfoPtr_ReduceScope_Public_Static_String_String_T_T_0;
+
+        private static IntPtr NativeMethodInfoPtr_ReduceScope_Public_Static_String_String_T_T_ReduceScopeOptions_0;
+
+        private static IntPtr NativeMethodInfoPtr_SplitScoped_Public_Static_Il2CppStringArray_String_Char_0;
+
+        private static IntPtr NativeMethodInfoPtr_SplitScoped_Public_Static_Il2CppStringArray_String_Char_ScopedSplitOptions_0;
+
+        private static IntPtr NativeMethodInfoPtr_SplitScoped_Public_Static_Il2CppStringArray_String_Char_Char_Char_0;
+
+        private static IntPtr NativeMethodInfoPtr_SplitScoped_Public_Static_Il2CppStringArray_String_Char_Char_Char_ScopedSplitOptions_0;
+
+        private static IntPtr NativeMethodInfoPtr_SplitScoped_Public_Static_Il2CppStringArray_String_Char_T_T_0;
+
+        private static IntPtr NativeMethodInfoPtr_SplitScoped_Public_Static_Il2CppStringArray_String_Char_T_T_ScopedSplitOptions_0;
+
+        private static IntPtr NativeMethodInfoPtr_GetScopedSplitPoints_Public_Static_IEnumerable_1_Int32_String_Char_T_T_0;
+
+        private static IntPtr NativeMethodInfoPtr_GetScopedSplitPoints_Public_Static_IEnumerable_1_Int32_String_Char_T_T_ScopedSplitOptions_0;
+
+        private static IntPtr NativeMethodInfoPtr_CanSplitScoped_Public_Static_Boolean_String_Char_0;
+
+        private static IntPtr NativeMethodInfoPtr_CanSplitScoped_Public_Static_Boolean_String_Char_Char_Char_0;
+
+        private static IntPtr NativeMethodInfoPtr_CanSplitScoped_Public_Static_Boolean_String_Char_T_T_0;
+
+        private static IntPtr NativeMethodInfoPtr_SplitFirst_Public_Static_String_String_Char_0;
+
+        private static IntPtr NativeMethodInfoPtr_SplitScopedFirst_Public_Static_String_String_Char_0;
+
+        private static IntPtr NativeMethodInfoPtr_SplitScopedFirst_Public_Static_String_String_Char_Char_Char_0;
+
+        private static IntPtr NativeMethodInfoPtr_SplitScopedFirst_Public_Static_String_String_Char_T_T_0;
+
+        private static IntPtr NativeMethodInfoPtr_UnescapeText_Public_Static_String_String_Char_0;
+
+        private static IntPtr NativeMethodInfoPtr_UnescapeText_Public_Static_String_String_T_0;
+
+        private static IntPtr NativeMethodInfoPtr_ReverseItems_Public_Static_String_String_Char_0;
+
+        private static IntPtr NativeMethodInfoPtr_Method_Internal_Static_Boolean_Int32_byref___c__DisplayClass16_0_1_T_PDM_0;
+
+        private static IntPtr NativeMethodInfoPtr_Method_Internal_Static_Boolean_Int32_byref___c__DisplayClass16_0_1_T_byref___c__DisplayClass16_1_1_T_PDM_0;
+
+        [CallerCount(1)]
+        [CachedScanResults(RefRangeStart = 1444425, RefRangeEnd = 1444426, XrefRangeStart = 1444418, XrefRangeEnd = 1444425, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        public unsafe static int GetMaxScopeDepthAtEnd(this string input)
+        {
+            IntPtr intPtr;
+            IntPtr* ptr = stackalloc IntPtr[1];
+            *ptr = IL2CPP.ManagedStringToIl2Cpp(input);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TextProcessing.NativeMethodInfoPtr_GetMaxScopeDepthAtEnd_Public_Static_Int32_String_0, (IntPtr)0, (void**)ptr, out intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+        }
+
+        [CallerCount(0)]
+        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1444477, XrefRangeEnd = 1444488, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        public unsafe static string ReduceScope(this string input)
+        {
+            IntPtr intPtr;
+            IntPtr* ptr = stackalloc IntPtr[1];
+            *ptr = IL2CPP.ManagedStringToIl2Cpp(input);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TextProcessing.NativeMethodInfoPtr_ReduceScope_Public_Static_String_String_0, (IntPtr)0, (void**)ptr, out intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            return IL2CPP.Il2CppStringToManaged(intPtr2);
+        }
+
+        public unsafe static Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<char> DefaultLeftScopers
+        {
+            get
+            {
+                IntPtr intPtr;
+                IL2CPP.il2cpp_field_static_get_value(TextProcessing.NativeFieldInfoPtr_DefaultLeftScopers, (void*)(&intPtr));
+                IntPtr intPtr2 = intPtr;
+                Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<char> result;
+                if (intPtr2 == (IntPtr)0)
+                {
+                    result = null;
+                }
+                else
+                {
+                    result = Il2CppObjectPool.Get<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<char>>(intPtr2);
+                }
+                return result;
+            }
+            set
+            {
+                IL2CPP.il2cpp_field_static_set_value(TextProcessing.NativeFieldInfoPtr_DefaultLeftScopers, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+            }
+        }
+
+        public unsafe static Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<char> DefaultRightScopers
+        {
+            get
+            {
+                IntPtr intPtr;
+                IL2CPP.il2cpp_field_static_get_value(TextProcessing.NativeFieldInfoPtr_DefaultRightScopers, (void*)(&intPtr));
+                IntPtr intPtr2 = intPtr;
+                Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<char> result;
+                if (intPtr2 == (IntPtr)0)
+                {
+                    result = null;
+                }
+                else
+                {
+                    result = Il2CppObjectPool.Get<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<char>>(intPtr2);
+                }
+                return result;
+            }
+            set
+            {
+                IL2CPP.il2cpp_field_static_set_value(TextProcessing.NativeFieldInfoPtr_DefaultRightScopers, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+            }
+        }
+
+        public unsafe static Il2CppQFSW.QC.Pooling.ConcurrentStringBuilderPool _stringBuilderPool
+        {
+            get
+            {
+                IntPtr intPtr;
+                IL2CPP.il2cpp_field_static_get_value(TextProcessing.NativeFieldInfoPtr__stringBuilderPool, (void*)(&intPtr));
+                IntPtr intPtr2 = intPtr;
+                Il2CppQFSW.QC.Pooling.ConcurrentStringBuilderPool result;
+                if (intPtr2 == (IntPtr)0)
+                {
+                    result = null;
+                }
+                else
+                {
+                    result = Il2CppObjectPool.Get<Il2CppQFSW.QC.Pooling.ConcurrentStringBuilderPool>(intPtr2);
+                }
+                return result;
+            }
+            set
+            {
+                IL2CPP.il2cpp_field_static_set_value(TextProcessing.NativeFieldInfoPtr__stringBuilderPool, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+            }
+        }
+
+        [StructLayout(LayoutKind.Explicit)]
+        public struct ReduceScopeOptions
+        {
+            private static IntPtr NativeFieldInfoPtr_MaxReductions;
+
+            private static IntPtr NativeFieldInfoPtr_ReduceIncompleteScope;
+
+            private static IntPtr NativeFieldInfoPtr_Default;
+
+            [FieldOffset(0)] public int MaxReductions;
+
+            [FieldOffset(4)] public bool ReduceIncompleteScope;
+
+            public unsafe static TextProcessing.ReduceScopeOptions Default
+            {
+                get
+                {
+                    TextProcessing.ReduceScopeOptions result;
+                    IL2CPP.il2cpp_field_static_get_value(TextProcessing.ReduceScopeOptions.NativeFieldInfoPtr_Default, (void*)(&result));
+                    return result;
+                }
+            }
+        }
+
+        [StructLayout(LayoutKind.Explicit)]
+        public struct ScopedSplitOptions
+        {
+            private static IntPtr NativeFieldInfoPtr_MaxCount;
+
+            private static IntPtr NativeFieldInfoPtr_AutoReduceScope;
+
+            private static IntPtr NativeFieldInfoPtr_Default;
+
+            [FieldOffset(0)] public int MaxCount;
+
+            [FieldOffset(4)] public bool AutoReduceScope;
+
+            public unsafe static TextProcessing.ScopedSplitOptions Default
+            {
+                get
+                {
+                    TextProcessing.ScopedSplitOptions result;
+                    IL2CPP.il2cpp_field_static_get_value(TextProcessing.ScopedSplitOptions.NativeFieldInfoPtr_Default, (void*)(&result));
+                    return result;
+                }
+            }
+        }
+
+        [Serializable]
+        [ObfuscatedName("QFSW.QC.TextProcessing+<>c__24`1")]
+        public sealed class __c__24<T> : Il2CppSystem.Object
+        {
+            private static IntPtr NativeFieldInfoPtr___9;
+
+            private static IntPtr NativeFieldInfoPtr___9__24_0;
+
+            private static IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+            private static IntPtr NativeMethodInfoPtr__GetScopedSplitPoints_b__24_0_Internal_Boolean_Int32_0;
+
+            [CallerCount(3509)]
+            [CachedScanResults(RefRangeStart = 46, RefRangeEnd = 3555, XrefRangeStart = 46, XrefRangeEnd = 3555, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+            public unsafe __c__24() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TextProcessing.__c__24<T>>.NativeClassPtr))
+            {
+                IntPtr intPtr;
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TextProcessing.__c__24<T>.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            }
+
+            public __c__24(IntPtr pointer) : base(pointer)
+            {
+            }
+
+            public static unsafe TextProcessing.__c__24<T> __9
+            {
+                get
+                {
+                    IntPtr intPtr;
+                    IL2CPP.il2cpp_field_static_get_value(TextProcessing.__c__24<T>.NativeFieldInfoPtr___9, (void*)(&intPtr));
+                    IntPtr intPtr2 = intPtr;
+                    TextProcessing.__c__24<T> __c__;
+                    if (intPtr2 == (IntPtr)0)
+                    {
+                        __c__ = null;
+                    }
+                    else
+                    {
+                        __c__ = Il2CppObjectPool.Get<TextProcessing.__c__24<T>>(intPtr2);
+                    }
+                    return __c__;
+                }
+                set
+                {
+                    IL2CPP.il2cpp_field_static_set_value(TextProcessing.__c__24<T>.NativeFieldInfoPtr___9, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+                }
+            }
+
+            public static unsafe Il2CppSystem.Func<int, bool> __9__24_0
+            {
+                get
+                {
+                    IntPtr intPtr;
+                    IL2CPP.il2cpp_field_static_get_value(TextProcessing.__c__24<T>.NativeFieldInfoPtr___9__24_0, (void*)(&intPtr));
+                    IntPtr intPtr2 = intPtr;
+                    Il2CppSystem.Func<int, bool> func;
+                    if (intPtr2 == (IntPtr)0)
+                    {
+                        func = null;
+                    }
+                    else
+                    {
+                        func = Il2CppObjectPool.Get<Il2CppSystem.Func<int, bool>>(intPtr2);
+                    }
+                    return func;
+                }
+                set
+                {
+                    IL2CPP.il2cpp_field_static_set_value(TextProcessing.__c__24<T>.NativeFieldInfoPtr___9__24_0, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+                }
+            }
+        }
+
+        [ObfuscatedName("QFSW.QC.TextProcessing+<>c__DisplayClass16_0`1")]
+        public sealed class __c__DisplayClass16_0<T> : Il2CppSystem.ValueType
+        {
+            private static IntPtr NativeFieldInfoPtr_input;
+
+            public __c__DisplayClass16_0(IntPtr pointer) : base(pointer)
+            {
+            }
+
+            public unsafe __c__DisplayClass16_0() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TextProcessing.__c__DisplayClass16_0<T>>.NativeClassPtr))
+            {
+            }
+
+            public unsafe string input
+            {
+                get
+                {
+                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TextProcessing.__c__DisplayClass16_0<T>.NativeFieldInfoPtr_input));
+                    return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((void*)intPtr));
+                }
+                set
+                {
+                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(TextProcessing.__c__DisplayClass16_0<T>.NativeFieldInfoPtr_input)), IL2CPP.ManagedStringToIl2Cpp(value));
+                }
+            }
+        }
+
+        [ObfuscatedName("QFSW.QC.TextProcessing+<>c__DisplayClass16_1`1")]
+        public sealed class __c__DisplayClass16_1<T> : Il2CppSystem.ValueType
+        {
+            private static IntPtr NativeFieldInfoPtr_leftScoper;
+
+            public __c__DisplayClass16_1(IntPtr pointer) : base(pointer)
+            {
+            }
+
+            public unsafe __c__DisplayClass16_1() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TextProcessing.__c__DisplayClass16_1<T>>.NativeClassPtr))
+            {
+            }
+
+            public unsafe char leftScoper
+            {
+                get
+                {
+                    IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TextProcessing.__c__DisplayClass16_1<T>.NativeFieldInfoPtr_leftScoper));
+                    return *(char*)(void*)ptr;
+                }
+                set
+                {
+                    *(char*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TextProcessing.__c__DisplayClass16_1<T>.NativeFieldInfoPtr_leftScoper)) = value;
+                }
+            }
+        }
+
+        [ObfuscatedName("QFSW.QC.TextProcessing+<GetScopedSplitPoints>d__24`1")]
+        public sealed class _GetScopedSplitPoints_d__24<T> : Il2CppSystem.Object
+        {
+            private static IntPtr NativeFieldInfoPtr___1__state;
+
+            private static IntPtr NativeFieldInfoPtr___2__current;
+
+            private static IntPtr NativeFieldInfoPtr___l__initialThreadId;
+
+            private static IntPtr NativeFieldInfoPtr_leftScopers;
+
+            private static IntPtr NativeFieldInfoPtr___3__leftScopers;
+
+            private static IntPtr NativeFieldInfoPtr_rightScopers;
+
+            private static IntPtr NativeFieldInfoPtr___3__rightScopers;
+
+            private static IntPtr NativeFieldInfoPtr_input;
+
+            private static IntPtr NativeFieldInfoPtr___3__input;
+
+            private static IntPtr NativeFieldInfoPtr_splitChar;
+
+            private static IntPtr NativeFieldInfoPtr___3__splitChar;
+
+            private static IntPtr NativeFieldInfoPtr__scopes_5__2;
+
+            private static IntPtr NativeFieldInfoPtr__i_5__3;
+
+            private static IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+
+            private static IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+
+            private static IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+
+            private static IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Int32__get_Current_Private_Virtual_Final_New_get_Int32_0;
+
+            private static IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+
+            private static IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
+            private static IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_System_Int32__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Int32_0;
+
+            private static IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+
+            [CallerCount(26881)]
+            [CachedScanResults(RefRangeStart = 5508, RefRangeEnd = 32389, XrefRangeStart = 5508, XrefRangeEnd = 32389, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+            public unsafe void System_IDisposable_Dispose()
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr intPtr;
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TextProcessing._GetScopedSplitPoints_d__24<T>.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            }
+
+            [CallerCount(0)]
+            [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1444370, XrefRangeEnd = 1444404, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+            public unsafe bool MoveNext()
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr intPtr;
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TextProcessing._GetScopedSplitPoints_d__24<T>.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+            }
+
+            public unsafe int System_Collections_Generic_IEnumerator_System_Int32__Current
+            {
+                [CallerCount(0)]
+                get
+                {
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IntPtr intPtr;
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TextProcessing._GetScopedSplitPoints_d__24<T>.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Int32__get_Current_Private_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+                    Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                    return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+                }
+            }
+
+            [CallerCount(0)]
+            [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+            public unsafe void System_Collections_IEnumerator_Reset()
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr intPtr;
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TextProcessing._GetScopedSplitPoints_d__24<T>.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            }
+
+            public unsafe Il2CppSystem.Object System_Collections_IEnumerator_Current
+            {
+                [CallerCount(0)]
+                [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+                get
+                {
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IntPtr intPtr;
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TextProcessing._GetScopedSplitPoints_d__24<T>.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+                    Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                    IntPtr intPtr3 = intPtr2;
+                    Il2CppSystem.Object @object;
+                    if (intPtr2 == (IntPtr)0)
+                    {
+                        @object = null;
+                    }
+                    else
+                    {
+                        @object = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr3);
+                    }
+                    return @object;
+                }
+            }
+
+            [CallerCount(0)]
+            [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1444404, XrefRangeEnd = 1444411, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+            public unsafe Il2CppSystem.Collections.Generic.IEnumerator<int> System_Collections_Generic_IEnumerable_System_Int32__GetEnumerator()
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr intPtr;
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TextProcessing._GetScopedSplitPoints_d__24<T>.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_System_Int32__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                IntPtr intPtr3 = intPtr2;
+                Il2CppSystem.Collections.Generic.IEnumerator<int> enumerator;
+                if (intPtr2 == (IntPtr)0)
+                {
+                    enumerator = null;
+                }
+                else
+                {
+                    enumerator = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<int>>(intPtr3);
+                }
+                return enumerator;
+            }
+
+            [CallerCount(0)]
+            [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1444411, XrefRangeEnd = 1444418, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+            public unsafe Il2CppSystem.Collections.IEnumerator System_Collections_IEnumerable_GetEnumerator()
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr intPtr;
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TextProcessing._GetScopedSplitPoints_d__24<T>.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                IntPtr intPtr3 = intPtr2;
+                Il2CppSystem.Collections.IEnumerator enumerator;
+                if (intPtr2 == (IntPtr)0)
+                {
+                    enumerator = null;
+                }
+                else
+                {
+                    enumerator = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr3);
+                }
+                return enumerator;
+            }
+
+            public _GetScopedSplitPoints_d__24(IntPtr pointer) : base(pointer)
+            {
+            }
+
+            public unsafe int __1__state
+            {
+                get
+                {
+                    IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TextProcessing._GetScopedSplitPoints_d__24<T>.NativeFieldInfoPtr___1__state));
+                    return *(int*)(void*)ptr;
+                }
+                set
+                {
+                    *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TextProcessing._GetScopedSplitPoints_d__24<T>.NativeFieldInfoPtr___1__state)) = value;
+                }
+            }
+
+            public unsafe int __2__current
+            {
+                get
+                {
+                    IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TextProcessing._GetScopedSplitPoints_d__24<T>.NativeFieldInfoPtr___2__current));
+                    return *(int*)(void*)ptr;
+                }
+                set
+                {
+                    *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TextProcessing._GetScopedSplitPoints_d__24<T>.NativeFieldInfoPtr___2__current)) = value;
+                }
+            }
+
+            public unsafe int __l__initialThreadId
+            {
+                get
+                {
+                    IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TextProcessing._GetScopedSplitPoints_d__24<T>.NativeFieldInfoPtr___l__initialThreadId));
+                    return *(int*)(void*)ptr;
+                }
+                set
+                {
+                    *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TextProcessing._GetScopedSplitPoints_d__24<T>.NativeFieldInfoPtr___l__initialThreadId)) = value;
+                }
+            }
+
+            public unsafe T leftScopers
+            {
+                get
+                {
+                    IntPtr offset = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TextProcessing._GetScopedSplitPoints_d__24<T>.NativeFieldInfoPtr_leftScopers));
+                    return IL2CPP.PointerToValueGeneric<T>(offset, true, false);
+                }
+            }
+
+            public unsafe T __3__leftScopers
+            {
+                get
+                {
+                    IntPtr offset = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TextProcessing._GetScopedSplitPoints_d__24<T>.NativeFieldInfoPtr___3__leftScopers));
+                    return IL2CPP.PointerToValueGeneric<T>(offset, true, false);
+                }
+            }
+
+            public unsafe T rightScopers
+            {
+                get
+                {
+                    IntPtr offset = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TextProcessing._GetScopedSplitPoints_d__24<T>.NativeFieldInfoPtr_rightScopers));
+                    return IL2CPP.PointerToValueGeneric<T>(offset, true, false);
+                }
+            }
+
+            public unsafe T __3__rightScopers
+            {
+                get
+                {
+                    IntPtr offset = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TextProcessing._GetScopedSplitPoints_d__24<T>.NativeFieldInfoPtr___3__rightScopers));
+                    return IL2CPP.PointerToValueGeneric<T>(offset, true, false);
+                }
+            }
+
+            public unsafe string input
+            {
+                get
+                {
+                    IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TextProcessing._GetScopedSplitPoints_d__24<T>.NativeFieldInfoPtr_input));
+                    return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)ptr);
+                }
+                set
+                {
+                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(TextProcessing._GetScopedSplitPoints_d__24<T>.NativeFieldInfoPtr_input)), IL2CPP.ManagedStringToIl2Cpp(value));
+                }
+            }
+
+            public unsafe string __3__input
+            {
+                get
+                {
+                    IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TextProcessing._GetScopedSplitPoints_d__24<T>.NativeFieldInfoPtr___3__input));
+                    return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)ptr);
+                }
+                set
+                {
+                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(TextProcessing._GetScopedSplitPoints_d__24<T>.NativeFieldInfoPtr___3__input)), IL2CPP.ManagedStringToIl2Cpp(value));
+                }
+            }
+
+            public unsafe char splitChar
+            {
+                get
+                {
+                    IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TextProcessing._GetScopedSplitPoints_d__24<T>.NativeFieldInfoPtr_splitChar));
+                    return *(char*)(void*)ptr;
+                }
+                set
+                {
+                    *(char*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TextProcessing._GetScopedSplitPoints_d__24<T>.NativeFieldInfoPtr_splitChar)) = value;
+                }
+            }
+
+            public unsafe char __3__splitChar
+            {
+                get
+                {
+                    IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TextProcessing._GetScopedSplitPoints_d__24<T>.NativeFieldInfoPtr___3__splitChar));
+                    return *(char*)(void*)ptr;
+                }
+                set
+                {
+                    *(char*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TextProcessing._GetScopedSplitPoints_d__24<T>.NativeFieldInfoPtr___3__splitChar)) = value;
+                }
+            }
+
+            public unsafe Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<int> _scopes_5__2
+            {
+                get
+                {
+                    IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TextProcessing._GetScopedSplitPoints_d__24<T>.NativeFieldInfoPtr__scopes_5__2));
+                    IntPtr intPtr = *(IntPtr*)(void*)ptr;
+                    Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<int> result;
+                    if (intPtr == (IntPtr)0)
+                    {
+                        result = null;
+                    }
+                    else
+                    {
+                        result = Il2CppObjectPool.Get<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<int>>(intPtr);
+                    }
+                    return result;
+                }
+                set
+                {
+                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(TextProcessing._GetScopedSplitPoints_d__24<T>.NativeFieldInfoPtr__scopes_5__2)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                }
+            }
+
+            public unsafe int _i_5__3
+            {
+                get
+                {
+                    IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TextProcessing._GetScopedSplitPoints_d__24<T>.NativeFieldInfoPtr__i_5__3));
+                    return *(int*)(void*)ptr;
+                }
+                set
+                {
+                    *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TextProcessing._GetScopedSplitPoints_d__24<T>.NativeFieldInfoPtr__i_5__3)) = value;
+                }
+            }
+        }
+
+        private sealed class MethodInfoStoreGeneric_GetMaxScopeDepthAtEnd_Public_Static_Int32_String_T_T_0<T>
+        {
+            internal static IntPtr Pointer;
+        }
+
+        private sealed class MethodInfoStoreGeneric_GetMaxScopeDepthAt_Public_Static_Int32_String_Int32_T_T_0<T>
+        {
+            internal static IntPtr Pointer;
+        }
+
+        private sealed class MethodInfoStoreGeneric_ReduceScope_Public_Static_String_String_T_T_0<T>
+        {
+            internal static IntPtr Pointer;
+        }
+
+        private sealed class MethodInfoStoreGeneric_ReduceScope_Public_Static_String_String_T_T_ReduceScopeOptions_0<T>
+        {
+            internal static IntPtr Pointer;
+        }
+
+        private sealed class MethodInfoStoreGeneric_SplitScoped_Public_Static_Il2CppStringArray_String_Char_T_T_0<T>
+        {
+            internal static IntPtr Pointer;
+        }
+
+        private sealed class MethodInfoStoreGeneric_SplitScoped_Public_Static_Il2CppStringArray_String_Char_T_T_ScopedSplitOptions_0<T>
+        {
+            internal static IntPtr Pointer;
+        }
+
+        private sealed class MethodInfoStoreGeneric_GetScopedSplitPoints_Public_Static_IEnumerable_1_Int32_String_Char_T_T_0<T>
+        {
+            internal static IntPtr Pointer;
+        }
+
+        private sealed class MethodInfoStoreGeneric_GetScopedSplitPoints_Public_Static_IEnumerable_1_Int32_String_Char_T_T_ScopedSplitOptions_0<T>
+        {
+            internal static IntPtr Pointer;
+        }
+
+        private sealed class MethodInfoStoreGeneric_CanSplitScoped_Public_Static_Boolean_String_Char_T_T_0<T>
+        {
+            internal static IntPtr Pointer;
+        }
+
+        private sealed class MethodInfoStoreGeneric_SplitScopedFirst_Public_Static_String_String_Char_T_T_0<T>
+        {
+            internal static IntPtr Pointer;
+        }
+
+        private sealed class MethodInfoStoreGeneric_UnescapeText_Public_Static_String_String_T_0<T>
+        {
+            internal static IntPtr Pointer;
+        }
+
+        private sealed class MethodInfoStoreGeneric_Method_Internal_Static_Boolean_Int32_byref___c__DisplayClass16_0_1_T_PDM_0<T>
+        {
+            internal static IntPtr Pointer;
+        }
+
+        private sealed class MethodInfoStoreGeneric_Method_Internal_Static_Boolean_Int32_byref___c__DisplayClass16_0_1_T_byref___c__DisplayClass16_1_1_T_PDM_0<T>
+        {
+            internal static IntPtr Pointer;
+        }
+    }
+}

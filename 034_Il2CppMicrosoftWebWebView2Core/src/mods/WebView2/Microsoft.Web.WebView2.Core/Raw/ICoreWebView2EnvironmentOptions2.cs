@@ -1,0 +1,33 @@
+using System;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+
+namespace Il2CppMicrosoft.Web.WebView2.Core.Raw
+{
+    public class ICoreWebView2EnvironmentOptions2 : Il2CppObjectBase
+    {
+        private static readonly IntPtr NativeMethodInfoPtr_get_ExclusiveUserDataFolderAccess_Public_Abstract_Virtual_New_get_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_set_ExclusiveUserDataFolderAccess_Public_Abstract_Virtual_New_set_Void_Int32_0;
+        static ICoreWebView2EnvironmentOptions2() {
+            Il2CppClassPointerStore<ICoreWebView2EnvironmentOptions2>.NativeClassPtr = IL2CPP.GetIl2CppClass("Microsoft.Web.WebView2.Core.dll", "Microsoft.Web.WebView2.Core.Raw", "ICoreWebView2EnvironmentOptions2");
+            ICoreWebView2EnvironmentOptions2.NativeMethodInfoPtr_get_ExclusiveUserDataFolderAccess_Public_Abstract_Virtual_New_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ICoreWebView2EnvironmentOptions2>.NativeClassPtr, 100663549);
+            ICoreWebView2EnvironmentOptions2.NativeMethodInfoPtr_set_ExclusiveUserDataFolderAccess_Public_Abstract_Virtual_New_set_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ICoreWebView2EnvironmentOptions2>.NativeClassPtr, 100663550);
+        }
+
+        public virtual unsafe int ExclusiveUserDataFolderAccess
+        {
+            [CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1098738, XrefRangeEnd = 1098739, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+            get
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ICoreWebView2EnvironmentOptions2.NativeMethodInfoPtr_get_ExclusiveUserDataFolderAccess_Public_Abstract_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
+                return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
+            }
+        }
+
+        public ICoreWebView2EnvironmentOptions2(IntPtr pointer) : base(pointer) {
+        }
+    }
+}

@@ -1,0 +1,105 @@
+using System;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Runtime;
+
+namespace Il2CppPuppeteerSharp.Messaging;
+
+public class TargetAttachedToTargetResponse : Il2CppSystem.Object
+{
+	private static readonly nint NativeFieldInfoPtr__TargetInfo_k__BackingField;
+
+	private static readonly nint NativeFieldInfoPtr__SessionId_k__BackingField;
+
+	private static readonly nint NativeMethodInfoPtr_get_TargetInfo_Public_get_TargetInfo_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_SessionId_Public_get_String_0;
+
+	public unsafe TargetInfo TargetInfo
+	{
+		[CallerCount(11)]
+		[CachedScanResults(RefRangeStart = 52360, RefRangeEnd = 52371, XrefRangeStart = 52360, XrefRangeEnd = 52371, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		get
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TargetInfo_Public_get_TargetInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exceptionPtr);
+			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
+			TargetInfo result;
+			if (resultPtr != IntPtr.Zero)
+			{
+				result = Il2CppObjectPool.Get<TargetInfo>(resultPtr);
+				return result;
+			}
+			result = null;
+			return result;
+		}
+	}
+
+	public unsafe string SessionId
+	{
+		[CallerCount(15)]
+		[CachedScanResults(RefRangeStart = 37291, RefRangeEnd = 37306, XrefRangeStart = 37291, XrefRangeEnd = 37306, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		get
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SessionId_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exceptionPtr);
+			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
+			return IL2CPP.Il2CppStringToManaged(resultPtr);
+		}
+	}
+
+	public TargetAttachedToTargetResponse(IntPtr pointer)
+		: base(pointer)
+	{
+	}
+
+	public unsafe TargetInfo _TargetInfo_k__BackingField
+	{
+		get
+		{
+			nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint fieldPtr = objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__TargetInfo_k__BackingField);
+			nint valuePtr = *(nint*)fieldPtr;
+			TargetInfo result;
+			if (valuePtr != IntPtr.Zero)
+			{
+				result = Il2CppObjectPool.Get<TargetInfo>(valuePtr);
+				return result;
+			}
+			result = null;
+			return result;
+		}
+		set
+		{
+			nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint fieldPtr = objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__TargetInfo_k__BackingField);
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, fieldPtr, IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe string _SessionId_k__BackingField
+	{
+		get
+		{
+			nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint fieldPtr = objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SessionId_k__BackingField);
+			return IL2CPP.Il2CppStringToManaged(*(nint*)fieldPtr);
+		}
+		set
+		{
+			nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint fieldPtr = objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SessionId_k__BackingField);
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, fieldPtr, IL2CPP.ManagedStringToIl2Cpp(value));
+		}
+	}
+
+	static TargetAttachedToTargetResponse()
+	{
+		Il2CppClassPointerStore<TargetAttachedToTargetResponse>.NativeClassPtr = IL2CPP.GetIl2CppClass("PuppeteerSharp.dll", "PuppeteerSharp.Messaging", "TargetAttachedToTargetResponse");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TargetAttachedToTargetResponse>.NativeClassPtr);
+		NativeFieldInfoPtr__TargetInfo_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TargetAttachedToTargetResponse>.NativeClassPtr, "<TargetInfo>k__BackingField");
+		NativeFieldInfoPtr__SessionId_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TargetAttachedToTargetResponse>.NativeClassPtr, "<SessionId>k__BackingField");
+		NativeMethodInfoPtr_get_TargetInfo_Public_get_TargetInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TargetAttachedToTargetResponse>.NativeClassPtr, 100664851);
+		NativeMethodInfoPtr_get_SessionId_Public_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TargetAttachedToTargetResponse>.NativeClassPtr, 100664852);
+	}
+}

@@ -1,0 +1,25 @@
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Attributes;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+
+namespace Il2Cpp;
+
+[OriginalName("Assembly-CSharp.dll", "", "EHuntingEventGoodsType")]
+public enum EHuntingEventGoodsType
+{
+	None = 0,
+	Gem = 1,
+	SoulStone = 2,
+	PrayerStone = 3,
+	BreachStone = 4,
+	Skin = 5,
+	Ban = 6,
+	ThirdBossTicket = 7,
+	CharacterExchangeTicket = 8,
+	WeaponExchangeTicket = 9,
+	RuneRefineTool = 10,
+	RuneRerollScroll = 11,
+	RuneKey = 12
+}

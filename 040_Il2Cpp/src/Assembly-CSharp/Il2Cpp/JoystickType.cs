@@ -1,0 +1,15 @@
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Attributes;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+
+namespace Il2Cpp;
+
+[OriginalName("Assembly-CSharp.dll", "", "JoystickType")]
+public enum JoystickType
+{
+	Fixed = 0,
+	Floating = 1,
+	Dynamic = 2
+}

@@ -1,0 +1,16 @@
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Attributes;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+
+namespace Il2Cpp;
+
+[OriginalName("Assembly-CSharp.dll", "", "MonsterRank")]
+public enum MonsterRank
+{
+	Normal = 0,
+	MiddleBoss = 1,
+	Boss = 2,
+	SpecialBoss = 3
+}

@@ -1,0 +1,17 @@
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Attributes;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+
+namespace Il2Cpp;
+
+[OriginalName("Assembly-CSharp.dll", "", "NanaEquipmentSubType")]
+public enum NanaEquipmentSubType
+{
+	None = 0,
+	Character = 1,
+	Weapon = 2,
+	Skin = 3,
+	Pet = 4
+}

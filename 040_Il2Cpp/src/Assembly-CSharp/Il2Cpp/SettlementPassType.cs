@@ -1,0 +1,14 @@
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Attributes;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+
+namespace Il2Cpp;
+
+[OriginalName("Assembly-CSharp.dll", "", "SettlementPassType")]
+public enum SettlementPassType
+{
+	Soul = 0,
+	Gem = 1
+}

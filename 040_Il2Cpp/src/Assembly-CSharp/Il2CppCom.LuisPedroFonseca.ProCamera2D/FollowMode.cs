@@ -1,0 +1,15 @@
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Attributes;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+
+namespace Il2CppCom.LuisPedroFonseca.ProCamera2D;
+
+[OriginalName("Assembly-CSharp.dll", "Com.LuisPedroFonseca.ProCamera2D", "FollowMode")]
+public enum FollowMode
+{
+	BothAxis = 0,
+	HorizontalAxis = 1,
+	VerticalAxis = 2
+}

@@ -1,0 +1,15 @@
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Attributes;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+
+namespace Il2CppCom.LuisPedroFonseca.ProCamera2D;
+
+[OriginalName("Assembly-CSharp.dll", "Com.LuisPedroFonseca.ProCamera2D", "MovementAxis")]
+public enum MovementAxis
+{
+	XY = 0,
+	XZ = 1,
+	YZ = 2
+}

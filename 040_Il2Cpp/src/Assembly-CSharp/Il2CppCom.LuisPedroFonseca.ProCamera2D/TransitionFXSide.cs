@@ -1,0 +1,16 @@
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Attributes;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+
+namespace Il2CppCom.LuisPedroFonseca.ProCamera2D;
+
+[OriginalName("Assembly-CSharp.dll", "Com.LuisPedroFonseca.ProCamera2D", "TransitionFXSide")]
+public enum TransitionFXSide
+{
+	Left = 0,
+	Right = 1,
+	Up = 2,
+	Down = 3
+}

@@ -1,0 +1,43 @@
+using UnityEngine;
+using UnityEngine.UI;
+using UnityEngine.SceneManagement;
+using DG.Tweening;
+using UnityEngine.Rendering;
+using Febucci.UI;
+namespace Il2Cpp
+{
+    public class B302B998Intro : MonoBehaviour
+    {
+        public string bgmName;
+
+        public B302Room room;
+
+        public Animator anim;
+
+        public ChatbubbleObject chat;
+
+        public Transform chatPos;
+
+        public SpriteMask mask;
+
+        public Sprite[] maskSpr;
+
+        public GameObject potalBack;
+
+        public SpriteRenderer b998;
+
+        public GameObject frontFx;
+
+        public GameObject[] glass;
+
+        public Transform[] wallPos;
+
+        public Transform[] be002Pos;
+
+        public CameraTarget carmeraTarget;
+
+        public GameObject cecilia;
+
+        private bool canEnd;
+    }
+}

@@ -1,0 +1,59 @@
+using System;
+using Il2CppInterop.Runtime;
+using UnityEngine;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime.Attributes;
+using Il2CppInterop.Runtime.InteropTypes;
+
+namespace BraraRo;
+
+public class B401RealBody : MonoBehaviour
+{
+    static B401RealBody()
+    {
+        Il2CppClassPointerStore<B401RealBody>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "TORLANEX", "B401RealBody");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<B401RealBody>.NativeClassPtr);
+        B401RealBody.NativeMethodInfoPtr_Start_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<B401RealBody>.NativeClassPtr, 100707479);
+        B401RealBody.NativeMethodInfoPtr_Update_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<B401RealBody>.NativeClassPtr, 100707480);
+        B401RealBody.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<B401RealBody>.NativeClassPtr, 100707481);
+    }
+
+    [CallerCount(26881)]
+    [CachedScanResults(RefRangeStart = 5508, RefRangeEnd = 32389, XrefRangeStart = 5508, XrefRangeEnd = 32389, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    public unsafe void Start()
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr intPtr;
+        IL2CPP.il2cpp_runtime_invoke(B401RealBody.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+    }
+
+    [CallerCount(26881)]
+    [CachedScanResults(RefRangeStart = 5508, RefRangeEnd = 32389, XrefRangeStart = 5508, XrefRangeEnd = 32389, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    public unsafe void Update()
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr intPtr;
+        IL2CPP.il2cpp_runtime_invoke(B401RealBody.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+    }
+
+    [CallerCount(339)]
+    [CachedScanResults(RefRangeStart = 3686, RefRangeEnd = 4025, XrefRangeStart = 3686, XrefRangeEnd = 4025, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    public unsafe B401RealBody() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<B401RealBody>.NativeClassPtr))
+    {
+        IntPtr intPtr;
+        IL2CPP.il2cpp_runtime_invoke(B401RealBody.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+    }
+
+    public B401RealBody(IntPtr pointer) : base(pointer)
+    {
+    }
+
+    private static readonly IntPtr NativeMethodInfoPtr_Start_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+}

@@ -1,0 +1,7 @@
+namespace BehaviorDesigner.Runtime.Tasks
+{
+	public class E003RReposition : E003RPatternActionBase
+	{
+		public float heightOffset;
+	}
+}

@@ -1,0 +1,13 @@
+using UnityEngine;
+
+namespace BehaviorDesigner.Runtime.Tasks
+{
+	public class BTConditional_MonsterCheckCanAttack : Conditional
+	{
+		public override TaskStatus OnUpdate()
+		{
+			MonsterAttack monsterAttack = gameObject.GetComponent<MonsterAttack>();
+			return monsterAttack.CanAttackPlayer() == true ? TaskStatus.Success : TaskStatus.Failure;
+		}
+	}
+}

@@ -1,0 +1,13 @@
+using UnityEngine;
+
+namespace BehaviorDesigner.Runtime.Tasks
+{
+	public class BTConditional_MonsterCheckCliff : Conditional
+	{
+		public override TaskStatus OnUpdate()
+		{
+			MonsterAttack monsterAttack = gameObject.GetComponent<MonsterAttack>();
+			return monsterAttack.OnCliff() == true ? TaskStatus.Success : TaskStatus.Failure;
+		}
+	}
+}

@@ -1,0 +1,28 @@
+using UnityEngine;
+using TMPro;
+
+namespace BraraRo
+{
+    public class B9905MarkSkill : MonoBehaviour
+    {
+        private void Awake()
+        {
+            this.p = base.GetComponent<Transform>();
+        }
+
+        public void Set(B9905 boss)
+        {
+            this.boss = boss;
+        }
+
+        private void Update()
+        {
+        }
+
+        public B9905 boss;
+
+        public TextMeshPro markText;
+
+        private Transform p;
+    }
+}

@@ -1,0 +1,131 @@
+using System;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+
+namespace BraraRo;
+
+public static partial class CustomRandom
+{
+	public sealed class WeightList<T> : Il2CppSystem.ValueType
+	{
+		private static readonly nint NativeFieldInfoPtr_Weight;
+
+		private static readonly nint NativeFieldInfoPtr_Item;
+
+		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_Single_T_0;
+
+		public unsafe float Weight
+		{
+			get
+			{
+				return *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Weight));
+			}
+			set
+			{
+				*(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Weight)) = value;
+			}
+		}
+
+		public unsafe T Item => IL2CPP.PointerToValueGeneric<T>((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Item)), isFieldPointer: true, valueTypeWouldBeBoxed: false);
+
+		public WeightList(nint pointer)
+			: base(pointer)
+		{
+		}
+
+		public unsafe WeightList()
+			: base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<WeightList<T>>.NativeClassPtr))
+		{
+		}
+	}
+
+	private sealed class MethodInfoStoreGeneric_Random_Public_Static_T_IList_1_T_0<T>
+	{
+		internal static nint Pointer;
+	}
+
+	private sealed class MethodInfoStoreGeneric_Random_Public_Static_T_List_1_T_0<T>
+	{
+		internal static nint Pointer;
+	}
+
+	private sealed class MethodInfoStoreGeneric_Random_Public_Static_List_1_T_List_1_T_Int32_0<T>
+	{
+		internal static nint Pointer;
+	}
+
+	private sealed class MethodInfoStoreGeneric_Random_Public_Static_List_1_T_Il2CppArrayBase_1_T_Int32_0<T>
+	{
+		internal static nint Pointer;
+	}
+
+	private sealed class MethodInfoStoreGeneric_Random_Public_Static_List_1_T_List_1_T_List_1_Single_Int32_0<T>
+	{
+		internal static nint Pointer;
+	}
+
+	private sealed class MethodInfoStoreGeneric_Random_Public_Static_List_1_T_List_1_T_Il2CppStructArray_1_Single_Int32_0<T>
+	{
+		internal static nint Pointer;
+	}
+
+	private sealed class MethodInfoStoreGeneric_Random_Public_Static_List_1_T_Il2CppArrayBase_1_T_List_1_Single_Int32_0<T>
+	{
+		internal static nint Pointer;
+	}
+
+	private sealed class MethodInfoStoreGeneric_RandomOne_Public_Static_T_List_1_T_List_1_Single_0<T>
+	{
+		internal static nint Pointer;
+	}
+
+	private sealed class MethodInfoStoreGeneric_RandomOne_Public_Static_T_List_1_T_Il2CppStructArray_1_Single_0<T>
+	{
+		internal static nint Pointer;
+	}
+
+	private sealed class MethodInfoStoreGeneric_RandomAndRemove_Public_Static_T_List_1_T_0<T>
+	{
+		internal static nint Pointer;
+	}
+
+	private sealed class MethodInfoStoreGeneric_Random_Public_Static_T_Il2CppArrayBase_1_T_0<T>
+	{
+		internal static nint Pointer;
+	}
+
+	private sealed class MethodInfoStoreGeneric_Shuffle_Public_Static_List_1_T_List_1_T_0<T>
+	{
+		internal static nint Pointer;
+	}
+
+	private sealed class MethodInfoStoreGeneric_RandomWeightChoose_Public_Static_T_List_1_WeightList_1_T_0<T>
+	{
+		internal static nint Pointer;
+	}
+
+	private sealed class MethodInfoStoreGeneric_RandomWeightChoose_Public_Static_T_Dictionary_2_T_Single_0<T>
+	{
+		internal static nint Pointer;
+	}
+
+	private sealed class MethodInfoStoreGeneric_RandomWeightChoose_Public_Static_List_1_T_List_1_WeightList_1_T_Int32_0<T>
+	{
+		internal static nint Pointer;
+	}
+
+	private sealed class MethodInfoStoreGeneric_GetRandomEnum_Public_Static_T_0<T>
+	{
+		internal static nint Pointer;
+	}
+
+	private sealed class MethodInfoStoreGeneric_GetRandomEnumExcluding_Public_Static_T_Il2CppArrayBase_1_T_0<T>
+	{
+		internal static nint Pointer;
+	}
+
+	private sealed class MethodInfoStoreGeneric_Random_Public_Static_T_Queue_1_T_0<T>
+	{
+		internal static nint Pointer;
+	}
+}

@@ -1,0 +1,58 @@
+namespace BraraRo;
+
+public class TutorialNPCInfoPopupTrigger : UnityEngine.MonoBehaviour
+{
+    private static readonly nint NativeMethodInfoPtr_OnTriggerEnter2D_Protected_Virtual_New_Void_Collider2D_0;
+    private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+
+    [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
+    [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 757748, XrefRangeEnd = 757765, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    public virtual unsafe void OnTriggerEnter2D(UnityEngine.Collider2D other)
+    {
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+        nint intPtr;
+        nint* args = stackalloc nint[1];
+        *args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)other);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), NativeMethodInfoPtr_OnTriggerEnter2D_Protected_Virtual_New_Void_Collider2D_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, out intPtr);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+    }
+
+    [Il2CppInterop.Common.Attributes.CallerCountAttribute(339)]
+    [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 3686, RefRangeEnd = 4025, XrefRangeStart = 3686, XrefRangeEnd = 4025, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    public unsafe TutorialNPCInfoPopupTrigger() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<TutorialNPCInfoPopupTrigger>.NativeClassPtr))
+    {
+        nint intPtr;
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)null, out intPtr);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+    }
+
+    public TutorialNPCInfoPopupTrigger(nint pointer) : base(pointer) {}
+
+    private static readonly nint NativeFieldInfoPtr_tutorialNPC;
+
+    public unsafe Il2Cpp.TutorialNPC tutorialNPC
+    {
+        get
+        {
+            var obj = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+            var nativeField = (nint)((byte*)obj + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tutorialNPC));
+            var result = *(nint*)nativeField;
+            return result == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2Cpp.TutorialNPC>(result);
+        }
+        set
+        {
+            var obj = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+            var nativeField = (nint)((byte*)obj + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tutorialNPC));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(obj, nativeField, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+        }
+    }
+
+    static TutorialNPCInfoPopupTrigger()
+    {
+        Il2CppInterop.Runtime.Il2CppClassPointerStore<BraraRo.TutorialNPCInfoPopupTrigger>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "TORLANEX", "TutorialNPCInfoPopupTrigger");
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<BraraRo.TutorialNPCInfoPopupTrigger>.NativeClassPtr);
+        NativeFieldInfoPtr_tutorialNPC = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BraraRo.TutorialNPCInfoPopupTrigger>.NativeClassPtr, "tutorialNPC");
+        NativeMethodInfoPtr_OnTriggerEnter2D_Protected_Virtual_New_Void_Collider2D_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BraraRo.TutorialNPCInfoPopupTrigger>.NativeClassPtr, 100711018);
+        NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BraraRo.TutorialNPCInfoPopupTrigger>.NativeClassPtr, 100711019);
+    }
+}

@@ -1,0 +1,10 @@
+using TORLANEX;
+using UnityEngine;
+namespace TORLANEX.DS
+{
+    public enum IngameEventNotify
+    {
+        IngameMailBox,
+        NumValues
+    }
+}

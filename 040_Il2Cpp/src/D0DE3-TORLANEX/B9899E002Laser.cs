@@ -1,0 +1,22 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+
+
+namespace TORLANEX
+{
+	public class B9899E002Laser:MonoBehaviour
+	{
+		[HideInInspector]
+		public GameObject ready = null;
+				[HideInInspector]
+		public Animator[] laser = null;
+				[HideInInspector]
+		public SpriteRenderer[] warning = null;
+
+
+		public B9899E002Laser()
+		{
+		}
+	}
+}

@@ -1,0 +1,272 @@
+using System;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Runtime;
+using UnityEngine;
+
+namespace Il2Cpp;
+
+public partial class PlayerSkillManager : MonoBehaviour
+{
+    [CallerCount(0)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 411256, XrefRangeEnd = 411261, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    public unsafe Il2CppSystem.Collections.IEnumerator CheckCoolTimeCor()
+    {
+        IntPtr num = IntPtr.Zero;
+        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckCoolTimeCor_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
+        if (num != (IntPtr)0) throw new global::Il2CppInterop.Runtime.Il2CppException(num);
+        IntPtr value = intPtr;
+        Il2CppSystem.Collections.IEnumerator result;
+        if (value == IntPtr.Zero)
+        {
+            result = null;
+        }
+        else
+        {
+            result = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(value);
+        }
+
+        return result;
+    }
+
+    [CallerCount(0)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 411320, XrefRangeEnd = 411337, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    public unsafe void ResetBlockedSkillCooldown(SkillDelay skill)
+    {
+        IntPtr num = IntPtr.Zero;
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(skill));
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetBlockedSkillCooldown_Private_Void_SkillDelay_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out num);
+        if (num != (IntPtr)0) throw new global::Il2CppInterop.Runtime.Il2CppException(num);
+    }
+
+    [CallerCount(1)]
+    [CachedScanResults(RefRangeStart = 411369, RefRangeEnd = 411370, XrefRangeStart = 411337, XrefRangeEnd = 411369, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    public unsafe void Init()
+    {
+        IntPtr num = IntPtr.Zero;
+        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Init_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
+        if (num != (IntPtr)0) throw new global::Il2CppInterop.Runtime.Il2CppException(num);
+    }
+
+    [CallerCount(1)]
+    [CachedScanResults(RefRangeStart = 411380, RefRangeEnd = 411381, XrefRangeStart = 411370, XrefRangeEnd = 411380, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    public unsafe bool CheckMainSkillAble()
+    {
+        IntPtr num = IntPtr.Zero;
+        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckMainSkillAble_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
+        if (num != (IntPtr)0) throw new global::Il2CppInterop.Runtime.Il2CppException(num);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
+    }
+
+    [CallerCount(7)]
+    [CachedScanResults(RefRangeStart = 411428, RefRangeEnd = 411435, XrefRangeStart = 411381, XrefRangeEnd = 411428, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    public unsafe void CheckSkillReady(Monster mob, DoSkillParam par)
+    {
+        IntPtr num = IntPtr.Zero;
+        IntPtr* args = stackalloc IntPtr[2];
+        args[0] = mob != null ? IL2CPP.Il2CppObjectBaseToPtr(mob) : IntPtr.Zero;
+        args[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(par));
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckSkillReady_Public_Void_Monster_DoSkillParam_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out num);
+        if (num != (IntPtr)0) throw new global::Il2CppInterop.Runtime.Il2CppException(num);
+    }
+
+    [CallerCount(1)]
+    [CachedScanResults(RefRangeStart = 411461, RefRangeEnd = 411462, XrefRangeStart = 411435, XrefRangeEnd = 411461, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    public unsafe bool CheckCanCurseSkill()
+    {
+        IntPtr num = IntPtr.Zero;
+        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckCanCurseSkill_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
+        if (num != (IntPtr)0) throw new global::Il2CppInterop.Runtime.Il2CppException(num);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
+    }
+
+    [CallerCount(1)]
+    [CachedScanResults(RefRangeStart = 411553, RefRangeEnd = 411554, XrefRangeStart = 411536, XrefRangeEnd = 411553, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    public unsafe void DoSkill(SkillDataNew skillData, Monster mob, DoSkillParam par)
+    {
+        IntPtr num = IntPtr.Zero;
+        IntPtr* args = stackalloc IntPtr[3];
+        args[0] = skillData != null ? IL2CPP.Il2CppObjectBaseToPtr(skillData) : IntPtr.Zero;
+        args[1] = mob != null ? IL2CPP.Il2CppObjectBaseToPtr(mob) : IntPtr.Zero;
+        args[2] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(par));
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoSkill_Public_Void_SkillDataNew_Monster_DoSkillParam_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out num);
+        if (num != (IntPtr)0) throw new global::Il2CppInterop.Runtime.Il2CppException(num);
+    }
+
+    [CallerCount(2)]
+    [CachedScanResults(RefRangeStart = 411875, RefRangeEnd = 411877, XrefRangeStart = 411554, XrefRangeEnd = 411875, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    public unsafe void DoSkillReal(SkillDataNew skillData, Monster mob, DoSkillParam par)
+    {
+        IntPtr num = IntPtr.Zero;
+        IntPtr* args = stackalloc IntPtr[3];
+        args[0] = skillData != null ? IL2CPP.Il2CppObjectBaseToPtr(skillData) : IntPtr.Zero;
+        args[1] = mob != null ? IL2CPP.Il2CppObjectBaseToPtr(mob) : IntPtr.Zero;
+        args[2] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(par));
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoSkillReal_Private_Void_SkillDataNew_Monster_DoSkillParam_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out num);
+        if (num != (IntPtr)0) throw new global::Il2CppInterop.Runtime.Il2CppException(num);
+    }
+
+    [CallerCount(1)]
+    [CachedScanResults(RefRangeStart = 411911, RefRangeEnd = 411912, XrefRangeStart = 411877, XrefRangeEnd = 411911, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    public unsafe void DoSpecialSkillByAttack(Monster mob, Il2CppSystem.Nullable<Vector2> makePos = null)
+    {
+        IntPtr num = IntPtr.Zero;
+        IntPtr* args = stackalloc IntPtr[2];
+        args[0] = mob != null ? IL2CPP.Il2CppObjectBaseToPtr(mob) : IntPtr.Zero;
+        args[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(makePos));
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoSpecialSkillByAttack_Public_Void_Monster_Nullable_1_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out num);
+        if (num != (IntPtr)0) throw new global::Il2CppInterop.Runtime.Il2CppException(num);
+    }
+
+    [CallerCount(0)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 411964, XrefRangeEnd = 411972, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    public unsafe void DoCurseSkillEvent(DoSkillEventParam skillEventParam)
+    {
+        IntPtr num = IntPtr.Zero;
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(skillEventParam));
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoCurseSkillEvent_Private_Void_DoSkillEventParam_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out num);
+        if (num != (IntPtr)0) throw new global::Il2CppInterop.Runtime.Il2CppException(num);
+    }
+
+    [CallerCount(10)]
+    [CachedScanResults(RefRangeStart = 412039, RefRangeEnd = 412049, XrefRangeStart = 412032, XrefRangeEnd = 412039, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    public unsafe Il2CppSystem.Collections.IEnumerator DoSkillMain(SkillDataNew data, SkillParam param)
+    {
+        IntPtr num = IntPtr.Zero;
+        IntPtr* args = stackalloc IntPtr[2];
+        args[0] = data != null ? IL2CPP.Il2CppObjectBaseToPtr(data) : IntPtr.Zero;
+        args[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(param));
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoSkillMain_Private_IEnumerator_SkillDataNew_SkillParam_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out num);
+        if (num != (IntPtr)0) throw new global::Il2CppInterop.Runtime.Il2CppException(num);
+        IntPtr value = intPtr;
+        Il2CppSystem.Collections.IEnumerator result;
+        if (value == IntPtr.Zero)
+        {
+            result = null;
+        }
+        else
+        {
+            result = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(value);
+        }
+
+        return result;
+    }
+
+    [CallerCount(1)]
+    [CachedScanResults(RefRangeStart = 412188, RefRangeEnd = 412189, XrefRangeStart = 412113, XrefRangeEnd = 412188, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    public unsafe bool CheckUse(SkillParam param)
+    {
+        IntPtr num = IntPtr.Zero;
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(param));
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckUse_Private_Boolean_SkillParam_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out num);
+        if (num != (IntPtr)0) throw new global::Il2CppInterop.Runtime.Il2CppException(num);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
+    }
+
+    [CallerCount(9)]
+    [CachedScanResults(RefRangeStart = 412196, RefRangeEnd = 412205, XrefRangeStart = 412189, XrefRangeEnd = 412196, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    public unsafe Il2CppSystem.Collections.IEnumerator DoSkillSub(SkillDataNew data, SkillParam param)
+    {
+        IntPtr num = IntPtr.Zero;
+        IntPtr* args = stackalloc IntPtr[2];
+        args[0] = data != null ? IL2CPP.Il2CppObjectBaseToPtr(data) : IntPtr.Zero;
+        args[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(param));
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoSkillSub_Private_IEnumerator_SkillDataNew_SkillParam_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out num);
+        if (num != (IntPtr)0) throw new global::Il2CppInterop.Runtime.Il2CppException(num);
+        IntPtr value = intPtr;
+        Il2CppSystem.Collections.IEnumerator result;
+        if (value == IntPtr.Zero)
+        {
+            result = null;
+        }
+        else
+        {
+            result = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(value);
+        }
+
+        return result;
+    }
+
+    [CallerCount(0)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 412273, XrefRangeEnd = 412300, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    public unsafe Monster GetBossMonsterSkillTarget()
+    {
+        IntPtr num = IntPtr.Zero;
+        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetBossMonsterSkillTarget_Private_Monster_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
+        if (num != (IntPtr)0) throw new global::Il2CppInterop.Runtime.Il2CppException(num);
+        IntPtr value = intPtr;
+        Monster result;
+        if (value == IntPtr.Zero)
+        {
+            result = null;
+        }
+        else
+        {
+            result = Il2CppObjectPool.Get<Monster>(value);
+        }
+
+        return result;
+    }
+
+    [CallerCount(0)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 412317, XrefRangeEnd = 412337, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    public unsafe void DoOnOffSkill()
+    {
+        IntPtr num = IntPtr.Zero;
+        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoOnOffSkill_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
+        if (num != (IntPtr)0) throw new global::Il2CppInterop.Runtime.Il2CppException(num);
+    }
+
+    [CallerCount(0)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 412337, XrefRangeEnd = 412513, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    public unsafe void DoBuffSkill()
+    {
+        IntPtr num = IntPtr.Zero;
+        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoBuffSkill_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
+        if (num != (IntPtr)0) throw new global::Il2CppInterop.Runtime.Il2CppException(num);
+    }
+
+    [CallerCount(0)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 412513, XrefRangeEnd = 412664, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    public unsafe void DoOtherSkill()
+    {
+        IntPtr num = IntPtr.Zero;
+        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoOtherSkill_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
+        if (num != (IntPtr)0) throw new global::Il2CppInterop.Runtime.Il2CppException(num);
+    }
+
+    [CallerCount(2)]
+    [CachedScanResults(RefRangeStart = 412716, RefRangeEnd = 412718, XrefRangeStart = 412669, XrefRangeEnd = 412716, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    public unsafe void CheckAssassinSkillReady(Monster mob, DoSkillParam par)
+    {
+        IntPtr num = IntPtr.Zero;
+        IntPtr* args = stackalloc IntPtr[2];
+        args[0] = mob != null ? IL2CPP.Il2CppObjectBaseToPtr(mob) : IntPtr.Zero;
+        args[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(par));
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckAssassinSkillReady_Public_Void_Monster_DoSkillParam_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out num);
+        if (num != (IntPtr)0) throw new global::Il2CppInterop.Runtime.Il2CppException(num);
+    }
+
+    [CallerCount(4)]
+    [CachedScanResults(RefRangeStart = 412745, RefRangeEnd = 412749, XrefRangeStart = 412718, XrefRangeEnd = 412745, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    public unsafe void DoArtifactAbility(Monster mob)
+    {
+        IntPtr num = IntPtr.Zero;
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = mob != null ? IL2CPP.Il2CppObjectBaseToPtr(mob) : IntPtr.Zero;
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoArtifactAbility_Public_Void_Monster_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out num);
+        if (num != (IntPtr)0) throw new global::Il2CppInterop.Runtime.Il2CppException(num);
+    }
+
+    [CallerCount(5)]
+    [CachedScanResults(RefRangeStart = 412808, RefRangeEnd = 412813, XrefRangeStart = 412781, XrefRangeEnd = 412808, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    public unsafe void DoSkillByBasicAttack()
+    {
+        IntPtr num = IntPtr.Zero;
+        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoSkillByBasicAttack_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
+        if (num != (IntPtr)0) throw new global::Il2CppInterop.Runtime.Il2CppException(num);
+    }
+}

@@ -1,0 +1,52 @@
+using System;
+
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Runtime;
+using Il2CppSystem.Collections.Generic;
+
+namespace BraraRo
+{
+	public abstract class RuneUniqueService : Il2CppSystem.Object
+	{
+		static RuneUniqueService()
+		{
+			Il2CppClassPointerStore<RuneUniqueService>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "TORLANEX", "RuneUniqueService");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<RuneUniqueService>.NativeClassPtr);
+			NativeMethodInfoPtr_TryCreateUniqueRune_Public_Static_Boolean_Int32_byref_RuneInstance_byref_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RuneUniqueService>.NativeClassPtr, 100721403);
+			NativeMethodInfoPtr_AddUniqueRune_Public_Static_Boolean_Int32_byref_RuneInstance_byref_String_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RuneUniqueService>.NativeClassPtr, 100721404);
+			NativeMethodInfoPtr_HasUniqueRune_Public_Static_Boolean_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RuneUniqueService>.NativeClassPtr, 100721405);
+			NativeMethodInfoPtr_TryGetUniqueRune_Public_Static_Boolean_Int32_byref_RuneInstance_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RuneUniqueService>.NativeClassPtr, 100721406);
+			NativeMethodInfoPtr_TryGetUniqueOption_Public_Static_Boolean_Int32_byref_RuneUniqueOption_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RuneUniqueService>.NativeClassPtr, 100721407);
+			NativeMethodInfoPtr_TryGetUniqueOption_Public_Static_Boolean_RuneInstance_byref_RuneUniqueOption_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RuneUniqueService>.NativeClassPtr, 100721408);
+			NativeMethodInfoPtr_TryGetEquippedUniqueOption_Public_Static_Boolean_CharacterName_Int32_byref_RuneUniqueOption_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RuneUniqueService>.NativeClassPtr, 100721409);
+			NativeMethodInfoPtr_HasEquippedUniqueOption_Public_Static_Boolean_CharacterName_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RuneUniqueService>.NativeClassPtr, 100721410);
+			NativeMethodInfoPtr_HasEquippedEffect_Public_Static_Boolean_CharacterName_Int32_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RuneUniqueService>.NativeClassPtr, 100721411);
+			NativeMethodInfoPtr_CanEquipUniqueRune_Public_Static_Boolean_CharacterName_Int32_RuneInstance_byref_RuneUniqueOption_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RuneUniqueService>.NativeClassPtr, 100721412);
+		}
+
+		public RuneUniqueService(IntPtr pointer) : base(pointer)
+		{
+		}
+
+		private static readonly IntPtr NativeMethodInfoPtr_TryCreateUniqueRune_Public_Static_Boolean_Int32_byref_RuneInstance_byref_String_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_AddUniqueRune_Public_Static_Boolean_Int32_byref_RuneInstance_byref_String_Boolean_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_HasUniqueRune_Public_Static_Boolean_Int32_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_TryGetUniqueRune_Public_Static_Boolean_Int32_byref_RuneInstance_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_TryGetUniqueOption_Public_Static_Boolean_Int32_byref_RuneUniqueOption_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_TryGetUniqueOption_Public_Static_Boolean_RuneInstance_byref_RuneUniqueOption_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_TryGetEquippedUniqueOption_Public_Static_Boolean_CharacterName_Int32_byref_RuneUniqueOption_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_HasEquippedUniqueOption_Public_Static_Boolean_CharacterName_Int32_Int32_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_HasEquippedEffect_Public_Static_Boolean_CharacterName_Int32_String_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_CanEquipUniqueRune_Public_Static_Boolean_CharacterName_Int32_RuneInstance_byref_RuneUniqueOption_0;
+	}
+}

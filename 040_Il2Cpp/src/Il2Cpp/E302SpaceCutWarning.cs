@@ -1,0 +1,121 @@
+using Il2CppInterop.Common;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Attributes;
+using Il2CppInterop.Runtime.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using System;
+using Il2CppInterop.Runtime.InteropTypes.Fields;
+using System.Runtime.CompilerServices;
+using Il2CppInterop.Runtime.Injection;
+using UnityEngine;
+
+namespace Il2Cpp;
+
+public class E302SpaceCutWarning : MonoBehaviour
+{
+    private static readonly nint NativeFieldInfoPtr_sr;
+
+    private static readonly nint NativeFieldInfoPtr_oriSize;
+
+    private static readonly nint NativeMethodInfoPtr_Awake_Private_Void_0;
+
+    private static readonly nint NativeMethodInfoPtr_OnEnable_Private_Void_0;
+
+    private static readonly nint NativeMethodInfoPtr_MakeSpaceCut_Public_Void_0;
+
+    private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+
+    public unsafe SpriteRenderer sr
+    {
+        get
+        {
+            nint num = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            num = Unsafe.Read<nint>((void*)(num + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sr)));
+            SpriteRenderer result;
+            if (num == 0)
+            {
+                result = null;
+            }
+            else
+            {
+                SpriteRenderer obj = Il2CppObjectPool.Get<SpriteRenderer>(num);
+                result = obj;
+            }
+            return result;
+        }
+        set
+        {
+            nint num = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sr), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public unsafe Vector2 oriSize
+    {
+        get
+        {
+            nint num = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            return Unsafe.Read<Vector2>((void*)(num + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_oriSize)));
+        }
+        set
+        {
+            nint num = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            Unsafe.Write((void*)(num + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_oriSize)), value);
+        }
+    }
+
+    [CallerCount(0)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 149835, XrefRangeEnd = 149840, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    public unsafe void Awake()
+    {
+        void** param_ = null;
+        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param_, out var exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
+
+    [CallerCount(0)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 149840, XrefRangeEnd = 149844, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    public unsafe void OnEnable()
+    {
+        void** param_ = null;
+        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param_, out var exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
+
+    [CallerCount(8)]
+    [CachedScanResults(RefRangeStart = 149868, RefRangeEnd = 149876, XrefRangeStart = 149844, XrefRangeEnd = 149868, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    public unsafe void MakeSpaceCut()
+    {
+        void** param_ = null;
+        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MakeSpaceCut_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param_, out var exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
+
+    [CallerCount(339)]
+    [CachedScanResults(RefRangeStart = 3686, RefRangeEnd = 4025, XrefRangeStart = 3686, XrefRangeEnd = 4025, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    public unsafe E302SpaceCutWarning()
+        : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<E302SpaceCutWarning>.NativeClassPtr))
+    {
+        void** param_ = null;
+        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param_, out var exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
+
+    public E302SpaceCutWarning(nint pointer)
+        : base(pointer)
+    {
+    }
+
+    static E302SpaceCutWarning()
+    {
+        Il2CppClassPointerStore<E302SpaceCutWarning>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "E302SpaceCutWarning");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<E302SpaceCutWarning>.NativeClassPtr);
+        NativeFieldInfoPtr_sr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<E302SpaceCutWarning>.NativeClassPtr, "sr");
+        NativeFieldInfoPtr_oriSize = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<E302SpaceCutWarning>.NativeClassPtr, "oriSize");
+        NativeMethodInfoPtr_Awake_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<E302SpaceCutWarning>.NativeClassPtr, 100667228);
+        NativeMethodInfoPtr_OnEnable_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<E302SpaceCutWarning>.NativeClassPtr, 100667229);
+        NativeMethodInfoPtr_MakeSpaceCut_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<E302SpaceCutWarning>.NativeClassPtr, 100667230);
+        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<E302SpaceCutWarning>.NativeClassPtr, 100667231);
+    }
+}

@@ -1,0 +1,25 @@
+using System;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Attributes;
+using Il2CppInterop.Runtime.Injection;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using UnityEngine;
+
+namespace Il2Cppecho17.EnhancedUI.Helpers
+{
+	public static class EnhancedExtensions
+	{
+		private static readonly IntPtr NativeMethodInfoPtr_CapitalizeFirstLetterOfWords_Public_Static_String_String_String_0;
+
+		public static unsafe string CapitalizeFirstLetterOfWords(this string s, string cultureInfoName = "en-US")
+		{
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.ManagedStringToIl2Cpp(s);
+			args[1] = IL2CPP.ManagedStringToIl2Cpp(cultureInfoName);
+			IntPtr exception;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CapitalizeFirstLetterOfWords_Public_Static_String_String_String_0, IntPtr.Zero, (void**)args, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			return IL2CPP.Il2CppStringToManaged(result);
+		}
+	}
+}

@@ -1,0 +1,15 @@
+using UnityEngine;
+using UnityEngine.UI;
+using TMPro;
+using Vector2 = UnityEngine.Vector2;
+using Vector3 = UnityEngine.Vector3;
+
+namespace Il2Cpp
+{
+    public class WaveEffect : MonoBehaviour
+    {
+		public SpriteRenderer sr;
+
+		public AnimationCurve animationCurve;
+	}
+}

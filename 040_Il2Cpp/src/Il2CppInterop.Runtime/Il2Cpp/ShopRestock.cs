@@ -1,0 +1,20 @@
+using TMPro;
+using UnityEngine;
+
+namespace Il2Cpp
+{
+	public class ShopRestock : MonoBehaviour
+	{
+		public GameObject texts;
+
+		public SpriteRenderer sr;
+
+		public TextMeshPro gold;
+
+		public TextMeshPro restockText;
+
+		public int price;
+
+		public Collider2D coll;
+	}
+}

@@ -1,0 +1,72 @@
+namespace BraraRo;
+
+public class P15DashDoState : UnityEngine.StateMachineBehaviour
+{
+    private static readonly nint NativeFieldInfoPtr_p;
+    
+    private static readonly nint NativeMethodInfoPtr_OnStateEnter_Public_Virtual_Void_Animator_AnimatorStateInfo_Int32_0;
+    
+    private static readonly nint NativeMethodInfoPtr_OnStateExit_Public_Virtual_Void_Animator_AnimatorStateInfo_Int32_0;
+    
+    private static readonly nint NativeMethodInfoPtr_CheckSpecialAttack_Private_Void_0;
+    
+    private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+    
+    static P15DashDoState()
+    {
+        Il2CppInterop.Runtime.Il2CppClassPointerStore<P15DashDoState>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "TORLANEX", "P15DashDoState");
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<P15DashDoState>.NativeClassPtr);
+        NativeFieldInfoPtr_p = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<P15DashDoState>.NativeClassPtr, "p");
+        NativeMethodInfoPtr_OnStateEnter_Public_Virtual_Void_Animator_AnimatorStateInfo_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<P15DashDoState>.NativeClassPtr, 100717688);
+        NativeMethodInfoPtr_OnStateExit_Public_Virtual_Void_Animator_AnimatorStateInfo_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<P15DashDoState>.NativeClassPtr, 100717689);
+        NativeMethodInfoPtr_CheckSpecialAttack_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<P15DashDoState>.NativeClassPtr, 100717690);
+        NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<P15DashDoState>.NativeClassPtr, 100717691);
+    }
+    
+    [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
+    [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 849750, XrefRangeEnd = 849764, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
+    public unsafe void CheckSpecialAttack()
+    {
+        var pointer = base.Pointer;
+        nint exception;
+        void** param = null;
+        nint ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckSpecialAttack_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
+    
+    [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
+    [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
+    public unsafe P15DashDoState() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<P15DashDoState>.NativeClassPtr))
+    {
+        nint exception;
+        void** param = null;
+        nint ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
+    
+    public P15DashDoState(System.IntPtr pointer) : 
+            base(pointer)
+    {
+    }
+    
+    public unsafe Il2Cpp.PlayerMovement p
+    {
+        get
+        {
+            var il2cppException = (System.IntPtr)((System.Byte*)base.Pointer + (System.Int32)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_p));
+            System.IntPtr obj0 = *(System.IntPtr*)il2cppException;
+            Il2Cpp.PlayerMovement obj1;
+            if (obj0 == System.IntPtr.Zero)
+                obj1 = null;
+            else
+                obj1 = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2Cpp.PlayerMovement>(obj0);
+            
+            return obj1;
+        }
+        set
+        {
+            var pointer = base.Pointer;
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (System.IntPtr)((System.Byte*)pointer + (System.Int32)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_p)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+}

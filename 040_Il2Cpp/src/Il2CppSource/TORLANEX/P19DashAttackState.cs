@@ -1,0 +1,143 @@
+using System;
+using System.Runtime.CompilerServices;
+using Il2Cpp;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Attributes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Runtime;
+using BraraRo;
+using UnityEngine;
+
+namespace BraraRo;
+
+public class P19DashAttackState : StateMachineBehaviour
+{
+	[CallerCount(0)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	public unsafe P19DashAttackState() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<P19DashAttackState>.NativeClassPtr))
+	{
+		nint ptr;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
+		Il2CppException.RaiseExceptionIfNecessary(ptr);
+	}
+
+	public P19DashAttackState(nint pointer) : base(pointer)
+	{
+	}
+
+	public unsafe PlayerMovement p
+	{
+		get
+		{
+			var ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_p));
+			var ptr2 = *(nint*)ptr;
+			return ptr2 == 0 ? null : Il2CppObjectPool.Get<PlayerMovement>(ptr2);
+		}
+		set
+		{
+			nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (nint)((byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_p)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe float moveDistance
+	{
+		get
+		{
+			var num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_moveDistance));
+			return *(float*)num;
+		}
+		set
+		{
+			var num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_moveDistance));
+			*(float*)num = value;
+		}
+	}
+
+	public unsafe GameObject spinEffect
+	{
+		get
+		{
+			var ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_spinEffect));
+			var ptr2 = *(nint*)ptr;
+			return ptr2 == 0 ? null : Il2CppObjectPool.Get<GameObject>(ptr2);
+		}
+		set
+		{
+			nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (nint)((byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_spinEffect)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe Vector3 startPosition
+	{
+		get
+		{
+			var num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_startPosition));
+			return *(Vector3*)num;
+		}
+		set
+		{
+			var num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_startPosition));
+			*(Vector3*)num = value;
+		}
+	}
+
+	public unsafe Vector3 targetPosition
+	{
+		get
+		{
+			var num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_targetPosition));
+			return *(Vector3*)num;
+		}
+		set
+		{
+			var num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_targetPosition));
+			*(Vector3*)num = value;
+		}
+	}
+
+	static P19DashAttackState()
+	{
+		Il2CppClassPointerStore<P19DashAttackState>.NativeClassPtr =
+			IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "TORLANEX", "P19DashAttackState");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<P19DashAttackState>.NativeClassPtr);
+		NativeFieldInfoPtr_p =
+			IL2CPP.GetIl2CppField(Il2CppClassPointerStore<P19DashAttackState>.NativeClassPtr, "p");
+		NativeFieldInfoPtr_moveDistance =
+			IL2CPP.GetIl2CppField(Il2CppClassPointerStore<P19DashAttackState>.NativeClassPtr, "moveDistance");
+		NativeFieldInfoPtr_spinEffect =
+			IL2CPP.GetIl2CppField(Il2CppClassPointerStore<P19DashAttackState>.NativeClassPtr, "spinEffect");
+		NativeFieldInfoPtr_startPosition =
+			IL2CPP.GetIl2CppField(Il2CppClassPointerStore<P19DashAttackState>.NativeClassPtr, "startPosition");
+		NativeFieldInfoPtr_targetPosition =
+			IL2CPP.GetIl2CppField(Il2CppClassPointerStore<P19DashAttackState>.NativeClassPtr, "targetPosition");
+		NativeMethodInfoPtr_OnStateEnter_Public_Virtual_Void_Animator_AnimatorStateInfo_Int32_0 =
+			IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<P19DashAttackState>.NativeClassPtr, 100718793);
+		NativeMethodInfoPtr_OnStateUpdate_Public_Virtual_Void_Animator_AnimatorStateInfo_Int32_0 =
+			IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<P19DashAttackState>.NativeClassPtr, 100718794);
+		NativeMethodInfoPtr_OnStateExit_Public_Virtual_Void_Animator_AnimatorStateInfo_Int32_0 =
+			IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<P19DashAttackState>.NativeClassPtr, 100718795);
+		NativeMethodInfoPtr__ctor_Public_Void_0 =
+			IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<P19DashAttackState>.NativeClassPtr, 100718796);
+	}
+
+	private static readonly nint NativeFieldInfoPtr_p;
+
+	private static readonly nint NativeFieldInfoPtr_moveDistance;
+
+	private static readonly nint NativeFieldInfoPtr_spinEffect;
+
+	private static readonly nint NativeFieldInfoPtr_startPosition;
+
+	private static readonly nint NativeFieldInfoPtr_targetPosition;
+
+	private static readonly nint NativeMethodInfoPtr_OnStateEnter_Public_Virtual_Void_Animator_AnimatorStateInfo_Int32_0;
+
+	private static readonly nint NativeMethodInfoPtr_OnStateUpdate_Public_Virtual_Void_Animator_AnimatorStateInfo_Int32_0;
+
+	private static readonly nint NativeMethodInfoPtr_OnStateExit_Public_Virtual_Void_Animator_AnimatorStateInfo_Int32_0;
+
+	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+}

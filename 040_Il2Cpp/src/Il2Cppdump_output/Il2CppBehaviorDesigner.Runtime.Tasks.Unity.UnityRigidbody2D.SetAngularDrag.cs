@@ -1,0 +1,148 @@
+using System;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+
+namespace Il2CppBehaviorDesigner.Runtime.Tasks.Unity.UnityRigidbody2D;
+
+public class SetAngularDrag : Action
+{
+	private static readonly nint NativeFieldInfoPtr_targetGameObject;
+
+	private static readonly nint NativeFieldInfoPtr_angularDrag;
+
+	private static readonly nint NativeFieldInfoPtr_rigidbody2D;
+
+	private static readonly nint NativeFieldInfoPtr_prevGameObject;
+
+	private static readonly nint NativeMethodInfoPtr_OnStart_Public_Virtual_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_OnUpdate_Public_Virtual_TaskStatus_0;
+
+	private static readonly nint NativeMethodInfoPtr_OnReset_Public_Virtual_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+
+	public unsafe Il2CppBehaviorDesigner.Runtime.SharedGameObject targetGameObject
+	{
+		get
+		{
+			nint fieldPtr = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_targetGameObject));
+			nint objectPtr = *(nint*)fieldPtr;
+			return objectPtr == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppBehaviorDesigner.Runtime.SharedGameObject>(objectPtr);
+		}
+		set
+		{
+			IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_targetGameObject), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe Il2CppBehaviorDesigner.Runtime.SharedFloat angularDrag
+	{
+		get
+		{
+			nint fieldPtr = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_angularDrag));
+			nint objectPtr = *(nint*)fieldPtr;
+			return objectPtr == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppBehaviorDesigner.Runtime.SharedFloat>(objectPtr);
+		}
+		set
+		{
+			IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_angularDrag), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe UnityEngine.Rigidbody2D rigidbody2D
+	{
+		get
+		{
+			nint fieldPtr = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rigidbody2D));
+			nint objectPtr = *(nint*)fieldPtr;
+			return objectPtr == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<UnityEngine.Rigidbody2D>(objectPtr);
+		}
+		set
+		{
+			IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rigidbody2D), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe UnityEngine.GameObject prevGameObject
+	{
+		get
+		{
+			nint fieldPtr = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_prevGameObject));
+			nint objectPtr = *(nint*)fieldPtr;
+			return objectPtr == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<UnityEngine.GameObject>(objectPtr);
+		}
+		set
+		{
+			IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_prevGameObject), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	[CallerCount(0)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 971920, XrefRangeEnd = 971933, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	public unsafe override void OnStart()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		nint returnValue;
+		nint* intPtr = null;
+		nint val = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnStart_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out returnValue);
+		Il2CppException.RaiseExceptionIfNecessary(returnValue);
+	}
+
+	[CallerCount(0)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 971933, XrefRangeEnd = 971943, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	public unsafe override TaskStatus OnUpdate()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		nint returnValue;
+		nint* intPtr = null;
+		nint val = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnUpdate_Public_Virtual_TaskStatus_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out returnValue);
+		Il2CppException.RaiseExceptionIfNecessary(returnValue);
+		return *(TaskStatus*)(void*)IL2CPP.il2cpp_object_unbox(val);
+	}
+
+	[CallerCount(0)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	public unsafe override void OnReset()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		nint returnValue;
+		nint* intPtr = null;
+		nint val = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnReset_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out returnValue);
+		Il2CppException.RaiseExceptionIfNecessary(returnValue);
+	}
+
+	[CallerCount(0)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	public unsafe SetAngularDrag()
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SetAngularDrag>.NativeClassPtr))
+	{
+		nint returnValue;
+		nint* intPtr = null;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out returnValue);
+		Il2CppException.RaiseExceptionIfNecessary(returnValue);
+	}
+
+	public SetAngularDrag(IntPtr pointer)
+		: base(pointer)
+	{
+	}
+
+	static SetAngularDrag()
+	{
+		Il2CppClassPointerStore<SetAngularDrag>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "BehaviorDesigner.Runtime.Tasks.Unity.UnityRigidbody2D", "SetAngularDrag");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SetAngularDrag>.NativeClassPtr);
+		NativeFieldInfoPtr_targetGameObject = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SetAngularDrag>.NativeClassPtr, "targetGameObject");
+		NativeFieldInfoPtr_angularDrag = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SetAngularDrag>.NativeClassPtr, "angularDrag");
+		NativeFieldInfoPtr_rigidbody2D = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SetAngularDrag>.NativeClassPtr, "rigidbody2D");
+		NativeFieldInfoPtr_prevGameObject = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SetAngularDrag>.NativeClassPtr, "prevGameObject");
+		NativeMethodInfoPtr_OnStart_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SetAngularDrag>.NativeClassPtr, 100729952);
+		NativeMethodInfoPtr_OnUpdate_Public_Virtual_TaskStatus_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SetAngularDrag>.NativeClassPtr, 100729953);
+		NativeMethodInfoPtr_OnReset_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SetAngularDrag>.NativeClassPtr, 100729954);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SetAngularDrag>.NativeClassPtr, 100729955);
+	}
+}

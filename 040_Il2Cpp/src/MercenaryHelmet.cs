@@ -1,0 +1,22 @@
+using System;
+using System.Collections.Generic;
+using UnityEngine;
+
+public class MercenaryHelmet : MonoBehaviour
+{
+	[Serializable]
+	public class HelmetInfo
+	{
+		public Sprite sprite;
+
+		public List<Vector2> colliderInfo;
+	}
+
+	public SpriteRenderer sr;
+
+	public Rigidbody2D rb;
+
+	public PolygonCollider2D coll;
+
+	public List<HelmetInfo> infos;
+}

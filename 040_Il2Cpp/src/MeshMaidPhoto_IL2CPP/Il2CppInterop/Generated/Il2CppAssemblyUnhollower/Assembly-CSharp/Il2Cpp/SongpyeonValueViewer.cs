@@ -1,0 +1,109 @@
+#pragma warning disable CS0626 // Method, operator, or accessor is marked external and has no attributes on it
+
+using System;
+using System.Runtime.CompilerServices;
+using Il2CppInterop.Common;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Common.XrefScans;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Attributes;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Runtime;
+using Il2CppInterop.Runtime.Runtime.VersionSpecificStructs;
+using UnityEngine;
+using Object = UnityEngine.Object;
+using UnityEngine.Events;
+
+namespace Il2Cpp
+{
+    public class SongpyeonValueViewer : MonoBehaviour
+    {
+        public SongpyeonValueViewer(IntPtr pointer) : base(pointer)
+        {
+        }
+        
+        public unsafe Il2CppTMPro.TextMeshProUGUI txtPetGiftCoupon
+        {
+            get
+            {
+                IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SongpyeonValueViewer.NativeFieldInfoPtr_txtPetGiftCoupon));
+                Il2CppTMPro.TextMeshProUGUI result;
+                if (intPtr == (IntPtr)0)
+                {
+                    result = null;
+                }
+                else
+                {
+                    result = Il2CppObjectPool.Get<Il2CppTMPro.TextMeshProUGUI>(intPtr);
+                }
+                return result;
+            }
+            set
+            {
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(SongpyeonValueViewer.NativeFieldInfoPtr_txtPetGiftCoupon)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            }
+        }
+        
+        [CallerCount(0)]
+        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 309794, XrefRangeEnd = 309832)]
+        public unsafe void Start()
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr intPtr;
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SongpyeonValueViewer.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        }
+        
+        [CallerCount(0)]
+        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 309832, XrefRangeEnd = 309847)]
+        public unsafe void OnDestroy()
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr intPtr;
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SongpyeonValueViewer.NativeMethodInfoPtr_OnDestroy_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        }
+        
+        [CallerCount(0)]
+        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 309847, XrefRangeEnd = 309854)]
+        public unsafe void Change()
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr intPtr;
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SongpyeonValueViewer.NativeMethodInfoPtr_Change_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        }
+        
+        [CallerCount(339)]
+        [CachedScanResults(RefRangeStart = 3686, RefRangeEnd = 4025, XrefRangeStart = 3686, XrefRangeEnd = 4025)]
+        public unsafe SongpyeonValueViewer() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SongpyeonValueViewer>.NativeClassPtr))
+        {
+            IntPtr intPtr;
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SongpyeonValueViewer.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        }
+        
+        static SongpyeonValueViewer()
+        {
+            Il2CppClassPointerStore<SongpyeonValueViewer>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "SongpyeonValueViewer");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SongpyeonValueViewer>.NativeClassPtr);
+            SongpyeonValueViewer.NativeFieldInfoPtr_txtPetGiftCoupon = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SongpyeonValueViewer>.NativeClassPtr, "txtPetGiftCoupon");
+            SongpyeonValueViewer.NativeMethodInfoPtr_Start_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SongpyeonValueViewer>.NativeClassPtr, 100678572);
+            SongpyeonValueViewer.NativeMethodInfoPtr_OnDestroy_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SongpyeonValueViewer>.NativeClassPtr, 100678573);
+            SongpyeonValueViewer.NativeMethodInfoPtr_Change_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SongpyeonValueViewer>.NativeClassPtr, 100678574);
+            SongpyeonValueViewer.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SongpyeonValueViewer>.NativeClassPtr, 100678575);
+        }
+        
+        private static readonly IntPtr NativeFieldInfoPtr_txtPetGiftCoupon;
+        
+        private static readonly IntPtr NativeMethodInfoPtr_Start_Private_Void_0;
+        
+        private static readonly IntPtr NativeMethodInfoPtr_OnDestroy_Private_Void_0;
+        
+        private static readonly IntPtr NativeMethodInfoPtr_Change_Private_Void_0;
+        
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    }
+}

@@ -1,0 +1,52 @@
+using System;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Attributes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using UnityEngine;
+
+namespace Il2Cpp {
+    public static class UnityUtil {
+        private static readonly IntPtr NativeMethodInfoPtr_CreateManager_Public_Static_T_MonoBehaviour_0;
+        
+        private static readonly IntPtr NativeMethodInfoPtr_GetWidth_Public_Static_Single_Sprite_0;
+        
+        private static readonly IntPtr NativeMethodInfoPtr_GetHeight_Public_Static_Single_Sprite_0;
+        
+        private static readonly IntPtr NativeMethodInfoPtr_SetActiveIfNeed_Public_Static_Void_GameObject_Boolean_0;
+        
+        [CallerCount(1)]
+        [CachedScanResults(RefRangeStart = 621350, RefRangeEnd = 621351, XrefRangeStart = 621342, XrefRangeEnd = 621350, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
+        public unsafe static T CreateManager<T>(this MonoBehaviour _this) where T : MonoBehaviour {
+            IntPtr* args = stackalloc IntPtr[1];
+            *args = IL2CPP.Il2CppObjectBaseToPtr(_this);
+            var result = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_CreateManager_Public_Static_T_MonoBehaviour_0<T>.Pointer, IntPtr.Zero, (void**) args, out var exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return IL2CPP.PointerToValueGeneric<T>(result, false, true);
+        }
+        
+        [CallerCount(1)]
+        [CachedScanResults(RefRangeStart = 621352, RefRangeEnd = 621353, XrefRangeStart = 621351, XrefRangeEnd = 621352, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
+        public unsafe static float GetWidth(this Sprite s) {
+            IntPtr* args = stackalloc IntPtr[1];
+            *args = IL2CPP.Il2CppObjectBaseToPtr(s);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetWidth_Public_Static_Single_Sprite_0, IntPtr.Zero, (void**) args, out var exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return *(float*) (void*) IL2CPP.il2cpp_object_unbox(result);
+        }
+        
+        [CallerCount(1)]
+        [CachedScanResults(RefRangeStart = 621354, RefRangeEnd = 621355, XrefRangeStart = 621353, XrefRangeEnd = 621354, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
+        public unsafe static float GetHeight(this Sprite s) {
+            IntPtr* args = stackalloc IntPtr[1];
+            *args = IL2CPP.Il2CppObjectBaseToPtr(s);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetHeight_Public_Static_Single_Sprite_0, IntPtr.Zero, (void**) args, out var exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return *(float*) (void*) IL2CPP.il2cpp_object_unbox(result);
+        }
+        
+        private sealed class MethodInfoStoreGeneric_CreateManager_Public_Static_T_MonoBehaviour_0<T> {
+            internal static IntPtr Pointer;
+        }
+    }
+}

@@ -1,0 +1,140 @@
+using System.Collections;
+using UnityEngine;
+
+[RequireComponent(typeof(SpriteRenderer))]
+[RequireComponent(typeof(Rigidbody2D))]
+public partial class M403Projectile : MonoBehaviour
+{
+    public SpriteRenderer sr;
+    public Rigidbody2D rb;
+    public float spawnTime;
+    public float fallSpeed = 0f;
+    public float elapsedTime = 0f;
+    public LayerMask groundLayer;
+    public float crashDis = 1.6f;
+    public float crashPosOffsetY = -0.6f;
+    public GameObject atkObj;
+    public GameObject warningEffect = null;
+    public bool onATK = false;
+    public Coroutine checkDurationCor = null;
+    public Coroutine strikeDownCor = null;
+    public Coroutine warningCor = null;
+
+    public float checkDurationInterval = 0.1f;
+    public float fadeOutTime = 0.2f;
+    public float attackDelay = 1.3f;
+    public float attackDuration = 1.67f;
+    public float gravity = -50f;
+    public float maxVelocity = 50f;
+    public float warningStartScaleX = 0.5f;
+    public float warningEndScaleX = 3.0f;
+    public float warningPhase1Time = 0.5f;
+    public float warningPhase2Time = 0.4f;
+    public float warningPhase3Time = 0.1f;
+    public float warningPhase4Time = 0.5f;
+
+    private void OnEnable()
+    {
+        if (sr == null) sr = GetComponent<SpriteRenderer>();
+        if (rb == null) rb = GetComponent<Rigidbody2D>();
+
+        checkDurationCor = StartCoroutine(CheckOnATKDuration());
+
+        // Access the static ground mask
+        if (groundLayer == 0)
+            groundLayer = WorldMap._groundMask;
+    }
+
+    private IEnumerator CheckOnATKDuration()
+    {
+        float time = 0f;
+
+        while (true)
+        {
+            time += Time.deltaTime;
+
+            if (time >= attackDuration)
+            {
+                if (checkDurationCor != null)
+                    StopCoroutine(checkDurationCor);
+
+                if (strikeDownCor != null)
+                    StopCoroutine(strikeDownCor);
+
+                if (warningCor != null)
+                    StopCoroutine(warningCor);
+
+                this.gameObject.SetActive(false);
+                Destroy(warningEffect);
+                Destroy(atkObj);
+                Destroy(gameObject);
+            }
+
+            yield return null;
+        }
+    }
+
+    public IEnumerator DiagonalDiveAttackWarning()
+    {
+        warningEffect = Get_Object.ImmortalEnemyAttackWarning();
+        warningEffect.transform.position = this.transform.parent.position;
+
+        SpriteRenderer warningEffectSr = warningEffect.GetComponent<SpriteRenderer>();
+        if (warningEffectSr != null)
+            warningEffectSr.flipX = (this.transform.position.x - warningEffect.transform.position.x < 0);
+
+        // DiagonalDiveAttackWarning가 parent 따라다니도록
+        warningEffect.GetComponent<ConstraintTransformHandler>().ConstraintTransformWithObject(atkObj.transform.parent.gameObject);
+
+        warningCor = StartCoroutine(WarningCoroutine());
+        yield return null;
+    }
+
+    private IEnumerator WarningCoroutine()
+    {
+        System.Action warning = () =>
+        {
+            float time = 0f;
+
+            strikeDownCor = StartCoroutine(StrikeDown(this.gameObject.transform.position));
+
+            // 사이의 반각 40 + 왼쪽 반각 (180 - 40) / 2와 45도와의 차이
+            gameObject.transform.rotation = Quaternion.Euler(0, 0, -45);
+            warningEffect.transform.localRotation = gameObject.transform.rotation;
+
+            // 경고 1: 왼쪽으로 이동
+            while (time < warningPhase1Time)
+            {
+                time += Time.deltaTime;
+                float moveAlpha = time / warningPhase1Time;
+                warningEffect.transform.position = Vector3.Lerp(
+                        warningEffect.transform.position, new Vector3(groundLayer.value, warningEffect.transform.position.y),
+                        moveAlpha
+                    );
+            }
+
+            time = 0f;
+
+            // 경고 2: 아래로 이동
+            while (time < warningPhase2Time)
+            {
+                time += Time.deltaTime;
+                float moveAlpha = time / warningPhase2Time;
+                warningEffect.transform.position = Vector3.Lerp(
+                        warningEffect.transform.position, new Vector3(groundLayer.value, 0),
+                        moveAlpha
+                    );
+            }
+
+            Destroy(warningEffect);
+        };
+
+        warning();
+        yield return new WaitForSeconds(warningPhase2Time + warningPhase3Time + warningPhase4Time);
+    }
+
+    public void Cleanup()
+    {
+        Destroy(gameObject);
+    }
+}

@@ -1,0 +1,14 @@
+using Il2Cpp;
+using UnityEngine;
+
+namespace BraraRo
+{
+    public class B9899EndRoom : BossRoom
+    {
+        public CameraTarget cameraTarget;
+        public ChatbubbleObject chat;
+        public Transform chatPos;
+        public B9899EndRoomPhotoZone photoZone;
+        public SpriteRenderer frontPan;
+    }
+}

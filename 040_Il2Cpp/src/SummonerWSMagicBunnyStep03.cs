@@ -1,0 +1,34 @@
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime.InteropTypes.Fields;
+using Il2CppInterop.Runtime.Runtime;
+using System;
+
+namespace Il2Cpp
+{
+    public unsafe class SummonerWSMagicBunnyStep03 : SummonerWSMagicBunny
+    {
+        static SummonerWSMagicBunnyStep03 ()
+        {
+            Il2CppClassPointerStore<SummonerWSMagicBunnyStep03>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "SummonerWSMagicBunnyStep03");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SummonerWSMagicBunnyStep03>.NativeClassPtr);
+            NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SummonerWSMagicBunnyStep03>.NativeClassPtr, 100684707);
+        }
+        
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        
+        
+        [CallerCount(0)]
+        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        public SummonerWSMagicBunnyStep03() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SummonerWSMagicBunnyStep03>.NativeClassPtr))
+        {
+            System.IntPtr exc_219c1 = default;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc_219c1);
+            Il2CppException.RaiseExceptionIfNecessary(exc_219c1);
+        }
+        
+        public SummonerWSMagicBunnyStep03(System.IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+}

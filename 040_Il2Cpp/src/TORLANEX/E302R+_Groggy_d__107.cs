@@ -1,0 +1,180 @@
+using System;
+using System.Runtime.CompilerServices;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Runtime;
+using Il2CppInterop.Runtime.Runtime.VersionSpecific.Type;
+
+namespace BraraRo
+{
+    public partial class E302R : Il2Cpp.BossMonster
+    {
+        [global::Il2CppInterop.Common.Attributes.ObfuscatedName("TORLANEX.E302R+<Groggy>d__107")]
+        public sealed partial class _Groggy_d__107 : global::Il2CppSystem.Object
+        {
+            public unsafe int __1__state
+            {
+                get
+                {
+                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(E302R._Groggy_d__107.NativeFieldInfoPtr___1__state));
+                    return *(int*)intPtr.ToPointer();
+                }
+                set
+                {
+                    *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(E302R._Groggy_d__107.NativeFieldInfoPtr___1__state)) = value;
+                }
+            }
+
+            public unsafe global::Il2CppSystem.Object __2__current
+            {
+                get
+                {
+                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(E302R._Groggy_d__107.NativeFieldInfoPtr___2__current));
+                    IntPtr intPtr2 = *(IntPtr*)intPtr.ToPointer();
+                    global::Il2CppSystem.Object result;
+                    if (intPtr2 == IntPtr.Zero)
+                    {
+                        result = null;
+                    }
+                    else
+                    {
+                        result = Il2CppObjectPool.Get<global::Il2CppSystem.Object>(intPtr2);
+                    }
+                    return result;
+                }
+                set
+                {
+                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)((void*)intPtr) + (int)IL2CPP.il2cpp_field_get_offset(E302R._Groggy_d__107.NativeFieldInfoPtr___2__current)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                }
+            }
+
+            public _Groggy_d__107(IntPtr pointer) : base(pointer)
+            {
+            }
+
+            static _Groggy_d__107()
+            {
+                Il2CppClassPointerStore<E302R._Groggy_d__107>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<global::BraraRo.E302R>.NativeClassPtr, "<Groggy>d__107");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<E302R._Groggy_d__107>.NativeClassPtr);
+                E302R._Groggy_d__107.NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<E302R._Groggy_d__107>.NativeClassPtr, "<>1__state");
+                E302R._Groggy_d__107.NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<E302R._Groggy_d__107>.NativeClassPtr, "<>2__current");
+                E302R._Groggy_d__107.NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<E302R._Groggy_d__107>.NativeClassPtr, "<>4__this");
+                E302R._Groggy_d__107.NativeFieldInfoPtr__cycle_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<E302R._Groggy_d__107>.NativeClassPtr, "<cycle>5__2");
+                E302R._Groggy_d__107.NativeFieldInfoPtr__i_5__3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<E302R._Groggy_d__107>.NativeClassPtr, "<i>5__3");
+                E302R._Groggy_d__107.NativeFieldInfoPtr__cut_5__4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<E302R._Groggy_d__107>.NativeClassPtr, "<cut>5__4");
+                E302R._Groggy_d__107.NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<E302R._Groggy_d__107>.NativeClassPtr, 100709554);
+                E302R._Groggy_d__107.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<E302R._Groggy_d__107>.NativeClassPtr, 100709555);
+                E302R._Groggy_d__107.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<E302R._Groggy_d__107>.NativeClassPtr, 100709556);
+                E302R._Groggy_d__107.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<E302R._Groggy_d__107>.NativeClassPtr, 100709557);
+                E302R._Groggy_d__107.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<E302R._Groggy_d__107>.NativeClassPtr, 100709558);
+                E302R._Groggy_d__107.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<E302R._Groggy_d__107>.NativeClassPtr, 100709559);
+            }
+
+            [CallerCount(26881)]
+            [CachedScanResults(RefRangeStart = 5508, RefRangeEnd = 32389, XrefRangeStart = 5508, XrefRangeEnd = 32389, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+            public unsafe void System_IDisposable_Dispose()
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr exc;
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(E302R._Groggy_d__107.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+            }
+
+            [CallerCount(0)]
+            [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 741796, XrefRangeEnd = 741809, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+            public unsafe bool MoveNext()
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr exc;
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(E302R._Groggy_d__107.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+                return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
+            }
+
+            public unsafe global::Il2CppSystem.Object System_Collections_Generic_IEnumerator_Il2CppSystem_Object__current
+            {
+                [CallerCount(15)]
+                [CachedScanResults(RefRangeStart = 37291, RefRangeEnd = 37306, XrefRangeStart = 37291, XrefRangeEnd = 37306, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+                get
+                {
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IntPtr exc;
+                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(E302R._Groggy_d__107.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+                    Il2CppException.RaiseExceptionIfNecessary(exc);
+                    IntPtr intPtr2 = intPtr;
+                    global::Il2CppSystem.Object result;
+                    if (intPtr == IntPtr.Zero)
+                    {
+                        result = null;
+                    }
+                    else
+                    {
+                        result = Il2CppObjectPool.Get<global::Il2CppSystem.Object>(intPtr2);
+                    }
+                    return result;
+                }
+            }
+
+            [CallerCount(0)]
+            [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 741809, XrefRangeEnd = 741814, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+            public unsafe void System_Collections_IEnumerator_Reset()
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr exc;
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(E302R._Groggy_d__107.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+            }
+
+            public unsafe global::Il2CppSystem.Object System_Collections_IEnumerator_Current
+            {
+                [CallerCount(15)]
+                [CachedScanResults(RefRangeStart = 37291, RefRangeEnd = 37306, XrefRangeStart = 37291, XrefRangeEnd = 37306, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+                get
+                {
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IntPtr exc;
+                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(E302R._Groggy_d__107.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+                    Il2CppException.RaiseExceptionIfNecessary(exc);
+                    IntPtr intPtr2 = intPtr;
+                    global::Il2CppSystem.Object result;
+                    if (intPtr == IntPtr.Zero)
+                    {
+                        result = null;
+                    }
+                    else
+                    {
+                        result = Il2CppObjectPool.Get<global::Il2CppSystem.Object>(intPtr2);
+                    }
+                    return result;
+                }
+            }
+
+            private static readonly IntPtr NativeFieldInfoPtr___1__state;
+
+            private static readonly IntPtr NativeFieldInfoPtr___2__current;
+
+            private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+            private static readonly IntPtr NativeFieldInfoPtr__cycle_5__2;
+
+            private static readonly IntPtr NativeFieldInfoPtr__i_5__3;
+
+            private static readonly IntPtr NativeFieldInfoPtr__cut_5__4;
+
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+        }
+    }
+}

@@ -1,0 +1,102 @@
+using System;
+using System.Runtime.CompilerServices;
+using Il2Cpp;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Attributes;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Runtime;
+using Type = Il2CppSystem.Type;
+namespace BraraRo
+{
+    public class P16_WeaponSkillAttack : WeaponSkillDamage
+    {
+        private static readonly IntPtr NativeFieldInfoPtr_p;
+        private static readonly IntPtr NativeMethodInfoPtr_OnEnable_Protected_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_FixedUpdate_Protected_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetMoveSpeed_Private_Single_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetLifeTime_Private_Single_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        [CallerCount(0)]
+        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 853647, XrefRangeEnd = 853648, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        public unsafe void OnEnable()
+        {
+            IL2CPP.il2cpp_runtime_invoke(P16_WeaponSkillAttack.NativeMethodInfoPtr_OnEnable_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ex);
+            Il2CppException.RaiseExceptionIfNecessary(ex);
+        }
+
+        [CallerCount(26881)]
+        [CachedScanResults(RefRangeStart = 5508, RefRangeEnd = 32389, XrefRangeStart = 5508, XrefRangeEnd = 32389, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        public unsafe void FixedUpdate()
+        {
+            IL2CPP.il2cpp_runtime_invoke(P16_WeaponSkillAttack.NativeMethodInfoPtr_FixedUpdate_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ex);
+            Il2CppException.RaiseExceptionIfNecessary(ex);
+        }
+
+        [CallerCount(0)]
+        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        public unsafe float GetMoveSpeed()
+        {
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(P16_WeaponSkillAttack.NativeMethodInfoPtr_GetMoveSpeed_Private_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ex);
+            Il2CppException.RaiseExceptionIfNecessary(ex);
+            return *(float*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+        }
+
+        [CallerCount(0)]
+        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        public unsafe float GetLifeTime()
+        {
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(P16_WeaponSkillAttack.NativeMethodInfoPtr_GetLifeTime_Private_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ex);
+            Il2CppException.RaiseExceptionIfNecessary(ex);
+            return *(float*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+        }
+
+        [CallerCount(0)]
+        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        public unsafe P16_WeaponSkillAttack() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<P16_WeaponSkillAttack>.NativeClassPtr))
+        {
+            IL2CPP.il2cpp_runtime_invoke(P16_WeaponSkillAttack.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ex);
+            Il2CppException.RaiseExceptionIfNecessary(ex);
+        }
+
+        public P16_WeaponSkillAttack(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        static P16_WeaponSkillAttack()
+        {
+            Il2CppClassPointerStore<P16_WeaponSkillAttack>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "TORLANEX", "P16_WeaponSkillAttack");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<P16_WeaponSkillAttack>.NativeClassPtr);
+            P16_WeaponSkillAttack.NativeFieldInfoPtr_p = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<P16_WeaponSkillAttack>.NativeClassPtr, "p");
+            P16_WeaponSkillAttack.NativeMethodInfoPtr_OnEnable_Protected_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<P16_WeaponSkillAttack>.NativeClassPtr, 100718013);
+            P16_WeaponSkillAttack.NativeMethodInfoPtr_FixedUpdate_Protected_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<P16_WeaponSkillAttack>.NativeClassPtr, 100718014);
+            P16_WeaponSkillAttack.NativeMethodInfoPtr_GetMoveSpeed_Private_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<P16_WeaponSkillAttack>.NativeClassPtr, 100718015);
+            P16_WeaponSkillAttack.NativeMethodInfoPtr_GetLifeTime_Private_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<P16_WeaponSkillAttack>.NativeClassPtr, 100718016);
+            P16_WeaponSkillAttack.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<P16_WeaponSkillAttack>.NativeClassPtr, 100718017);
+        }
+        public unsafe PlayerMovement p
+        {
+            get
+            {
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(P16_WeaponSkillAttack.NativeFieldInfoPtr_p));
+                IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
+                PlayerMovement result;
+                if (intPtr2 == (IntPtr)0)
+                {
+                    result = null;
+                }
+                else
+                {
+                    result = Il2CppObjectPool.Get<PlayerMovement>(intPtr2);
+                }
+                return result;
+            }
+            set
+            {
+                IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)value2 + (int)IL2CPP.il2cpp_field_get_offset(P16_WeaponSkillAttack.NativeFieldInfoPtr_p)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            }
+        }
+    }
+}

@@ -1,0 +1,19 @@
+using System;
+using Febucci.UI.Core;
+using Febucci.UI.Core.Parsing;
+using Raindrop;
+using UnityEngine;
+using UnityEngine.Assertions;
+using UnityEngine.EventSystems;
+
+namespace TORLANEX
+{
+	public class P20EnhancedAttackDoState : StateMachineBehaviour
+	{
+		public static String SkipEnhancedAttackEndTrigger;
+		public static String EnhancedAttackDoState;
+		public static String EnhancedAttackEndState;
+		public bool isDownJump;
+		public PlayerMovement p;
+	}
+}

@@ -1,0 +1,14 @@
+using Febucci.UI.Core;
+using Febucci.UI.Core.Parsing;
+using Raindrop;
+using UnityEngine;
+using UnityEngine.Assertions;
+using UnityEngine.EventSystems;
+
+namespace TORLANEX
+{
+	public class P20EnhancedAttackState : StateMachineBehaviour
+	{
+		public PlayerMovement p;
+	}
+}

@@ -1,0 +1,126 @@
+#nullable enable
+
+namespace Il2Cpp;
+
+using System;
+using UnityEngine;
+using UnityEngine.Events;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Runtime;
+using Il2Cpp;
+using Il2CppTMPro;
+using Il2CppInterop.Common;
+using Il2CppInterop.Common.Attributes;
+using System.CodeDom.Compiler;
+
+public partial class UINPC_Screen : MonoBehaviour
+{
+	[ObfuscatedName("UINPC_Screen+<>c__DisplayClass40_0")]
+	public sealed class __c__DisplayClass40_0 : Il2CppSystem.Object
+	{
+		static __c__DisplayClass40_0()
+		{
+			Il2CppClassPointerStore<UINPC_Screen.__c__DisplayClass40_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<UINPC_Screen>.NativeClassPtr, "<>c__DisplayClass40_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UINPC_Screen.__c__DisplayClass40_0>.NativeClassPtr);
+			NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UINPC_Screen.__c__DisplayClass40_0>.NativeClassPtr, "<>4__this");
+			NativeFieldInfoPtr_callback = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UINPC_Screen.__c__DisplayClass40_0>.NativeClassPtr, "callback");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UINPC_Screen.__c__DisplayClass40_0>.NativeClassPtr, 100675012);
+			NativeMethodInfoPtr__DoSelectAnimation_b__0_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UINPC_Screen.__c__DisplayClass40_0>.NativeClassPtr, 100675013);
+			NativeMethodInfoPtr__DoSelectAnimation_b__1_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UINPC_Screen.__c__DisplayClass40_0>.NativeClassPtr, 100675014);
+			NativeMethodInfoPtr__DoSelectAnimation_b__2_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UINPC_Screen.__c__DisplayClass40_0>.NativeClassPtr, 100675015);
+		}
+
+		public unsafe UINPC_Screen __4__this
+		{
+			get
+			{
+				IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UINPC_Screen.__c__DisplayClass40_0.NativeFieldInfoPtr___4__this);
+				IntPtr value = *(IntPtr*)fieldPtr.ToPointer();
+				if (!(value == IntPtr.Zero))
+				{
+					return Il2CppObjectPool.Get<UINPC_Screen>(value);
+				}
+				return null;
+			}
+			set
+			{
+				IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, objectPtr + (int)IL2CPP.il2cpp_field_get_offset(UINPC_Screen.__c__DisplayClass40_0.NativeFieldInfoPtr___4__this), IL2CPP.Il2CppObjectBaseToPtr(value));
+			}
+		}
+
+		public unsafe UnityAction callback
+		{
+			get
+			{
+				IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UINPC_Screen.__c__DisplayClass40_0.NativeFieldInfoPtr_callback);
+				IntPtr value = *(IntPtr*)fieldPtr.ToPointer();
+				if (!(value == IntPtr.Zero))
+				{
+					return Il2CppObjectPool.Get<UnityAction>(value);
+				}
+				return null;
+			}
+			set
+			{
+				IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, objectPtr + (int)IL2CPP.il2cpp_field_get_offset(UINPC_Screen.__c__DisplayClass40_0.NativeFieldInfoPtr_callback), IL2CPP.Il2CppObjectBaseToPtr(value));
+			}
+		}
+
+		[CallerCount(3509)]
+		[CachedScanResults(RefRangeStart = 46, RefRangeEnd = 3555, XrefRangeStart = 46, XrefRangeEnd = 3555, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		public unsafe __c__DisplayClass40_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UINPC_Screen.__c__DisplayClass40_0>.NativeClassPtr))
+		{
+			IntPtr exc;
+			IL2CPP.il2cpp_runtime_invoke(UINPC_Screen.__c__DisplayClass40_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+		}
+
+		[CallerCount(0)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 247923, XrefRangeEnd = 247931, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		public unsafe void _DoSelectAnimation_b__0()
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr exc;
+			IL2CPP.il2cpp_runtime_invoke(UINPC_Screen.__c__DisplayClass40_0.NativeMethodInfoPtr__DoSelectAnimation_b__0_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+		}
+
+		[CallerCount(0)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 247931, XrefRangeEnd = 247939, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		public unsafe void _DoSelectAnimation_b__1()
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr exc;
+			IL2CPP.il2cpp_runtime_invoke(UINPC_Screen.__c__DisplayClass40_0.NativeMethodInfoPtr__DoSelectAnimation_b__1_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+		}
+
+		[CallerCount(0)]
+		public unsafe void _DoSelectAnimation_b__2()
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr exc;
+			IL2CPP.il2cpp_runtime_invoke(UINPC_Screen.__c__DisplayClass40_0.NativeMethodInfoPtr__DoSelectAnimation_b__2_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+		}
+
+		public __c__DisplayClass40_0(IntPtr pointer) : base(pointer)
+		{
+		}
+
+		private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+		private static readonly IntPtr NativeFieldInfoPtr_callback;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__DoSelectAnimation_b__0_Internal_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__DoSelectAnimation_b__1_Internal_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__DoSelectAnimation_b__2_Internal_Void_0;
+	}
+}

@@ -1,0 +1,32 @@
+using UnityEngine;
+using UnityEngine.Events;
+using UniRx;
+using UniRx.Triggers;
+using DG.Tweening;
+using ACTk;
+using BehaviorDesigner.Runtime;
+using BehaviorDesigner.Runtime.Tasks;
+using BehaviorDesigner.Runtime.Tasks.Movement;
+using Verse_2;
+
+namespace BehaviorDesigner.Runtime.Tasks
+{
+	public class B001RGreedsThorn : B001RPatternActionBase
+	{
+		private float[] 경고시간;
+		private float[] 대기시간;
+		private int bossRushLv;
+		private float warningTime;
+		private float waitEndTime;
+		
+		public override void OnAwake()
+		{
+			base.OnAwake();
+		}
+
+		protected override void OnForceStop()
+		{
+			base.OnForceStop();
+		}
+	}
+}

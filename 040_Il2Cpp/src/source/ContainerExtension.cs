@@ -1,0 +1,218 @@
+using System;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Runtime;
+
+namespace BraraRo.UTIL;
+
+public static class ContainerExtension
+{
+    private static readonly nint NativeFieldInfoPtr_rng;
+
+    private static readonly nint NativeMethodInfoPtr_Randomize_Public_Static_IEnumerable_1_T_IEnumerable_1_T_0;
+
+    private static readonly nint NativeMethodInfoPtr_ForEach_Public_Static_Void_IDictionary_2_T_VALUE_Action_2_T_VALUE_0;
+
+    private static readonly nint NativeMethodInfoPtr_ForEach_Public_Static_Void_Il2CppArrayBase_1_VALUE_Action_1_VALUE_0;
+
+    private static readonly nint NativeMethodInfoPtr_ForEach_Public_Static_Void_IReadOnlyList_1_T_Action_1_T_0;
+
+    private static readonly nint NativeMethodInfoPtr_PickRandom_Public_Static_T_IReadOnlyList_1_T_0;
+
+    private static readonly nint NativeMethodInfoPtr_AssignValue_Public_Static_Il2CppArrayBase_1_T_Il2CppArrayBase_1_T_T_0;
+
+    private static readonly nint NativeMethodInfoPtr_PickRandom_Public_Static_T_Il2CppArrayBase_1_T_0;
+
+    private static readonly nint NativeMethodInfoPtr_RandomLengthAsMax_Public_Static_Int32_Int32_Int32_0;
+
+    private static readonly nint NativeMethodInfoPtr_RandomLengthAsMin_Public_Static_Int32_Int32_Int32_0;
+
+    private static readonly nint NativeMethodInfoPtr_PickupRandom_Public_Static_T_IList_1_T_0;
+
+    public static unsafe Il2CppSystem.Random rng
+    {
+        get
+        {
+            IntPtr fieldValue;
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_rng, &fieldValue);
+            return fieldValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Random>(fieldValue);
+        }
+        set
+        {
+            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_rng, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    [Il2CppInterop.Common.Attributes.CallerCount(0)]
+    [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 916410, XrefRangeEnd = 916422, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    public static unsafe Il2CppSystem.Collections.Generic.IEnumerable<T> Randomize<T>(this Il2CppSystem.Collections.Generic.IEnumerable<T> source)
+    {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(source);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Randomize_Public_Static_IEnumerable_1_T_IEnumerable_1_T_0<T>.Pointer, IntPtr.Zero, (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        IntPtr intPtr2 = intPtr;
+        return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<T>>(intPtr2);
+    }
+
+    [Il2CppInterop.Common.Attributes.CallerCount(0)]
+    [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 916422, XrefRangeEnd = 916444, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    public static unsafe void ForEach<T, VALUE>(this Il2CppSystem.Collections.Generic.IDictionary<T, VALUE> dic, Il2CppSystem.Action<T, VALUE> action)
+    {
+        IntPtr* args = stackalloc IntPtr[2];
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(dic);
+        args[1] = IL2CPP.Il2CppObjectBaseToPtr(action);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_ForEach_Public_Static_Void_IDictionary_2_T_VALUE_Action_2_T_VALUE_0<T, VALUE>.Pointer, IntPtr.Zero, (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    [Il2CppInterop.Common.Attributes.CallerCount(0)]
+    [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 916444, XrefRangeEnd = 916448, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    public static unsafe void ForEach<VALUE>(this Il2CppArrayBase<VALUE> array, Il2CppSystem.Action<VALUE> action)
+    {
+        IntPtr* args = stackalloc IntPtr[2];
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(array);
+        args[1] = IL2CPP.Il2CppObjectBaseToPtr(action);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_ForEach_Public_Static_Void_Il2CppArrayBase_1_VALUE_Action_1_VALUE_0<VALUE>.Pointer, IntPtr.Zero, (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    [Il2CppInterop.Common.Attributes.CallerCount(1)]
+    [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 916456, RefRangeEnd = 916457, XrefRangeStart = 916448, XrefRangeEnd = 916456, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    public static unsafe void ForEach<T>(this Il2CppSystem.Collections.Generic.IReadOnlyList<T> source, Il2CppSystem.Action<T> action)
+    {
+        IntPtr* args = stackalloc IntPtr[2];
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(source);
+        args[1] = IL2CPP.Il2CppObjectBaseToPtr(action);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_ForEach_Public_Static_Void_IReadOnlyList_1_T_Action_1_T_0<T>.Pointer, IntPtr.Zero, (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    [Il2CppInterop.Common.Attributes.CallerCount(0)]
+    [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 916457, XrefRangeEnd = 916474, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    public static unsafe T PickRandom<T>(this Il2CppSystem.Collections.Generic.IReadOnlyList<T> source)
+    {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(source);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_PickRandom_Public_Static_T_IReadOnlyList_1_T_0<T>.Pointer, IntPtr.Zero, (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return IL2CPP.PointerToValueGeneric<T>(intPtr, isFieldPointer: false, valueTypeWasBoxed: true);
+    }
+
+    [Il2CppInterop.Common.Attributes.CallerCount(0)]
+    [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 916481, XrefRangeEnd = 916492, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    public static unsafe T PickRandom<T>(this Il2CppArrayBase<T> source)
+    {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(source);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_PickRandom_Public_Static_T_Il2CppArrayBase_1_T_0<T>.Pointer, IntPtr.Zero, (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return IL2CPP.PointerToValueGeneric<T>(intPtr, isFieldPointer: false, valueTypeWasBoxed: true);
+    }
+
+    [Il2CppInterop.Common.Attributes.CallerCount(0)]
+    [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 916510, XrefRangeEnd = 916529, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    public static unsafe T PickupRandom<T>(this Il2CppSystem.Collections.Generic.IList<T> source)
+    {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(source);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_PickupRandom_Public_Static_T_IList_1_T_0<T>.Pointer, IntPtr.Zero, (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return IL2CPP.PointerToValueGeneric<T>(intPtr, isFieldPointer: false, valueTypeWasBoxed: true);
+    }
+
+    [Serializable]
+    [Il2CppInterop.Common.Attributes.ObfuscatedName("TORLANEX.UTIL.ContainerExtension+<>c__1`1")]
+    public sealed class __c__1<T> : Il2CppSystem.Object
+    {
+        private static readonly IntPtr NativeFieldInfoPtr___9;
+
+        private static readonly IntPtr NativeFieldInfoPtr___9__1_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__Randomize_b__1_0_Internal_Int32_T_0;
+
+        public static unsafe __c__1<T> __9
+        {
+            get
+            {
+                IntPtr fieldValue;
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9, &fieldValue);
+                return (fieldValue == IntPtr.Zero) ? null : Il2CppObjectPool.Get<__c__1<T>>(fieldValue);
+            }
+            set
+            {
+                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+            }
+        }
+
+        public static unsafe Il2CppSystem.Func<T, int> __9__1_0
+        {
+            get
+            {
+                IntPtr fieldValue;
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__1_0, &fieldValue);
+                return (fieldValue == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<T, int>>(fieldValue);
+            }
+            set
+            {
+                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__1_0, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+            }
+        }
+
+        [Il2CppInterop.Common.Attributes.CallerCount(3509)]
+        [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 46, RefRangeEnd = 3555, XrefRangeStart = 46, XrefRangeEnd = 3555, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        public unsafe __c__1()
+            : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__1<T>>.NativeClassPtr))
+        {
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        public __c__1(IntPtr pointer)
+            : base(pointer)
+        {
+        }
+    }
+
+    private sealed class MethodInfoStoreGeneric_Randomize_Public_Static_IEnumerable_1_T_IEnumerable_1_T_0<T>
+    {
+        internal static IntPtr Pointer;
+    }
+
+    private sealed class MethodInfoStoreGeneric_ForEach_Public_Static_Void_IDictionary_2_T_VALUE_Action_2_T_VALUE_0<T, VALUE>
+    {
+        internal static IntPtr Pointer;
+    }
+
+    private sealed class MethodInfoStoreGeneric_ForEach_Public_Static_Void_Il2CppArrayBase_1_VALUE_Action_1_VALUE_0<VALUE>
+    {
+        internal static IntPtr Pointer;
+    }
+
+    private sealed class MethodInfoStoreGeneric_ForEach_Public_Static_Void_IReadOnlyList_1_T_Action_1_T_0<T>
+    {
+        internal static IntPtr Pointer;
+    }
+
+    private sealed class MethodInfoStoreGeneric_PickRandom_Public_Static_T_IReadOnlyList_1_T_0<T>
+    {
+        internal static IntPtr Pointer;
+    }
+
+    private sealed class MethodInfoStoreGeneric_AssignValue_Public_Static_Il2CppArrayBase_1_T_Il2CppArrayBase_1_T_T_0<T>
+    {
+        internal static IntPtr Pointer;
+    }
+
+    private sealed class MethodInfoStoreGeneric_PickRandom_Public_Static_T_Il2CppArrayBase_1_T_0<T>
+    {
+        internal static IntPtr Pointer;
+    }
+
+    private sealed class MethodInfoStoreGeneric_PickupRandom_Public_Static_T_IList_1_T_0<T>
+    {
+        internal static IntPtr Pointer;
+    }
+}
