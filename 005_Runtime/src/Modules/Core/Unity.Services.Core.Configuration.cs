@@ -63,6 +63,15 @@ namespace Unity.Services.Core.Configuration
 
         private static readonly nint NativeMethodInfoPtr_SetOrCreateEntry_Private_Static_Void_IDictionary_2_String_ConfigurationEntry_String_ConfigurationEntry_0;
 
+        static ConfigurationCollectionHelper()
+        {
+            IntPtr classPtr = IL2CPP.GetIl2CppClass("Unity.Services.Core.Configuration.dll", "Unity.Services.Core.Configuration", "ConfigurationCollectionHelper");
+            IL2CPP.il2cpp_runtime_class_init(classPtr);
+            NativeMethodInfoPtr_FillWith_Public_Static_Void_IDictionary_2_String_ConfigurationEntry_SerializableProjectConfiguration_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "FillWith", "System.Void", "System.Collections.Generic.IDictionary<System.String,Unity.Services.Core.Configuration.ConfigurationEntry>", "Unity.Services.Core.Configuration.SerializableProjectConfiguration");
+            NativeMethodInfoPtr_FillWith_Public_Static_Void_IDictionary_2_String_ConfigurationEntry_InitializationOptions_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "FillWith", "System.Void", "System.Collections.Generic.IDictionary<System.String,Unity.Services.Core.Configuration.ConfigurationEntry>", "Unity.Services.Core.InitializationOptions");
+            NativeMethodInfoPtr_SetOrCreateEntry_Private_Static_Void_IDictionary_2_String_ConfigurationEntry_String_ConfigurationEntry_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "SetOrCreateEntry", "System.Void", "System.Collections.Generic.IDictionary<System.String,Unity.Services.Core.Configuration.ConfigurationEntry>", "System.String", "Unity.Services.Core.Configuration.ConfigurationEntry");
+        }
+
         [CallerCount(1)]
         [CachedScanResults(RefRangeStart = 1902266, RefRangeEnd = 1902267, XrefRangeStart = 1902264, XrefRangeEnd = 1902266, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe static void FillWith(this IDictionary<string, ConfigurationEntry> self, SerializableProjectConfiguration config)

@@ -191,7 +191,7 @@ namespace Unity.Services.Core.Internal
             IntPtr exc;
             IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_GetServiceComponent_Public_TComponent_0<TComponent>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return IL2CPP.PointerToValueGeneric<TComponent>(ptr, isFieldPointer: false, valueTypeWrapperType: true);
+            return IL2CPP.PointerToValueGeneric<TComponent>(ptr, isFieldPointer: false, valueTypeWouldBeBoxed: true);
         }
 
         [CallerCount(0)]
