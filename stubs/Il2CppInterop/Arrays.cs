@@ -33,6 +33,21 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
 			}
 		}
 
+		/// <summary>A host array of T seen through the array proxy that fits T.</summary>
+		public static Il2CppArrayBase<T> WrapNativeGenericArrayPointer(IntPtr pointer)
+		{
+			if (pointer == IntPtr.Zero)
+			{
+				return null;
+			}
+			if (typeof(T) == typeof(string))
+			{
+				return (Il2CppArrayBase<T>)(object)new Il2CppStringArray(pointer);
+			}
+			Type arrayType = typeof(T).IsValueType ? typeof(Il2CppStructArray<>).MakeGenericType(typeof(T)) : typeof(Il2CppReferenceArray<>).MakeGenericType(typeof(T));
+			return (Il2CppArrayBase<T>)Activator.CreateInstance(arrayType, pointer);
+		}
+
 		protected static IntPtr AllocateArray(IntPtr elementClass, long length) => NativeRuntime.NewArray(elementClass, length);
 
 		public IEnumerator<T> GetEnumerator()

@@ -18,6 +18,9 @@ namespace Il2CppInterop.Runtime
 
 		public static IntPtr GetIl2CppMethodByToken(IntPtr clazz, int token) => clazz == IntPtr.Zero ? IntPtr.Zero : NativeRuntime.GetMethodByToken(clazz, token).Handle;
 
+		// Some files write the token as a uint literal.
+		public static IntPtr GetIl2CppMethodByToken(IntPtr clazz, uint token) => GetIl2CppMethodByToken(clazz, (int)token);
+
 		public static IntPtr GetIl2CppMethod(IntPtr clazz, bool isGeneric, string methodName, string returnTypeName, params string[] argTypes) => clazz == IntPtr.Zero ? IntPtr.Zero : NativeRuntime.GetMethodByName(clazz, methodName, argTypes).Handle;
 
 		public static IntPtr Il2CppObjectBaseToPtr(Il2CppObjectBase obj) => obj?.Pointer ?? IntPtr.Zero;
@@ -72,6 +75,9 @@ namespace Il2CppInterop.Runtime
 				Buffer.MemoryCopy(value, (void*)data, f.Size, f.Size);
 			}
 		}
+
+		// Some files hand a reference field's object pointer over as an IntPtr.
+		public static void il2cpp_field_static_set_value(IntPtr field, IntPtr value) => il2cpp_field_static_set_value(field, (void*)value);
 
 		public static void il2cpp_gc_wbarrier_set_field(IntPtr obj, IntPtr targetAddress, IntPtr gcObj) => *(IntPtr*)targetAddress = gcObj;
 

@@ -9,7 +9,7 @@ using Il2CppInterop.Runtime.Runtime;
 
 namespace Il2CppSystem
 {
-	public class Type : Object
+	public partial class Type : Object
 	{
 		static Type()
 		{

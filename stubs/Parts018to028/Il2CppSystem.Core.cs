@@ -1,5 +1,6 @@
 // Stands in for classes of the game's mscorlib (Il2CppSystem): Delegate, MulticastDelegate, Attribute, Exception, Enum,
-// Nullable<T> and ValueTuple<T1, T2>, as Il2CppInterop proxies them; only the members that parts 018-028 call.
+// Nullable<T> and ValueTuple<T1, T2>, as Il2CppInterop proxies them, and the blittable DateTime and Boolean structs;
+// only the members that parts 018-028 call.
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;

@@ -1,6 +1,7 @@
 // Stands in for classes of the engine (UnityEngine.CoreModule and other modules): Object, Component, Behaviour,
-// MonoBehaviour, Transform, Camera, Light, Material, Texture, Texture2D, TrailRenderer, Rigidbody2D, ObjectPool<T>,
-// UnityAction and UnityWebRequestAsyncOperation, as Il2CppInterop proxies them; only the members that parts 018-028 call.
+// MonoBehaviour, Transform, Camera, Light, Material, Texture, Texture2D, Renderer, TrailRenderer, Rigidbody2D,
+// YieldInstruction, AsyncOperation, ObjectPool<T>, UnityAction, UnityAction<T0>, UnityWebRequestAsyncOperation and the
+// HideFlags enum, as Il2CppInterop proxies them; only the members that parts 018-028 call.
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;

@@ -135,6 +135,17 @@ namespace Unity.VisualScripting
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
+        [CallerCount(0)]
+        public unsafe SerializationData(string json, Il2CppReferenceArray<UnityEngine.Object> objectReferences) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SerializationData>.NativeClassPtr))
+        {
+            IntPtr exc = default(IntPtr);
+            IntPtr* ptr = stackalloc IntPtr[2];
+            *ptr = IL2CPP.ManagedStringToIl2Cpp(json);
+            ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(objectReferences);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_Il2CppReferenceArray_1_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
         public SerializationData(string json, params UnityEngine.Object[] objectReferences) : this(json, new Il2CppReferenceArray<UnityEngine.Object>(objectReferences))
         {
         }

@@ -82,7 +82,7 @@ public static partial class ShortcutExtensions
 	}
 
 	[ObfuscatedName("DG.Tweening.ShortcutExtensions+<>c__DisplayClass62_0")]
-	public sealed class __c__DisplayClass62_0 : Il2CppSystem.Object
+	public sealed partial class __c__DisplayClass62_0 : Il2CppSystem.Object
 	{
 		private static readonly nint NativeFieldInfoPtr_target;
 
@@ -276,7 +276,7 @@ public static partial class ShortcutExtensions
 	}
 
 	[ObfuscatedName("DG.Tweening.ShortcutExtensions+<>c__DisplayClass63_0")]
-	public sealed class __c__DisplayClass63_0 : Il2CppSystem.Object
+	public sealed partial class __c__DisplayClass63_0 : Il2CppSystem.Object
 	{
 		private static readonly nint NativeFieldInfoPtr_target;
 

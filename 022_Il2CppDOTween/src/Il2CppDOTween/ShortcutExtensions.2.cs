@@ -14,7 +14,7 @@ namespace ObleRex.Tweening;
 public static partial class ShortcutExtensions
 {
 	[ObfuscatedName("DG.Tweening.ShortcutExtensions+<>c__DisplayClass3_0")]
-	public sealed class __c__DisplayClass3_0 : Il2CppSystem.Object
+	public sealed partial class __c__DisplayClass3_0 : Il2CppSystem.Object
 	{
 		private static readonly IntPtr NativeFieldInfoPtr_target;
 
@@ -65,25 +65,8 @@ public static partial class ShortcutExtensions
 		}
 	}
 
-	public sealed partial class __c__DisplayClass37_0 : Il2CppSystem.Object
-	{
-		public unsafe Transform target
-		{
-			get
-			{
-				IntPtr intPtr = *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass37_0.NativeFieldInfoPtr_target));
-				return (intPtr != global::System.IntPtr.Zero) ? ((Transform)(object)Il2CppObjectPool.Get<Transform>(intPtr)) : null;
-			}
-			set
-			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((long)intPtr + (long)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass37_0.NativeFieldInfoPtr_target)), IL2CPP.Il2CppObjectBaseToPtr(value));
-			}
-		}
-	}
-
 	[ObfuscatedName("DG.Tweening.ShortcutExtensions+<>c__DisplayClass38_0")]
-	public sealed class __c__DisplayClass38_0 : Il2CppSystem.Object
+	public sealed partial class __c__DisplayClass38_0 : Il2CppSystem.Object
 	{
 		private static readonly IntPtr NativeFieldInfoPtr_target;
 
@@ -135,7 +118,7 @@ public static partial class ShortcutExtensions
 	}
 
 	[ObfuscatedName("DG.Tweening.ShortcutExtensions+<>c__DisplayClass39_0")]
-	public sealed class __c__DisplayClass39_0 : Il2CppSystem.Object
+	public sealed partial class __c__DisplayClass39_0 : Il2CppSystem.Object
 	{
 		private static readonly IntPtr NativeFieldInfoPtr_target;
 
@@ -187,7 +170,7 @@ public static partial class ShortcutExtensions
 	}
 
 	[ObfuscatedName("DG.Tweening.ShortcutExtensions+<>c__DisplayClass40_0")]
-	public sealed class __c__DisplayClass40_0 : Il2CppSystem.Object
+	public sealed partial class __c__DisplayClass40_0 : Il2CppSystem.Object
 	{
 		private static readonly IntPtr NativeFieldInfoPtr_target;
 
@@ -239,7 +222,7 @@ public static partial class ShortcutExtensions
 	}
 
 	[ObfuscatedName("DG.Tweening.ShortcutExtensions+<>c__DisplayClass41_0")]
-	public sealed class __c__DisplayClass41_0 : Il2CppSystem.Object
+	public sealed partial class __c__DisplayClass41_0 : Il2CppSystem.Object
 	{
 		private static readonly IntPtr NativeFieldInfoPtr_target;
 
@@ -291,7 +274,7 @@ public static partial class ShortcutExtensions
 	}
 
 	[ObfuscatedName("DG.Tweening.ShortcutExtensions+<>c__DisplayClass42_0")]
-	public sealed class __c__DisplayClass42_0 : Il2CppSystem.Object
+	public sealed partial class __c__DisplayClass42_0 : Il2CppSystem.Object
 	{
 		private static readonly IntPtr NativeFieldInfoPtr_target;
 

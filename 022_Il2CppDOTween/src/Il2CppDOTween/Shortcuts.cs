@@ -18,7 +18,7 @@ public static partial class ShortcutExtensions
     }
 
     [Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("DG.Tweening.ShortcutExtensions+<>c__DisplayClass0_0")]
-    public sealed class __c__DisplayClass0_0
+    public sealed partial class __c__DisplayClass0_0
             : global::Il2CppSystem.Object
     {
         private static readonly IntPtr NativeFieldInfoPtr_target;
@@ -76,7 +76,7 @@ public static partial class ShortcutExtensions
     }
 
     [Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("DG.Tweening.ShortcutExtensions+<>c__DisplayClass10_0")]
-    public sealed class __c__DisplayClass10_0
+    public sealed partial class __c__DisplayClass10_0
            : global::Il2CppSystem.Object
     {
         private static readonly IntPtr NativeFieldInfoPtr_target;
@@ -134,7 +134,7 @@ public static partial class ShortcutExtensions
     }
 
     [Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("DG.Tweening.ShortcutExtensions+<>c__DisplayClass11_0")]
-    public sealed class __c__DisplayClass11_0
+    public sealed partial class __c__DisplayClass11_0
            : global::Il2CppSystem.Object
     {
         private static readonly IntPtr NativeFieldInfoPtr_target;
@@ -192,7 +192,7 @@ public static partial class ShortcutExtensions
     }
 
     [Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("DG.Tweening.ShortcutExtensions+<>c__DisplayClass12_0")]
-    public sealed class __c__DisplayClass12_0
+    public sealed partial class __c__DisplayClass12_0
            : global::Il2CppSystem.Object
     {
         private static readonly IntPtr NativeFieldInfoPtr_target;
@@ -250,7 +250,7 @@ public static partial class ShortcutExtensions
     }
 
     [Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("DG.Tweening.ShortcutExtensions+<>c__DisplayClass13_0")]
-    public sealed class __c__DisplayClass13_0
+    public sealed partial class __c__DisplayClass13_0
            : global::Il2CppSystem.Object
     {
         private static readonly IntPtr NativeFieldInfoPtr_target;
@@ -308,7 +308,7 @@ public static partial class ShortcutExtensions
     }
 
     [Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("DG.Tweening.ShortcutExtensions+<>c__DisplayClass14_0")]
-    public sealed class __c__DisplayClass14_0
+    public sealed partial class __c__DisplayClass14_0
            : global::Il2CppSystem.Object
     {
         private static readonly IntPtr NativeFieldInfoPtr_target;

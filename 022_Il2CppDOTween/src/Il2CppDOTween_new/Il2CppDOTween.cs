@@ -51,7 +51,7 @@ namespace ObleRex.Tweening
         }
 
         [ObfuscatedName("DG.Tweening.ShortcutExtensions+<>c__DisplayClass32_0")]
-        public sealed class __c__DisplayClass32_0 : Il2CppSystem.Object
+        public sealed partial class __c__DisplayClass32_0 : Il2CppSystem.Object
         {
             private static readonly nint NativeFieldInfoPtr_target;
 
@@ -104,7 +104,7 @@ namespace ObleRex.Tweening
         }
 
         [ObfuscatedName("DG.Tweening.ShortcutExtensions+<>c__DisplayClass33_0")]
-        public sealed class __c__DisplayClass33_0 : Il2CppSystem.Object
+        public sealed partial class __c__DisplayClass33_0 : Il2CppSystem.Object
         {
             private static readonly nint NativeFieldInfoPtr_target;
 
@@ -157,7 +157,7 @@ namespace ObleRex.Tweening
         }
 
         [ObfuscatedName("DG.Tweening.ShortcutExtensions+<>c__DisplayClass34_0")]
-        public sealed class __c__DisplayClass34_0 : Il2CppSystem.Object
+        public sealed partial class __c__DisplayClass34_0 : Il2CppSystem.Object
         {
             private static readonly nint NativeFieldInfoPtr_target;
 
@@ -210,7 +210,7 @@ namespace ObleRex.Tweening
         }
 
         [ObfuscatedName("DG.Tweening.ShortcutExtensions+<>c__DisplayClass35_0")]
-        public sealed class __c__DisplayClass35_0 : Il2CppSystem.Object
+        public sealed partial class __c__DisplayClass35_0 : Il2CppSystem.Object
         {
             private static readonly nint NativeFieldInfoPtr_target;
 
@@ -263,7 +263,7 @@ namespace ObleRex.Tweening
         }
 
         [ObfuscatedName("DG.Tweening.ShortcutExtensions+<>c__DisplayClass36_0")]
-        public sealed class __c__DisplayClass36_0 : Il2CppSystem.Object
+        public sealed partial class __c__DisplayClass36_0 : Il2CppSystem.Object
         {
             private static readonly nint NativeFieldInfoPtr_target;
 

@@ -1,4 +1,4 @@
-using System;
+using Il2CppSystem;
 using Il2CppInterop.Runtime;
 
 namespace Unity.VisualScripting;

@@ -15,7 +15,7 @@ using System.Collections.Generic;
 using Il2CppInterop.Runtime.InteropTypes.Fields;
 namespace Unity.VisualScripting;
 
-public static class TypeUtility
+public static partial class TypeUtility
 {
 	private static readonly IntPtr NativeFieldInfoPtr__numericTypes;
 
@@ -154,7 +154,7 @@ public static class TypeUtility
 
 	[Serializable]
 	[ObfuscatedName("Unity.VisualScripting.TypeUtility+<>c")]
-	public sealed class __c : Il2CppSystem.Object
+	public sealed partial class __c : Il2CppSystem.Object
 	{
 		private static readonly IntPtr NativeFieldInfoPtr___9;
 
@@ -253,7 +253,7 @@ public static class TypeUtility
 	}
 
 	[ObfuscatedName("Unity.VisualScripting.TypeUtility+<GetTypesSafely>d__35")]
-	public sealed class _GetTypesSafely_d__35 : Il2CppSystem.Object
+	public sealed partial class _GetTypesSafely_d__35 : Il2CppSystem.Object
 	{
 		private static readonly IntPtr NativeFieldInfoPtr___1__state;
 
@@ -285,7 +285,7 @@ public static class TypeUtility
 
 		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
 
-		public Il2CppSystem.Type j
+		public unsafe Il2CppSystem.Type j
 		{
 			[CallerCount(15)]
 			[CachedScanResults(RefRangeStart = 37291, RefRangeEnd = 37306, XrefRangeStart = 37291, XrefRangeEnd = 37306, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -299,7 +299,7 @@ public static class TypeUtility
 			}
 		}
 
-		public Il2CppSystem.Object k
+		public unsafe Il2CppSystem.Object k
 		{
 			[CallerCount(15)]
 			[CachedScanResults(RefRangeStart = 37291, RefRangeEnd = 37306, XrefRangeStart = 37291, XrefRangeEnd = 37306, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

@@ -12,7 +12,7 @@ namespace ObleRex.Tweening;
 public static partial class ShortcutExtensions
 {
 	[ObfuscatedName("DG.Tweening.ShortcutExtensions+<>c__DisplayClass70_0")]
-	public sealed class __c__DisplayClass70_0 : Il2CppSystem.Object
+	public sealed partial class __c__DisplayClass70_0 : Il2CppSystem.Object
 	{
 		private static readonly IntPtr NativeFieldInfoPtr_to;
 
@@ -111,7 +111,7 @@ public static partial class ShortcutExtensions
 	}
 
 	[ObfuscatedName("DG.Tweening.ShortcutExtensions+<>c__DisplayClass71_0")]
-	public sealed class __c__DisplayClass71_0 : Il2CppSystem.Object
+	public sealed partial class __c__DisplayClass71_0 : Il2CppSystem.Object
 	{
 		private static readonly IntPtr NativeFieldInfoPtr_to;
 
@@ -209,7 +209,7 @@ public static partial class ShortcutExtensions
 	}
 
 	[ObfuscatedName("DG.Tweening.ShortcutExtensions+<>c__DisplayClass72_0")]
-	public sealed class __c__DisplayClass72_0 : Il2CppSystem.Object
+	public sealed partial class __c__DisplayClass72_0 : Il2CppSystem.Object
 	{
 		private static readonly IntPtr NativeFieldInfoPtr_to;
 
@@ -286,7 +286,7 @@ public static partial class ShortcutExtensions
 	}
 
 	[ObfuscatedName("DG.Tweening.ShortcutExtensions+<>c__DisplayClass73_0")]
-	public sealed class __c__DisplayClass73_0 : Il2CppSystem.Object
+	public sealed partial class __c__DisplayClass73_0 : Il2CppSystem.Object
 	{
 		private static readonly IntPtr NativeFieldInfoPtr_to;
 
@@ -363,7 +363,7 @@ public static partial class ShortcutExtensions
 	}
 
 	[ObfuscatedName("DG.Tweening.ShortcutExtensions+<>c__DisplayClass74_0")]
-	public sealed class __c__DisplayClass74_0 : Il2CppSystem.Object
+	public sealed partial class __c__DisplayClass74_0 : Il2CppSystem.Object
 	{
 		private static readonly IntPtr NativeFieldInfoPtr_to;
 

@@ -46,7 +46,7 @@ namespace ObleRex.Tweening
         }
 
         [ObfuscatedName("DG.Tweening.ShortcutExtensions+<>c__DisplayClass21_0")]
-        public sealed class __c__DisplayClass21_0 : Il2CppSystem.Object
+        public sealed partial class __c__DisplayClass21_0 : Il2CppSystem.Object
         {
             private static readonly IntPtr NativeFieldInfoPtr_target;
             private static readonly IntPtr NativeFieldInfoPtr_propertyID;
@@ -111,7 +111,7 @@ namespace ObleRex.Tweening
         }
 
         [ObfuscatedName("DG.Tweening.ShortcutExtensions+<>c__DisplayClass22_0")]
-        public sealed class __c__DisplayClass22_0 : Il2CppSystem.Object
+        public sealed partial class __c__DisplayClass22_0 : Il2CppSystem.Object
         {
             private static readonly IntPtr NativeFieldInfoPtr_target;
             private static readonly IntPtr NativeFieldInfoPtr_property;
@@ -176,7 +176,7 @@ namespace ObleRex.Tweening
         }
 
         [ObfuscatedName("DG.Tweening.ShortcutExtensions+<>c__DisplayClass23_0")]
-        public sealed class __c__DisplayClass23_0 : Il2CppSystem.Object
+        public sealed partial class __c__DisplayClass23_0 : Il2CppSystem.Object
         {
             private static readonly IntPtr NativeFieldInfoPtr_target;
             private static readonly IntPtr NativeFieldInfoPtr_propertyID;
@@ -241,7 +241,7 @@ namespace ObleRex.Tweening
         }
 
         [ObfuscatedName("DG.Tweening.ShortcutExtensions+<>c__DisplayClass24_0")]
-        public sealed class __c__DisplayClass24_0 : Il2CppSystem.Object
+        public sealed partial class __c__DisplayClass24_0 : Il2CppSystem.Object
         {
             private static readonly IntPtr NativeFieldInfoPtr_target;
             private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
@@ -291,7 +291,7 @@ namespace ObleRex.Tweening
         }
 
         [ObfuscatedName("DG.Tweening.ShortcutExtensions+<>c__DisplayClass25_0")]
-        public sealed class __c__DisplayClass25_0 : Il2CppSystem.Object
+        public sealed partial class __c__DisplayClass25_0 : Il2CppSystem.Object
         {
             private static readonly IntPtr NativeFieldInfoPtr_target;
             private static readonly IntPtr NativeFieldInfoPtr_property;

@@ -6,7 +6,7 @@ namespace ObleRex.Tweening
     public static partial class ShortcutExtensions
     {
         [global::Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("DG.Tweening.ShortcutExtensions+<>c__DisplayClass77_0")]
-        public sealed class __c__DisplayClass77_0 : global::Il2CppSystem.Object
+        public sealed partial class __c__DisplayClass77_0 : global::Il2CppSystem.Object
         {
             public unsafe global::UnityEngine.Vector3 to
             {

@@ -140,6 +140,18 @@ public partial class EnableIfAttributeBase : MetaAttribute
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
+	[CallerCount(0)]
+	public unsafe EnableIfAttributeBase(EConditionOperator conditionOperator, Il2CppStringArray conditions)
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<EnableIfAttributeBase>.NativeClassPtr))
+	{
+		IntPtr intPtr = default(IntPtr);
+		void** ptr = stackalloc void*[2];
+		*ptr = &conditionOperator;
+		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(conditions);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_EConditionOperator_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+	}
+
 	public EnableIfAttributeBase(EConditionOperator conditionOperator, params string[] conditions)
 		: this(conditionOperator, new Il2CppStringArray(conditions))
 	{

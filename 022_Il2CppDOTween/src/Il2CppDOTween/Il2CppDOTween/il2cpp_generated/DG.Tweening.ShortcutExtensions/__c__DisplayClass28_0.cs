@@ -10,7 +10,7 @@ namespace ObleRex.Tweening;
 public static partial class ShortcutExtensions
 {
     [ObfuscatedName("DG.Tweening.ShortcutExtensions+<>c__DisplayClass28_0")]
-    public sealed class __c__DisplayClass28_0 : Il2CppSystem.Object
+    public sealed partial class __c__DisplayClass28_0 : Il2CppSystem.Object
     {
         [CallerCount(3509)]
         [CachedScanResults(RefRangeStart = 46, RefRangeEnd = 3555, XrefRangeStart = 46, XrefRangeEnd = 3555, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

@@ -25,7 +25,7 @@ public static partial class ShortcutExtensions
 		}
 
 		[Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("DG.Tweening.ShortcutExtensions+<>c__DisplayClass4_0")]
-		public sealed class __c__DisplayClass4_0 : Il2CppSystem.Object
+		public sealed partial class __c__DisplayClass4_0 : Il2CppSystem.Object
 		{
 			private static readonly nint NativeFieldInfoPtr_target;
 
@@ -134,7 +134,7 @@ public static partial class ShortcutExtensions
 		}
 
 		[Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("DG.Tweening.ShortcutExtensions+<>c__DisplayClass44_0")]
-		public sealed class __c__DisplayClass44_0 : Il2CppSystem.Object
+		public sealed partial class __c__DisplayClass44_0 : Il2CppSystem.Object
 		{
 			private static readonly nint NativeFieldInfoPtr_target;
 
@@ -198,7 +198,7 @@ public static partial class ShortcutExtensions
 		}
 
 		[Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("DG.Tweening.ShortcutExtensions+<>c__DisplayClass45_0")]
-		public sealed class __c__DisplayClass45_0 : Il2CppSystem.Object
+		public sealed partial class __c__DisplayClass45_0 : Il2CppSystem.Object
 		{
 			private static readonly nint NativeFieldInfoPtr_target;
 
@@ -262,7 +262,7 @@ public static partial class ShortcutExtensions
 		}
 
 		[Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("DG.Tweening.ShortcutExtensions+<>c__DisplayClass46_0")]
-		public sealed class __c__DisplayClass46_0 : Il2CppSystem.Object
+		public sealed partial class __c__DisplayClass46_0 : Il2CppSystem.Object
 		{
 			private static readonly nint NativeFieldInfoPtr_target;
 
@@ -326,7 +326,7 @@ public static partial class ShortcutExtensions
 		}
 
 		[Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("DG.Tweening.ShortcutExtensions+<>c__DisplayClass47_0")]
-		public sealed class __c__DisplayClass47_0 : Il2CppSystem.Object
+		public sealed partial class __c__DisplayClass47_0 : Il2CppSystem.Object
 		{
 			private static readonly nint NativeFieldInfoPtr_target;
 
@@ -390,7 +390,7 @@ public static partial class ShortcutExtensions
 		}
 
 		[Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("DG.Tweening.ShortcutExtensions+<>c__DisplayClass48_0")]
-		public sealed class __c__DisplayClass48_0 : Il2CppSystem.Object
+		public sealed partial class __c__DisplayClass48_0 : Il2CppSystem.Object
 		{
 			private static readonly nint NativeFieldInfoPtr_target;
 

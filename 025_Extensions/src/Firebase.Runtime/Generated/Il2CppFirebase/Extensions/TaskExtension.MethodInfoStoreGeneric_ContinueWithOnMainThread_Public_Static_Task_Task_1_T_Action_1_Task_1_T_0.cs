@@ -14,7 +14,7 @@ namespace Il2CppFirebase.Extensions;
 
 public static partial class TaskExtension
 {
-	private sealed class MethodInfoStoreGeneric_ContinueWithOnMainThread_Public_Static_Task_Task_1_T_Action_1_Task_1_T_0<T>
+	private sealed partial class MethodInfoStoreGeneric_ContinueWithOnMainThread_Public_Static_Task_Task_1_T_Action_1_Task_1_T_0<T>
 	{
 		internal static nint Pointer;
 	}

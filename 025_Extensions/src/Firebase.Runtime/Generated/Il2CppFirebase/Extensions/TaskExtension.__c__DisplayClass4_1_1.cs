@@ -15,7 +15,7 @@ namespace Il2CppFirebase.Extensions;
 public static partial class TaskExtension
 {
 	[ObfuscatedName("Firebase.Extensions.TaskExtension+<>c__DisplayClass4_1`1")]
-	public sealed class __c__DisplayClass4_1<T> : Il2CppSystem.Object
+	public sealed partial class __c__DisplayClass4_1<T> : Il2CppSystem.Object
 	{
 		private static readonly IntPtr NativeFieldInfoPtr_t;
 

@@ -15,7 +15,7 @@ namespace ObleRex.Tweening
     public static partial class ShortcutExtensions
     {
         [Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("DG.Tweening.ShortcutExtensions\u002B\u003C\u003Ec__DisplayClass69_0")]
-        public sealed class __c__DisplayClass69_0 : Il2CppSystem.Object
+        public sealed partial class __c__DisplayClass69_0 : Il2CppSystem.Object
         {
             [CallerCount(3509)]
             [CachedScanResults(RefRangeStart = 46, RefRangeEnd = 3555, XrefRangeStart = 46, XrefRangeEnd = 3555, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

@@ -77,7 +77,7 @@ namespace ObleRex.Tweening
         }
 
         [ObfuscatedName("DG.Tweening.ShortcutExtensions+<>c__DisplayClass52_0")]
-        public sealed class __c__DisplayClass52_0 : Il2CppSystem.Object
+        public sealed partial class __c__DisplayClass52_0 : Il2CppSystem.Object
         {
             private static readonly IntPtr NativeFieldInfoPtr_target;
             
@@ -147,7 +147,7 @@ namespace ObleRex.Tweening
         }
 
         [ObfuscatedName("DG.Tweening.ShortcutExtensions+<>c__DisplayClass53_0")]
-        public sealed class __c__DisplayClass53_0 : Il2CppSystem.Object
+        public sealed partial class __c__DisplayClass53_0 : Il2CppSystem.Object
         {
             private static readonly IntPtr NativeFieldInfoPtr_target;
             
@@ -217,7 +217,7 @@ namespace ObleRex.Tweening
         }
 
         [ObfuscatedName("DG.Tweening.ShortcutExtensions+<>c__DisplayClass54_0")]
-        public sealed class __c__DisplayClass54_0 : Il2CppSystem.Object
+        public sealed partial class __c__DisplayClass54_0 : Il2CppSystem.Object
         {
             private static readonly IntPtr NativeFieldInfoPtr_target;
             
@@ -287,7 +287,7 @@ namespace ObleRex.Tweening
         }
 
         [ObfuscatedName("DG.Tweening.ShortcutExtensions+<>c__DisplayClass55_0")]
-        public sealed class __c__DisplayClass55_0 : Il2CppSystem.Object
+        public sealed partial class __c__DisplayClass55_0 : Il2CppSystem.Object
         {
             private static readonly IntPtr NativeFieldInfoPtr_target;
             
@@ -357,7 +357,7 @@ namespace ObleRex.Tweening
         }
 
         [ObfuscatedName("DG.Tweening.ShortcutExtensions+<>c__DisplayClass56_0")]
-        public sealed class __c__DisplayClass56_0 : Il2CppSystem.Object
+        public sealed partial class __c__DisplayClass56_0 : Il2CppSystem.Object
         {
             private static readonly IntPtr NativeFieldInfoPtr_target;
             

@@ -1,0 +1,7 @@
+namespace Il2CppNaughtyAttributes;
+
+public enum EConditionOperator
+{
+	And,
+	Or
+}
