@@ -47,7 +47,7 @@ public class ReadValue<T> : Il2CppQFSW.QC.Actions.Composite
     // Methods
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1446532, XrefRangeEnd = 1446539, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public static unsafe Il2CppSystem.Collections.Generic.IEnumerator<Il2CppQFSW.QC.Actions.ICommandAction> Generate(Il2CppSystem.Action<T> getValue, Il2CppQFSW.QC.Actions.ResponseConfig config)
+    public static unsafe Il2CppSystem.Collections.Generic.IEnumerator<Il2CppQFSW.QC.ICommandAction> Generate(Il2CppSystem.Action<T> getValue, Il2CppQFSW.QC.Actions.ResponseConfig config)
     {
         nint exception;
         nint* args = stackalloc nint[2];
@@ -55,7 +55,7 @@ public class ReadValue<T> : Il2CppQFSW.QC.Actions.Composite
         args[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(config));
         var result = IL2CPP.il2cpp_runtime_invoke(ReadValue<T>.NativeMethodInfoPtr_Generate_Private_Static_IEnumerator_1_ICommandAction_Action_1_T_ResponseConfig_0, (nint)0, (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
-        return result == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<Il2CppQFSW.QC.Actions.ICommandAction>>(result);
+        return result == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<Il2CppQFSW.QC.ICommandAction>>(result);
     }
     
     // Constructors
@@ -193,7 +193,7 @@ public class ReadValue<T> : Il2CppQFSW.QC.Actions.Composite
             return *(bool*) IL2CPP.il2cpp_object_unbox(result);
         }
         
-        public unsafe Il2CppQFSW.QC.Actions.ICommandAction System_Collections_Generic_IEnumerator_ICommandAction__Current
+        public unsafe Il2CppQFSW.QC.ICommandAction System_Collections_Generic_IEnumerator_ICommandAction__Current
         {
             [Il2CppInterop.Common.Attributes.CallerCount(15)]
             [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 37291, RefRangeEnd = 37306, XrefRangeStart = 37291, XrefRangeEnd = 37306, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -203,7 +203,7 @@ public class ReadValue<T> : Il2CppQFSW.QC.Actions.Composite
                 nint exception;
                 var result = IL2CPP.il2cpp_runtime_invoke(Il2CppQFSW.QC.Actions.ReadValue<T>._Generate_d__3.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_QFSW_QC_ICommandAction__get_Current_Private_Virtual_Final_New_get_ICommandAction_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
-                return result == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppQFSW.QC.Actions.ICommandAction>(result);
+                return result == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppQFSW.QC.ICommandAction>(result);
             }
         }
         
@@ -248,13 +248,13 @@ public class ReadValue<T> : Il2CppQFSW.QC.Actions.Composite
                 *(int*)(IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int) IL2CPP.il2cpp_field_get_offset(Il2CppQFSW.QC.Actions.ReadValue<T>._Generate_d__3.NativeFieldInfoPtr___1__state))) = value;
             }
         }
-        public unsafe Il2CppQFSW.QC.Actions.ICommandAction __2__current
+        public unsafe Il2CppQFSW.QC.ICommandAction __2__current
         {
             get
             {
                 var fieldAddress = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int) IL2CPP.il2cpp_field_get_offset(Il2CppQFSW.QC.Actions.ReadValue<T>._Generate_d__3.NativeFieldInfoPtr___2__current));
                 var pointer = *(nint*)fieldAddress;
-                return pointer == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppQFSW.QC.Actions.ICommandAction>(pointer);
+                return pointer == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppQFSW.QC.ICommandAction>(pointer);
             }
             set
             {

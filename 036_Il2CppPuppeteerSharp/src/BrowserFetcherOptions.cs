@@ -245,15 +245,15 @@ public class BrowserFetcherOptions : Il2CppSystem.Object
         NativeFieldInfoPtr__Path_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BrowserFetcherOptions>.NativeClassPtr, "<Path>k__BackingField");
         NativeFieldInfoPtr__Host_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BrowserFetcherOptions>.NativeClassPtr, "<Host>k__BackingField");
         NativeFieldInfoPtr__CustomFileDownload_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BrowserFetcherOptions>.NativeClassPtr, "<CustomFileDownload>k__BackingField");
-        NativeMethodInfoPtr_get_Product_Public_get_Product_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BrowserFetcherOptions>.NativeClassPtr, 100663481u);
-        NativeMethodInfoPtr_set_Product_Public_set_Void_Product_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BrowserFetcherOptions>.NativeClassPtr, 100663482u);
-        NativeMethodInfoPtr_get_Platform_Public_get_Nullable_1_Platform_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BrowserFetcherOptions>.NativeClassPtr, 100663483u);
-        NativeMethodInfoPtr_set_Platform_Public_set_Void_Nullable_1_Platform_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BrowserFetcherOptions>.NativeClassPtr, 100663484u);
-        NativeMethodInfoPtr_get_Path_Public_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BrowserFetcherOptions>.NativeClassPtr, 100663485u);
-        NativeMethodInfoPtr_set_Path_Public_set_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BrowserFetcherOptions>.NativeClassPtr, 100663486u);
-        NativeMethodInfoPtr_get_Host_Public_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BrowserFetcherOptions>.NativeClassPtr, 100663487u);
-        NativeMethodInfoPtr_get_CustomFileDownload_Public_get_CustomFileDownloadAction_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BrowserFetcherOptions>.NativeClassPtr, 100663488u);
-        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BrowserFetcherOptions>.NativeClassPtr, 100663489u);
+        NativeMethodInfoPtr_get_Product_Public_get_Product_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BrowserFetcherOptions>.NativeClassPtr, 100663481);
+        NativeMethodInfoPtr_set_Product_Public_set_Void_Product_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BrowserFetcherOptions>.NativeClassPtr, 100663482);
+        NativeMethodInfoPtr_get_Platform_Public_get_Nullable_1_Platform_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BrowserFetcherOptions>.NativeClassPtr, 100663483);
+        NativeMethodInfoPtr_set_Platform_Public_set_Void_Nullable_1_Platform_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BrowserFetcherOptions>.NativeClassPtr, 100663484);
+        NativeMethodInfoPtr_get_Path_Public_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BrowserFetcherOptions>.NativeClassPtr, 100663485);
+        NativeMethodInfoPtr_set_Path_Public_set_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BrowserFetcherOptions>.NativeClassPtr, 100663486);
+        NativeMethodInfoPtr_get_Host_Public_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BrowserFetcherOptions>.NativeClassPtr, 100663487);
+        NativeMethodInfoPtr_get_CustomFileDownload_Public_get_CustomFileDownloadAction_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BrowserFetcherOptions>.NativeClassPtr, 100663488);
+        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BrowserFetcherOptions>.NativeClassPtr, 100663489);
     }
 
     public sealed class CustomFileDownloadAction : Il2CppSystem.MulticastDelegate
@@ -313,8 +313,8 @@ public class BrowserFetcherOptions : Il2CppSystem.Object
         static CustomFileDownloadAction()
         {
             Il2CppClassPointerStore<CustomFileDownloadAction>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<BrowserFetcherOptions>.NativeClassPtr, "CustomFileDownloadAction");
-            NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CustomFileDownloadAction>.NativeClassPtr, 100663490u);
-            NativeMethodInfoPtr_Invoke_Public_Virtual_New_Task_String_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CustomFileDownloadAction>.NativeClassPtr, 100663491u);
+            NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CustomFileDownloadAction>.NativeClassPtr, 100663490);
+            NativeMethodInfoPtr_Invoke_Public_Virtual_New_Task_String_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CustomFileDownloadAction>.NativeClassPtr, 100663491);
         }
     }
 }

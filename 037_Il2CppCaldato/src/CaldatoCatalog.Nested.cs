@@ -52,11 +52,6 @@ public abstract partial class CaldatoCatalog : Il2CppSystem.Object
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
-		public __c__DisplayClass2_0(nint pointer)
-			: base(pointer)
-		{
-		}
-
 		static __c__DisplayClass2_0()
 		{
 			Il2CppClassPointerStore<__c__DisplayClass2_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<CaldatoCatalog>.NativeClassPtr, "<>c__DisplayClass2_0");

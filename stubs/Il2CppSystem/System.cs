@@ -362,6 +362,8 @@ namespace Il2CppSystem
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TimeSpan>.NativeClassPtr);
 		}
 
+		public long Ticks => _ticks;
+
 		[FieldOffset(0)]
 		public long _ticks;
 	}

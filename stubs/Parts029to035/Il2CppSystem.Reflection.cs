@@ -3,7 +3,6 @@
 // declares find their methods in field initializers, as that class's static constructor is not theirs to extend.
 using System;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Host;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;

@@ -1,5 +1,6 @@
-// Stand-in for classes of the game's mscorlib (System: String, IAsyncResult, the span and memory types, the delegates AsyncCallback and EventHandler), as Il2CppInterop proxies them: proxies over the host's classes, with only the members that
-// the parts 029-035 call.
+// Stand-in for classes of the game's mscorlib (System: String, IAsyncResult, Span, ReadOnlySpan, Memory,
+// ReadOnlyMemory, and the delegates AsyncCallback, EventHandler and Action`6), as Il2CppInterop proxies them, with
+// only the members that the parts 029-035 call.
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;

@@ -10,15 +10,43 @@ namespace Il2CppTMPro
 {
 	public abstract partial class TMP_Text : UnityEngine.UI.MaskableGraphic
 	{
+		private static readonly IntPtr NativeMethodInfoPtr_get_text_Public_Virtual_String_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_set_text_Public_Virtual_Void_String_0;
+
 		static TMP_Text()
 		{
 			Il2CppClassPointerStore<TMP_Text>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.TextMeshPro.dll", "TMPro", "TMP_Text");
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TMP_Text>.NativeClassPtr);
+			NativeMethodInfoPtr_get_text_Public_Virtual_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TMP_Text>.NativeClassPtr, false, "get_text", "System.String");
+			NativeMethodInfoPtr_set_text_Public_Virtual_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TMP_Text>.NativeClassPtr, false, "set_text", "System.Void", "System.String");
 		}
 
 		public TMP_Text(IntPtr pointer)
 			: base(pointer)
 		{
+		}
+
+		public virtual unsafe string text
+		{
+			get
+			{
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr* ptr = null;
+				IntPtr ex = default(IntPtr);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_text_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
+				Il2CppException.RaiseExceptionIfNecessary(ex);
+				return IL2CPP.Il2CppStringToManaged(intPtr);
+			}
+			set
+			{
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr* ptr = stackalloc IntPtr[1];
+				*ptr = IL2CPP.ManagedStringToIl2Cpp(value);
+				IntPtr ex = default(IntPtr);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_set_text_Public_Virtual_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
+				Il2CppException.RaiseExceptionIfNecessary(ex);
+			}
 		}
 	}
 

@@ -68,15 +68,43 @@ namespace UnityEngine.EventSystems
 
 	public partial class PointerEventData : BaseEventData
 	{
+		private static readonly IntPtr NativeMethodInfoPtr_get_position_Public_Vector2_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_set_position_Public_Void_Vector2_0;
+
 		static PointerEventData()
 		{
 			Il2CppClassPointerStore<PointerEventData>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.UI.dll", "UnityEngine.EventSystems", "PointerEventData");
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PointerEventData>.NativeClassPtr);
+			NativeMethodInfoPtr_get_position_Public_Vector2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PointerEventData>.NativeClassPtr, false, "get_position", "UnityEngine.Vector2");
+			NativeMethodInfoPtr_set_position_Public_Void_Vector2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PointerEventData>.NativeClassPtr, false, "set_position", "System.Void", "UnityEngine.Vector2");
 		}
 
 		public PointerEventData(IntPtr pointer)
 			: base(pointer)
 		{
+		}
+
+		public unsafe Vector2 position
+		{
+			get
+			{
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr* ptr = null;
+				IntPtr ex = default(IntPtr);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_position_Public_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
+				Il2CppException.RaiseExceptionIfNecessary(ex);
+				return *(Vector2*)IL2CPP.il2cpp_object_unbox(intPtr);
+			}
+			set
+			{
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr* ptr = stackalloc IntPtr[1];
+				*ptr = (IntPtr)(&value);
+				IntPtr ex = default(IntPtr);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_position_Public_Void_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
+				Il2CppException.RaiseExceptionIfNecessary(ex);
+			}
 		}
 	}
 
@@ -99,15 +127,71 @@ namespace UnityEngine.UI
 {
 	public abstract partial class Graphic : UIBehaviour
 	{
+		private static readonly IntPtr NativeMethodInfoPtr_get_color_Public_Virtual_Color_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_set_color_Public_Virtual_Void_Color_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_material_Public_Virtual_Material_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_set_material_Public_Virtual_Void_Material_0;
+
 		static Graphic()
 		{
 			Il2CppClassPointerStore<Graphic>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.UI.dll", "UnityEngine.UI", "Graphic");
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Graphic>.NativeClassPtr);
+			NativeMethodInfoPtr_get_color_Public_Virtual_Color_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Graphic>.NativeClassPtr, false, "get_color", "UnityEngine.Color");
+			NativeMethodInfoPtr_set_color_Public_Virtual_Void_Color_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Graphic>.NativeClassPtr, false, "set_color", "System.Void", "UnityEngine.Color");
+			NativeMethodInfoPtr_get_material_Public_Virtual_Material_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Graphic>.NativeClassPtr, false, "get_material", "UnityEngine.Material");
+			NativeMethodInfoPtr_set_material_Public_Virtual_Void_Material_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Graphic>.NativeClassPtr, false, "set_material", "System.Void", "UnityEngine.Material");
 		}
 
 		public Graphic(IntPtr pointer)
 			: base(pointer)
 		{
+		}
+
+		public virtual unsafe Color color
+		{
+			get
+			{
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr* ptr = null;
+				IntPtr ex = default(IntPtr);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_color_Public_Virtual_Color_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
+				Il2CppException.RaiseExceptionIfNecessary(ex);
+				return *(Color*)IL2CPP.il2cpp_object_unbox(intPtr);
+			}
+			set
+			{
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr* ptr = stackalloc IntPtr[1];
+				*ptr = (IntPtr)(&value);
+				IntPtr ex = default(IntPtr);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_set_color_Public_Virtual_Void_Color_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
+				Il2CppException.RaiseExceptionIfNecessary(ex);
+			}
+		}
+
+		public virtual unsafe Material material
+		{
+			get
+			{
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr* ptr = null;
+				IntPtr ex = default(IntPtr);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_material_Public_Virtual_Material_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
+				Il2CppException.RaiseExceptionIfNecessary(ex);
+				return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<Material>(intPtr) : null;
+			}
+			set
+			{
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr* ptr = stackalloc IntPtr[1];
+				*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+				IntPtr ex = default(IntPtr);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_set_material_Public_Virtual_Void_Material_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
+				Il2CppException.RaiseExceptionIfNecessary(ex);
+			}
 		}
 	}
 
@@ -127,15 +211,43 @@ namespace UnityEngine.UI
 
 	public partial class Image : MaskableGraphic
 	{
+		private static readonly IntPtr NativeMethodInfoPtr_get_sprite_Public_Sprite_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_set_sprite_Public_Void_Sprite_0;
+
 		static Image()
 		{
 			Il2CppClassPointerStore<Image>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.UI.dll", "UnityEngine.UI", "Image");
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Image>.NativeClassPtr);
+			NativeMethodInfoPtr_get_sprite_Public_Sprite_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Image>.NativeClassPtr, false, "get_sprite", "UnityEngine.Sprite");
+			NativeMethodInfoPtr_set_sprite_Public_Void_Sprite_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Image>.NativeClassPtr, false, "set_sprite", "System.Void", "UnityEngine.Sprite");
 		}
 
 		public Image(IntPtr pointer)
 			: base(pointer)
 		{
+		}
+
+		public unsafe Sprite sprite
+		{
+			get
+			{
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr* ptr = null;
+				IntPtr ex = default(IntPtr);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_sprite_Public_Sprite_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
+				Il2CppException.RaiseExceptionIfNecessary(ex);
+				return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<Sprite>(intPtr) : null;
+			}
+			set
+			{
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr* ptr = stackalloc IntPtr[1];
+				*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+				IntPtr ex = default(IntPtr);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_sprite_Public_Void_Sprite_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
+				Il2CppException.RaiseExceptionIfNecessary(ex);
+			}
 		}
 	}
 
@@ -169,15 +281,43 @@ namespace UnityEngine.UI
 
 	public partial class Selectable : UIBehaviour
 	{
+		private static readonly IntPtr NativeMethodInfoPtr_get_interactable_Public_Boolean_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_set_interactable_Public_Void_Boolean_0;
+
 		static Selectable()
 		{
 			Il2CppClassPointerStore<Selectable>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.UI.dll", "UnityEngine.UI", "Selectable");
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Selectable>.NativeClassPtr);
+			NativeMethodInfoPtr_get_interactable_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Selectable>.NativeClassPtr, false, "get_interactable", "System.Boolean");
+			NativeMethodInfoPtr_set_interactable_Public_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Selectable>.NativeClassPtr, false, "set_interactable", "System.Void", "System.Boolean");
 		}
 
 		public Selectable(IntPtr pointer)
 			: base(pointer)
 		{
+		}
+
+		public unsafe bool interactable
+		{
+			get
+			{
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr* ptr = null;
+				IntPtr ex = default(IntPtr);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_interactable_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
+				Il2CppException.RaiseExceptionIfNecessary(ex);
+				return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
+			}
+			set
+			{
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr* ptr = stackalloc IntPtr[1];
+				*ptr = (IntPtr)(&value);
+				IntPtr ex = default(IntPtr);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_interactable_Public_Void_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
+				Il2CppException.RaiseExceptionIfNecessary(ex);
+			}
 		}
 	}
 

@@ -78,6 +78,8 @@ namespace UnityEngine
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Bounds>.NativeClassPtr);
 		}
 
+		public Vector3 center => m_Center;
+
 		[FieldOffset(0)]
 		public Vector3 m_Center;
 
@@ -88,10 +90,40 @@ namespace UnityEngine
 	[StructLayout(LayoutKind.Explicit)]
 	public partial struct LayerMask
 	{
+		private static readonly IntPtr NativeMethodInfoPtr_GetMask_Public_Static_Int32_Il2CppStringArray_0;
+
 		static LayerMask()
 		{
 			Il2CppClassPointerStore<LayerMask>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "LayerMask");
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<LayerMask>.NativeClassPtr);
+			NativeMethodInfoPtr_GetMask_Public_Static_Int32_Il2CppStringArray_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LayerMask>.NativeClassPtr, false, "GetMask", "System.Int32", "Interop.Runtime.InteropTypes.Arrays.Il2CppStringArray");
+		}
+
+		public static unsafe int GetMask(Il2CppStringArray layerNames)
+		{
+			IntPtr* ptr = stackalloc IntPtr[1];
+			*ptr = IL2CPP.Il2CppObjectBaseToPtr(layerNames);
+			IntPtr ex = default(IntPtr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetMask_Public_Static_Int32_Il2CppStringArray_0, IntPtr.Zero, (void**)ptr, out ex);
+			Il2CppException.RaiseExceptionIfNecessary(ex);
+			return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
+		}
+
+		public int value
+		{
+			get
+			{
+				return m_Mask;
+			}
+			set
+			{
+				m_Mask = value;
+			}
+		}
+
+		public static implicit operator int(LayerMask mask)
+		{
+			return mask.m_Mask;
 		}
 
 		[FieldOffset(0)]
@@ -252,6 +284,10 @@ namespace UnityEngine
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<AnimatorStateInfo>.NativeClassPtr);
 		}
 
+		public float normalizedTime => m_NormalizedTime;
+
+		public float length => m_Length;
+
 		[FieldOffset(0)]
 		public int m_Name;
 
@@ -317,6 +353,35 @@ namespace UnityEngine
 		{
 			Il2CppClassPointerStore<Mathf>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "Mathf");
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Mathf>.NativeClassPtr);
+		}
+
+		public const float Deg2Rad = (float)System.Math.PI / 180f;
+
+		public const float Rad2Deg = 57.29578f;
+
+		public static float Abs(float f)
+		{
+			return System.Math.Abs(f);
+		}
+
+		public static float Atan2(float y, float x)
+		{
+			return (float)System.Math.Atan2(y, x);
+		}
+
+		public static float Clamp(float value, float min, float max)
+		{
+			return value < min ? min : (value > max ? max : value);
+		}
+
+		public static float Clamp01(float value)
+		{
+			return Clamp(value, 0f, 1f);
+		}
+
+		public static float Lerp(float a, float b, float t)
+		{
+			return a + (b - a) * Clamp01(t);
 		}
 	}
 }

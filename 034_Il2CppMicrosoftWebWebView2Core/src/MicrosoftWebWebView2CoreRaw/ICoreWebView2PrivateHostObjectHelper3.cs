@@ -1,7 +1,6 @@
 namespace Il2CppMicrosoft.Web.WebView2.Core.Raw
 {
     // Generated from: Microsoft.Web.WebView2.Core.Raw.ICoreWebView2PrivateHostObjectHelper3
-    [global::System.Runtime.InteropServices.ComImport]
     public class ICoreWebView2PrivateHostObjectHelper3 : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
     {
         private static readonly nint NativeMethodInfoPtr_CreateBuiltInDispatch_Public_Abstract_Virtual_New_Object_byref_Object_0;

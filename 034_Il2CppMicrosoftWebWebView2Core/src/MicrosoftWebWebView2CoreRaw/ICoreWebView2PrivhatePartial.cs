@@ -7,7 +7,6 @@ using System;
 namespace Il2CppMicrosoft.Web.WebView2.Core.Raw
 {
     // Generated from: Microsoft.Web.WebView2.Core.Raw.ICoreWebView2PrivatePartial
-    [global::System.Runtime.InteropServices.ComImport]
     public class ICoreWebView2PrivatePartial : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
     {
         private static readonly nint NativeMethodInfoPtr_AddHostObjectHelper_Public_Abstract_Virtual_New_Void_ICoreWebView2PrivateHostObjectHelper_0;

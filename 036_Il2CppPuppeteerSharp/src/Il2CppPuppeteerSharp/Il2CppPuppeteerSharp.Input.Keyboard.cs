@@ -2,7 +2,6 @@ using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 
-[assembly: System.Reflection.AssemblyVersionAttribute("9.0.2.0")]
 namespace Il2CppPuppeteerSharp.Input
 {
     // Metadata: PuppeteerSharp.Input.Keyboard

@@ -74,10 +74,10 @@ public class PageCaptureScreenshotRequest : Il2CppSystem.Object
 		NativeFieldInfoPtr__Format_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PageCaptureScreenshotRequest>.NativeClassPtr, "<Format>k__BackingField");
 		NativeFieldInfoPtr__Quality_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PageCaptureScreenshotRequest>.NativeClassPtr, "<Quality>k__BackingField");
 		NativeFieldInfoPtr__Clip_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PageCaptureScreenshotRequest>.NativeClassPtr, "<Clip>k__BackingField");
-		NativeMethodInfoPtr_set_Format_Public_set_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PageCaptureScreenshotRequest>.NativeClassPtr, 100664743u);
-		NativeMethodInfoPtr_set_Quality_Public_set_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PageCaptureScreenshotRequest>.NativeClassPtr, 100664744u);
-		NativeMethodInfoPtr_set_Clip_Public_set_Void_Clip_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PageCaptureScreenshotRequest>.NativeClassPtr, 100664745u);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PageCaptureScreenshotRequest>.NativeClassPtr, 100664746u);
+		NativeMethodInfoPtr_set_Format_Public_set_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PageCaptureScreenshotRequest>.NativeClassPtr, 100664743);
+		NativeMethodInfoPtr_set_Quality_Public_set_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PageCaptureScreenshotRequest>.NativeClassPtr, 100664744);
+		NativeMethodInfoPtr_set_Clip_Public_set_Void_Clip_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PageCaptureScreenshotRequest>.NativeClassPtr, 100664745);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PageCaptureScreenshotRequest>.NativeClassPtr, 100664746);
 	}
 
 	public unsafe string _Format_k__BackingField

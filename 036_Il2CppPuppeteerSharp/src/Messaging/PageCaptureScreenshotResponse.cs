@@ -36,7 +36,7 @@ public class PageCaptureScreenshotResponse : Il2CppSystem.Object
 		Il2CppClassPointerStore<PageCaptureScreenshotResponse>.NativeClassPtr = IL2CPP.GetIl2CppClass("PuppeteerSharp.dll", "PuppeteerSharp.Messaging", "PageCaptureScreenshotResponse");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PageCaptureScreenshotResponse>.NativeClassPtr);
 		NativeFieldInfoPtr__Data_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PageCaptureScreenshotResponse>.NativeClassPtr, "<Data>k__BackingField");
-		NativeMethodInfoPtr_get_Data_Public_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PageCaptureScreenshotResponse>.NativeClassPtr, 100664747u);
+		NativeMethodInfoPtr_get_Data_Public_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PageCaptureScreenshotResponse>.NativeClassPtr, 100664747);
 	}
 
 	public unsafe string _Data_k__BackingField

@@ -111,10 +111,10 @@ public class PageConsoleResponse : Il2CppSystem.Object
 		NativeFieldInfoPtr__Args_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PageConsoleResponse>.NativeClassPtr, "<Args>k__BackingField");
 		NativeFieldInfoPtr__ExecutionContextId_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PageConsoleResponse>.NativeClassPtr, "<ExecutionContextId>k__BackingField");
 		NativeFieldInfoPtr__StackTrace_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PageConsoleResponse>.NativeClassPtr, "<StackTrace>k__BackingField");
-		NativeMethodInfoPtr_get_Type_Public_get_ConsoleType_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PageConsoleResponse>.NativeClassPtr, 100664748u);
-		NativeMethodInfoPtr_get_Args_Public_get_Il2CppReferenceArray_1_RemoteObject_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PageConsoleResponse>.NativeClassPtr, 100664749u);
-		NativeMethodInfoPtr_get_ExecutionContextId_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PageConsoleResponse>.NativeClassPtr, 100664750u);
-		NativeMethodInfoPtr_get_StackTrace_Public_get_StackTrace_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PageConsoleResponse>.NativeClassPtr, 100664751u);
+		NativeMethodInfoPtr_get_Type_Public_get_ConsoleType_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PageConsoleResponse>.NativeClassPtr, 100664748);
+		NativeMethodInfoPtr_get_Args_Public_get_Il2CppReferenceArray_1_RemoteObject_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PageConsoleResponse>.NativeClassPtr, 100664749);
+		NativeMethodInfoPtr_get_ExecutionContextId_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PageConsoleResponse>.NativeClassPtr, 100664750);
+		NativeMethodInfoPtr_get_StackTrace_Public_get_StackTrace_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PageConsoleResponse>.NativeClassPtr, 100664751);
 	}
 
 	public unsafe ConsoleType _Type_k__BackingField

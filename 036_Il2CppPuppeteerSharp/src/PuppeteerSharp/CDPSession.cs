@@ -437,26 +437,26 @@ namespace Il2CppPuppeteerSharp
             NativeFieldInfoPtr__IsClosed_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CDPSession>.NativeClassPtr, "<IsClosed>k__BackingField");
             NativeFieldInfoPtr__CloseReason_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CDPSession>.NativeClassPtr, "<CloseReason>k__BackingField");
             NativeFieldInfoPtr__Connection_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CDPSession>.NativeClassPtr, "<Connection>k__BackingField");
-            NativeMethodInfoPtr__ctor_Internal_Void_Connection_TargetType_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CDPSession>.NativeClassPtr, 100663492u);
-            NativeMethodInfoPtr_add_MessageReceived_Public_Virtual_Final_New_add_Void_EventHandler_1_MessageEventArgs_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CDPSession>.NativeClassPtr, 100663493u);
-            NativeMethodInfoPtr_remove_MessageReceived_Public_Virtual_Final_New_rem_Void_EventHandler_1_MessageEventArgs_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CDPSession>.NativeClassPtr, 100663494u);
-            NativeMethodInfoPtr_add_Disconnected_Public_Virtual_Final_New_add_Void_EventHandler_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CDPSession>.NativeClassPtr, 100663495u);
-            NativeMethodInfoPtr_remove_Disconnected_Public_Virtual_Final_New_rem_Void_EventHandler_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CDPSession>.NativeClassPtr, 100663496u);
-            NativeMethodInfoPtr_get_TargetType_Public_Virtual_Final_New_get_TargetType_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CDPSession>.NativeClassPtr, 100663497u);
-            NativeMethodInfoPtr_get_Id_Public_Virtual_Final_New_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CDPSession>.NativeClassPtr, 100663498u);
-            NativeMethodInfoPtr_get_IsClosed_Public_Virtual_Final_New_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CDPSession>.NativeClassPtr, 100663499u);
-            NativeMethodInfoPtr_set_IsClosed_Internal_set_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CDPSession>.NativeClassPtr, 100663500u);
-            NativeMethodInfoPtr_get_CloseReason_Public_Virtual_Final_New_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CDPSession>.NativeClassPtr, 100663501u);
-            NativeMethodInfoPtr_set_CloseReason_Private_set_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CDPSession>.NativeClassPtr, 100663502u);
-            NativeMethodInfoPtr_get_LoggerFactory_Public_Virtual_Final_New_get_ILoggerFactory_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CDPSession>.NativeClassPtr, 100663503u);
-            NativeMethodInfoPtr_get_Connection_Internal_get_Connection_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CDPSession>.NativeClassPtr, 100663504u);
-            NativeMethodInfoPtr_set_Connection_Private_set_Void_Connection_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CDPSession>.NativeClassPtr, 100663505u);
-            NativeMethodInfoPtr_SendAsync_Public_Virtual_Final_New_Task_1_T_String_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CDPSession>.NativeClassPtr, 100663506u);
-            NativeMethodInfoPtr_SendAsync_Public_Virtual_Final_New_Task_1_JObject_String_Object_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CDPSession>.NativeClassPtr, 100663507u);
-            NativeMethodInfoPtr_Send_Internal_Void_String_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CDPSession>.NativeClassPtr, 100663508u);
-            NativeMethodInfoPtr_OnMessage_Internal_Void_ConnectionResponse_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CDPSession>.NativeClassPtr, 100663509u);
-            NativeMethodInfoPtr_Close_Internal_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CDPSession>.NativeClassPtr, 100663510u);
-            NativeMethodInfoPtr_OnSessionAttached_Internal_Void_CDPSession_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CDPSession>.NativeClassPtr, 100663511u);
+            NativeMethodInfoPtr__ctor_Internal_Void_Connection_TargetType_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CDPSession>.NativeClassPtr, 100663492);
+            NativeMethodInfoPtr_add_MessageReceived_Public_Virtual_Final_New_add_Void_EventHandler_1_MessageEventArgs_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CDPSession>.NativeClassPtr, 100663493);
+            NativeMethodInfoPtr_remove_MessageReceived_Public_Virtual_Final_New_rem_Void_EventHandler_1_MessageEventArgs_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CDPSession>.NativeClassPtr, 100663494);
+            NativeMethodInfoPtr_add_Disconnected_Public_Virtual_Final_New_add_Void_EventHandler_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CDPSession>.NativeClassPtr, 100663495);
+            NativeMethodInfoPtr_remove_Disconnected_Public_Virtual_Final_New_rem_Void_EventHandler_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CDPSession>.NativeClassPtr, 100663496);
+            NativeMethodInfoPtr_get_TargetType_Public_Virtual_Final_New_get_TargetType_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CDPSession>.NativeClassPtr, 100663497);
+            NativeMethodInfoPtr_get_Id_Public_Virtual_Final_New_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CDPSession>.NativeClassPtr, 100663498);
+            NativeMethodInfoPtr_get_IsClosed_Public_Virtual_Final_New_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CDPSession>.NativeClassPtr, 100663499);
+            NativeMethodInfoPtr_set_IsClosed_Internal_set_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CDPSession>.NativeClassPtr, 100663500);
+            NativeMethodInfoPtr_get_CloseReason_Public_Virtual_Final_New_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CDPSession>.NativeClassPtr, 100663501);
+            NativeMethodInfoPtr_set_CloseReason_Private_set_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CDPSession>.NativeClassPtr, 100663502);
+            NativeMethodInfoPtr_get_LoggerFactory_Public_Virtual_Final_New_get_ILoggerFactory_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CDPSession>.NativeClassPtr, 100663503);
+            NativeMethodInfoPtr_get_Connection_Internal_get_Connection_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CDPSession>.NativeClassPtr, 100663504);
+            NativeMethodInfoPtr_set_Connection_Private_set_Void_Connection_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CDPSession>.NativeClassPtr, 100663505);
+            NativeMethodInfoPtr_SendAsync_Public_Virtual_Final_New_Task_1_T_String_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CDPSession>.NativeClassPtr, 100663506);
+            NativeMethodInfoPtr_SendAsync_Public_Virtual_Final_New_Task_1_JObject_String_Object_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CDPSession>.NativeClassPtr, 100663507);
+            NativeMethodInfoPtr_Send_Internal_Void_String_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CDPSession>.NativeClassPtr, 100663508);
+            NativeMethodInfoPtr_OnMessage_Internal_Void_ConnectionResponse_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CDPSession>.NativeClassPtr, 100663509);
+            NativeMethodInfoPtr_Close_Internal_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CDPSession>.NativeClassPtr, 100663510);
+            NativeMethodInfoPtr_OnSessionAttached_Internal_Void_CDPSession_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CDPSession>.NativeClassPtr, 100663511);
         }
 
         [Il2CppInterop.Common.Attributes.ObfuscatedName("PuppeteerSharp.CDPSession+<SendAsync>d__31`1")]
@@ -595,8 +595,8 @@ namespace Il2CppPuppeteerSharp
                 NativeFieldInfoPtr_method = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CDPSession._SendAsync_d__31<T>>.NativeClassPtr, "method");
                 NativeFieldInfoPtr_args = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CDPSession._SendAsync_d__31<T>>.NativeClassPtr, "args");
                 NativeFieldInfoPtr___u__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CDPSession._SendAsync_d__31<T>>.NativeClassPtr, "<>u__1");
-                NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CDPSession._SendAsync_d__31<T>>.NativeClassPtr, 100663512u);
-                NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CDPSession._SendAsync_d__31<T>>.NativeClassPtr, 100663513u);
+                NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CDPSession._SendAsync_d__31<T>>.NativeClassPtr, 100663512);
+                NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CDPSession._SendAsync_d__31<T>>.NativeClassPtr, 100663513);
             }
         }
 
@@ -795,8 +795,8 @@ namespace Il2CppPuppeteerSharp
                 NativeFieldInfoPtr__callback_5__3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CDPSession._SendAsync_d__32>.NativeClassPtr, "<callback>5__3");
                 NativeFieldInfoPtr___u__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CDPSession._SendAsync_d__32>.NativeClassPtr, "<>u__1");
                 NativeFieldInfoPtr___u__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CDPSession._SendAsync_d__32>.NativeClassPtr, "<>u__2");
-                NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CDPSession._SendAsync_d__32>.NativeClassPtr, 100663514u);
-                NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CDPSession._SendAsync_d__32>.NativeClassPtr, 100663515u);
+                NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CDPSession._SendAsync_d__32>.NativeClassPtr, 100663514);
+                NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CDPSession._SendAsync_d__32>.NativeClassPtr, 100663515);
             }
         }
     }

@@ -26,7 +26,7 @@ public class Tracing : Il2CppSystem.Object
 		NativeFieldInfoPtr__defaultCategories = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Tracing>.NativeClassPtr, "_defaultCategories");
 		NativeFieldInfoPtr__client = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Tracing>.NativeClassPtr, "_client");
 		NativeFieldInfoPtr__logger = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Tracing>.NativeClassPtr, "_logger");
-		NativeMethodInfoPtr__ctor_Internal_Void_CDPSession_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Tracing>.NativeClassPtr, 100664424u);
+		NativeMethodInfoPtr__ctor_Internal_Void_CDPSession_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Tracing>.NativeClassPtr, 100664424);
 	}
 
 	[CallerCount(0)]

@@ -61,20 +61,20 @@ public class ViewPortOptions : Il2CppSystem.Object
 		NativeFieldInfoPtr__DeviceScaleFactor_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ViewPortOptions>.NativeClassPtr, "<DeviceScaleFactor>k__BackingField");
 		NativeFieldInfoPtr__IsLandscape_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ViewPortOptions>.NativeClassPtr, "<IsLandscape>k__BackingField");
 		NativeFieldInfoPtr__HasTouch_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ViewPortOptions>.NativeClassPtr, "<HasTouch>k__BackingField");
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ViewPortOptions>.NativeClassPtr, 100664426u);
-		NativeMethodInfoPtr_get_Default_Public_Static_get_ViewPortOptions_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ViewPortOptions>.NativeClassPtr, 100664427u);
-		NativeMethodInfoPtr_get_Width_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ViewPortOptions>.NativeClassPtr, 100664428u);
-		NativeMethodInfoPtr_set_Width_Public_set_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ViewPortOptions>.NativeClassPtr, 100664429u);
-		NativeMethodInfoPtr_get_Height_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ViewPortOptions>.NativeClassPtr, 100664430u);
-		NativeMethodInfoPtr_set_Height_Public_set_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ViewPortOptions>.NativeClassPtr, 100664431u);
-		NativeMethodInfoPtr_get_IsMobile_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ViewPortOptions>.NativeClassPtr, 100664432u);
-		NativeMethodInfoPtr_set_IsMobile_Public_set_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ViewPortOptions>.NativeClassPtr, 100664433u);
-		NativeMethodInfoPtr_get_DeviceScaleFactor_Public_get_Double_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ViewPortOptions>.NativeClassPtr, 100664434u);
-		NativeMethodInfoPtr_set_DeviceScaleFactor_Public_set_Void_Double_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ViewPortOptions>.NativeClassPtr, 100664435u);
-		NativeMethodInfoPtr_get_IsLandscape_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ViewPortOptions>.NativeClassPtr, 100664436u);
-		NativeMethodInfoPtr_set_IsLandscape_Public_set_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ViewPortOptions>.NativeClassPtr, 100664437u);
-		NativeMethodInfoPtr_get_HasTouch_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ViewPortOptions>.NativeClassPtr, 100664438u);
-		NativeMethodInfoPtr_set_HasTouch_Public_set_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ViewPortOptions>.NativeClassPtr, 100664439u);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ViewPortOptions>.NativeClassPtr, 100664426);
+		NativeMethodInfoPtr_get_Default_Public_Static_get_ViewPortOptions_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ViewPortOptions>.NativeClassPtr, 100664427);
+		NativeMethodInfoPtr_get_Width_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ViewPortOptions>.NativeClassPtr, 100664428);
+		NativeMethodInfoPtr_set_Width_Public_set_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ViewPortOptions>.NativeClassPtr, 100664429);
+		NativeMethodInfoPtr_get_Height_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ViewPortOptions>.NativeClassPtr, 100664430);
+		NativeMethodInfoPtr_set_Height_Public_set_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ViewPortOptions>.NativeClassPtr, 100664431);
+		NativeMethodInfoPtr_get_IsMobile_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ViewPortOptions>.NativeClassPtr, 100664432);
+		NativeMethodInfoPtr_set_IsMobile_Public_set_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ViewPortOptions>.NativeClassPtr, 100664433);
+		NativeMethodInfoPtr_get_DeviceScaleFactor_Public_get_Double_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ViewPortOptions>.NativeClassPtr, 100664434);
+		NativeMethodInfoPtr_set_DeviceScaleFactor_Public_set_Void_Double_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ViewPortOptions>.NativeClassPtr, 100664435);
+		NativeMethodInfoPtr_get_IsLandscape_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ViewPortOptions>.NativeClassPtr, 100664436);
+		NativeMethodInfoPtr_set_IsLandscape_Public_set_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ViewPortOptions>.NativeClassPtr, 100664437);
+		NativeMethodInfoPtr_get_HasTouch_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ViewPortOptions>.NativeClassPtr, 100664438);
+		NativeMethodInfoPtr_set_HasTouch_Public_set_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ViewPortOptions>.NativeClassPtr, 100664439);
 	}
 
 	[CallerCount(2)]

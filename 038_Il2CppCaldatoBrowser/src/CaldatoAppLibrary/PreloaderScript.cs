@@ -26,10 +26,10 @@ public class PreloaderScript : MonoBehaviour
         Il2CppClassPointerStore<PreloaderScript>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("CaldatoBrowser.dll", "Caldato.CaldatoBrowser", "PreloaderScript");
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PreloaderScript>.NativeClassPtr);
         NativeFieldInfoPtr_text = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PreloaderScript>.NativeClassPtr, "text");
-        NativeMethodInfoPtr_Start_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PreloaderScript>.NativeClassPtr, 100663299u);
-        NativeMethodInfoPtr_SetPercent_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PreloaderScript>.NativeClassPtr, 100663300u);
-        NativeMethodInfoPtr_SetText_Public_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PreloaderScript>.NativeClassPtr, 100663301u);
-        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PreloaderScript>.NativeClassPtr, 100663302u);
+        NativeMethodInfoPtr_Start_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PreloaderScript>.NativeClassPtr, 100663299);
+        NativeMethodInfoPtr_SetPercent_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PreloaderScript>.NativeClassPtr, 100663300);
+        NativeMethodInfoPtr_SetText_Public_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PreloaderScript>.NativeClassPtr, 100663301);
+        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PreloaderScript>.NativeClassPtr, 100663302);
     }
 
     [CallerCount(0)]

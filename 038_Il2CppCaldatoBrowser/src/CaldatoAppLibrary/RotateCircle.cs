@@ -26,9 +26,9 @@ public class RotateCircle : MonoBehaviour
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<RotateCircle>.NativeClassPtr);
         NativeFieldInfoPtr_Speed = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RotateCircle>.NativeClassPtr, "Speed");
         NativeFieldInfoPtr__circle = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RotateCircle>.NativeClassPtr, "_circle");
-        NativeMethodInfoPtr_Awake_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RotateCircle>.NativeClassPtr, 100663303u);
-        NativeMethodInfoPtr_Update_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RotateCircle>.NativeClassPtr, 100663304u);
-        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RotateCircle>.NativeClassPtr, 100663305u);
+        NativeMethodInfoPtr_Awake_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RotateCircle>.NativeClassPtr, 100663303);
+        NativeMethodInfoPtr_Update_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RotateCircle>.NativeClassPtr, 100663304);
+        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RotateCircle>.NativeClassPtr, 100663305);
     }
 
     [CallerCount(0)]

@@ -36,8 +36,8 @@ public class SetViewportCommand : Il2CppSystem.Object
 		NativeFieldInfoPtr_DeviceScaleFactor = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SetViewportCommand>.NativeClassPtr, "DeviceScaleFactor");
 		NativeFieldInfoPtr_MainThreadExecutor = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SetViewportCommand>.NativeClassPtr, "MainThreadExecutor");
 		NativeFieldInfoPtr_Callback = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SetViewportCommand>.NativeClassPtr, "Callback");
-		NativeMethodInfoPtr__ctor_Public_Void_Vector2Int_Int32_MainThreadExecutor_Action_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SetViewportCommand>.NativeClassPtr, 100663330u);
-		NativeMethodInfoPtr_Perform_Public_Virtual_Final_New_Task_IPage_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SetViewportCommand>.NativeClassPtr, 100663331u);
+		NativeMethodInfoPtr__ctor_Public_Void_Vector2Int_Int32_MainThreadExecutor_Action_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SetViewportCommand>.NativeClassPtr, 100663330);
+		NativeMethodInfoPtr_Perform_Public_Virtual_Final_New_Task_IPage_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SetViewportCommand>.NativeClassPtr, 100663331);
 	}
 
 	[CallerCount(0)]
@@ -147,8 +147,8 @@ public class SetViewportCommand : Il2CppSystem.Object
 			NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Perform_d__6>.NativeClassPtr, "<>4__this");
 			NativeFieldInfoPtr_page = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Perform_d__6>.NativeClassPtr, "page");
 			NativeFieldInfoPtr___u__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Perform_d__6>.NativeClassPtr, "<>u__1");
-			NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_Perform_d__6>.NativeClassPtr, 100663332u);
-			NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_Perform_d__6>.NativeClassPtr, 100663333u);
+			NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_Perform_d__6>.NativeClassPtr, 100663332);
+			NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_Perform_d__6>.NativeClassPtr, 100663333);
 		}
 
 		[CallerCount(0)]

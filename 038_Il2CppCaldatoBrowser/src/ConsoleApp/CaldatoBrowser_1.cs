@@ -37,8 +37,8 @@ public class UpKeyCommand : Il2CppSystem.Object
 		Il2CppClassPointerStore<UpKeyCommand>.NativeClassPtr = IL2CPP.GetIl2CppClass("CaldatoBrowser.dll", "Caldato.CaldatoBrowser", "UpKeyCommand");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UpKeyCommand>.NativeClassPtr);
 		NativeFieldInfoPtr_Key = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UpKeyCommand>.NativeClassPtr, "Key");
-		NativeMethodInfoPtr__ctor_Public_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UpKeyCommand>.NativeClassPtr, 100663334u);
-		NativeMethodInfoPtr_Perform_Public_Virtual_Final_New_Task_IPage_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UpKeyCommand>.NativeClassPtr, 100663335u);
+		NativeMethodInfoPtr__ctor_Public_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UpKeyCommand>.NativeClassPtr, 100663334);
+		NativeMethodInfoPtr_Perform_Public_Virtual_Final_New_Task_IPage_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UpKeyCommand>.NativeClassPtr, 100663335);
 	}
 
 	[CallerCount(135)]

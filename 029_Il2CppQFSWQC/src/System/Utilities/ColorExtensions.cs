@@ -2,7 +2,7 @@ using System.Collections.Concurrent;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Text;
-using QFSW.QC.Pooling;
+using Il2CppQFSW.QC.Pooling;
 using UnityEngine;
 
 namespace QFSW.QC.Utilities

@@ -6,6 +6,7 @@ using Il2CppInterop.Runtime.Runtime;
 using Il2CppPuppeteerSharp.Helpers;
 using Il2CppPuppeteerSharp.Transport;
 using ConnectionResponse = Il2CppPuppeteerSharp.Messaging.ConnectionResponse;
+using MessageTask = Il2CppPuppeteerSharp.Messaging.MessageTask;
 
 namespace Il2CppPuppeteerSharp
 {

@@ -19,7 +19,6 @@ namespace Il2CppPuppeteerSharp;
 
 public partial class Page : Object
 {
-	[ObfuscatedName("PuppeteerSharp.Page+<ReloadAsync>d__208")]
 	public sealed partial class _ReloadAsync_d__208 : ValueType
 	{
 		public unsafe int __1__state

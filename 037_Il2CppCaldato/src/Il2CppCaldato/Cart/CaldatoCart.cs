@@ -21,8 +21,8 @@ namespace Il2CppCaldato.Cart
             {
                 get
                 {
-                    nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_onError);
-                    nint pointer = *(nint*)field;
+                    nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_onError);
+                    nint pointer = *(nint*)@field;
                     return pointer == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Action<Il2CppCaldato.Core.Error>>(pointer);
                 }
                 set
@@ -36,8 +36,8 @@ namespace Il2CppCaldato.Cart
             {
                 get
                 {
-                    nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_promocode);
-                    return IL2CPP.Il2CppStringToManaged(*(nint*)field);
+                    nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_promocode);
+                    return IL2CPP.Il2CppStringToManaged(*(nint*)@field);
                 }
                 set
                 {
@@ -50,8 +50,8 @@ namespace Il2CppCaldato.Cart
             {
                 get
                 {
-                    nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cartId);
-                    return IL2CPP.Il2CppStringToManaged(*(nint*)field);
+                    nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cartId);
+                    return IL2CPP.Il2CppStringToManaged(*(nint*)@field);
                 }
                 set
                 {
@@ -64,8 +64,8 @@ namespace Il2CppCaldato.Cart
             {
                 get
                 {
-                    nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_onSuccess);
-                    nint pointer = *(nint*)field;
+                    nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_onSuccess);
+                    nint pointer = *(nint*)@field;
                     return pointer == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Action<Cart>>(pointer);
                 }
                 set
@@ -79,8 +79,8 @@ namespace Il2CppCaldato.Cart
             {
                 get
                 {
-                    nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___9__1);
-                    nint pointer = *(nint*)field;
+                    nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___9__1);
+                    nint pointer = *(nint*)@field;
                     return pointer == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Action>(pointer);
                 }
                 set
@@ -118,8 +118,8 @@ namespace Il2CppCaldato.Cart
             {
                 get
                 {
-                    nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_onError);
-                    nint pointer = *(nint*)field;
+                    nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_onError);
+                    nint pointer = *(nint*)@field;
                     return pointer == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Action<Il2CppCaldato.Core.Error>>(pointer);
                 }
                 set
@@ -133,8 +133,8 @@ namespace Il2CppCaldato.Cart
             {
                 get
                 {
-                    nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_promocode);
-                    return IL2CPP.Il2CppStringToManaged(*(nint*)field);
+                    nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_promocode);
+                    return IL2CPP.Il2CppStringToManaged(*(nint*)@field);
                 }
                 set
                 {
@@ -147,8 +147,8 @@ namespace Il2CppCaldato.Cart
             {
                 get
                 {
-                    nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_onSuccess);
-                    nint pointer = *(nint*)field;
+                    nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_onSuccess);
+                    nint pointer = *(nint*)@field;
                     return pointer == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Action<PromocodeReward>>(pointer);
                 }
                 set
@@ -162,8 +162,8 @@ namespace Il2CppCaldato.Cart
             {
                 get
                 {
-                    nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___9__1);
-                    nint pointer = *(nint*)field;
+                    nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___9__1);
+                    nint pointer = *(nint*)@field;
                     return pointer == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Action>(pointer);
                 }
                 set
@@ -233,8 +233,8 @@ namespace Il2CppCaldato.Cart
             {
                 get
                 {
-                    nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_onError);
-                    nint pointer = *(nint*)field;
+                    nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_onError);
+                    nint pointer = *(nint*)@field;
                     return pointer == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Action<Il2CppCaldato.Core.Error>>(pointer);
                 }
                 set

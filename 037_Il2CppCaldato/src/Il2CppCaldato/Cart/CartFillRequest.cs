@@ -41,7 +41,7 @@ public class CartFillRequest : Object
 		Il2CppClassPointerStore<CartFillRequest>.NativeClassPtr = IL2CPP.GetIl2CppClass("Caldato.dll", "Caldato.Cart", "CartFillRequest");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CartFillRequest>.NativeClassPtr);
 		NativeFieldInfoPtr_items = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CartFillRequest>.NativeClassPtr, "items");
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CartFillRequest>.NativeClassPtr, 100663847u);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CartFillRequest>.NativeClassPtr, 100663847);
 	}
 
 	[CallerCount(3509)]

@@ -37,7 +37,7 @@ public class QuantityRequest : Object
 		Il2CppClassPointerStore<QuantityRequest>.NativeClassPtr = IL2CPP.GetIl2CppClass("Caldato.dll", "Caldato.Cart", "QuantityRequest");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<QuantityRequest>.NativeClassPtr);
 		NativeFieldInfoPtr_quantity = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<QuantityRequest>.NativeClassPtr, "quantity");
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<QuantityRequest>.NativeClassPtr, 100663848u);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<QuantityRequest>.NativeClassPtr, 100663848);
 	}
 
 	[CallerCount(3509)]

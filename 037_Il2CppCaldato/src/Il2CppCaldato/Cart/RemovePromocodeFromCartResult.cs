@@ -162,7 +162,7 @@ public class RemovePromocodeFromCartResult : Object
 			NativeFieldInfoPtr_image_url = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Item>.NativeClassPtr, "image_url");
 			NativeFieldInfoPtr_quantity = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Item>.NativeClassPtr, "quantity");
 			NativeFieldInfoPtr_is_free = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Item>.NativeClassPtr, "is_free");
-			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Item>.NativeClassPtr, 100663846u);
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Item>.NativeClassPtr, 100663846);
 		}
 
 		[CallerCount(3509)]
@@ -256,7 +256,7 @@ public class RemovePromocodeFromCartResult : Object
 		NativeFieldInfoPtr_price = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RemovePromocodeFromCartResult>.NativeClassPtr, "price");
 		NativeFieldInfoPtr_is_free = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RemovePromocodeFromCartResult>.NativeClassPtr, "is_free");
 		NativeFieldInfoPtr_items = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RemovePromocodeFromCartResult>.NativeClassPtr, "items");
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RemovePromocodeFromCartResult>.NativeClassPtr, 100663845u);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RemovePromocodeFromCartResult>.NativeClassPtr, 100663845);
 	}
 
 	[CallerCount(3509)]

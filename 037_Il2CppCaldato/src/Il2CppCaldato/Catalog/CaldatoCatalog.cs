@@ -10,7 +10,7 @@ using UnityEngine;
 
 namespace Il2CppCaldato.Catalog
 {
-	public abstract class CaldatoCatalog : Il2CppSystem.Object
+	public abstract partial class CaldatoCatalog : Il2CppSystem.Object
 	{
 		static CaldatoCatalog()
 		{

@@ -22,6 +22,10 @@ namespace Il2CppCaldato.UserAccount
                 Il2CppException.RaiseExceptionIfNecessary(num);
             }
 
+            public __c__DisplayClass17_0(IntPtr pointer) : base(pointer)
+            {
+            }
+
             static __c__DisplayClass17_0()
             {
                 Il2CppClassPointerStore<CaldatoUserAccount.__c__DisplayClass17_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<CaldatoUserAccount>.NativeClassPtr, "<>c__DisplayClass17_0");

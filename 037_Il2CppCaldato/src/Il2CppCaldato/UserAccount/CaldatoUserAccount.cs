@@ -225,9 +225,9 @@ public abstract partial class CaldatoUserAccount : Il2CppSystem.Object
 			NativeFieldInfoPtr_onSuccess = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CaldatoUserAccount.__c__DisplayClass27_0>.NativeClassPtr, "onSuccess");
 			NativeFieldInfoPtr_redirectUri = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CaldatoUserAccount.__c__DisplayClass27_0>.NativeClassPtr, "redirectUri");
 			NativeFieldInfoPtr___9__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CaldatoUserAccount.__c__DisplayClass27_0>.NativeClassPtr, "<>9__1");
-			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CaldatoUserAccount.__c__DisplayClass27_0>.NativeClassPtr, 100663692u);
-			NativeMethodInfoPtr__LinkSocialProvider_b__0_Internal_Void_Error_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CaldatoUserAccount.__c__DisplayClass27_0>.NativeClassPtr, 100663693u);
-			NativeMethodInfoPtr__LinkSocialProvider_b__1_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CaldatoUserAccount.__c__DisplayClass27_0>.NativeClassPtr, 100663694u);
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CaldatoUserAccount.__c__DisplayClass27_0>.NativeClassPtr, 100663692);
+			NativeMethodInfoPtr__LinkSocialProvider_b__0_Internal_Void_Error_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CaldatoUserAccount.__c__DisplayClass27_0>.NativeClassPtr, 100663693);
+			NativeMethodInfoPtr__LinkSocialProvider_b__1_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CaldatoUserAccount.__c__DisplayClass27_0>.NativeClassPtr, 100663694);
 		}
 
 		[CallerCount(3509)]
@@ -298,9 +298,9 @@ public abstract partial class CaldatoUserAccount : Il2CppSystem.Object
 			NativeFieldInfoPtr_providerName = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CaldatoUserAccount.__c__DisplayClass28_0>.NativeClassPtr, "providerName");
 			NativeFieldInfoPtr_onSuccess = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CaldatoUserAccount.__c__DisplayClass28_0>.NativeClassPtr, "onSuccess");
 			NativeFieldInfoPtr___9__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CaldatoUserAccount.__c__DisplayClass28_0>.NativeClassPtr, "<>9__1");
-			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CaldatoUserAccount.__c__DisplayClass28_0>.NativeClassPtr, 100663695u);
-			NativeMethodInfoPtr__UnlinkSocialProvider_b__0_Internal_Void_Error_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CaldatoUserAccount.__c__DisplayClass28_0>.NativeClassPtr, 100663696u);
-			NativeMethodInfoPtr__UnlinkSocialProvider_b__1_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CaldatoUserAccount.__c__DisplayClass28_0>.NativeClassPtr, 100663697u);
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CaldatoUserAccount.__c__DisplayClass28_0>.NativeClassPtr, 100663695);
+			NativeMethodInfoPtr__UnlinkSocialProvider_b__0_Internal_Void_Error_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CaldatoUserAccount.__c__DisplayClass28_0>.NativeClassPtr, 100663696);
+			NativeMethodInfoPtr__UnlinkSocialProvider_b__1_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CaldatoUserAccount.__c__DisplayClass28_0>.NativeClassPtr, 100663697);
 		}
 
 		[CallerCount(3509)]

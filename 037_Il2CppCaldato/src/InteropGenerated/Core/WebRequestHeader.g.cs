@@ -51,7 +51,7 @@ public class WebRequestHeader : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr;
 			void** preAllocatedBuffer = stackalloc void*[1];
-			preAllocatedBuffer[0] = IL2CPP.ManagedStringToIl2Cpp(value);
+			preAllocatedBuffer[0] = (void*)IL2CPP.ManagedStringToIl2Cpp(value);
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Name_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)preAllocatedBuffer, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
@@ -76,7 +76,7 @@ public class WebRequestHeader : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr;
 			void** preAllocatedBuffer = stackalloc void*[1];
-			preAllocatedBuffer[0] = IL2CPP.ManagedStringToIl2Cpp(value);
+			preAllocatedBuffer[0] = (void*)IL2CPP.ManagedStringToIl2Cpp(value);
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Value_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)preAllocatedBuffer, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
@@ -99,8 +99,8 @@ public class WebRequestHeader : Il2CppSystem.Object
 	{
 		IntPtr intPtr;
 		void** preAllocatedBuffer = stackalloc void*[2];
-		preAllocatedBuffer[0] = IL2CPP.ManagedStringToIl2Cpp(name);
-		preAllocatedBuffer[1] = IL2CPP.ManagedStringToIl2Cpp(value);
+		preAllocatedBuffer[0] = (void*)IL2CPP.ManagedStringToIl2Cpp(name);
+		preAllocatedBuffer[1] = (void*)IL2CPP.ManagedStringToIl2Cpp(value);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)preAllocatedBuffer, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
@@ -126,7 +126,7 @@ public class WebRequestHeader : Il2CppSystem.Object
 	{
 		IntPtr intPtr;
 		void** preAllocatedBuffer = stackalloc void*[1];
-		preAllocatedBuffer[0] = IL2CPP.ManagedStringToIl2Cpp(token);
+		preAllocatedBuffer[0] = (void*)IL2CPP.ManagedStringToIl2Cpp(token);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AuthHeader_Public_Static_WebRequestHeader_String_0, IntPtr.Zero, (void**)preAllocatedBuffer, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		IntPtr reference = intPtr2;
@@ -158,7 +158,7 @@ public class WebRequestHeader : Il2CppSystem.Object
 	{
 		IntPtr intPtr;
 		void** preAllocatedBuffer = stackalloc void*[1];
-		preAllocatedBuffer[0] = IL2CPP.ManagedStringToIl2Cpp(boundary);
+		preAllocatedBuffer[0] = (void*)IL2CPP.ManagedStringToIl2Cpp(boundary);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FormDataContentTypeHeader_Public_Static_WebRequestHeader_String_0, IntPtr.Zero, (void**)preAllocatedBuffer, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		IntPtr reference = intPtr2;

@@ -14,7 +14,7 @@ public class ES3NonSerializable : Il2CppSystem.Attribute
 	{
 		Il2CppClassPointerStore<ES3NonSerializable>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp-firstpass.dll", "", "ES3NonSerializable");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ES3NonSerializable>.NativeClassPtr);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ES3NonSerializable>.NativeClassPtr, 100663341u);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ES3NonSerializable>.NativeClassPtr, 100663341);
 	}
 
 	[CallerCount(329)]

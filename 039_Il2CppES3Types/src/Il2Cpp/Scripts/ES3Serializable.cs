@@ -14,7 +14,7 @@ public class ES3Serializable : Il2CppSystem.Attribute
 	{
 		Il2CppClassPointerStore<ES3Serializable>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp-firstpass.dll", "", "ES3Serializable");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ES3Serializable>.NativeClassPtr);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ES3Serializable>.NativeClassPtr, 100663340u);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ES3Serializable>.NativeClassPtr, 100663340);
 	}
 
 	[CallerCount(329)]

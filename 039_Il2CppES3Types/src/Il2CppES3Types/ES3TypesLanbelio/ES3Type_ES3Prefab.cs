@@ -9,7 +9,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 #pragma warning disable CS1591
 namespace Il2CppES3Types;
 
-public class ES3Type_ES3Prefab : Il2Cpp.ES3Type
+public class ES3Type_ES3Prefab : Il2CppES3Types.ES3Type
 {
     private static readonly IntPtr NativeFieldInfoPtr_Instance;
     private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
@@ -67,13 +67,13 @@ public class ES3Type_ES3Prefab : Il2Cpp.ES3Type
         internal static readonly IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Read_Public_Virtual_Object_ES3Reader_0, Il2CppClassPointerStore<ES3Type_ES3Prefab>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
     }
 
-    public static unsafe Il2Cpp.ES3Type Instance
+    public static unsafe Il2CppES3Types.ES3Type Instance
     {
         get
         {
             var __result = new IntPtr();
             IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Instance, &__result);
-            return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2Cpp.ES3Type>(__result);
+            return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppES3Types.ES3Type>(__result);
         }
 
         set

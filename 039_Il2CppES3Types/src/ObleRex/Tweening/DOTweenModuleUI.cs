@@ -8,7 +8,7 @@ using UnityEngine.UI;
 
 namespace ObleRex.Tweening;
 
-public static class DOTweenModuleUI
+public static partial class DOTweenModuleUI
 {
 	[ObfuscatedName("DG.Tweening.DOTweenModuleUI+<>c__DisplayClass2_0")]
 	public sealed class __c__DisplayClass2_0 : Il2CppSystem.Object
@@ -360,7 +360,7 @@ public static class DOTweenModuleUI
 	}
 
 	[ObfuscatedName("DG.Tweening.DOTweenModuleUI+<>c__DisplayClass35_0")]
-	public sealed class __c__DisplayClass35_0 : Il2CppSystem.Object
+	public sealed partial class __c__DisplayClass35_0 : Il2CppSystem.Object
 	{
 		private static readonly IntPtr NativeFieldInfoPtr_v;
 

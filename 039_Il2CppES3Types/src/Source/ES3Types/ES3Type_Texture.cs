@@ -6,7 +6,7 @@ using Il2CppInterop.Runtime.Runtime;
 
 namespace Il2CppES3Types;
 
-public class ES3Type_Texture : Il2Cpp.ES3Type
+public class ES3Type_Texture : Il2CppES3Types.ES3Type
 {
 	private static readonly IntPtr NativeFieldInfoPtr_Instance;
 
@@ -72,13 +72,13 @@ public class ES3Type_Texture : Il2Cpp.ES3Type
 	{
 	}
 
-	public static unsafe Il2Cpp.ES3Type Instance
+	public static unsafe Il2CppES3Types.ES3Type Instance
 	{
 		get
 		{
 			IntPtr ptr = default(IntPtr);
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Instance, &ptr);
-			return (ptr == (IntPtr)0) ? null : Il2CppObjectPool.Get<Il2Cpp.ES3Type>(ptr);
+			return (ptr == (IntPtr)0) ? null : Il2CppObjectPool.Get<Il2CppES3Types.ES3Type>(ptr);
 		}
 		set
 		{

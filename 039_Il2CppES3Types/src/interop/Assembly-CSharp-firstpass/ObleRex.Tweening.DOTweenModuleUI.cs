@@ -7,7 +7,7 @@ using UnityEngine.UI;
 
 namespace ObleRex.Tweening;
 
-public partial class DOTweenModuleUI : Il2CppSystem.Object
+public static partial class DOTweenModuleUI
 {
     private static readonly IntPtr NativeMethodInfoPtr_DOFade_Public_Static_TweenerCore_3_Single_Single_FloatOptions_CanvasGroup_Single_Single_0;
 
@@ -93,10 +93,6 @@ public partial class DOTweenModuleUI : Il2CppSystem.Object
 
     private static readonly IntPtr NativeMethodInfoPtr_DOShapeCircle_Public_Static_TweenerCore_3_Vector2_Vector2_CircleOptions_RectTransform_Vector2_Single_Single_Boolean_Boolean_0;
 
-    public DOTweenModuleUI(IntPtr pointer) : base(pointer)
-    {
-    }
-    
     public abstract class Utils : Il2CppSystem.Object
     {
         private static readonly IntPtr NativeMethodInfoPtr_SwitchToRectTransform_Public_Static_Vector2_RectTransform_RectTransform_0;

@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
+using Il2CppQFSW.QC;
+using Il2CppQFSW.QC.Actions;
 using UnityEngine;
 
 namespace QFSW.QC.Actions

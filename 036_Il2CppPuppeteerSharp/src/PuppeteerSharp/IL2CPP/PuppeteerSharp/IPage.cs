@@ -190,17 +190,17 @@ public class IPage : Il2CppObjectBase
   static IPage()
   {
     Il2CppClassPointerStore<IPage>.NativeClassPtr = IL2CPP.GetIl2CppClass("PuppeteerSharp.dll", "PuppeteerSharp", "IPage");
-    NativeMethodInfoPtr_add_Dialog_Public_Abstract_Virtual_New_add_Void_EventHandler_1_DialogEventArgs_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IPage>.NativeClassPtr, 100663922u);
-    NativeMethodInfoPtr_remove_Dialog_Public_Abstract_Virtual_New_rem_Void_EventHandler_1_DialogEventArgs_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IPage>.NativeClassPtr, 100663923u);
-    NativeMethodInfoPtr_add_Request_Public_Abstract_Virtual_New_add_Void_EventHandler_1_RequestEventArgs_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IPage>.NativeClassPtr, 100663924u);
-    NativeMethodInfoPtr_remove_Request_Public_Abstract_Virtual_New_rem_Void_EventHandler_1_RequestEventArgs_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IPage>.NativeClassPtr, 100663925u);
-    NativeMethodInfoPtr_get_Keyboard_Public_Abstract_Virtual_New_get_IKeyboard_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IPage>.NativeClassPtr, 100663926u);
-    NativeMethodInfoPtr_get_Mouse_Public_Abstract_Virtual_New_get_IMouse_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IPage>.NativeClassPtr, 100663927u);
-    NativeMethodInfoPtr_get_Url_Public_Abstract_Virtual_New_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IPage>.NativeClassPtr, 100663928u);
-    NativeMethodInfoPtr_CloseAsync_Public_Abstract_Virtual_New_Task_PageCloseOptions_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IPage>.NativeClassPtr, 100663929u);
-    NativeMethodInfoPtr_GoToAsync_Public_Abstract_Virtual_New_Task_1_IResponse_String_Nullable_1_Int32_Il2CppStructArray_1_WaitUntilNavigation_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IPage>.NativeClassPtr, 100663930u);
-    NativeMethodInfoPtr_ScreenshotDataAsync_Public_Abstract_Virtual_New_Task_1_Il2CppStructArray_1_Byte_ScreenshotOptions_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IPage>.NativeClassPtr, 100663931u);
-    NativeMethodInfoPtr_SetRequestInterceptionAsync_Public_Abstract_Virtual_New_Task_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IPage>.NativeClassPtr, 100663932u);
-    NativeMethodInfoPtr_SetViewportAsync_Public_Abstract_Virtual_New_Task_ViewPortOptions_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IPage>.NativeClassPtr, 100663933u);
+    NativeMethodInfoPtr_add_Dialog_Public_Abstract_Virtual_New_add_Void_EventHandler_1_DialogEventArgs_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IPage>.NativeClassPtr, 100663922);
+    NativeMethodInfoPtr_remove_Dialog_Public_Abstract_Virtual_New_rem_Void_EventHandler_1_DialogEventArgs_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IPage>.NativeClassPtr, 100663923);
+    NativeMethodInfoPtr_add_Request_Public_Abstract_Virtual_New_add_Void_EventHandler_1_RequestEventArgs_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IPage>.NativeClassPtr, 100663924);
+    NativeMethodInfoPtr_remove_Request_Public_Abstract_Virtual_New_rem_Void_EventHandler_1_RequestEventArgs_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IPage>.NativeClassPtr, 100663925);
+    NativeMethodInfoPtr_get_Keyboard_Public_Abstract_Virtual_New_get_IKeyboard_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IPage>.NativeClassPtr, 100663926);
+    NativeMethodInfoPtr_get_Mouse_Public_Abstract_Virtual_New_get_IMouse_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IPage>.NativeClassPtr, 100663927);
+    NativeMethodInfoPtr_get_Url_Public_Abstract_Virtual_New_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IPage>.NativeClassPtr, 100663928);
+    NativeMethodInfoPtr_CloseAsync_Public_Abstract_Virtual_New_Task_PageCloseOptions_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IPage>.NativeClassPtr, 100663929);
+    NativeMethodInfoPtr_GoToAsync_Public_Abstract_Virtual_New_Task_1_IResponse_String_Nullable_1_Int32_Il2CppStructArray_1_WaitUntilNavigation_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IPage>.NativeClassPtr, 100663930);
+    NativeMethodInfoPtr_ScreenshotDataAsync_Public_Abstract_Virtual_New_Task_1_Il2CppStructArray_1_Byte_ScreenshotOptions_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IPage>.NativeClassPtr, 100663931);
+    NativeMethodInfoPtr_SetRequestInterceptionAsync_Public_Abstract_Virtual_New_Task_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IPage>.NativeClassPtr, 100663932);
+    NativeMethodInfoPtr_SetViewportAsync_Public_Abstract_Virtual_New_Task_ViewPortOptions_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IPage>.NativeClassPtr, 100663933);
   }
 }

@@ -51,6 +51,6 @@ public class PaymentToken : Il2CppSystem.Object
 		Il2CppClassPointerStore<PaymentToken>.NativeClassPtr = IL2CPP.GetIl2CppClass("Caldato.dll", "Caldato.Orders", "PaymentToken");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PaymentToken>.NativeClassPtr);
 		NativeFieldInfoPtr_token = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PaymentToken>.NativeClassPtr, "token");
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PaymentToken>.NativeClassPtr, 100663496u);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PaymentToken>.NativeClassPtr, 100663496);
 	}
 }

@@ -158,6 +158,6 @@ public class PaymentTokenItem : Il2CppSystem.Object
 		NativeFieldInfoPtr_Description = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PaymentTokenItem>.NativeClassPtr, "Description");
 		NativeFieldInfoPtr_Quantity = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PaymentTokenItem>.NativeClassPtr, "Quantity");
 		NativeFieldInfoPtr_IsBonus = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PaymentTokenItem>.NativeClassPtr, "IsBonus");
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PaymentTokenItem>.NativeClassPtr, 100663497u);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PaymentTokenItem>.NativeClassPtr, 100663497);
 	}
 }

@@ -12,7 +12,7 @@ using Il2CppSystem.Collections.Generic;
 using Il2CppSystem.Text;
 using Il2CppCaldato.Auth;
 using Il2CppCaldato.Core;
-using Il2CppCaldato.Core.Processor;
+using Il2CppCaldato.Core;
 using UnityEngine;
 using UnityEngine.Networking;
 
@@ -48,9 +48,9 @@ public abstract partial class CaldatoUserAccount : Il2CppSystem.Object
 			CaldatoUserAccount.__c__DisplayClass10_0.NativeFieldInfoPtr_boundary = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CaldatoUserAccount.__c__DisplayClass10_0>.NativeClassPtr, "boundary");
 			CaldatoUserAccount.__c__DisplayClass10_0.NativeFieldInfoPtr_onSuccess = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CaldatoUserAccount.__c__DisplayClass10_0>.NativeClassPtr, "onSuccess");
 			CaldatoUserAccount.__c__DisplayClass10_0.NativeFieldInfoPtr___9__1 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CaldatoUserAccount.__c__DisplayClass10_0>.NativeClassPtr, "<>9__1");
-			CaldatoUserAccount.__c__DisplayClass10_0.NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CaldatoUserAccount.__c__DisplayClass10_0>.NativeClassPtr, 100663648U);
-			CaldatoUserAccount.__c__DisplayClass10_0.NativeMethodInfoPtr__UploadUserPicture_b__0_Internal_Void_Error_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CaldatoUserAccount.__c__DisplayClass10_0>.NativeClassPtr, 100663649U);
-			CaldatoUserAccount.__c__DisplayClass10_0.NativeMethodInfoPtr__UploadUserPicture_b__1_Internal_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CaldatoUserAccount.__c__DisplayClass10_0>.NativeClassPtr, 100663650U);
+			CaldatoUserAccount.__c__DisplayClass10_0.NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CaldatoUserAccount.__c__DisplayClass10_0>.NativeClassPtr, 100663648);
+			CaldatoUserAccount.__c__DisplayClass10_0.NativeMethodInfoPtr__UploadUserPicture_b__0_Internal_Void_Error_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CaldatoUserAccount.__c__DisplayClass10_0>.NativeClassPtr, 100663649);
+			CaldatoUserAccount.__c__DisplayClass10_0.NativeMethodInfoPtr__UploadUserPicture_b__1_Internal_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CaldatoUserAccount.__c__DisplayClass10_0>.NativeClassPtr, 100663650);
 		}
 
 		[CallerCount(3509)]

@@ -98,6 +98,8 @@ public class CoreWebView2CreateCoreWebView2ControllerCompletedHandler : Il2CppSy
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
+	void INotifyCompletion.OnCompleted(System.Action continuation) => OnCompleted(continuation);
+
 	[CallerCount(11)]
 	[CachedScanResults(RefRangeStart = 52360, RefRangeEnd = 52371, XrefRangeStart = 52360, XrefRangeEnd = 52371, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe CoreWebView2Controller GetResult()

@@ -45,7 +45,7 @@ public abstract class ParseUtils : Il2CppSystem.Object
 		*intPtr = IL2CPP.ManagedStringToIl2Cpp(json);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_FromJson_Public_Static_TData_String_0<TData>.Pointer, IntPtr.Zero, (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return IL2CPP.PointerToValueGeneric<TData>(intPtr2, applyMarshalling: false, needsCopy: true);
+		return IL2CPP.PointerToValueGeneric<TData>(intPtr2, false, true);
 	}
 
 	[CallerCount(1)]

@@ -9,7 +9,7 @@ using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem;
 using Il2CppSystem.Collections.Generic;
 using Il2CppSystem.Reflection;
-using Il2CppCaldato.Authentication;
+using Il2CppCaldato.Auth;
 using Il2CppCaldato.Catalog;
 using Il2CppCaldato.Core;
 using IntPtr = System.IntPtr;

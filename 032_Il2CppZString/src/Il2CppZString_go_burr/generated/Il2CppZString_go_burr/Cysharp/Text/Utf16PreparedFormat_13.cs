@@ -1,4 +1,3 @@
-[assembly: System.Reflection.AssemblyVersion("0.0.0.0")]
 namespace Il2CppCysharp.Text
 {
     public sealed class Utf16PreparedFormat<T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, T11, T12, T13> : Il2CppSystem.Object

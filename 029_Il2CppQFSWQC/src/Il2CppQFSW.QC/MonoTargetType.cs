@@ -1,0 +1,9 @@
+using Il2CppInterop.Common.Attributes;
+
+namespace Il2CppQFSW.QC
+{
+	[OriginalName("QFSW.QC.dll", "QFSW.QC", "MonoTargetType")]
+	public enum MonoTargetType
+	{
+	}
+}

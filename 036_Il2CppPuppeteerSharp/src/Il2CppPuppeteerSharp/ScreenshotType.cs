@@ -1,0 +1,12 @@
+using System;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Runtime;
+
+namespace Il2CppPuppeteerSharp
+{
+	public enum ScreenshotType : int
+	{
+	}
+}

@@ -1,0 +1,13 @@
+using System;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Runtime;
+
+namespace Il2CppCaldato.Core
+{
+	public enum ErrorType : int
+	{
+		NONE = 0
+	}
+}
