@@ -1,6 +1,6 @@
 using System;
 using Il2Cpp;
-using Il2Cpp.Play_UI;
+using static Il2Cpp.Play_UI;
 using Il2CppCysharp.Threading.Tasks;
 using Il2CppCysharp.Threading.Tasks.CompilerServices;
 using Il2CppInterop.Common.Attributes;

@@ -10,6 +10,34 @@ namespace BraraRo
     {
         public sealed partial class _DoNimbleCombo_d__111 : Il2CppSystem.Object
         {
+            private static readonly nint NativeFieldInfoPtr___1__state;
+
+            private static readonly nint NativeFieldInfoPtr___2__current;
+
+            private static readonly nint NativeFieldInfoPtr___4__this;
+
+            private static readonly nint NativeFieldInfoPtr__last_5__2;
+
+            private static readonly nint NativeFieldInfoPtr__lastLogic_5__3;
+
+            private static readonly nint NativeFieldInfoPtr__i_5__4;
+
+            private static readonly nint NativeFieldInfoPtr__rand_5__5;
+
+            private static readonly nint NativeFieldInfoPtr__randLogicList_5__6;
+
+            private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+
+            private static readonly nint NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+
+            private static readonly nint NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+
+            private static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+
+            private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+
+            private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
             static _DoNimbleCombo_d__111()
             {
                 Il2CppClassPointerStore<_DoNimbleCombo_d__111>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<B201R>.NativeClassPtr, "<DoNimbleCombo>d__111");

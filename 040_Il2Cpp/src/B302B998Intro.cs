@@ -1,9 +1,9 @@
 using UnityEngine;
 using UnityEngine.UI;
 using UnityEngine.SceneManagement;
-using DG.Tweening;
+using ObleRex.Tweening;
 using UnityEngine.Rendering;
-using Febucci.UI;
+using Il2CppFebucci.UI;
 namespace Il2Cpp
 {
     public class B302B998Intro : MonoBehaviour

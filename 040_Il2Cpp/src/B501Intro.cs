@@ -1,8 +1,9 @@
 using System;
 using System.Threading;
 using UnityEngine;
+using Il2Cpp;
 
-namespace TORLANEX
+namespace BraraRo
 {
 	public class B501Intro : MonoBehaviour
 	{

@@ -1,4 +1,4 @@
-using BraraRo.Rising;
+using BraraRo;
 using System;
 using UnityEngine;
 using System.Runtime.InteropServices;

@@ -43,6 +43,16 @@ public partial class UI_BossEventChecklistViewer
 		{
 		}
 
+		public unsafe ChecklistChapter(Il2CppReferenceArray<BossChecklistTarget> targets)
+			: this()
+		{
+			IntPtr* ptr = stackalloc IntPtr[1];
+			*ptr = IL2CPP.Il2CppObjectBaseToPtr(targets);
+			IntPtr exc = default(IntPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Il2CppReferenceArray_1_BossChecklistTarget_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+		}
+
 		public ChecklistChapter(IntPtr pointer)
 			: base(pointer)
 		{

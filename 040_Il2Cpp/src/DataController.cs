@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 
+namespace Il2Cpp;
+
     public partial class DataController : SingletonBehaviour<DataController>
     {
         public partial class EliminateRecordContainer
@@ -8,14 +10,14 @@ using System.Collections.Generic;
             public Dictionary<string, long> petKills { get; set; }
         }
         [Serializable]
-        public class EncounterRecordContainer
+        public partial class EncounterRecordContainer
         {
             public HashSet<string> monsterEncounters { get; set; }
             public HashSet<string> npcEncounters { get; set; }
             public HashSet<string> npcInteractions { get; set; }
         }
         [Serializable]
-        public class CodexRewardRecord
+        public partial class CodexRewardRecord
         {
             public Dictionary<string, int> Character { get; set; }
             public Dictionary<string, int> Dungeon { get; set; }

@@ -11,6 +11,30 @@ namespace BraraRo
     {
         public sealed partial class _WatchPoisonGasThresholds_d__60 : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr___1__state;
+
+            private static readonly IntPtr NativeFieldInfoPtr___2__current;
+
+            private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+            private static readonly IntPtr NativeFieldInfoPtr_thresholds;
+
+            private static readonly IntPtr NativeFieldInfoPtr__i_5__2;
+
+            private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
+            static _WatchPoisonGasThresholds_d__60()
+            {
+                Il2CppClassPointerStore<_WatchPoisonGasThresholds_d__60>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<E102R>.NativeClassPtr, "<WatchPoisonGasThresholds>d__60");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_WatchPoisonGasThresholds_d__60>.NativeClassPtr);
+                NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_WatchPoisonGasThresholds_d__60>.NativeClassPtr, "<>1__state");
+                NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_WatchPoisonGasThresholds_d__60>.NativeClassPtr, "<>2__current");
+                NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_WatchPoisonGasThresholds_d__60>.NativeClassPtr, "<>4__this");
+                NativeFieldInfoPtr_thresholds = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_WatchPoisonGasThresholds_d__60>.NativeClassPtr, "thresholds");
+                NativeFieldInfoPtr__i_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_WatchPoisonGasThresholds_d__60>.NativeClassPtr, "<i>5__2");
+                NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_WatchPoisonGasThresholds_d__60>.NativeClassPtr, false, "System.Collections.IEnumerator.get_Current", "System.Object");
+            }
+
             public unsafe Il2CppSystem.Object System_Collections_IEnumerator_Current
             {
                 [CallerCount(15)]

@@ -10,6 +10,32 @@ namespace BraraRo
 	{
         public sealed partial class _CorPrepareEmbedLaunch_d__228 : Il2CppSystem.Object
 		{
+            private static readonly IntPtr NativeFieldInfoPtr___1__state;
+
+            private static readonly IntPtr NativeFieldInfoPtr___2__current;
+
+            private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+            private static readonly IntPtr NativeFieldInfoPtr_targetWorldOffset;
+
+            private static readonly IntPtr NativeFieldInfoPtr_fallbackWorldRotation;
+
+            private static readonly IntPtr NativeFieldInfoPtr__rotateTimer_5__2;
+
+            private static readonly IntPtr NativeFieldInfoPtr__shotDelayTimer_5__3;
+
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
             static _CorPrepareEmbedLaunch_d__228()
             {
                 Il2CppClassPointerStore<_CorPrepareEmbedLaunch_d__228>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<E502BladeOfSacrificeObject>.NativeClassPtr, "<CorPrepareEmbedLaunch>d__228");

@@ -14,6 +14,31 @@ namespace Il2Cpp
 {
 	public sealed partial class _ShowPlayerDialogueCoroutine_d__27 : global::Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr___2__current;
+		private static readonly IntPtr NativeFieldInfoPtr___4__this;
+		private static readonly IntPtr NativeFieldInfoPtr_dialogue;
+		private static readonly IntPtr NativeFieldInfoPtr_onEnd;
+		private static readonly IntPtr NativeFieldInfoPtr_waitTime;
+		private static readonly IntPtr NativeFieldInfoPtr___8__1;
+		private static readonly IntPtr NativeFieldInfoPtr___7__wrap1;
+
+		static _ShowPlayerDialogueCoroutine_d__27()
+		{
+			Il2CppClassPointerStore<_ShowPlayerDialogueCoroutine_d__27>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PlayerMovement>.NativeClassPtr, "<ShowPlayerDialogueCoroutine>d__27");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_ShowPlayerDialogueCoroutine_d__27>.NativeClassPtr);
+			NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ShowPlayerDialogueCoroutine_d__27>.NativeClassPtr, "<>2__current");
+			NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ShowPlayerDialogueCoroutine_d__27>.NativeClassPtr, "<>4__this");
+			NativeFieldInfoPtr_dialogue = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ShowPlayerDialogueCoroutine_d__27>.NativeClassPtr, "dialogue");
+			NativeFieldInfoPtr_onEnd = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ShowPlayerDialogueCoroutine_d__27>.NativeClassPtr, "onEnd");
+			NativeFieldInfoPtr_waitTime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ShowPlayerDialogueCoroutine_d__27>.NativeClassPtr, "waitTime");
+			NativeFieldInfoPtr___8__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ShowPlayerDialogueCoroutine_d__27>.NativeClassPtr, "<>8__1");
+			NativeFieldInfoPtr___7__wrap1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ShowPlayerDialogueCoroutine_d__27>.NativeClassPtr, "<>7__wrap1");
+		}
+
+		public _ShowPlayerDialogueCoroutine_d__27(IntPtr pointer) : base(pointer)
+		{
+		}
+
 		public unsafe global::Il2CppSystem.Object __2__current
 		{
 			get

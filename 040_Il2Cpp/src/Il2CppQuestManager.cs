@@ -1,5 +1,5 @@
 using UnityEngine;
-using Cysharp.Threading.Tasks;
+using Il2CppCysharp.Threading.Tasks;
 
 namespace Il2Cpp
 {

@@ -364,6 +364,11 @@ public unsafe partial class Event2509IntroPortal : MonoBehaviour
 			__c__DisplayClass24_0.NativeMethodInfoPtr__Intro_b__0_Internal_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c__DisplayClass24_0>.NativeClassPtr, 100688599);
 		}
 
+		public __c__DisplayClass24_0(IntPtr pointer)
+			: base(pointer)
+		{
+		}
+
 		[CallerCount(3509)]
 		[CachedScanResults(RefRangeStart = 46, RefRangeEnd = 3555, XrefRangeStart = 46, XrefRangeEnd = 3555, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public __c__DisplayClass24_0()

@@ -7,7 +7,7 @@ using UnityEngine;
 
 namespace Il2Cpp
 {
-	using Play_UI;
+	using static Il2Cpp.Play_UI;
 	using Il2CppCom.LuisPedroFonseca.ProCamera2D;
 
 	public class Lara : NPC_Base

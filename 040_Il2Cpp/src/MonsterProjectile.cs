@@ -3,6 +3,7 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
+using Il2CppInterop.Runtime.InteropTypes;
 
 
 namespace Il2Cpp;
@@ -84,6 +85,10 @@ public class MonsterProjectile : Projectile
 
 	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 
+	private static readonly nint NativeMethodInfoPtr_Attack_Protected_Virtual_New_Void_Collider2D_0;
+
+	private static readonly nint NativeMethodInfoPtr_Shot_Public_Virtual_New_Void_0;
+
 	public unsafe Monster _monster
 	{
 		get
@@ -126,10 +131,32 @@ public class MonsterProjectile : Projectile
 		NativeMethodInfoPtr_SetDamage_Protected_Virtual_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MonsterProjectile>.NativeClassPtr, 100668419);
 		NativeMethodInfoPtr_OnTriggerEnter2D_Protected_Virtual_New_Void_Collider2D_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MonsterProjectile>.NativeClassPtr, 100668420);
 		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MonsterProjectile>.NativeClassPtr, 100668421);
+		NativeMethodInfoPtr_Attack_Protected_Virtual_New_Void_Collider2D_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MonsterProjectile>.NativeClassPtr, false, "Attack", "System.Void", "UnityEngine.Collider2D");
+		NativeMethodInfoPtr_Shot_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MonsterProjectile>.NativeClassPtr, false, "Shot", "System.Void");
 	}
 
 	public MonsterProjectile(IntPtr pointer)
 		: base(pointer)
 	{
+	}
+
+	[CallerCount(0)]
+	public virtual void Attack(UnityEngine.Collider2D coll = null)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		var __params = stackalloc void*[1];
+		__params[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(coll);
+		IntPtr __exception;
+		var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Attack_Protected_Virtual_New_Void_Collider2D_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __params, out __exception);
+		Il2CppException.RaiseExceptionIfNecessary(__exception);
+	}
+
+	[CallerCount(0)]
+	public unsafe virtual void Shot()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		IntPtr ex;
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_Shot_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out ex);
+		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 }

@@ -1,11 +1,12 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using Il2Cpp;
 using UnityEngine;
 using UnityEngine.UI;
-using DG.Tweening;
+using ObleRex.Tweening;
 
-namespace TORLANEX
+namespace BraraRo
 {
     // P18 : Shadowless Sword UI blink/flash on Image material (_FlashAmount)
     public class P18ShadowlessSwordUIController : UIElement

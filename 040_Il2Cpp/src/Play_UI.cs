@@ -4,7 +4,7 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.Runtime;
 using System;
-using TMPro;
+using Il2CppTMPro;
 using BraraRo;
 using UnityEngine;
 using BraraRo.InfoPopup;

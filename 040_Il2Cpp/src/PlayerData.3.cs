@@ -7,7 +7,7 @@ using Il2CppInterop.Common.Attributes;
 using UnityEngine;
 using UnityEngine.UI;
 using Random = UnityEngine.Random;
-using TMPro;
+using Il2CppTMPro;
 
 namespace Il2Cpp
 {
@@ -346,6 +346,10 @@ namespace Il2Cpp
 		[ObfuscatedName("PlayerData+<>c__DisplayClass252_0")]
 		public sealed partial class __c__DisplayClass252_0 : Il2CppSystem.Object
 		{
+			public __c__DisplayClass252_0(IntPtr pointer) : base(pointer)
+			{
+			}
+
 			static __c__DisplayClass252_0()
 			{
 				Il2CppClassPointerStore<PlayerData.__c__DisplayClass252_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PlayerData>.NativeClassPtr, "<>c__DisplayClass252_0");

@@ -12,6 +12,25 @@ namespace Il2Cpp
     {
         public sealed partial class _MakeSkill003Shadow_d__115 : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr___4__this;
+            private static readonly IntPtr NativeFieldInfoPtr_param;
+            private static readonly IntPtr NativeFieldInfoPtr_count;
+            private static readonly IntPtr NativeFieldInfoPtr_c;
+
+            static _MakeSkill003Shadow_d__115()
+            {
+                Il2CppClassPointerStore<_MakeSkill003Shadow_d__115>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PlayerSkillManager>.NativeClassPtr, "<MakeSkill003Shadow>d__115");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_MakeSkill003Shadow_d__115>.NativeClassPtr);
+                NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_MakeSkill003Shadow_d__115>.NativeClassPtr, "<>4__this");
+                NativeFieldInfoPtr_param = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_MakeSkill003Shadow_d__115>.NativeClassPtr, "param");
+                NativeFieldInfoPtr_count = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_MakeSkill003Shadow_d__115>.NativeClassPtr, "count");
+                NativeFieldInfoPtr_c = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_MakeSkill003Shadow_d__115>.NativeClassPtr, "c");
+            }
+
+            public _MakeSkill003Shadow_d__115(IntPtr pointer) : base(pointer)
+            {
+            }
+
             public unsafe PlayerSkillManager __4__this
             {
                 get

@@ -1,6 +1,9 @@
 using System.Collections.Generic;
+using BraraRo;
 using UnityEngine;
 using UnityEngine.Events;
+
+namespace Il2Cpp;
 
 public partial class PlayerSkillManager : MonoBehaviour
 {
@@ -61,30 +64,6 @@ public partial class PlayerSkillManager : MonoBehaviour
     [SerializeField]
     private Skill068 skill068;
 
-    [SerializeField]
-    private Skill075 skill075;
-
-    [SerializeField]
-    private Skill078 skill078;
-
-    [SerializeField]
-    private Skill080 skill080;
-
-    [SerializeField]
-    private Skill083 skill083;
-
-    [SerializeField]
-    private Skill100 skill100;
-
-    [SerializeField]
-    private Skill103 skill103;
-
-    [SerializeField]
-    private Skill104 skill104;
-
-    [SerializeField]
-    private Artifact334 arti334;
-
     public Skill077Buff Skill077Buff => skill077Buff;
 
     public Skill082Hyper Skill082Buff => skill082Buff;
@@ -105,25 +84,7 @@ public partial class PlayerSkillManager : MonoBehaviour
 
     public Skill104 Skill104 => skill104;
 
-    public Artifact334 Arti334 => arti334;
+    public BraraRo.Arti334 Arti334 => arti334;
 
     public Transform PosHeadBack => posHeadBack;
-
-    [SerializeField]
-    [HideInInspector]
-    public GameObject fightingSpiritEffect;
-
-    private Dictionary<SkillTag, ISkill> dictOnOffSkill;
-
-    public float queueDelay;
-
-    public event UnityAction eventChangeSkill;
-
-    public event UnityAction<SkillTag> eventDoSkill;
-
-    public event UnityAction<DoSkillEventParam> eventDoCurseSkill;
-
-    public event UnityAction<int, SkillDataNew> eventSkillActivated;
-
-    private List<int> usedSkillIndices;
 }

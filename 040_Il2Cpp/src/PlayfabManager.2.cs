@@ -33,43 +33,6 @@ public partial class PlayfabManager : SingletonBehaviour<PlayfabManager>
         }
     }
 
-    public unsafe Il2CppSystem.Collections.Generic.Queue<CurrencyRequest> currencyQueue
-    {
-        get
-        {
-            nint fieldPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currencyQueue));
-            nint objectPtr = *(nint*)fieldPtr;
-            Il2CppSystem.Collections.Generic.Queue<CurrencyRequest> result;
-            if (objectPtr == 0)
-            {
-                result = null;
-            }
-            else
-            {
-                result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Queue<CurrencyRequest>>(objectPtr);
-            }
-            return result;
-        }
-        set
-        {
-            nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (nint)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currencyQueue)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
-        }
-    }
-
-    public unsafe bool isProcessingCurrencyQueue
-    {
-        get
-        {
-            nint fieldPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isProcessingCurrencyQueue));
-            return *(bool*)fieldPtr;
-        }
-        set
-        {
-            *(byte*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isProcessingCurrencyQueue)) = (value ? ((byte)1) : ((byte)0));
-        }
-    }
-
     public unsafe IAPPurchaseRestorationContainer _PurchaseRestoration_k__BackingField
     {
         get
@@ -91,76 +54,6 @@ public partial class PlayfabManager : SingletonBehaviour<PlayfabManager>
         {
             nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
             IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (nint)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__PurchaseRestoration_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
-        }
-    }
-
-    public static unsafe string Coupon
-    {
-        get
-        {
-            nint value = default(nint);
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Coupon, (void*)(&value));
-            return IL2CPP.Il2CppStringToManaged(value);
-        }
-        set
-        {
-            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Coupon, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
-        }
-    }
-
-    public static unsafe string Goods
-    {
-        get
-        {
-            nint value = default(nint);
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Goods, (void*)(&value));
-            return IL2CPP.Il2CppStringToManaged(value);
-        }
-        set
-        {
-            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Goods, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
-        }
-    }
-
-    public static unsafe string GetItem
-    {
-        get
-        {
-            nint value = default(nint);
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_GetItem, (void*)(&value));
-            return IL2CPP.Il2CppStringToManaged(value);
-        }
-        set
-        {
-            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_GetItem, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
-        }
-    }
-
-    public static unsafe string STAT_PLAY
-    {
-        get
-        {
-            nint value = default(nint);
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_STAT_PLAY, (void*)(&value));
-            return IL2CPP.Il2CppStringToManaged(value);
-        }
-        set
-        {
-            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_STAT_PLAY, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
-        }
-    }
-
-    public static unsafe string STAT_DIED
-    {
-        get
-        {
-            nint value = default(nint);
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_STAT_DIED, (void*)(&value));
-            return IL2CPP.Il2CppStringToManaged(value);
-        }
-        set
-        {
-            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_STAT_DIED, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
         }
     }
 

@@ -37,15 +37,5 @@ namespace Il2Cpp
         public int passDailyGetSoulStone10000CountCharacter2407 { get; set; }
 
         public UNLOCKINFOS passDailyClearAllCharacter2407 { get; set; }
-
-        public UNLOCKINFOS passWeeklyKillChapterBossCharacter2407 { get; set; }
-
-        public int passWeeklyKillChapterBossCountCharacter2407 { get; set; }
-
-        public UNLOCKINFOS passWeeklyUsePrayerStone1000Character2407 { get; set; }
-
-        public int passWeeklyUsePrayerStone1000CountCharacter2407 { get; set; }
-
-        public UNLOCKINFOS passWeeklyMod50Character2407 { get; set; }
     }
 }

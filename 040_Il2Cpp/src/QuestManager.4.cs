@@ -25,6 +25,20 @@ namespace Il2Cpp
                     *(bool*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hasCompleted_UseGold)) = value;
                 }
             }
+
+            private static readonly IntPtr NativeFieldInfoPtr_hasCompleted_UseGold;
+
+            static BomberAssaultInGameData()
+            {
+                Il2CppClassPointerStore<BomberAssaultInGameData>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<QuestManager>.NativeClassPtr, "BomberAssaultInGameData");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BomberAssaultInGameData>.NativeClassPtr);
+                NativeFieldInfoPtr_hasCompleted_UseGold = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BomberAssaultInGameData>.NativeClassPtr, "hasCompleted_UseGold");
+            }
+
+            public BomberAssaultInGameData(IntPtr pointer)
+                : base(pointer)
+            {
+            }
         }
 
         [Serializable]

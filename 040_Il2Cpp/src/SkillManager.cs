@@ -1,6 +1,8 @@
 using System.Collections.Generic;
 using UnityEngine;
 
+namespace Il2Cpp;
+
 public partial class SkillManager : MonoBehaviour
 {
 	public static float anotherSkillCooltimeValue;

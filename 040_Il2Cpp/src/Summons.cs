@@ -282,18 +282,11 @@ namespace Il2Cpp
 			}
 		}
 
-		[ObfuscatedName("Summons+<UpdateCoroutine>d__51")]
 		public sealed partial class _UpdateCoroutine_d__51 : Il2CppSystem.Object
 		{
-			private static readonly nint NativeFieldInfoPtr___1__state;
-			private static readonly nint NativeFieldInfoPtr___2__current;
-			private static readonly nint NativeFieldInfoPtr___4__this;
 			private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
 			private static readonly nint NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
 			private static readonly nint NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
-			private static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
-			private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
-			private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
 
 			[CallerCount(26881)]
 			[CachedScanResults(RefRangeStart = 5508, RefRangeEnd = 32389, XrefRangeStart = 5508, XrefRangeEnd = 32389, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]

@@ -145,8 +145,8 @@ namespace Il2CppArenaTable
             get
             {
                 nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                nint field = self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_synergy);
-                return IL2CPP.Il2CppStringToManaged(*(nint*)field);
+                nint @field = self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_synergy);
+                return IL2CPP.Il2CppStringToManaged(*(nint*)@field);
             }
             set
             {
@@ -160,8 +160,8 @@ namespace Il2CppArenaTable
             get
             {
                 nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                nint field = self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_list);
-                return IL2CPP.Il2CppStringToManaged(*(nint*)field);
+                nint @field = self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_list);
+                return IL2CPP.Il2CppStringToManaged(*(nint*)@field);
             }
             set
             {

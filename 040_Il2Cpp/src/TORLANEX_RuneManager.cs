@@ -243,7 +243,7 @@ public class RuneManager : SingletonBehaviour<RuneManager>
 		set
 		{
 			IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(b: IL2CPP.Il2CppObjectBaseToPtr(value), obj: value2, fieldPtr: (IntPtr)((byte*)(void*)value2 + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_inventory)));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(gcObj: IL2CPP.Il2CppObjectBaseToPtr(value), obj: value2, targetAddress: (IntPtr)((byte*)(void*)value2 + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_inventory)));
 		}
 	}
 
@@ -257,7 +257,7 @@ public class RuneManager : SingletonBehaviour<RuneManager>
 		set
 		{
 			IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(b: IL2CPP.Il2CppObjectBaseToPtr(value), obj: value2, fieldPtr: (IntPtr)((byte*)(void*)value2 + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_slot)));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(gcObj: IL2CPP.Il2CppObjectBaseToPtr(value), obj: value2, targetAddress: (IntPtr)((byte*)(void*)value2 + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_slot)));
 		}
 	}
 
@@ -271,7 +271,7 @@ public class RuneManager : SingletonBehaviour<RuneManager>
 		set
 		{
 			IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(b: IL2CPP.Il2CppObjectBaseToPtr(value), obj: value2, fieldPtr: (IntPtr)((byte*)(void*)value2 + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_effect)));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(gcObj: IL2CPP.Il2CppObjectBaseToPtr(value), obj: value2, targetAddress: (IntPtr)((byte*)(void*)value2 + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_effect)));
 		}
 	}
 
@@ -285,7 +285,7 @@ public class RuneManager : SingletonBehaviour<RuneManager>
 		set
 		{
 			IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(b: IL2CPP.Il2CppObjectBaseToPtr(value), obj: value2, fieldPtr: (IntPtr)((byte*)(void*)value2 + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_drop)));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(gcObj: IL2CPP.Il2CppObjectBaseToPtr(value), obj: value2, targetAddress: (IntPtr)((byte*)(void*)value2 + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_drop)));
 		}
 	}
 
@@ -299,7 +299,7 @@ public class RuneManager : SingletonBehaviour<RuneManager>
 		set
 		{
 			IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(b: IL2CPP.Il2CppObjectBaseToPtr(value), obj: value2, fieldPtr: (IntPtr)((byte*)(void*)value2 + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_killEffect)));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(gcObj: IL2CPP.Il2CppObjectBaseToPtr(value), obj: value2, targetAddress: (IntPtr)((byte*)(void*)value2 + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_killEffect)));
 		}
 	}
 }

@@ -1,18 +1,20 @@
 using UnityEngine;
 using UnityEngine.UI;
 
+namespace Il2Cpp;
+
 public class UI_ArtifactBox : MonoBehaviour
 {
 	public Button button;
 	public Image imgBox;
-	public TMPro.TextMeshProUGUI txtCount;
+	public Il2CppTMPro.TextMeshProUGUI txtCount;
 	public Image imgIcon;
 	public Image imgStar;
 	public Animator animSynergy;
 	public Image imgOutline;
 	public Image imgBlack;
 	public Image imgLock;
-	public TMPro.TextMeshProUGUI txtText;
+	public Il2CppTMPro.TextMeshProUGUI txtText;
 	public Image imgEquipTag;
 	public bool isEquipBox;
 	public bool checkLocker;

@@ -12,6 +12,10 @@ public partial class UI_RuneUniqueGachaSelector : Popup
 	[Il2CppInterop.Common.Attributes.ObfuscatedName("TORLANEX.UI_RuneUniqueGachaSelector+<>c__DisplayClass58_0")]
 	public sealed partial class __c__DisplayClass58_0 : Il2CppSystem.Object
 	{
+		public __c__DisplayClass58_0(nint pointer) : base(pointer)
+		{
+		}
+
 		private static readonly nint NativeFieldInfoPtr_ownedStateByOptionID;
 
 		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;

@@ -206,8 +206,8 @@ public partial class UnlockManager : SingletonBehaviour<UnlockManager>
 	public unsafe static void Method_Internal_Static_Void_String_Sprite_PDM_0(string name, Sprite icon)
 	{
 		void** ptr = stackalloc void*[2];
-		*ptr = IL2CPP.ManagedStringToIl2Cpp(name);
-		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)icon);
+		*ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(name);
+		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)icon);
 		IntPtr ex;
 		IL2CPP.il2cpp_runtime_invoke(UnlockManager.NativeMethodInfoPtr_Method_Internal_Static_Void_String_Sprite_PDM_0, IntPtr.Zero, (void**)ptr, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);

@@ -256,9 +256,9 @@ namespace BraraRo
 			set
 			{
 				IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr field = (IntPtr)((byte*)obj + (int)IL2CPP.il2cpp_field_get_offset(Preset_WeaponInfo.NativeFieldInfoPtr_btnWeapon));
+				IntPtr @field = (IntPtr)((byte*)obj + (int)IL2CPP.il2cpp_field_get_offset(Preset_WeaponInfo.NativeFieldInfoPtr_btnWeapon));
 				IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(obj, field, value2);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(obj, @field, value2);
 			}
 		}
 
@@ -282,9 +282,9 @@ namespace BraraRo
 			set
 			{
 				IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr field = (IntPtr)((byte*)obj + (int)IL2CPP.il2cpp_field_get_offset(Preset_WeaponInfo.NativeFieldInfoPtr_btnRune));
+				IntPtr @field = (IntPtr)((byte*)obj + (int)IL2CPP.il2cpp_field_get_offset(Preset_WeaponInfo.NativeFieldInfoPtr_btnRune));
 				IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(obj, field, value2);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(obj, @field, value2);
 			}
 		}
 
@@ -308,9 +308,9 @@ namespace BraraRo
 			set
 			{
 				IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr field = (IntPtr)((byte*)obj + (int)IL2CPP.il2cpp_field_get_offset(Preset_WeaponInfo.NativeFieldInfoPtr_objRuneLocker));
+				IntPtr @field = (IntPtr)((byte*)obj + (int)IL2CPP.il2cpp_field_get_offset(Preset_WeaponInfo.NativeFieldInfoPtr_objRuneLocker));
 				IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(obj, field, value2);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(obj, @field, value2);
 			}
 		}
 
@@ -334,9 +334,9 @@ namespace BraraRo
 			set
 			{
 				IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr field = (IntPtr)((byte*)obj + (int)IL2CPP.il2cpp_field_get_offset(Preset_WeaponInfo.NativeFieldInfoPtr_weaponScrollView));
+				IntPtr @field = (IntPtr)((byte*)obj + (int)IL2CPP.il2cpp_field_get_offset(Preset_WeaponInfo.NativeFieldInfoPtr_weaponScrollView));
 				IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(obj, field, value2);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(obj, @field, value2);
 			}
 		}
 
@@ -360,9 +360,9 @@ namespace BraraRo
 			set
 			{
 				IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr field = (IntPtr)((byte*)obj + (int)IL2CPP.il2cpp_field_get_offset(Preset_WeaponInfo.NativeFieldInfoPtr_weaponScrollGroup));
+				IntPtr @field = (IntPtr)((byte*)obj + (int)IL2CPP.il2cpp_field_get_offset(Preset_WeaponInfo.NativeFieldInfoPtr_weaponScrollGroup));
 				IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(obj, field, value2);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(obj, @field, value2);
 			}
 		}
 
@@ -386,9 +386,9 @@ namespace BraraRo
 			set
 			{
 				IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr field = (IntPtr)((byte*)obj + (int)IL2CPP.il2cpp_field_get_offset(Preset_WeaponInfo.NativeFieldInfoPtr_weaponInfoDetail));
+				IntPtr @field = (IntPtr)((byte*)obj + (int)IL2CPP.il2cpp_field_get_offset(Preset_WeaponInfo.NativeFieldInfoPtr_weaponInfoDetail));
 				IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(obj, field, value2);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(obj, @field, value2);
 			}
 		}
 
@@ -412,9 +412,9 @@ namespace BraraRo
 			set
 			{
 				IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr field = (IntPtr)((byte*)obj + (int)IL2CPP.il2cpp_field_get_offset(Preset_WeaponInfo.NativeFieldInfoPtr_rectWeaponInfoDetail));
+				IntPtr @field = (IntPtr)((byte*)obj + (int)IL2CPP.il2cpp_field_get_offset(Preset_WeaponInfo.NativeFieldInfoPtr_rectWeaponInfoDetail));
 				IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(obj, field, value2);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(obj, @field, value2);
 			}
 		}
 
@@ -438,9 +438,9 @@ namespace BraraRo
 			set
 			{
 				IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr field = (IntPtr)((byte*)obj + (int)IL2CPP.il2cpp_field_get_offset(Preset_WeaponInfo.NativeFieldInfoPtr_weaponButtonsParent));
+				IntPtr @field = (IntPtr)((byte*)obj + (int)IL2CPP.il2cpp_field_get_offset(Preset_WeaponInfo.NativeFieldInfoPtr_weaponButtonsParent));
 				IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(obj, field, value2);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(obj, @field, value2);
 			}
 		}
 
@@ -464,9 +464,9 @@ namespace BraraRo
 			set
 			{
 				IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr field = (IntPtr)((byte*)obj + (int)IL2CPP.il2cpp_field_get_offset(Preset_WeaponInfo.NativeFieldInfoPtr_weaponButton));
+				IntPtr @field = (IntPtr)((byte*)obj + (int)IL2CPP.il2cpp_field_get_offset(Preset_WeaponInfo.NativeFieldInfoPtr_weaponButton));
 				IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(obj, field, value2);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(obj, @field, value2);
 			}
 		}
 
@@ -490,9 +490,9 @@ namespace BraraRo
 			set
 			{
 				IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr field = (IntPtr)((byte*)obj + (int)IL2CPP.il2cpp_field_get_offset(Preset_WeaponInfo.NativeFieldInfoPtr_weaponButtons));
+				IntPtr @field = (IntPtr)((byte*)obj + (int)IL2CPP.il2cpp_field_get_offset(Preset_WeaponInfo.NativeFieldInfoPtr_weaponButtons));
 				IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(obj, field, value2);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(obj, @field, value2);
 			}
 		}
 
@@ -516,9 +516,9 @@ namespace BraraRo
 			set
 			{
 				IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr field = (IntPtr)((byte*)obj + (int)IL2CPP.il2cpp_field_get_offset(Preset_WeaponInfo.NativeFieldInfoPtr_runeScrollView));
+				IntPtr @field = (IntPtr)((byte*)obj + (int)IL2CPP.il2cpp_field_get_offset(Preset_WeaponInfo.NativeFieldInfoPtr_runeScrollView));
 				IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(obj, field, value2);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(obj, @field, value2);
 			}
 		}
 
@@ -542,9 +542,9 @@ namespace BraraRo
 			set
 			{
 				IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr field = (IntPtr)((byte*)obj + (int)IL2CPP.il2cpp_field_get_offset(Preset_WeaponInfo.NativeFieldInfoPtr_runeScrollGroup));
+				IntPtr @field = (IntPtr)((byte*)obj + (int)IL2CPP.il2cpp_field_get_offset(Preset_WeaponInfo.NativeFieldInfoPtr_runeScrollGroup));
 				IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(obj, field, value2);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(obj, @field, value2);
 			}
 		}
 
@@ -568,9 +568,9 @@ namespace BraraRo
 			set
 			{
 				IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr field = (IntPtr)((byte*)obj + (int)IL2CPP.il2cpp_field_get_offset(Preset_WeaponInfo.NativeFieldInfoPtr_runeInfo));
+				IntPtr @field = (IntPtr)((byte*)obj + (int)IL2CPP.il2cpp_field_get_offset(Preset_WeaponInfo.NativeFieldInfoPtr_runeInfo));
 				IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(obj, field, value2);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(obj, @field, value2);
 			}
 		}
 

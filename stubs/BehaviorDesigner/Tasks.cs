@@ -1,6 +1,6 @@
 // Stand-in for BehaviorDesigner.Runtime.dll's tasks (BehaviorDesigner.Runtime.Tasks as Il2CppInterop proxies it:
-// Il2CppBehaviorDesigner.Runtime.Tasks): Task, Action, Conditional, ParentTask, Composite, Decorator and TaskStatus,
-// written like the generated proxies, with only the members that part 040 calls or overrides.
+// Il2CppBehaviorDesigner.Runtime.Tasks): Task, Action, Conditional, BehaviorReference, ParentTask, Composite, Decorator
+// and TaskStatus, written like the generated proxies, with only the members that part 040 calls or overrides.
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
@@ -18,6 +18,10 @@ namespace Il2CppBehaviorDesigner.Runtime.Tasks
 
 	public partial class Task : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_gameObject;
+
+		private static readonly IntPtr NativeFieldInfoPtr_transform;
+
 		private static readonly IntPtr NativeMethodInfoPtr_OnAwake_Public_Virtual_New_Void_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr_OnStart_Public_Virtual_New_Void_0;
@@ -38,6 +42,8 @@ namespace Il2CppBehaviorDesigner.Runtime.Tasks
 		{
 			Il2CppClassPointerStore<Task>.NativeClassPtr = IL2CPP.GetIl2CppClass("BehaviorDesigner.Runtime.dll", "BehaviorDesigner.Runtime.Tasks", "Task");
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Task>.NativeClassPtr);
+			NativeFieldInfoPtr_gameObject = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Task>.NativeClassPtr, "gameObject");
+			NativeFieldInfoPtr_transform = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Task>.NativeClassPtr, "transform");
 			NativeMethodInfoPtr_OnAwake_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Task>.NativeClassPtr, false, "OnAwake", "System.Void");
 			NativeMethodInfoPtr_OnStart_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Task>.NativeClassPtr, false, "OnStart", "System.Void");
 			NativeMethodInfoPtr_OnUpdate_Public_Virtual_New_TaskStatus_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Task>.NativeClassPtr, false, "OnUpdate", "BehaviorDesigner.Runtime.Tasks.TaskStatus");
@@ -46,6 +52,34 @@ namespace Il2CppBehaviorDesigner.Runtime.Tasks
 			NativeMethodInfoPtr_OnTriggerEnter_Public_Virtual_New_Void_Collider_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Task>.NativeClassPtr, false, "OnTriggerEnter", "System.Void", "UnityEngine.Collider");
 			NativeMethodInfoPtr_OnTriggerEnter2D_Public_Virtual_New_Void_Collider2D_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Task>.NativeClassPtr, false, "OnTriggerEnter2D", "System.Void", "UnityEngine.Collider2D");
 			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Task>.NativeClassPtr, false, ".ctor", "System.Void");
+		}
+
+		public unsafe UnityEngine.GameObject gameObject
+		{
+			get
+			{
+				IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gameObject));
+				return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<UnityEngine.GameObject>(intPtr);
+			}
+			set
+			{
+				IntPtr objPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(objPtr, (IntPtr)((byte*)objPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gameObject)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			}
+		}
+
+		public unsafe UnityEngine.Transform transform
+		{
+			get
+			{
+				IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_transform));
+				return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<UnityEngine.Transform>(intPtr);
+			}
+			set
+			{
+				IntPtr objPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(objPtr, (IntPtr)((byte*)objPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_transform)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			}
 		}
 
 		public unsafe virtual void OnAwake()
@@ -168,6 +202,20 @@ namespace Il2CppBehaviorDesigner.Runtime.Tasks
 		}
 
 		public Conditional(IntPtr pointer)
+			: base(pointer)
+		{
+		}
+	}
+
+	public partial class BehaviorReference : Action
+	{
+		static BehaviorReference()
+		{
+			Il2CppClassPointerStore<BehaviorReference>.NativeClassPtr = IL2CPP.GetIl2CppClass("BehaviorDesigner.Runtime.dll", "BehaviorDesigner.Runtime.Tasks", "BehaviorReference");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BehaviorReference>.NativeClassPtr);
+		}
+
+		public BehaviorReference(IntPtr pointer)
 			: base(pointer)
 		{
 		}

@@ -27,6 +27,8 @@ namespace Il2CppInterop.Runtime
 
 		public static IntPtr Il2CppObjectBaseToPtrNotNull(Il2CppObjectBase obj) => obj?.Pointer ?? throw new NullReferenceException();
 
+		public static void CheckIl2CppObjectPtrNotNull(Il2CppObjectBase obj) => Il2CppObjectBaseToPtrNotNull(obj);
+
 		public static IntPtr ManagedStringToIl2Cpp(string str) => NativeRuntime.NewString(str);
 
 		public static string Il2CppStringToManaged(IntPtr il2CppString) => NativeRuntime.ReadString(il2CppString);
@@ -91,6 +93,11 @@ namespace Il2CppInterop.Runtime
 
 		// The files call it with ref as well as out; C# keeps the two apart only by arity, hence the unused last parameter.
 		public static IntPtr il2cpp_runtime_invoke(IntPtr method, IntPtr obj, void** param, ref IntPtr exc, int unused = 0) => NativeRuntime.Invoke(method, obj, param, out exc);
+
+		// The host's memory is kept for the run: freeing it is the collector's business, and the stand-in has none.
+		public static void il2cpp_free(void* ptr)
+		{
+		}
 
 		public static IntPtr il2cpp_object_get_virtual_method(IntPtr obj, IntPtr method) => method;
 

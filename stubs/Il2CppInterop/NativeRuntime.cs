@@ -504,7 +504,7 @@ namespace Il2CppInterop.Runtime.Host
 					RuntimeHelpers.RunClassConstructor(t.TypeHandle);
 				}
 			}
-			IntPtr obj = Allocate(c.InstanceSize);
+			IntPtr obj = Allocate(Math.Max(c.InstanceSize, ObjectHeaderSize + c.ValueSize));
 			*(IntPtr*)obj = klass;
 			return obj;
 		}

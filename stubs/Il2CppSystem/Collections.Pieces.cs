@@ -23,7 +23,7 @@ namespace Il2CppSystem.Collections.Generic
 
 		private static readonly IntPtr NativeMethodInfoPtr_RemoveAt_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr_Engine, false, "RemoveAt", "System.Void", "System.Int32");
 
-		private static readonly IntPtr NativeMethodInfoPtr_AddRange_Public_Void_IEnumerable_1_T_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr_Engine, false, "AddRange", "System.Void", "System.Collections.IEnumerable`1<T>");
+		private static readonly IntPtr NativeMethodInfoPtr_AddRange_Public_Void_IEnumerable_1_T_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr_Engine, false, "AddRange", "System.Void", "System.Collections.Generic.IEnumerable`1<T>");
 
 		private static readonly IntPtr NativeMethodInfoPtr_RemoveAll_Public_Int32_Predicate_1_T_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr_Engine, false, "RemoveAll", "System.Int32", "System.Predicate`1<T>");
 

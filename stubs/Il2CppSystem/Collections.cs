@@ -7,22 +7,6 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 
-namespace Il2CppSystem.Collections
-{
-	public partial class ICollection : Il2CppObjectBase
-	{
-		static ICollection()
-		{
-			Il2CppClassPointerStore<ICollection>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Collections", "ICollection");
-		}
-
-		public ICollection(IntPtr pointer)
-			: base(pointer)
-		{
-		}
-	}
-}
-
 namespace Il2CppSystem.Collections.Generic
 {
 	public partial class Queue<T> : Il2CppSystem.Object
@@ -34,19 +18,6 @@ namespace Il2CppSystem.Collections.Generic
 		}
 
 		public Queue(IntPtr pointer)
-			: base(pointer)
-		{
-		}
-	}
-
-	public partial class ICollection<T> : Il2CppObjectBase
-	{
-		static ICollection()
-		{
-			Il2CppClassPointerStore<ICollection<T>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Collections.Generic", "ICollection`1"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) })).TypeHandle.value);
-		}
-
-		public ICollection(IntPtr pointer)
 			: base(pointer)
 		{
 		}
@@ -78,19 +49,6 @@ namespace Il2CppSystem.Collections.Generic
 		}
 	}
 
-	public partial class IComparer<T> : Il2CppObjectBase
-	{
-		static IComparer()
-		{
-			Il2CppClassPointerStore<IComparer<T>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Collections.Generic", "IComparer`1"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) })).TypeHandle.value);
-		}
-
-		public IComparer(IntPtr pointer)
-			: base(pointer)
-		{
-		}
-	}
-
 	public sealed partial class KeyValuePair<TKey, TValue> : Il2CppSystem.ValueType
 	{
 		static KeyValuePair()
@@ -100,20 +58,6 @@ namespace Il2CppSystem.Collections.Generic
 		}
 
 		public KeyValuePair(IntPtr pointer)
-			: base(pointer)
-		{
-		}
-	}
-
-	public partial class LinkedList<T> : Il2CppSystem.Object
-	{
-		static LinkedList()
-		{
-			Il2CppClassPointerStore<LinkedList<T>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppClass("System.dll", "System.Collections.Generic", "LinkedList`1"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) })).TypeHandle.value);
-			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<LinkedList<T>>.NativeClassPtr);
-		}
-
-		public LinkedList(IntPtr pointer)
 			: base(pointer)
 		{
 		}

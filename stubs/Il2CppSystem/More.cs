@@ -52,6 +52,23 @@ namespace Il2CppSystem.Text.RegularExpressions
 	}
 }
 
+namespace Il2CppSystem.Collections.Generic
+{
+	public partial class SortedSet<T> : Object
+	{
+		static SortedSet()
+		{
+			Il2CppClassPointerStore<SortedSet<T>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppClass("System.dll", "System.Collections.Generic", "SortedSet`1"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) })).TypeHandle.value);
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SortedSet<T>>.NativeClassPtr);
+		}
+
+		public SortedSet(IntPtr pointer)
+			: base(pointer)
+		{
+		}
+	}
+}
+
 namespace Il2CppSystem.Linq
 {
 	public partial class IGrouping<TKey, TElement> : Il2CppObjectBase

@@ -60,6 +60,8 @@ namespace Il2CppSystem
 	{
 		private static readonly IntPtr NativeFieldInfoPtr_MinValue;
 
+		private static readonly IntPtr NativeMethodInfoPtr_Subtract_Public_TimeSpan_DateTime_0;
+
 		private static readonly IntPtr NativeMethodInfoPtr_get_Now_Public_Static_DateTime_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr_AddHours_Public_DateTime_Double_0;
@@ -69,8 +71,19 @@ namespace Il2CppSystem
 			Il2CppClassPointerStore<DateTime>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "DateTime");
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<DateTime>.NativeClassPtr);
 			NativeFieldInfoPtr_MinValue = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DateTime>.NativeClassPtr, "MinValue");
+			NativeMethodInfoPtr_Subtract_Public_TimeSpan_DateTime_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DateTime>.NativeClassPtr, false, "Subtract", "System.TimeSpan", "System.DateTime");
 			NativeMethodInfoPtr_get_Now_Public_Static_DateTime_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DateTime>.NativeClassPtr, false, "get_Now", "System.DateTime");
 			NativeMethodInfoPtr_AddHours_Public_DateTime_Double_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DateTime>.NativeClassPtr, false, "AddHours", "System.DateTime", "System.Double");
+		}
+
+		public unsafe TimeSpan Subtract(DateTime value)
+		{
+			IntPtr* ptr = stackalloc IntPtr[1];
+			*ptr = (IntPtr)(&value);
+			IntPtr ex = default(IntPtr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Subtract_Public_TimeSpan_DateTime_0, (IntPtr)Unsafe.AsPointer(ref this), (void**)ptr, out ex);
+			Il2CppException.RaiseExceptionIfNecessary(ex);
+			return *(TimeSpan*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 
 		public static unsafe DateTime MinValue

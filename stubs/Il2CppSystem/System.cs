@@ -339,20 +339,6 @@ namespace Il2CppSystem
 		}
 	}
 
-	public partial class ArgumentException : SystemException
-	{
-		static ArgumentException()
-		{
-			Il2CppClassPointerStore<ArgumentException>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "ArgumentException");
-			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ArgumentException>.NativeClassPtr);
-		}
-
-		public ArgumentException(IntPtr pointer)
-			: base(pointer)
-		{
-		}
-	}
-
 	[StructLayout(LayoutKind.Explicit)]
 	public partial struct TimeSpan
 	{

@@ -16,6 +16,7 @@ namespace UnityEngine
 	public enum KeyCode
 	{
 		Return = 13,
+		Z = 122,
 		RightArrow = 275,
 		LeftArrow = 276
 	}

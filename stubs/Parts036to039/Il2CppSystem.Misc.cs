@@ -1,4 +1,5 @@
-// Stand-in for classes of the game's mscorlib (Collections.Hashtable, Globalization.CultureInfo), as Il2CppInterop
+// Stand-in for classes of the game's mscorlib (Collections.Hashtable, Collections.Generic.ICollection<T>,
+// Globalization.CultureInfo), as Il2CppInterop
 // proxies them; only the members that parts 036-039 call.
 using System;
 using Il2CppInterop.Runtime;
@@ -31,6 +32,22 @@ namespace Il2CppSystem.Globalization
 		}
 
 		public CultureInfo(IntPtr pointer) : base(pointer)
+		{
+		}
+	}
+}
+
+namespace Il2CppSystem.Collections.Generic
+{
+	public partial class ICollection<T> : Il2CppObjectBase
+	{
+		static ICollection()
+		{
+			Il2CppClassPointerStore<ICollection<T>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Collections.Generic", "ICollection`1"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) })).TypeHandle.value);
+		}
+
+		public ICollection(IntPtr pointer)
+			: base(pointer)
 		{
 		}
 	}

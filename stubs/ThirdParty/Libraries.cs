@@ -103,20 +103,6 @@ namespace Il2CppPlayFab.SharedModels
 		{
 		}
 	}
-
-	public partial class PlayFabRequestCommon : Il2CppSystem.Object
-	{
-		static PlayFabRequestCommon()
-		{
-			Il2CppClassPointerStore<PlayFabRequestCommon>.NativeClassPtr = IL2CPP.GetIl2CppClass("PlayFab.dll", "PlayFab.SharedModels", "PlayFabRequestCommon");
-			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PlayFabRequestCommon>.NativeClassPtr);
-		}
-
-		public PlayFabRequestCommon(IntPtr pointer)
-			: base(pointer)
-		{
-		}
-	}
 }
 
 namespace Il2CppPlayFab.ClientModels

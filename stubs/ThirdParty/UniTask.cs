@@ -1,6 +1,6 @@
 // Stand-in for UniTask (UniTask.dll, as Il2CppCysharp.Threading.Tasks), which no part holds: UniTask and its
-// awaiter, UniTaskVoid, YieldAwaitable and the async method builders, value types as Il2CppInterop proxies them;
-// only the members that part 040 calls.
+// awaiter, UniTaskVoid, YieldAwaitable, UnityWebRequestAsyncOperationAwaiter, PlayerLoopTiming and the async method
+// builders, value types as Il2CppInterop proxies them; only the members that part 040 calls.
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
@@ -144,6 +144,20 @@ namespace Il2CppCysharp.Threading.Tasks
 				: base(pointer)
 			{
 			}
+		}
+	}
+
+	public sealed partial class UnityWebRequestAsyncOperationAwaiter : Il2CppSystem.ValueType
+	{
+		static UnityWebRequestAsyncOperationAwaiter()
+		{
+			Il2CppClassPointerStore<UnityWebRequestAsyncOperationAwaiter>.NativeClassPtr = IL2CPP.GetIl2CppClass("UniTask.dll", "Cysharp.Threading.Tasks", "UnityWebRequestAsyncOperationAwaiter");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UnityWebRequestAsyncOperationAwaiter>.NativeClassPtr);
+		}
+
+		public UnityWebRequestAsyncOperationAwaiter(IntPtr pointer)
+			: base(pointer)
+		{
 		}
 	}
 

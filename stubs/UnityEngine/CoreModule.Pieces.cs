@@ -178,12 +178,16 @@ namespace UnityEngine
 			return IL2CPP.PointerToValueGeneric<T>(intPtr, false, false);
 		}
 
-		public unsafe Il2CppArrayBase<T> GetComponentsInChildren<T>() where T : Il2CppObjectBase
+		public Il2CppArrayBase<T> GetComponentsInChildren<T>() where T : Il2CppObjectBase
+		{
+			return GetComponentsInChildren<T>(false);
+		}
+
+		public unsafe Il2CppArrayBase<T> GetComponentsInChildren<T>(bool includeInactive) where T : Il2CppObjectBase
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(Il2CppType.Of<T>());
-			bool includeInactive = false;
 			ptr[1] = (IntPtr)(&includeInactive);
 			IntPtr ex = default(IntPtr);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetComponentsInChildren_Public_Il2CppReferenceArray_1_Component_Type_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
@@ -794,6 +798,38 @@ namespace UnityEngine.SceneManagement
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_name_Public_String_0, (IntPtr)Unsafe.AsPointer(ref this), (void**)ptr, out ex);
 				Il2CppException.RaiseExceptionIfNecessary(ex);
 				return IL2CPP.Il2CppStringToManaged(intPtr);
+			}
+		}
+	}
+}
+
+namespace UnityEngine
+{
+	public partial class Rigidbody2D
+	{
+		private static readonly IntPtr NativeMethodInfoPtr_get_drag_Public_Single_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("UnityEngine.Physics2DModule.dll", "UnityEngine", "Rigidbody2D"), false, "get_drag", "System.Single");
+
+		private static readonly IntPtr NativeMethodInfoPtr_set_drag_Public_Void_Single_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("UnityEngine.Physics2DModule.dll", "UnityEngine", "Rigidbody2D"), false, "set_drag", "System.Void", "System.Single");
+
+		public unsafe float drag
+		{
+			get
+			{
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr* ptr = null;
+				IntPtr ex = default(IntPtr);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_drag_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
+				Il2CppException.RaiseExceptionIfNecessary(ex);
+				return *(float*)IL2CPP.il2cpp_object_unbox(intPtr);
+			}
+			set
+			{
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr* ptr = stackalloc IntPtr[1];
+				*ptr = (IntPtr)(&value);
+				IntPtr ex = default(IntPtr);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_drag_Public_Void_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
+				Il2CppException.RaiseExceptionIfNecessary(ex);
 			}
 		}
 	}

@@ -1,6 +1,6 @@
-// Stand-in for classes of UnityEngine.CoreModule (GameObject, Transform, RectTransform, Sprite, SpriteRenderer,
-// coroutines and yield instructions, Time, Debug, Random, Application, Screen, ...), as Il2CppInterop proxies them;
-// only the members that part 040 calls.
+// Stand-in for classes of the engine's modules (CoreModule: GameObject, RectTransform, Sprite, SpriteRenderer,
+// yield instructions, Time, Debug, Random, Application ...; and the animation, audio, particle, UI, 2D and 3D physics
+// modules), as Il2CppInterop proxies them; only the members that part 040 calls.
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
@@ -407,34 +407,6 @@ namespace UnityEngine
 		}
 	}
 
-	public partial class WaitForSecondsRealtime : CustomYieldInstruction
-	{
-		static WaitForSecondsRealtime()
-		{
-			Il2CppClassPointerStore<WaitForSecondsRealtime>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "WaitForSecondsRealtime");
-			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<WaitForSecondsRealtime>.NativeClassPtr);
-		}
-
-		public WaitForSecondsRealtime(IntPtr pointer)
-			: base(pointer)
-		{
-		}
-	}
-
-	public sealed partial class WaitForEndOfFrame : YieldInstruction
-	{
-		static WaitForEndOfFrame()
-		{
-			Il2CppClassPointerStore<WaitForEndOfFrame>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "WaitForEndOfFrame");
-			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<WaitForEndOfFrame>.NativeClassPtr);
-		}
-
-		public WaitForEndOfFrame(IntPtr pointer)
-			: base(pointer)
-		{
-		}
-	}
-
 	public sealed partial class WaitForFixedUpdate : YieldInstruction
 	{
 		static WaitForFixedUpdate()
@@ -472,20 +444,6 @@ namespace UnityEngine
 		}
 
 		public WaitUntil(IntPtr pointer)
-			: base(pointer)
-		{
-		}
-	}
-
-	public sealed partial class WaitWhile : CustomYieldInstruction
-	{
-		static WaitWhile()
-		{
-			Il2CppClassPointerStore<WaitWhile>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "WaitWhile");
-			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<WaitWhile>.NativeClassPtr);
-		}
-
-		public WaitWhile(IntPtr pointer)
 			: base(pointer)
 		{
 		}
@@ -859,20 +817,6 @@ namespace UnityEngine
 		}
 	}
 
-	public sealed partial class Screen : Il2CppSystem.Object
-	{
-		static Screen()
-		{
-			Il2CppClassPointerStore<Screen>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "Screen");
-			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Screen>.NativeClassPtr);
-		}
-
-		public Screen(IntPtr pointer)
-			: base(pointer)
-		{
-		}
-	}
-
 	public sealed partial class PlayerPrefs : Il2CppSystem.Object
 	{
 		private static readonly IntPtr NativeMethodInfoPtr_GetInt_Public_Static_Int32_String_0;
@@ -910,20 +854,6 @@ namespace UnityEngine
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HasKey_Public_Static_Boolean_String_0, IntPtr.Zero, (void**)ptr, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
-		}
-	}
-
-	public sealed partial class Resources : Il2CppSystem.Object
-	{
-		static Resources()
-		{
-			Il2CppClassPointerStore<Resources>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "Resources");
-			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Resources>.NativeClassPtr);
-		}
-
-		public Resources(IntPtr pointer)
-			: base(pointer)
-		{
 		}
 	}
 
@@ -1232,25 +1162,13 @@ namespace UnityEngine
 		}
 	}
 
-	public sealed partial class AudioListener : AudioBehaviour
-	{
-		static AudioListener()
-		{
-			Il2CppClassPointerStore<AudioListener>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.AudioModule.dll", "UnityEngine", "AudioListener");
-			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<AudioListener>.NativeClassPtr);
-		}
-
-		public AudioListener(IntPtr pointer)
-			: base(pointer)
-		{
-		}
-	}
-
 	public sealed partial class ParticleSystem : Component
 	{
 		private static readonly IntPtr NativeMethodInfoPtr_get_shape_Public_ShapeModule_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr_Play_Public_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Stop_Public_Void_0;
 
 		static ParticleSystem()
 		{
@@ -1258,6 +1176,7 @@ namespace UnityEngine
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ParticleSystem>.NativeClassPtr);
 			NativeMethodInfoPtr_get_shape_Public_ShapeModule_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ParticleSystem>.NativeClassPtr, false, "get_shape", "ShapeModule");
 			NativeMethodInfoPtr_Play_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ParticleSystem>.NativeClassPtr, false, "Play", "System.Void");
+			NativeMethodInfoPtr_Stop_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ParticleSystem>.NativeClassPtr, false, "Stop", "System.Void");
 		}
 
 		public ParticleSystem(IntPtr pointer)
@@ -1287,17 +1206,54 @@ namespace UnityEngine
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 		}
 
+		public unsafe void Stop()
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr* ptr = null;
+			IntPtr ex = default(IntPtr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Stop_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
+			Il2CppException.RaiseExceptionIfNecessary(ex);
+		}
+
 		public sealed partial class ShapeModule : Il2CppSystem.ValueType
 		{
+			private static readonly IntPtr NativeMethodInfoPtr_get_arc_Public_Single_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr_set_arc_Public_Void_Single_0;
+
 			static ShapeModule()
 			{
 				Il2CppClassPointerStore<ParticleSystem.ShapeModule>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("UnityEngine.ParticleSystemModule.dll", "UnityEngine", "ParticleSystem"), "ShapeModule");
 				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ParticleSystem.ShapeModule>.NativeClassPtr);
+				NativeMethodInfoPtr_get_arc_Public_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ParticleSystem.ShapeModule>.NativeClassPtr, false, "get_arc", "System.Single");
+				NativeMethodInfoPtr_set_arc_Public_Void_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ParticleSystem.ShapeModule>.NativeClassPtr, false, "set_arc", "System.Void", "System.Single");
 			}
 
 			public ShapeModule(IntPtr pointer)
 				: base(pointer)
 			{
+			}
+
+			public unsafe float arc
+			{
+				get
+				{
+					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+					IntPtr* ptr = null;
+					IntPtr ex = default(IntPtr);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_arc_Public_Single_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out ex);
+					Il2CppException.RaiseExceptionIfNecessary(ex);
+					return *(float*)IL2CPP.il2cpp_object_unbox(intPtr);
+				}
+				set
+				{
+					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+					IntPtr* ptr = stackalloc IntPtr[1];
+					*ptr = (IntPtr)(&value);
+					IntPtr ex = default(IntPtr);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_arc_Public_Void_Single_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out ex);
+					Il2CppException.RaiseExceptionIfNecessary(ex);
+				}
 			}
 		}
 	}
@@ -1369,34 +1325,6 @@ namespace UnityEngine
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_alpha_Public_Void_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
 				Il2CppException.RaiseExceptionIfNecessary(ex);
 			}
-		}
-	}
-
-	public sealed partial class CanvasRenderer : Component
-	{
-		static CanvasRenderer()
-		{
-			Il2CppClassPointerStore<CanvasRenderer>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.UIModule.dll", "UnityEngine", "CanvasRenderer");
-			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CanvasRenderer>.NativeClassPtr);
-		}
-
-		public CanvasRenderer(IntPtr pointer)
-			: base(pointer)
-		{
-		}
-	}
-
-	public sealed partial class RectTransformUtility : Il2CppSystem.Object
-	{
-		static RectTransformUtility()
-		{
-			Il2CppClassPointerStore<RectTransformUtility>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.UIModule.dll", "UnityEngine", "RectTransformUtility");
-			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<RectTransformUtility>.NativeClassPtr);
-		}
-
-		public RectTransformUtility(IntPtr pointer)
-			: base(pointer)
-		{
 		}
 	}
 
@@ -1472,34 +1400,6 @@ namespace UnityEngine
 		}
 	}
 
-	public sealed partial class CapsuleCollider2D : Collider2D
-	{
-		static CapsuleCollider2D()
-		{
-			Il2CppClassPointerStore<CapsuleCollider2D>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.Physics2DModule.dll", "UnityEngine", "CapsuleCollider2D");
-			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CapsuleCollider2D>.NativeClassPtr);
-		}
-
-		public CapsuleCollider2D(IntPtr pointer)
-			: base(pointer)
-		{
-		}
-	}
-
-	public sealed partial class EdgeCollider2D : Collider2D
-	{
-		static EdgeCollider2D()
-		{
-			Il2CppClassPointerStore<EdgeCollider2D>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.Physics2DModule.dll", "UnityEngine", "EdgeCollider2D");
-			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<EdgeCollider2D>.NativeClassPtr);
-		}
-
-		public EdgeCollider2D(IntPtr pointer)
-			: base(pointer)
-		{
-		}
-	}
-
 	public partial class Collision2D : Il2CppSystem.Object
 	{
 		static Collision2D()
@@ -1509,20 +1409,6 @@ namespace UnityEngine
 		}
 
 		public Collision2D(IntPtr pointer)
-			: base(pointer)
-		{
-		}
-	}
-
-	public partial class Physics2D : Il2CppSystem.Object
-	{
-		static Physics2D()
-		{
-			Il2CppClassPointerStore<Physics2D>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.Physics2DModule.dll", "UnityEngine", "Physics2D");
-			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Physics2D>.NativeClassPtr);
-		}
-
-		public Physics2D(IntPtr pointer)
 			: base(pointer)
 		{
 		}
@@ -1654,12 +1540,6 @@ namespace UnityEngine
 		VelocityChange = 2
 	}
 
-	public enum ForceMode2D
-	{
-		Force = 0,
-		Impulse = 1
-	}
-
 	public enum RigidbodyType2D
 	{
 		Dynamic = 0,
@@ -1714,12 +1594,5 @@ namespace UnityEngine
 	{
 		None = 0,
 		All = -1
-	}
-
-	public enum RenderMode
-	{
-		ScreenSpaceOverlay = 0,
-		ScreenSpaceCamera = 1,
-		WorldSpace = 2
 	}
 }

@@ -147,7 +147,16 @@ namespace UnityEngine
 		/// <summary>Every get_/set_ pair of the engine's proxies that no handler answers keeps the value set on it.</summary>
 		private static void KeepProperties()
 		{
-			foreach (Type type in typeof(EngineHost).Assembly.GetTypes())
+			Type[] types;
+			try
+			{
+				types = typeof(EngineHost).Assembly.GetTypes();
+			}
+			catch (ReflectionTypeLoadException e)
+			{
+				types = e.Types.Where(t => t != null).ToArray();
+			}
+			foreach (Type type in types)
 			{
 				if (type.Namespace == null || !(type.Namespace.StartsWith("UnityEngine") || type.Namespace.StartsWith("Il2CppTMPro")) || !typeof(Il2CppObjectBase).IsAssignableFrom(type) || type.ContainsGenericParameters)
 				{

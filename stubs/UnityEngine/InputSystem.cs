@@ -66,20 +66,6 @@ namespace UnityEngine.InputSystem
 		}
 	}
 
-	public partial class InputActionReference : ScriptableObject
-	{
-		static InputActionReference()
-		{
-			Il2CppClassPointerStore<InputActionReference>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.InputSystem.dll", "UnityEngine.InputSystem", "InputActionReference");
-			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<InputActionReference>.NativeClassPtr);
-		}
-
-		public InputActionReference(IntPtr pointer)
-			: base(pointer)
-		{
-		}
-	}
-
 	public sealed partial class InputBinding : Il2CppSystem.ValueType
 	{
 		static InputBinding()
@@ -159,48 +145,6 @@ namespace UnityEngine.InputSystem
 		}
 
 		public Keyboard(IntPtr pointer)
-			: base(pointer)
-		{
-		}
-	}
-
-	public partial class Pointer : InputDevice
-	{
-		static Pointer()
-		{
-			Il2CppClassPointerStore<Pointer>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.InputSystem.dll", "UnityEngine.InputSystem", "Pointer");
-			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Pointer>.NativeClassPtr);
-		}
-
-		public Pointer(IntPtr pointer)
-			: base(pointer)
-		{
-		}
-	}
-
-	public partial class Mouse : Pointer
-	{
-		static Mouse()
-		{
-			Il2CppClassPointerStore<Mouse>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.InputSystem.dll", "UnityEngine.InputSystem", "Mouse");
-			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Mouse>.NativeClassPtr);
-		}
-
-		public Mouse(IntPtr pointer)
-			: base(pointer)
-		{
-		}
-	}
-
-	public partial class PlayerInput : MonoBehaviour
-	{
-		static PlayerInput()
-		{
-			Il2CppClassPointerStore<PlayerInput>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.InputSystem.dll", "UnityEngine.InputSystem", "PlayerInput");
-			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PlayerInput>.NativeClassPtr);
-		}
-
-		public PlayerInput(IntPtr pointer)
 			: base(pointer)
 		{
 		}

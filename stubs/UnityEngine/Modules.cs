@@ -45,6 +45,22 @@ namespace UnityEngine
 		Point = 2,
 		Area = 3
 	}
+
+	public enum IMECompositionMode
+	{
+		Auto = 0,
+		On = 1,
+		Off = 2
+	}
+
+	public partial struct DrivenRectTransformTracker
+	{
+		static DrivenRectTransformTracker()
+		{
+			Il2CppClassPointerStore<DrivenRectTransformTracker>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "DrivenRectTransformTracker");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<DrivenRectTransformTracker>.NativeClassPtr);
+		}
+	}
 }
 
 namespace UnityEngine.AI

@@ -23,3 +23,39 @@ namespace Il2CppSpine
 namespace Il2CppSpine.Unity
 {
 }
+
+namespace UnityEngine.U2D
+{
+}
+
+namespace Il2CppMessagePack
+{
+}
+
+namespace Il2CppMessagePack.Formatters
+{
+}
+
+namespace Il2CppMessagePack.Resolvers
+{
+}
+
+namespace UnityEngine.UIElements
+{
+}
+
+namespace UnityEngine.UIElements.UIR
+{
+}
+
+namespace UnityEngine.Sprites
+{
+}
+
+namespace UnityEngine.Jobs
+{
+}
+
+namespace Unity.Jobs
+{
+}

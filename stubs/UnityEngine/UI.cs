@@ -107,20 +107,6 @@ namespace UnityEngine.EventSystems
 			}
 		}
 	}
-
-	public partial class EventTrigger : MonoBehaviour
-	{
-		static EventTrigger()
-		{
-			Il2CppClassPointerStore<EventTrigger>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.UI.dll", "UnityEngine.EventSystems", "EventTrigger");
-			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<EventTrigger>.NativeClassPtr);
-		}
-
-		public EventTrigger(IntPtr pointer)
-			: base(pointer)
-		{
-		}
-	}
 }
 
 namespace UnityEngine.UI
@@ -405,20 +391,6 @@ namespace UnityEngine.UI
 		}
 	}
 
-	public partial class Dropdown : Selectable
-	{
-		static Dropdown()
-		{
-			Il2CppClassPointerStore<Dropdown>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.UI.dll", "UnityEngine.UI", "Dropdown");
-			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Dropdown>.NativeClassPtr);
-		}
-
-		public Dropdown(IntPtr pointer)
-			: base(pointer)
-		{
-		}
-	}
-
 	public partial class ScrollRect : UIBehaviour
 	{
 		static ScrollRect()
@@ -582,34 +554,6 @@ namespace UnityEngine.UI
 		}
 
 		public ContentSizeFitter(IntPtr pointer)
-			: base(pointer)
-		{
-		}
-	}
-
-	public partial class LayoutElement : UIBehaviour
-	{
-		static LayoutElement()
-		{
-			Il2CppClassPointerStore<LayoutElement>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.UI.dll", "UnityEngine.UI", "LayoutElement");
-			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<LayoutElement>.NativeClassPtr);
-		}
-
-		public LayoutElement(IntPtr pointer)
-			: base(pointer)
-		{
-		}
-	}
-
-	public partial class LayoutRebuilder : Il2CppSystem.Object
-	{
-		static LayoutRebuilder()
-		{
-			Il2CppClassPointerStore<LayoutRebuilder>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.UI.dll", "UnityEngine.UI", "LayoutRebuilder");
-			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<LayoutRebuilder>.NativeClassPtr);
-		}
-
-		public LayoutRebuilder(IntPtr pointer)
 			: base(pointer)
 		{
 		}

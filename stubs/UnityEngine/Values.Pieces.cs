@@ -102,6 +102,15 @@ namespace UnityEngine
 
 		public float magnitude => (float)System.Math.Sqrt(x * x + y * y + z * z);
 
+		public Vector3 normalized
+		{
+			get
+			{
+				float m = magnitude;
+				return m > 1E-05f ? this / m : zero;
+			}
+		}
+
 		public static Vector3 Lerp(Vector3 a, Vector3 b, float t)
 		{
 			t = Mathf.Clamp01(t);

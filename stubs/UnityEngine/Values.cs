@@ -1,5 +1,5 @@
-// Stand-in for value types of the engine (Vector2Int, Vector3Int, Color32, Bounds, LayerMask, Matrix4x4, Plane,
-// RaycastHit2D, ContactFilter2D, AnimatorStateInfo, Keyframe, Mathf), blittable structs as Il2CppInterop makes them.
+// Stand-in for value types of the engine (Vector2Int, Color32, Bounds, LayerMask, Matrix4x4, Plane,
+// RaycastHit2D, ContactFilter2D, AnimatorStateInfo, Mathf), blittable structs as Il2CppInterop makes them.
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
@@ -23,25 +23,6 @@ namespace UnityEngine
 
 		[FieldOffset(4)]
 		public int m_Y;
-	}
-
-	[StructLayout(LayoutKind.Explicit)]
-	public partial struct Vector3Int
-	{
-		static Vector3Int()
-		{
-			Il2CppClassPointerStore<Vector3Int>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "Vector3Int");
-			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Vector3Int>.NativeClassPtr);
-		}
-
-		[FieldOffset(0)]
-		public int m_X;
-
-		[FieldOffset(4)]
-		public int m_Y;
-
-		[FieldOffset(8)]
-		public int m_Z;
 	}
 
 	[StructLayout(LayoutKind.Explicit)]
@@ -314,37 +295,6 @@ namespace UnityEngine
 
 		[FieldOffset(32)]
 		public int m_Loop;
-	}
-
-	[StructLayout(LayoutKind.Explicit)]
-	public partial struct Keyframe
-	{
-		static Keyframe()
-		{
-			Il2CppClassPointerStore<Keyframe>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "Keyframe");
-			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Keyframe>.NativeClassPtr);
-		}
-
-		[FieldOffset(0)]
-		public float m_Time;
-
-		[FieldOffset(4)]
-		public float m_Value;
-
-		[FieldOffset(8)]
-		public float m_InTangent;
-
-		[FieldOffset(12)]
-		public float m_OutTangent;
-
-		[FieldOffset(16)]
-		public int m_WeightedMode;
-
-		[FieldOffset(20)]
-		public float m_InWeight;
-
-		[FieldOffset(24)]
-		public float m_OutWeight;
 	}
 
 	public partial struct Mathf

@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using TORLANEX.ZG;
+using BraraRo.ZG;
 namespace PassTable;
 
 public class Weapons2404

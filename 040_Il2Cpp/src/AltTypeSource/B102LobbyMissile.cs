@@ -1,5 +1,5 @@
 using System;
-using Il2Cpp.Play_UI;
+using static Il2Cpp.Play_UI;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;

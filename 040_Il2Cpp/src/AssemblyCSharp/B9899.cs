@@ -294,5 +294,17 @@ public partial class B9899 : Il2Cpp.BossMonster
 		private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
 
 		private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
+		static _E202Move_d__44()
+		{
+			Il2CppClassPointerStore<_E202Move_d__44>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<B9899>.NativeClassPtr, "<E202Move>d__44");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_E202Move_d__44>.NativeClassPtr);
+			NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_E202Move_d__44>.NativeClassPtr, "<>1__state");
+			NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_E202Move_d__44>.NativeClassPtr, "<>2__current");
+			NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_E202Move_d__44>.NativeClassPtr, "<>4__this");
+			NativeFieldInfoPtr__y_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_E202Move_d__44>.NativeClassPtr, "<y>5__2");
+			NativeFieldInfoPtr__speed_5__3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_E202Move_d__44>.NativeClassPtr, "<speed>5__3");
+			NativeFieldInfoPtr__e202_5__4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_E202Move_d__44>.NativeClassPtr, "<e202>5__4");
+		}
 	}
 }

@@ -36,13 +36,13 @@ public partial class B302Warp : Action
 			get
 			{
 				nint ptr = Il2CppClassPointerStore<_Pattern_d__7>.NativeClassPtr;
-				nint offset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
+				nint offset = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
 				return *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + offset);
 			}
 			set
 			{
 				nint ptr = Il2CppClassPointerStore<_Pattern_d__7>.NativeClassPtr;
-				nint offset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
+				nint offset = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
 				*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + offset) = value;
 			}
 		}
@@ -78,7 +78,7 @@ public partial class B302Warp : Action
 			get
 			{
 				nint ptr = Il2CppClassPointerStore<_Pattern_d__7>.NativeClassPtr;
-				nint offset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
+				nint offset = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
 				nint num = *(nint*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + offset);
 				Il2CppSystem.Object result;
 				if (num == 0)
@@ -95,7 +95,7 @@ public partial class B302Warp : Action
 			set
 			{
 				nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				nint offset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
+				nint offset = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
 				IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*)(void*)ptr + offset), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
@@ -105,7 +105,7 @@ public partial class B302Warp : Action
 			get
 			{
 				nint ptr = Il2CppClassPointerStore<_Pattern_d__7>.NativeClassPtr;
-				nint offset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
+				nint offset = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
 				nint num = *(nint*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + offset);
 				B302Warp result;
 				if (num == 0)
@@ -122,7 +122,7 @@ public partial class B302Warp : Action
 			set
 			{
 				nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				nint offset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
+				nint offset = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
 				IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*)(void*)ptr + offset), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}

@@ -30,7 +30,7 @@ public partial class B302Warp : Action
 		get
 		{
 			nint ptr = Il2CppClassPointerStore<B302Warp>.NativeClassPtr;
-			nint ptr2 = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_boss);
+			nint ptr2 = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_boss);
 			nint num = *(nint*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + ptr2);
 			Il2Cpp.B302 result;
 			if (num == 0)
@@ -46,7 +46,7 @@ public partial class B302Warp : Action
 		}
 		set
 		{
-			nint offset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_boss);
+			nint offset = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_boss);
 			nint ptr2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IL2CPP.il2cpp_gc_wbarrier_set_field(ptr2, (IntPtr)((byte*)(void*)ptr2 + offset), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
@@ -57,13 +57,13 @@ public partial class B302Warp : Action
 		get
 		{
 			nint ptr = Il2CppClassPointerStore<B302Warp>.NativeClassPtr;
-			nint offset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_warpType);
+			nint offset = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_warpType);
 			return *(WarpType*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + offset);
 		}
 		set
 		{
 			nint ptr = Il2CppClassPointerStore<B302Warp>.NativeClassPtr;
-			nint offset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_warpType);
+			nint offset = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_warpType);
 			*(WarpType*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + offset) = value;
 		}
 	}
@@ -73,13 +73,13 @@ public partial class B302Warp : Action
 		get
 		{
 			nint ptr = Il2CppClassPointerStore<B302Warp>.NativeClassPtr;
-			nint offset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_checkCenterX);
+			nint offset = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_checkCenterX);
 			return *(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + offset);
 		}
 		set
 		{
 			nint ptr = Il2CppClassPointerStore<B302Warp>.NativeClassPtr;
-			nint offset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_checkCenterX);
+			nint offset = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_checkCenterX);
 			*(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + offset) = value;
 		}
 	}

@@ -64,7 +64,7 @@ public class B504LaserAI : Action
     }
     
     [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
-    public override unsafe global::Il2CppBehaviorDesigner.Runtime.TaskStatus OnUpdate()
+    public override unsafe global::Il2CppBehaviorDesigner.Runtime.Tasks.TaskStatus OnUpdate()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnUpdate_Public_Virtual_TaskStatus_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);

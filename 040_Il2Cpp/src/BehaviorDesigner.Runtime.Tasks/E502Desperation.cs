@@ -7,6 +7,258 @@ namespace Il2CppBehaviorDesigner.Runtime.Tasks;
 
 public partial class E502Desperation : Action
 {
+	private static readonly nint NativeFieldInfoPtr_AnimNameDesperationRoar;
+
+	private static readonly nint NativeFieldInfoPtr_AnimNameDesperationSpikeBurst;
+
+	private static readonly nint NativeFieldInfoPtr_AnimNameIdle;
+
+	private static readonly nint NativeFieldInfoPtr_SpikeBurstPoolKey;
+
+	private static readonly nint NativeFieldInfoPtr_BranchPoolKey;
+
+	private static readonly nint NativeFieldInfoPtr_GoldenOrbPoolKey;
+
+	private static readonly nint NativeFieldInfoPtr_GoldenOrbPickupEffectPoolKey;
+
+	private static readonly nint NativeFieldInfoPtr_GoldenOrbResonancePoolKey;
+
+	private static readonly nint NativeFieldInfoPtr_GoldenShieldEffectPoolKey;
+
+	private static readonly nint NativeFieldInfoPtr_ScreamPoolKey;
+
+	private static readonly nint NativeFieldInfoPtr_SpikeBurstSoundName;
+
+	private static readonly nint NativeFieldInfoPtr_BranchGrowSoundName;
+
+	private static readonly nint NativeFieldInfoPtr_GoldenOrbSpawnSoundName;
+
+	private static readonly nint NativeFieldInfoPtr_GoldenOrbPickupSoundName;
+
+	private static readonly nint NativeFieldInfoPtr_CenterMoveDuration;
+
+	private static readonly nint NativeFieldInfoPtr_DesperationRoarDuration;
+
+	private static readonly nint NativeFieldInfoPtr_PostRoarSpikeBurstDelay;
+
+	private static readonly nint NativeFieldInfoPtr_DesperationSpikeBurstDuration;
+
+	private static readonly nint NativeFieldInfoPtr_PostSpikeBurstInterval;
+
+	private static readonly nint NativeFieldInfoPtr_PostFifthBranchExtraGenerationDelay;
+
+	private static readonly nint NativeFieldInfoPtr_PostFinalBranchPunishmentDelay;
+
+	private static readonly nint NativeFieldInfoPtr_GoldenOrbTravelDuration;
+
+	private static readonly nint NativeFieldInfoPtr_GoldenOrbChainMaximumRadius;
+
+	private static readonly nint NativeFieldInfoPtr_GoldenOrbBranchClearanceRadius;
+
+	private static readonly nint NativeFieldInfoPtr_SpikeBurstBaseDiameter;
+
+	private static readonly nint NativeFieldInfoPtr_SpikeBurstSizeMultiplier;
+
+	private static readonly nint NativeFieldInfoPtr_SpikeBurstWarningTime;
+
+	private static readonly nint NativeFieldInfoPtr_ReverseBranchLength;
+
+	private static readonly nint NativeFieldInfoPtr_ReverseBranchGrowDuration;
+
+	private static readonly nint NativeFieldInfoPtr_ReverseBranchStartMargin;
+
+	private static readonly nint NativeFieldInfoPtr_ChildBranchJointOverlap;
+
+	private static readonly nint NativeFieldInfoPtr_ReverseBranchRandomAngleRange;
+
+	private static readonly nint NativeFieldInfoPtr_ReverseBranchExtraBranchChance;
+
+	private static readonly nint NativeFieldInfoPtr_ReverseBranchExtraBranchAngleRange;
+
+	private static readonly nint NativeFieldInfoPtr_BranchShrinkDuration;
+
+	private static readonly nint NativeFieldInfoPtr_BranchShrinkGenerationDelay;
+
+	private static readonly nint NativeFieldInfoPtr_BranchCleanupDelayAfterBossDeath;
+
+	private static readonly nint NativeFieldInfoPtr_SpikeBurstRepeatCount;
+
+	private static readonly nint NativeFieldInfoPtr_ReverseBranchMaxGeneration;
+
+	private static readonly nint NativeFieldInfoPtr_GuaranteedBranchGeneration;
+
+	private static readonly nint NativeFieldInfoPtr_ReverseBranchExtraBranchStartGeneration;
+
+	private static readonly nint NativeFieldInfoPtr_ReverseBranchExtraBranchMaxCount;
+
+	private static readonly nint NativeFieldInfoPtr_BoundaryPointCountPerSide;
+
+	private static readonly nint NativeFieldInfoPtr_BranchDamage;
+
+	private static readonly nint NativeFieldInfoPtr_GoldenOrbRequiredCollectCount;
+
+	private static readonly nint NativeFieldInfoPtr_BranchDamageInterval;
+
+	private static readonly nint NativeFieldInfoPtr_ScreamEffectCount;
+
+	private static readonly nint NativeFieldInfoPtr_ScreamEffectInterval;
+
+	private static readonly nint NativeFieldInfoPtr_SpikeBurstScales;
+
+	private static readonly nint NativeFieldInfoPtr_ReverseBranchChildAngleOffsets;
+
+	private static readonly nint NativeFieldInfoPtr_playableBounds;
+
+	private static readonly nint NativeFieldInfoPtr_activeSpikeBurstObjects;
+
+	private static readonly nint NativeFieldInfoPtr_activeBranches;
+
+	private static readonly nint NativeFieldInfoPtr_activeBranchNodes;
+
+	private static readonly nint NativeFieldInfoPtr_frontierBranches;
+
+	private static readonly nint NativeFieldInfoPtr_nextFrontierBranches;
+
+	private static readonly nint NativeFieldInfoPtr_activeScreamFx;
+
+	private static readonly nint NativeFieldInfoPtr_activeGoldenOrbs;
+
+	private static readonly nint NativeFieldInfoPtr_goldenOrbTargetHistory;
+
+	private static readonly nint NativeFieldInfoPtr_activeGoldenOrbPickupEffects;
+
+	private static readonly nint NativeFieldInfoPtr_activeGoldenOrbResonances;
+
+	private static readonly nint NativeFieldInfoPtr_activeSpikeBurstWarnings;
+
+	private static readonly nint NativeFieldInfoPtr_boss;
+
+	private static readonly nint NativeFieldInfoPtr_currentSpikeBurstObject;
+
+	private static readonly nint NativeFieldInfoPtr_currentSpikeBurstWarning;
+
+	private static readonly nint NativeFieldInfoPtr_activeShieldEffect;
+
+	private static readonly nint NativeFieldInfoPtr_centerMoveTween;
+
+	private static readonly nint NativeFieldInfoPtr_started;
+
+	private static readonly nint NativeFieldInfoPtr_isRunning;
+
+	private static readonly nint NativeFieldInfoPtr_hasGoldenShield;
+
+	private static readonly nint NativeFieldInfoPtr_isRoarTriggered;
+
+	private static readonly nint NativeFieldInfoPtr_isGoldenOrbSpawned;
+
+	private static readonly nint NativeFieldInfoPtr_isPlayerInvincibilityApplied;
+
+	private static readonly nint NativeFieldInfoPtr_previousPlayerClearInvincibility;
+
+	private static readonly nint NativeFieldInfoPtr_currentSpikeBurstIndex;
+
+	private static readonly nint NativeFieldInfoPtr_spawnedExtraBranchCount;
+
+	private static readonly nint NativeFieldInfoPtr_goldenOrbCollectedCount;
+
+	private static readonly nint NativeFieldInfoPtr_nextBranchDamageTime;
+
+	private static readonly nint NativeMethodInfoPtr_OnStart_Public_Virtual_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_OnUpdate_Public_Virtual_TaskStatus_0;
+
+	private static readonly nint NativeMethodInfoPtr_OnEnd_Public_Virtual_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_InitTask_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_DesperationPattern_Private_IEnumerator_0;
+
+	private static readonly nint NativeMethodInfoPtr_OnAnimMakeDesperationRoar_Public_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_OnAnimMakeDesperationSpikeBurst_Public_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_OnAnimDeleteDesperationSpikeBurst_Public_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_TryCollectGoldenOrb_Public_Virtual_Final_New_Boolean_E502GoldenOrbObject_0;
+
+	private static readonly nint NativeMethodInfoPtr_OnPlayerTouchedBranch_Public_Void_E502DesperationBranchObject_0;
+
+	private static readonly nint NativeMethodInfoPtr_SpawnGoldenOrbsOnce_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_SpawnGoldenOrb_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_SpawnGoldenOrbPickupEffect_Private_Void_Vector3_0;
+
+	private static readonly nint NativeMethodInfoPtr_SpawnGoldenOrbResonance_Private_Void_Vector3_0;
+
+	private static readonly nint NativeMethodInfoPtr_PurifyBranchesInResonance_Private_Void_E502GoldenOrbResonanceObject_0;
+
+	private static readonly nint NativeMethodInfoPtr_IsBlockedByGoldenOrbResonance_Private_Boolean_Vector2_Vector2_0;
+
+	private static readonly nint NativeMethodInfoPtr_SpawnReverseBranchGeneration_Private_Void_Int32_0;
+
+	private static readonly nint NativeMethodInfoPtr_SpawnFirstReverseBranchGeneration_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_SpawnChildReverseBranchGeneration_Private_Void_Int32_0;
+
+	private static readonly nint NativeMethodInfoPtr_IsGuaranteedBranchGeneration_Private_Static_Boolean_Int32_0;
+
+	private static readonly nint NativeMethodInfoPtr_PlayBranchGenerationSound_Private_Static_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_GetBoundaryBranchStartPoints_Private_IEnumerable_1_BranchStartPoint_0;
+
+	private static readonly nint NativeMethodInfoPtr_SpawnBranch_Private_E502BranchRuntimeNode_Vector2_Single_Single_Int32_Single_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_MakeSpikeBurstWarning_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_SpawnScreamEffect_Private_IEnumerator_0;
+
+	private static readonly nint NativeMethodInfoPtr_SpawnShieldEffect_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_ApplyPlayerInvincibility_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_ResetPlayerInvincibility_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_ApplyBossInvincibility_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_ResetBossInvincibility_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_ClearBossInvincibilityForDeath_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_ExecuteBossPunishment_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_TransferBranchesToRoomCleanup_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_ForceStop_Public_Void_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_MoveBossToCenter_Private_IEnumerator_0;
+
+	private static readonly nint NativeMethodInfoPtr_KillCenterMoveTween_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_ClearBranchesImmediately_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_ClearCurrentSpikeBurstObjects_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_ClearCurrentSpikeBurstWarning_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_ClearAllSpikeBurstWarnings_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_FinishPattern_Private_Void_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_ClearGoldenOrbs_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_ClearGoldenOrbPickupEffects_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_ClearGoldenOrbResonances_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_ClearScreamFx_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_ClearShieldEffect_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_AngleToDirection_Private_Static_Vector2_Single_0;
+
+	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	static E502Desperation()
 	{
 		Il2CppClassPointerStore<E502Desperation>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "BehaviorDesigner.Runtime.Tasks", "E502Desperation");

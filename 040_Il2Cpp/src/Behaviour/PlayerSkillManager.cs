@@ -10,6 +10,35 @@ public partial class PlayerSkillManager : MonoBehaviour
 {
 	public sealed partial class _DoSkillMain_d__101 : Object
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr__skillMakeCoolTime_5__4;
+		private static readonly System.IntPtr NativeFieldInfoPtr__skillRange_5__5;
+		private static readonly System.IntPtr NativeFieldInfoPtr__countOrigin_5__6;
+		private static readonly System.IntPtr NativeFieldInfoPtr__charLookWhereTemp_5__7;
+		private static readonly System.IntPtr NativeFieldInfoPtr__skillID_5__8;
+		private static readonly System.IntPtr NativeFieldInfoPtr__modID_5__9;
+		private static readonly System.IntPtr NativeFieldInfoPtr__a123_5__10;
+		private static readonly System.IntPtr NativeFieldInfoPtr__pos_5__11;
+		private static readonly System.IntPtr NativeFieldInfoPtr__bestTarget_5__12;
+
+		static _DoSkillMain_d__101()
+		{
+			Il2CppInterop.Runtime.Il2CppClassPointerStore<_DoSkillMain_d__101>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerSkillManager>.NativeClassPtr, "<DoSkillMain>d__101");
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<_DoSkillMain_d__101>.NativeClassPtr);
+			NativeFieldInfoPtr__skillMakeCoolTime_5__4 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<_DoSkillMain_d__101>.NativeClassPtr, "<skillMakeCoolTime>5__4");
+			NativeFieldInfoPtr__skillRange_5__5 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<_DoSkillMain_d__101>.NativeClassPtr, "<skillRange>5__5");
+			NativeFieldInfoPtr__countOrigin_5__6 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<_DoSkillMain_d__101>.NativeClassPtr, "<countOrigin>5__6");
+			NativeFieldInfoPtr__charLookWhereTemp_5__7 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<_DoSkillMain_d__101>.NativeClassPtr, "<charLookWhereTemp>5__7");
+			NativeFieldInfoPtr__skillID_5__8 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<_DoSkillMain_d__101>.NativeClassPtr, "<skillID>5__8");
+			NativeFieldInfoPtr__modID_5__9 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<_DoSkillMain_d__101>.NativeClassPtr, "<modID>5__9");
+			NativeFieldInfoPtr__a123_5__10 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<_DoSkillMain_d__101>.NativeClassPtr, "<a123>5__10");
+			NativeFieldInfoPtr__pos_5__11 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<_DoSkillMain_d__101>.NativeClassPtr, "<pos>5__11");
+			NativeFieldInfoPtr__bestTarget_5__12 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<_DoSkillMain_d__101>.NativeClassPtr, "<bestTarget>5__12");
+		}
+
+		public _DoSkillMain_d__101(System.IntPtr pointer) : base(pointer)
+		{
+		}
+
 		public unsafe float _skillMakeCoolTime_5__4
 		{
 			get

@@ -6,6 +6,7 @@ using Il2CppTMPro;
 using UnityEngine;
 using UnityEngine.UI;
 using BraraRo;
+using TORLANEX;
 
 namespace BraraRo
 {

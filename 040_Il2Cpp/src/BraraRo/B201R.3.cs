@@ -22,6 +22,42 @@ namespace BraraRo
 	{
 		public sealed partial class _DoClawAttack_d__127 : Il2CppSystem.Object
 		{
+			private static readonly IntPtr NativeFieldInfoPtr___1__state;
+
+			private static readonly IntPtr NativeFieldInfoPtr___2__current;
+
+			private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+			private static readonly IntPtr NativeFieldInfoPtr__moveLength_5__2;
+
+			private static readonly IntPtr NativeFieldInfoPtr__moveTime_5__3;
+
+			private static readonly IntPtr NativeFieldInfoPtr__afterImageDuration_5__4;
+
+			private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
+			static _DoClawAttack_d__127()
+			{
+				Il2CppClassPointerStore<_DoClawAttack_d__127>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<B201R>.NativeClassPtr, "<DoClawAttack>d__127");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_DoClawAttack_d__127>.NativeClassPtr);
+				NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_DoClawAttack_d__127>.NativeClassPtr, "<>1__state");
+				NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_DoClawAttack_d__127>.NativeClassPtr, "<>2__current");
+				NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_DoClawAttack_d__127>.NativeClassPtr, "<>4__this");
+				NativeFieldInfoPtr__moveLength_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_DoClawAttack_d__127>.NativeClassPtr, "<moveLength>5__2");
+				NativeFieldInfoPtr__moveTime_5__3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_DoClawAttack_d__127>.NativeClassPtr, "<moveTime>5__3");
+				NativeFieldInfoPtr__afterImageDuration_5__4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_DoClawAttack_d__127>.NativeClassPtr, "<afterImageDuration>5__4");
+				NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_DoClawAttack_d__127>.NativeClassPtr, false, "MoveNext", "System.Boolean");
+				NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_DoClawAttack_d__127>.NativeClassPtr, false, "System.Collections.Generic.IEnumerator<System.Object>.get_Current", "System.Object");
+				NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_DoClawAttack_d__127>.NativeClassPtr, false, "System.Collections.IEnumerator.Reset", "System.Void");
+				NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_DoClawAttack_d__127>.NativeClassPtr, false, "System.Collections.IEnumerator.get_Current", "System.Object");
+			}
+
 			[CallerCount(0)]
 			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 713472, XrefRangeEnd = 713595, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			public unsafe bool MoveNext()

@@ -1,6 +1,6 @@
 using Febucci.TextAnimatorForUnity;
-using Febucci.UI;
-using Febucci.UI.Core;
+using Il2CppFebucci.UI;
+using Il2CppFebucci.UI.Core;
 using Febucci.UI.Core.Parsing;
 using Il2Cpp;
 using Il2CppInterop.Runtime;
@@ -11,7 +11,7 @@ using Il2CppInterop.Runtime.Runtime.VersionSpecific.FieldInfo;
 using Il2CppInterop.Runtime.Runtime.VersionSpecific.MethodInfo;
 using Il2CppInterop.Runtime.Runtime.VersionSpecific.PropertyInfo;
 using Il2CppNewtonsoft.Json.Utilities;
-using PlayFab;
+using Il2CppPlayFab;
 using Unity.Services.Authentication;
 using Unity.Services.Core;
 using UnityEngine;
@@ -25,6 +25,306 @@ using UnityEngine.XR;
 namespace BraraRo;
 
 public partial class B201R : BossMonster {
+    private static readonly nint NativeFieldInfoPtr_isClone;
+
+    private static readonly nint NativeFieldInfoPtr_testMod;
+
+    private static readonly nint NativeFieldInfoPtr_usePatternPaletteForTest;
+
+    private static readonly nint NativeFieldInfoPtr_screamPos;
+
+    private static readonly nint NativeFieldInfoPtr_handPos;
+
+    private static readonly nint NativeFieldInfoPtr_clawAttackBig;
+
+    private static readonly nint NativeFieldInfoPtr_clawAttack01Effect;
+
+    private static readonly nint NativeFieldInfoPtr_clawAttack02Effect;
+
+    private static readonly nint NativeFieldInfoPtr_rushEffect;
+
+    private static readonly nint NativeFieldInfoPtr_screamAttack;
+
+    private static readonly nint NativeFieldInfoPtr_swingAttack01Effect;
+
+    private static readonly nint NativeFieldInfoPtr_swingAttack02Effect;
+
+    private static readonly nint NativeFieldInfoPtr_swingAttack03Effect;
+
+    private static readonly nint NativeFieldInfoPtr_swingAttack04Effect;
+
+    private static readonly nint NativeFieldInfoPtr_groundAttackPos;
+
+    private static readonly nint NativeFieldInfoPtr_search;
+
+    private static readonly nint NativeFieldInfoPtr_wavePos;
+
+    private static readonly nint NativeFieldInfoPtr_cloneWhite;
+
+    private static readonly nint NativeFieldInfoPtr_ease;
+
+    private static readonly nint NativeFieldInfoPtr_phaseTree;
+
+    private static readonly nint NativeFieldInfoPtr_patternManager;
+
+    private static readonly nint NativeFieldInfoPtr_attackAuthority;
+
+    private static readonly nint NativeFieldInfoPtr_telOutWaitTime;
+
+    private static readonly nint NativeFieldInfoPtr_telOutNotSeeTime;
+
+    private static readonly nint NativeFieldInfoPtr_telAttackRedyTime;
+
+    private static readonly nint NativeFieldInfoPtr_telAttackSpeed;
+
+    private static readonly nint NativeFieldInfoPtr_MonsterKey;
+
+    private static readonly nint NativeFieldInfoPtr_GroundAttackWarningSize;
+
+    private static readonly nint NativeFieldInfoPtr_bgmName;
+
+    private static readonly nint NativeFieldInfoPtr_telAttackWaitTime;
+
+    private static readonly nint NativeFieldInfoPtr_clawAttack01DelayTime;
+
+    private static readonly nint NativeFieldInfoPtr_clawAttack02WaitTime;
+
+    private static readonly nint NativeFieldInfoPtr_clawAttack02DelayTime;
+
+    private static readonly nint NativeFieldInfoPtr_clawAttack03DelayTime;
+
+    private static readonly nint NativeFieldInfoPtr_makeIceDelayTime;
+
+    private static readonly nint NativeFieldInfoPtr_stompDelayTime;
+
+    private static readonly nint NativeFieldInfoPtr_registeredPatternTasks;
+
+    private static readonly nint NativeFieldInfoPtr_spawnedWarnings;
+
+    private static readonly nint NativeFieldInfoPtr_room;
+
+    private static readonly nint NativeFieldInfoPtr_groundColl;
+
+    private static readonly nint NativeFieldInfoPtr_leftWallColl;
+
+    private static readonly nint NativeFieldInfoPtr_rightWallColl;
+
+    private static readonly nint NativeFieldInfoPtr_activeMovementTween;
+
+    private static readonly nint NativeFieldInfoPtr_dustSize;
+
+    private static readonly nint NativeFieldInfoPtr_tailComboCueReceived;
+
+    private static readonly nint NativeFieldInfoPtr_battleReady;
+
+    private static readonly nint NativeFieldInfoPtr_pendingPhase2Transition;
+
+    private static readonly nint NativeFieldInfoPtr_hasEnteredPhase2;
+
+    private static readonly nint NativeFieldInfoPtr__PhaseState_k__BackingField;
+
+    private static readonly nint NativeFieldInfoPtr_laserPosLen;
+
+    private static readonly nint NativeFieldInfoPtr_laserSizeX;
+
+    private static readonly nint NativeFieldInfoPtr_introCor;
+
+    private static readonly nint NativeFieldInfoPtr_canSkip;
+
+    private static readonly nint NativeMethodInfoPtr_IntroEnd_Private_IEnumerator_0;
+
+    private static readonly nint NativeMethodInfoPtr_EnablePhaseTree_Private_Void_0;
+
+    private static readonly nint NativeMethodInfoPtr_DisablePhaseTree_Private_Void_0;
+
+    private static readonly nint NativeMethodInfoPtr_RegisterPatternTask_Public_Void_IB201RPatternTask_0;
+
+    private static readonly nint NativeMethodInfoPtr_UnregisterPatternTask_Public_Void_IB201RPatternTask_0;
+
+    private static readonly nint NativeMethodInfoPtr_CheckPhase2Pending_Public_Boolean_0;
+
+    private static readonly nint NativeMethodInfoPtr_ConsumePhase2Pending_Public_Void_0;
+
+    private static readonly nint NativeMethodInfoPtr_EnterIdleState_Public_Void_0;
+
+    private static readonly nint NativeMethodInfoPtr_DoWalkApproach_Public_IEnumerator_0;
+
+    private static readonly nint NativeMethodInfoPtr_DoMakeIce_Public_IEnumerator_0;
+
+    private static readonly nint NativeMethodInfoPtr_DoNimbleCombo_Public_IEnumerator_0;
+
+    private static readonly nint NativeMethodInfoPtr_DoGroggy_Public_IEnumerator_0;
+
+    private static readonly nint NativeMethodInfoPtr_DoSmokeCombo_Public_IEnumerator_0;
+
+    private static readonly nint NativeMethodInfoPtr_DoEvade_Public_IEnumerator_0;
+
+    private static readonly nint NativeMethodInfoPtr_DoPhase2Transition_Public_IEnumerator_0;
+
+    private static readonly nint NativeMethodInfoPtr_ActivateClonePhase2Loop_Public_Void_0;
+
+    private static readonly nint NativeMethodInfoPtr_StopCloneBattleVisual_Public_Void_0;
+
+    private static readonly nint NativeMethodInfoPtr_RestartClonePhase2Loop_Private_Void_0;
+
+    private static readonly nint NativeMethodInfoPtr_DoTeleportToPlayer_Public_IEnumerator_0;
+
+    private static readonly nint NativeMethodInfoPtr_DoTeleportToMapEnd_Public_IEnumerator_0;
+
+    private static readonly nint NativeMethodInfoPtr_DoTeleportDiveAttack_Public_IEnumerator_0;
+
+    private static readonly nint NativeMethodInfoPtr_DoSwingAttack_Public_IEnumerator_0;
+
+    private static readonly nint NativeMethodInfoPtr_DoClawAttack_Public_IEnumerator_0;
+
+    private static readonly nint NativeMethodInfoPtr_get_IsClone_Public_get_Boolean_0;
+
+    private static readonly nint NativeMethodInfoPtr_get_PhaseState_Public_get_B201RPhaseState_0;
+
+    private static readonly nint NativeMethodInfoPtr_get_UsePatternPaletteForTest_Public_get_Boolean_0;
+
+    private static readonly nint NativeMethodInfoPtr_get_IsBattleReady_Public_get_Boolean_0;
+
+    private static readonly nint NativeMethodInfoPtr_get_CanSpawnGameplayAttack_Public_get_Boolean_0;
+
+    private static readonly nint NativeMethodInfoPtr_get_CanPlayPattern_Public_get_Boolean_0;
+
+    private static readonly nint NativeMethodInfoPtr_get_IsPhase2Angry_Public_get_Boolean_0;
+
+    private static readonly nint NativeMethodInfoPtr_get_Room_Public_get_B201RRoom_0;
+
+    private static readonly nint NativeMethodInfoPtr_get_LeftEnd_Public_get_Single_0;
+
+    private static readonly nint NativeMethodInfoPtr_get_RightEnd_Public_get_Single_0;
+
+    private static readonly nint NativeMethodInfoPtr_get_MapSize_Public_get_Single_0;
+
+    private static readonly nint NativeMethodInfoPtr_get_CenterX_Public_get_Single_0;
+
+    private static readonly nint NativeMethodInfoPtr_get_GroundTopY_Public_get_Single_0;
+
+    private static readonly nint NativeMethodInfoPtr_OnEnable_Private_Void_0;
+
+    private static readonly nint NativeMethodInfoPtr_OnDisable_Private_Void_0;
+
+    private static readonly nint NativeMethodInfoPtr_Update_Private_Void_0;
+
+    private static readonly nint NativeMethodInfoPtr_FixedUpdate_Private_Void_0;
+
+    private static readonly nint NativeMethodInfoPtr_CacheComponents_Private_Void_0;
+
+    private static readonly nint NativeMethodInfoPtr_Init_Private_Void_0;
+
+    private static readonly nint NativeMethodInfoPtr_TryEnsureTargetReference_Private_Boolean_0;
+
+    private static readonly nint NativeMethodInfoPtr_FacePlayerOrFallback_Private_Void_Nullable_1_Boolean_0;
+
+    private static readonly nint NativeMethodInfoPtr_ClearSpawnedWarnings_Private_Void_0;
+
+    private static readonly nint NativeMethodInfoPtr_GetAbsLossyScale2D_Private_Static_Vector2_Transform_0;
+
+    private static readonly nint NativeMethodInfoPtr_Set_Public_Void_B201RRoom_BoxCollider2D_BoxCollider2D_BoxCollider2D_0;
+
+    private static readonly nint NativeMethodInfoPtr_Intro_Private_IEnumerator_0;
+
+    private static readonly nint NativeMethodInfoPtr_SkipIntro_Private_Void_0;
+
+    private static readonly nint NativeMethodInfoPtr_set_PhaseState_Private_set_Void_B201RPhaseState_0;
+
+    private static readonly nint NativeMethodInfoPtr_SpawnFillWarning_Private_WarningEffect_Vector2_Vector2_Single_0;
+
+    private static readonly nint NativeMethodInfoPtr_TryGetAttackWarningBounds_Private_Boolean_Transform_byref_Bounds_0;
+
+    private static readonly nint NativeMethodInfoPtr_SpawnClawAttackWarning_Private_Void_Single_0;
+
+    private static readonly nint NativeMethodInfoPtr_TryGetSwingAttackBounds_Private_Boolean_byref_Bounds_0;
+
+    private static readonly nint NativeMethodInfoPtr_SpawnSwingAttackWarning_Private_Void_Single_0;
+
+    private static readonly nint NativeMethodInfoPtr_SpawnGroundAttackWarning_Private_Void_Single_Vector2_0;
+
+    private static readonly nint NativeMethodInfoPtr_ForceStopAllPatternTasks_Public_Void_Boolean_0;
+
+    private static readonly nint NativeMethodInfoPtr_DoScream_Public_IEnumerator_Single_Boolean_0;
+
+    private static readonly nint NativeMethodInfoPtr_PrepareCloneForPhase2_Public_Void_Int32_0;
+
+    private static readonly nint NativeMethodInfoPtr_StartClonePhase2Teleport_Public_Void_Single_Boolean_Boolean_Single_0;
+
+    private static readonly nint NativeMethodInfoPtr_StartClonePhase2Scream_Public_Void_Single_0;
+
+    private static readonly nint NativeMethodInfoPtr_DoClawRushAttack_Public_IEnumerator_Single_Boolean_0;
+
+    private static readonly nint NativeMethodInfoPtr_DoStomp_Public_IEnumerator_Int32_0;
+
+    private static readonly nint NativeMethodInfoPtr_SpawnAttack_Private_Void_Single_0;
+
+    private static readonly nint NativeMethodInfoPtr_HardShotCor_Private_IEnumerator_0;
+
+    private static readonly nint NativeMethodInfoPtr_DoTeleport_Private_IEnumerator_Single_Boolean_Boolean_Single_0;
+
+    private static readonly nint NativeMethodInfoPtr_CreateClawAfterImages_Private_IEnumerator_Vector2_Vector2_Single_0;
+
+    private static readonly nint NativeMethodInfoPtr_AnimationWaitEnd_Private_IEnumerator_Single_0;
+
+    private static readonly nint NativeMethodInfoPtr_TrackMovementTween_Private_Void_Tween_0;
+
+    private static readonly nint NativeMethodInfoPtr_SetAnimationSpeed_Private_Void_Single_0;
+
+    private static readonly nint NativeMethodInfoPtr_ResetBossMotion_Private_Void_0;
+
+    private static readonly nint NativeMethodInfoPtr_Dialogue_Private_Void_String_Single_0;
+
+    private static readonly nint NativeMethodInfoPtr_AllEffectOff_Private_Void_0;
+
+    private static readonly nint NativeMethodInfoPtr_AnimEventOn_Private_Void_0;
+
+    private static readonly nint NativeMethodInfoPtr_AnimEndEvent_Private_Void_0;
+
+    private static readonly nint NativeMethodInfoPtr_DustMake_Private_SpriteRenderer_0;
+
+    private static readonly nint NativeMethodInfoPtr_DustFront_Private_Void_0;
+
+    private static readonly nint NativeMethodInfoPtr_DustBack_Private_Void_0;
+
+    private static readonly nint NativeMethodInfoPtr_DustSizeBig_Private_Void_0;
+
+    private static readonly nint NativeMethodInfoPtr_DustSizeSmall_Private_Void_0;
+
+    private static readonly nint NativeMethodInfoPtr_AniTeleportAttackSwing_Private_Void_Int32_0;
+
+    private static readonly nint NativeMethodInfoPtr_TeleportAttackSwingEndCheck_Private_Boolean_0;
+
+    private static readonly nint NativeMethodInfoPtr_bossDieEnd_Protected_Virtual_Void_0;
+
+    private static readonly nint NativeMethodInfoPtr_OnDrawGizmos_Private_Void_0;
+
+    private static readonly nint NativeMethodInfoPtr__DoSmokeCombo_b__114_0_Private_Boolean_0;
+
+    private static readonly nint NativeMethodInfoPtr__DoTeleportDiveAttack_b__125_0_Private_Void_0;
+
+    private static readonly nint NativeMethodInfoPtr__DoClawAttack_b__127_0_Private_Void_0;
+
+    private static readonly nint NativeMethodInfoPtr__SpawnAttack_b__130_0_Private_Void_0;
+
+    private static readonly nint NativeMethodInfoPtr__CreateClawAfterImages_b__133_0_Private_Void_0;
+
+    private static readonly nint NativeMethodInfoPtr__AnimationWaitEnd_b__134_0_Private_Boolean_0;
+
+    private static readonly nint NativeMethodInfoPtr__AniTeleportAttackSwing_b__147_0_Private_Void_0;
+
+    private static readonly nint NativeMethodInfoPtr__AniTeleportAttackSwing_b__147_1_Private_Void_0;
+
+    private static readonly nint NativeMethodInfoPtr__AniTeleportAttackSwing_b__147_2_Private_Void_0;
+
+    private static readonly nint NativeMethodInfoPtr__AniTeleportAttackSwing_b__147_3_Private_Void_0;
+
+    private static readonly nint NativeMethodInfoPtr__AniTeleportAttackSwing_b__147_4_Private_Void_0;
+
+    private static readonly nint NativeMethodInfoPtr_MonsterDead_Public_Virtual_Void_TakeDamageInfo_Boolean_0;
+
+    private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+
     static B201R() {
         Il2CppClassPointerStore<B201R>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "TORLANEX", "B201R");
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<B201R>.NativeClassPtr);

@@ -1,3 +1,5 @@
+using System;
+
 namespace BraraRo;
 
 public class B501Feather : HarpyFeatherBase

@@ -14,6 +14,36 @@ namespace BraraRo
         [ObfuscatedName("TORLANEX.B9906+<HitCameraAniCor>d__105")]
         public sealed partial class _HitCameraAniCor_d__105 : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr___1__state;
+
+            private static readonly IntPtr NativeFieldInfoPtr___2__current;
+
+            private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+            private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
+            static _HitCameraAniCor_d__105()
+            {
+                Il2CppClassPointerStore<_HitCameraAniCor_d__105>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<B9906>.NativeClassPtr, "<HitCameraAniCor>d__105");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_HitCameraAniCor_d__105>.NativeClassPtr);
+                NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_HitCameraAniCor_d__105>.NativeClassPtr, "<>1__state");
+                NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_HitCameraAniCor_d__105>.NativeClassPtr, "<>2__current");
+                NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_HitCameraAniCor_d__105>.NativeClassPtr, "<>4__this");
+                NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_HitCameraAniCor_d__105>.NativeClassPtr, false, "System.IDisposable.Dispose", "System.Void");
+                NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_HitCameraAniCor_d__105>.NativeClassPtr, false, "MoveNext", "System.Boolean");
+                NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_HitCameraAniCor_d__105>.NativeClassPtr, false, "System.Collections.Generic.IEnumerator<System.Object>.get_Current", "System.Object");
+                NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_HitCameraAniCor_d__105>.NativeClassPtr, false, "System.Collections.IEnumerator.Reset", "System.Void");
+                NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_HitCameraAniCor_d__105>.NativeClassPtr, false, "System.Collections.IEnumerator.get_Current", "System.Object");
+            }
+
             public _HitCameraAniCor_d__105(nint pointer) : base(pointer)
             {
             }
@@ -270,6 +300,19 @@ namespace BraraRo
             private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
             
             private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
+            static _IntroEndCor_d__76()
+            {
+                Il2CppClassPointerStore<_IntroEndCor_d__76>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<B9906>.NativeClassPtr, "<IntroEndCor>d__76");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_IntroEndCor_d__76>.NativeClassPtr);
+                NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_IntroEndCor_d__76>.NativeClassPtr, "<>1__state");
+                NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_IntroEndCor_d__76>.NativeClassPtr, "<>2__current");
+                NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_IntroEndCor_d__76>.NativeClassPtr, "<>4__this");
+                NativeFieldInfoPtr__waning_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_IntroEndCor_d__76>.NativeClassPtr, "<waning>5__2");
+                NativeFieldInfoPtr__slow_5__3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_IntroEndCor_d__76>.NativeClassPtr, "<slow>5__3");
+                NativeFieldInfoPtr__time_5__4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_IntroEndCor_d__76>.NativeClassPtr, "<time>5__4");
+                NativeFieldInfoPtr__warning_5__5 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_IntroEndCor_d__76>.NativeClassPtr, "<warning>5__5");
+            }
         }
     }
 }

@@ -1,6 +1,6 @@
 using UnityEngine;
 using System.Collections.Generic;
-using BehaviorDesigner.Runtime;
+using Il2CppBehaviorDesigner.Runtime;
 using Il2Cpp;
 using CCC.Manager;
 using CCC.UI;

@@ -421,5 +421,23 @@ public partial class HarpyFeatherBase : global::UnityEngine.MonoBehaviour
 		private static readonly nint NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
 
 		private static readonly nint NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+
+		static _CorFlashWhite_d__91()
+		{
+			global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_CorFlashWhite_d__91>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<HarpyFeatherBase>.NativeClassPtr, "<CorFlashWhite>d__91");
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_CorFlashWhite_d__91>.NativeClassPtr);
+			NativeFieldInfoPtr___1__state = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_CorFlashWhite_d__91>.NativeClassPtr, "<>1__state");
+			NativeFieldInfoPtr___t__builder = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_CorFlashWhite_d__91>.NativeClassPtr, "<>t__builder");
+			NativeFieldInfoPtr___4__this = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_CorFlashWhite_d__91>.NativeClassPtr, "<>4__this");
+			NativeFieldInfoPtr_token = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_CorFlashWhite_d__91>.NativeClassPtr, "token");
+			NativeFieldInfoPtr___u__1 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_CorFlashWhite_d__91>.NativeClassPtr, "<>u__1");
+			NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_CorFlashWhite_d__91>.NativeClassPtr, false, "MoveNext", "System.Void");
+			NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_CorFlashWhite_d__91>.NativeClassPtr, false, "SetStateMachine", "System.Void", "System.Runtime.CompilerServices.IAsyncStateMachine");
+		}
+
+		public _CorFlashWhite_d__91(nint pointer)
+			: base(pointer)
+		{
+		}
 	}
 }

@@ -34,7 +34,7 @@ public class P20NormalAttackState : UnityEngine.StateMachineBehaviour
         set
         {
             IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(value: IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value), obj: num, targetAddress: num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_p));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(gcObj: IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value), obj: num, targetAddress: num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_p));
         }
     }
     static P20NormalAttackState()

@@ -3,8 +3,8 @@ using System.Collections.Generic;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using UnityEngine;
 using UnityEngine.Serialization;
-using TMPro;
-using DG.Tweening;
+using Il2CppTMPro;
+using ObleRex.Tweening;
 using UnityEngine.UI;
 
 namespace BraraRo

@@ -10,22 +10,6 @@ using UnityEngine.UI;
 
 namespace BraraRo {
   public partial class RuneDecomposePanel : MonoBehaviour {
-    [Serializable]
-    public sealed partial class RuneDecomposeRankFilterOption : Il2CppSystem.Object {
-      private static readonly nint NativeFieldInfoPtr_rank;
-      private static readonly nint NativeFieldInfoPtr_button;
-      private static readonly nint NativeFieldInfoPtr_customButton;
-      private static readonly nint NativeFieldInfoPtr_text;
-      private static readonly nint NativeFieldInfoPtr_iconImage;
-      private static readonly nint NativeFieldInfoPtr_dimRoot;
-      private static readonly nint NativeFieldInfoPtr_clickAction;
-      private static readonly nint NativeMethodInfoPtr_get_Rank_Public_get_RuneRank_0;
-      private static readonly nint NativeMethodInfoPtr_CacheReferences_Public_Void_RuneRank_Transform_0;
-      private static readonly nint NativeMethodInfoPtr_Bind_Public_Void_Action_1_RuneRank_0;
-      private static readonly nint NativeMethodInfoPtr_Unbind_Public_Void_0;
-      private static readonly nint NativeMethodInfoPtr_RefreshView_Public_Void_Boolean_0;
-      private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
-    }
 
     public unsafe TextMeshProUGUI dustGainText {
       get {

@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 using UnityEngine.UI;
 using UnityEngine.Events;
-using Cysharp.Threading.Tasks;
+using Il2CppCysharp.Threading.Tasks;
 using Il2CppInterop.Runtime.Injection;
 
 namespace BraraRo;

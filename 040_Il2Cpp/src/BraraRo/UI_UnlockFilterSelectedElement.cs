@@ -1,6 +1,6 @@
 using System;
 using Il2Cpp;
-using Il2Cpp.Types;
+using static Il2Cpp.Types;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;

@@ -1,4 +1,4 @@
-using Cysharp.Threading.Tasks;
+using Il2CppCysharp.Threading.Tasks;
 using TORLANEX;
 using System;
 using System.Threading;

@@ -10,6 +10,15 @@ public partial class E502BladeOfSacrificeObject : MonoBehaviour
 {
 	public sealed partial class __c__DisplayClass220_0 : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_expectedOwner;
+
+		static __c__DisplayClass220_0()
+		{
+			Il2CppClassPointerStore<__c__DisplayClass220_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<E502BladeOfSacrificeObject>.NativeClassPtr, "<>c__DisplayClass220_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass220_0>.NativeClassPtr);
+			NativeFieldInfoPtr_expectedOwner = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass220_0>.NativeClassPtr, "expectedOwner");
+		}
+
 		public unsafe E502 expectedOwner
 		{
 			get

@@ -1,4 +1,4 @@
-using Firebase;
+using Il2CppFirebase;
 
 namespace TORLANEX.DS.EXTRA
 {

@@ -281,13 +281,13 @@ public class StampMissionCharacterSlot : global::UnityEngine.MonoBehaviour
         }
     }
 
-    public unsafe global::CustomButton btnFreeFinalReward
+    public unsafe global::Il2Cpp.CustomButton btnFreeFinalReward
     {
         get
         {
             global::System.IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_btnFreeFinalReward));
             global::System.IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-            return (intPtr2 != (IntPtr)0) ? Il2CppObjectPool.Get<global::CustomButton>(intPtr2) : null;
+            return (intPtr2 != (IntPtr)0) ? Il2CppObjectPool.Get<global::Il2Cpp.CustomButton>(intPtr2) : null;
         }
         set
         {
@@ -356,13 +356,13 @@ public class StampMissionCharacterSlot : global::UnityEngine.MonoBehaviour
         }
     }
 
-    public unsafe global::CustomButton btnPassFinalReward
+    public unsafe global::Il2Cpp.CustomButton btnPassFinalReward
     {
         get
         {
             global::System.IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_btnPassFinalReward));
             global::System.IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-            return (intPtr2 != (IntPtr)0) ? Il2CppObjectPool.Get<global::CustomButton>(intPtr2) : null;
+            return (intPtr2 != (IntPtr)0) ? Il2CppObjectPool.Get<global::Il2Cpp.CustomButton>(intPtr2) : null;
         }
         set
         {

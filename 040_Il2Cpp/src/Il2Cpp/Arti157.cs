@@ -1,9 +1,9 @@
-using Gun_GirlsACSharp.Gameplay;
-using Gun_GirlsACSharp.Gameplay.Boxs;
-using Gun_GirlsACSharp.Gameplay.Stage_Related;
-using Gun_GirlsACSharp.Gameplay.Stage_Related.Chase_Section;
-using Gun_GirlsACSharp.Gameplay.Stage_Related.Taking_Damage;
-using Gun_GirlsACSharp.Static_Classes;
+using Il2Cpp;
+using Il2Cpp;
+using Il2Cpp;
+using Il2Cpp;
+using Il2Cpp;
+using Il2Cpp;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
@@ -14,7 +14,7 @@ using Il2CppInterop.Runtime.Runtime.VersionSpecific.Class;
 using Il2CppInterop.Runtime.Runtime.VersionSpecific.MethodInfo;
 using Il2CppSystem;
 using Il2CppSystem.IO;
-using Play_UI;
+using static Il2Cpp.Play_UI;
 using UnityEngine;
 
 namespace Il2Cpp;

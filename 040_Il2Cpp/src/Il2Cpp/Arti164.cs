@@ -1,7 +1,7 @@
-using Gun_GirlsACSharp.Gameplay.Boxs;
-using Gun_GirlsACSharp.Gameplay.Stage_Related.Chase_Section;
-using Gun_GirlsACSharp.Gameplay.Stage_Related.Taking_Damage;
-using Gun_GirlsACSharp.Static_Classes;
+using Il2Cpp;
+using Il2Cpp;
+using Il2Cpp;
+using Il2Cpp;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;

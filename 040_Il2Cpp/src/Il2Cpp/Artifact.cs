@@ -4,7 +4,7 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
-using Play_UI;
+using static Il2Cpp.Play_UI;
 using UnityEngine;
 
 #nullable enable

@@ -7,7 +7,7 @@ using static Il2CppInterop.Runtime.IL2CPP;
 
 namespace BraraRo;
 
-public class B201R : Il2Cpp.BossMonster
+public partial class B201R : Il2Cpp.BossMonster
 {
 	[ObfuscatedName("TORLANEX.B201R+<HardShotCor>d__131")]
 	public sealed class _HardShotCor_d__131 : Il2CppSystem.Object
@@ -422,5 +422,14 @@ public class B201R : Il2Cpp.BossMonster
 		private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
 
 		private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
+		static _IntroEnd_d__100()
+		{
+			Il2CppClassPointerStore<_IntroEnd_d__100>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<B201R>.NativeClassPtr, "<IntroEnd>d__100");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_IntroEnd_d__100>.NativeClassPtr);
+			NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_IntroEnd_d__100>.NativeClassPtr, "<>1__state");
+			NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_IntroEnd_d__100>.NativeClassPtr, "<>2__current");
+			NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_IntroEnd_d__100>.NativeClassPtr, "<>4__this");
+		}
 	}
 }

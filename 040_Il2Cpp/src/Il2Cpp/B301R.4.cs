@@ -19,6 +19,15 @@ public partial class B301R : BossMonster
 		private static readonly nint NativeMethodInfoPtr__MonsterDead_b__1_Internal_Void_0;
 
 		private static readonly nint NativeMethodInfoPtr__MonsterDead_b__2_Internal_Void_0;
+
+		static __c__DisplayClass443_0()
+		{
+			global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass443_0>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "<>c__DisplayClass443_0");
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass443_0>.NativeClassPtr);
+			NativeFieldInfoPtr___4__this = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass443_0>.NativeClassPtr, "<>4__this");
+			NativeFieldInfoPtr_damageInfo = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass443_0>.NativeClassPtr, "damageInfo");
+			NativeFieldInfoPtr_selfDead = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass443_0>.NativeClassPtr, "selfDead");
+		}
 	}
 
 	[global::Il2CppInterop.Common.Attributes.ObfuscatedName("B301R+<>c__DisplayClass440_0")]

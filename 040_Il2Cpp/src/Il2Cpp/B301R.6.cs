@@ -341,6 +341,20 @@ namespace Il2Cpp
             private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
 
             private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
+            static _MakePatternDownAttackDiagonalWave_d__222()
+            {
+                Il2CppClassPointerStore<_MakePatternDownAttackDiagonalWave_d__222>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<B301R>.NativeClassPtr, "<MakePatternDownAttackDiagonalWave>d__222");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_MakePatternDownAttackDiagonalWave_d__222>.NativeClassPtr);
+                NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_MakePatternDownAttackDiagonalWave_d__222>.NativeClassPtr, "<>1__state");
+                NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_MakePatternDownAttackDiagonalWave_d__222>.NativeClassPtr, "<>2__current");
+                NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_MakePatternDownAttackDiagonalWave_d__222>.NativeClassPtr, "<>4__this");
+                NativeFieldInfoPtr_count = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_MakePatternDownAttackDiagonalWave_d__222>.NativeClassPtr, "count");
+                NativeFieldInfoPtr__scale_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_MakePatternDownAttackDiagonalWave_d__222>.NativeClassPtr, "<scale>5__2");
+                NativeFieldInfoPtr__pos_5__3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_MakePatternDownAttackDiagonalWave_d__222>.NativeClassPtr, "<pos>5__3");
+                NativeFieldInfoPtr__lookSide_5__4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_MakePatternDownAttackDiagonalWave_d__222>.NativeClassPtr, "<lookSide>5__4");
+                NativeFieldInfoPtr__i_5__5 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_MakePatternDownAttackDiagonalWave_d__222>.NativeClassPtr, "<i>5__5");
+            }
         }
     }
 }

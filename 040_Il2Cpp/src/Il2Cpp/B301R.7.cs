@@ -6,6 +6,39 @@ using Il2CppInterop.Runtime.Runtime;
 namespace Il2Cpp {
     public partial class B301R : BossMonster {
         public sealed partial class _PatternDiveAttack_d__173 : Il2CppSystem.Object {
+            private static readonly IntPtr NativeFieldInfoPtr___2__current;
+
+            private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+            private static readonly IntPtr NativeFieldInfoPtr_count;
+
+            private static readonly IntPtr NativeFieldInfoPtr_skipEndAnim;
+
+            private static readonly IntPtr NativeFieldInfoPtr__i_5__2;
+
+            private static readonly IntPtr NativeFieldInfoPtr__diveWarningEffect_5__3;
+
+            private static readonly IntPtr NativeFieldInfoPtr__timer_5__4;
+
+            private static readonly IntPtr NativeFieldInfoPtr__waitTime_5__5;
+
+            private static readonly IntPtr NativeFieldInfoPtr__moveTime_5__6;
+
+            static _PatternDiveAttack_d__173()
+            {
+                Il2CppClassPointerStore<_PatternDiveAttack_d__173>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<B301R>.NativeClassPtr, "<PatternDiveAttack>d__173");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_PatternDiveAttack_d__173>.NativeClassPtr);
+                NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PatternDiveAttack_d__173>.NativeClassPtr, "<>2__current");
+                NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PatternDiveAttack_d__173>.NativeClassPtr, "<>4__this");
+                NativeFieldInfoPtr_count = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PatternDiveAttack_d__173>.NativeClassPtr, "count");
+                NativeFieldInfoPtr_skipEndAnim = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PatternDiveAttack_d__173>.NativeClassPtr, "skipEndAnim");
+                NativeFieldInfoPtr__i_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PatternDiveAttack_d__173>.NativeClassPtr, "<i>5__2");
+                NativeFieldInfoPtr__diveWarningEffect_5__3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PatternDiveAttack_d__173>.NativeClassPtr, "<diveWarningEffect>5__3");
+                NativeFieldInfoPtr__timer_5__4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PatternDiveAttack_d__173>.NativeClassPtr, "<timer>5__4");
+                NativeFieldInfoPtr__waitTime_5__5 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PatternDiveAttack_d__173>.NativeClassPtr, "<waitTime>5__5");
+                NativeFieldInfoPtr__moveTime_5__6 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PatternDiveAttack_d__173>.NativeClassPtr, "<moveTime>5__6");
+            }
+
             public unsafe Il2CppSystem.Object __2__current {
                 get {
                     nint fieldPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(B301R._PatternDiveAttack_d__173.NativeFieldInfoPtr___2__current);

@@ -8,6 +8,57 @@ namespace Il2Cpp
 {
     public partial class B301Sword : MonoBehaviour
     {
+        private static readonly IntPtr NativeFieldInfoPtr_isShot;
+
+        private static readonly IntPtr NativeFieldInfoPtr_isRotate;
+
+        private static readonly IntPtr NativeFieldInfoPtr_isRush;
+
+        private static readonly IntPtr NativeFieldInfoPtr_isRushSword;
+
+        private static readonly IntPtr NativeFieldInfoPtr_isSpaceShot;
+
+        private static readonly IntPtr NativeFieldInfoPtr_ownerMonster;
+
+        private static readonly IntPtr NativeFieldInfoPtr_owner;
+
+        private static readonly IntPtr NativeFieldInfoPtr_targetDirection;
+
+        private static readonly IntPtr NativeFieldInfoPtr_spinSwordRotateSpeed;
+
+        private static readonly IntPtr NativeFieldInfoPtr_airSwordDashSpeed;
+
+        private static readonly IntPtr NativeFieldInfoPtr_rushSwordTrackSpeed;
+
+        private static readonly IntPtr NativeFieldInfoPtr_spaceSwordShotSpeed;
+
+        private static readonly IntPtr NativeFieldInfoPtr_currentStraightShotWarning;
+
+        private static readonly IntPtr NativeFieldInfoPtr_currentStraightShotWarningHandle;
+
+        private static readonly IntPtr NativeFieldInfoPtr_straightShotWarningHandleSeed;
+
+        static B301Sword()
+        {
+            Il2CppClassPointerStore<B301Sword>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "B301Sword");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<B301Sword>.NativeClassPtr);
+            NativeFieldInfoPtr_isShot = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<B301Sword>.NativeClassPtr, "isShot");
+            NativeFieldInfoPtr_isRotate = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<B301Sword>.NativeClassPtr, "isRotate");
+            NativeFieldInfoPtr_isRush = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<B301Sword>.NativeClassPtr, "isRush");
+            NativeFieldInfoPtr_isRushSword = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<B301Sword>.NativeClassPtr, "isRushSword");
+            NativeFieldInfoPtr_isSpaceShot = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<B301Sword>.NativeClassPtr, "isSpaceShot");
+            NativeFieldInfoPtr_ownerMonster = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<B301Sword>.NativeClassPtr, "ownerMonster");
+            NativeFieldInfoPtr_owner = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<B301Sword>.NativeClassPtr, "owner");
+            NativeFieldInfoPtr_targetDirection = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<B301Sword>.NativeClassPtr, "targetDirection");
+            NativeFieldInfoPtr_spinSwordRotateSpeed = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<B301Sword>.NativeClassPtr, "spinSwordRotateSpeed");
+            NativeFieldInfoPtr_airSwordDashSpeed = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<B301Sword>.NativeClassPtr, "airSwordDashSpeed");
+            NativeFieldInfoPtr_rushSwordTrackSpeed = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<B301Sword>.NativeClassPtr, "rushSwordTrackSpeed");
+            NativeFieldInfoPtr_spaceSwordShotSpeed = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<B301Sword>.NativeClassPtr, "spaceSwordShotSpeed");
+            NativeFieldInfoPtr_currentStraightShotWarning = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<B301Sword>.NativeClassPtr, "currentStraightShotWarning");
+            NativeFieldInfoPtr_currentStraightShotWarningHandle = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<B301Sword>.NativeClassPtr, "currentStraightShotWarningHandle");
+            NativeFieldInfoPtr_straightShotWarningHandleSeed = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<B301Sword>.NativeClassPtr, "straightShotWarningHandleSeed");
+        }
+
         // Properties
         public unsafe bool isShot
         {

@@ -14,6 +14,20 @@ public partial class UnlockManager : SingletonBehaviour<UnlockManager>
 		private static readonly IntPtr NativeFieldInfoPtr__id;
 
 		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_UnlockItems_Int32_0;
+
+		static UnlockItemInfo()
+		{
+			Il2CppClassPointerStore<UnlockItemInfo>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<UnlockManager>.NativeClassPtr, "UnlockItemInfo");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UnlockItemInfo>.NativeClassPtr);
+			NativeFieldInfoPtr__item = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnlockItemInfo>.NativeClassPtr, "_item");
+			NativeFieldInfoPtr__id = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnlockItemInfo>.NativeClassPtr, "_id");
+			NativeMethodInfoPtr__ctor_Public_Void_UnlockItems_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnlockItemInfo>.NativeClassPtr, false, ".ctor", "System.Void", "UnlockItems", "System.Int32");
+		}
+
+		public UnlockItemInfo(IntPtr pointer)
+			: base(pointer)
+		{
+		}
 	}
 
 	public unsafe int _countArtifact282_k__BackingField

@@ -61,6 +61,26 @@ public partial class Play_UI : MonoBehaviour
 				*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_CallWizardCards_d__1058.NativeFieldInfoPtr__i_5__2)) = value;
 			}
 		}
+
+		private static readonly IntPtr NativeFieldInfoPtr___2__current;
+		private static readonly IntPtr NativeFieldInfoPtr___4__this;
+		private static readonly IntPtr NativeFieldInfoPtr_count;
+		private static readonly IntPtr NativeFieldInfoPtr__i_5__2;
+
+		static _CallWizardCards_d__1058()
+		{
+			Il2CppClassPointerStore<_CallWizardCards_d__1058>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Play_UI>.NativeClassPtr, "<CallWizardCards>d__1058");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_CallWizardCards_d__1058>.NativeClassPtr);
+			NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_CallWizardCards_d__1058>.NativeClassPtr, "<>2__current");
+			NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_CallWizardCards_d__1058>.NativeClassPtr, "<>4__this");
+			NativeFieldInfoPtr_count = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_CallWizardCards_d__1058>.NativeClassPtr, "count");
+			NativeFieldInfoPtr__i_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_CallWizardCards_d__1058>.NativeClassPtr, "<i>5__2");
+		}
+
+		public _CallWizardCards_d__1058(IntPtr pointer)
+			: base(pointer)
+		{
+		}
 	}
 
 	[ObfuscatedName("Play_UI+<CorCallCards>d__1053")]
@@ -255,6 +275,11 @@ public partial class Play_UI : MonoBehaviour
 			NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_CorCallCardsWithPool_d__1055>.NativeClassPtr, 100679537);
 			NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_CorCallCardsWithPool_d__1055>.NativeClassPtr, 100679538);
 			NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_CorCallCardsWithPool_d__1055>.NativeClassPtr, 100679539);
+		}
+
+		public _CorCallCardsWithPool_d__1055(IntPtr pointer)
+			: base(pointer)
+		{
 		}
 	}
 }

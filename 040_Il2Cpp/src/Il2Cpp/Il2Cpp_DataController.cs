@@ -123,6 +123,30 @@ public partial class DataController : SingletonBehaviour<DataController>
 				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NPC), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
 			}
 		}
+
+		private static readonly IntPtr NativeFieldInfoPtr_Artifact;
+		private static readonly IntPtr NativeFieldInfoPtr_CurseArtifact;
+		private static readonly IntPtr NativeFieldInfoPtr_Skill;
+		private static readonly IntPtr NativeFieldInfoPtr_Collection;
+		private static readonly IntPtr NativeFieldInfoPtr_Monster;
+		private static readonly IntPtr NativeFieldInfoPtr_NPC;
+
+		static CodexSeenDungeonData()
+		{
+			Il2CppInterop.Runtime.Il2CppClassPointerStore<CodexSeenDungeonData>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<DataController>.NativeClassPtr, "CodexSeenDungeonData");
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<CodexSeenDungeonData>.NativeClassPtr);
+			NativeFieldInfoPtr_Artifact = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<CodexSeenDungeonData>.NativeClassPtr, "Artifact");
+			NativeFieldInfoPtr_CurseArtifact = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<CodexSeenDungeonData>.NativeClassPtr, "CurseArtifact");
+			NativeFieldInfoPtr_Skill = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<CodexSeenDungeonData>.NativeClassPtr, "Skill");
+			NativeFieldInfoPtr_Collection = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<CodexSeenDungeonData>.NativeClassPtr, "Collection");
+			NativeFieldInfoPtr_Monster = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<CodexSeenDungeonData>.NativeClassPtr, "Monster");
+			NativeFieldInfoPtr_NPC = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<CodexSeenDungeonData>.NativeClassPtr, "NPC");
+		}
+
+		public CodexSeenDungeonData(IntPtr pointer)
+			: base(pointer)
+		{
+		}
 	}
 
 	[System.Serializable]

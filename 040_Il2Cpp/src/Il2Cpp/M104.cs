@@ -1,3 +1,5 @@
+using System;
+
 namespace Il2Cpp;
 
 public class M104 : NormalMonster

@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.Runtime;
 using System;
 using Il2CppInterop.Common.Attributes;
 using BraraRo;
-using Play_UI;
+using static Il2Cpp.Play_UI;
 using UnityEngine;
 
 namespace Il2Cpp

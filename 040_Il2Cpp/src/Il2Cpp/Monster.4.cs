@@ -327,6 +327,55 @@ namespace Il2Cpp
             static readonly nint NativeMethodInfoPtr__Burn_b__424_0_Internal_Void_0;
             static readonly nint NativeMethodInfoPtr__Frozen_b__438_0_Internal_Void_0;
             static readonly nint NativeMethodInfoPtr__GetResistanceChanceStackStatusEffect_b__459_1_Internal_Single_Buff_0;
+
+            static __c()
+            {
+                Il2CppClassPointerStore<__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Monster>.NativeClassPtr, "<>c");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c>.NativeClassPtr);
+                NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9");
+                NativeFieldInfoPtr___9__324_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__324_0");
+                NativeFieldInfoPtr___9__344_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__344_0");
+                NativeFieldInfoPtr___9__345_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__345_0");
+                NativeFieldInfoPtr___9__347_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__347_0");
+                NativeFieldInfoPtr___9__347_17 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__347_17");
+                NativeFieldInfoPtr___9__347_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__347_1");
+                NativeFieldInfoPtr___9__347_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__347_2");
+                NativeFieldInfoPtr___9__347_3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__347_3");
+                NativeFieldInfoPtr___9__347_4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__347_4");
+                NativeFieldInfoPtr___9__347_5 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__347_5");
+                NativeFieldInfoPtr___9__347_6 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__347_6");
+                NativeFieldInfoPtr___9__347_7 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__347_7");
+                NativeFieldInfoPtr___9__347_8 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__347_8");
+                NativeFieldInfoPtr___9__347_9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__347_9");
+                NativeFieldInfoPtr___9__347_10 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__347_10");
+                NativeFieldInfoPtr___9__347_11 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__347_11");
+                NativeFieldInfoPtr___9__347_12 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__347_12");
+                NativeFieldInfoPtr___9__347_13 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__347_13");
+                NativeFieldInfoPtr___9__347_14 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__347_14");
+                NativeFieldInfoPtr___9__347_15 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__347_15");
+                NativeFieldInfoPtr___9__347_19 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__347_19");
+                NativeFieldInfoPtr___9__347_18 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__347_18");
+                NativeFieldInfoPtr___9__347_20 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__347_20");
+                NativeFieldInfoPtr___9__347_21 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__347_21");
+                NativeFieldInfoPtr___9__347_22 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__347_22");
+                NativeFieldInfoPtr___9__347_23 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__347_23");
+                NativeFieldInfoPtr___9__347_25 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__347_25");
+                NativeFieldInfoPtr___9__347_24 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__347_24");
+                NativeFieldInfoPtr___9__347_26 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__347_26");
+                NativeFieldInfoPtr___9__347_27 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__347_27");
+                NativeFieldInfoPtr___9__347_28 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__347_28");
+                NativeFieldInfoPtr___9__347_29 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__347_29");
+                NativeFieldInfoPtr___9__347_30 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__347_30");
+                NativeFieldInfoPtr___9__362_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__362_0");
+                NativeFieldInfoPtr___9__398_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__398_0");
+                NativeFieldInfoPtr___9__418_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__418_0");
+                NativeFieldInfoPtr___9__418_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__418_1");
+                NativeFieldInfoPtr___9__418_3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__418_3");
+                NativeFieldInfoPtr___9__418_4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__418_4");
+                NativeFieldInfoPtr___9__424_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__424_0");
+                NativeFieldInfoPtr___9__438_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__438_0");
+                NativeFieldInfoPtr___9__459_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__459_1");
+            }
         }
     }
 }

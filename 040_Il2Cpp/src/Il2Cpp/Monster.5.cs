@@ -4,6 +4,18 @@ public partial class Monster : UnityEngine.MonoBehaviour
 {
 	public sealed partial class __c__DisplayClass338_1 : Il2CppSystem.Object
 	{
+		private static readonly nint NativeFieldInfoPtr_skillID;
+
+		private static readonly nint NativeMethodInfoPtr__CheckUnlock_b__7_Internal_Void_0;
+
+		static __c__DisplayClass338_1()
+		{
+			global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass338_1>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster>.NativeClassPtr, "<>c__DisplayClass338_1");
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass338_1>.NativeClassPtr);
+			NativeFieldInfoPtr_skillID = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass338_1>.NativeClassPtr, "skillID");
+			NativeMethodInfoPtr__CheckUnlock_b__7_Internal_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass338_1>.NativeClassPtr, false, "<CheckUnlock>b__7", "System.Void");
+		}
+
 		public unsafe int skillID
 		{
 			get

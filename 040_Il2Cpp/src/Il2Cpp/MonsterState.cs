@@ -8,7 +8,7 @@ using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using UnityEngine.UI;
 using UnityEngine;
-using TMPro;
+using Il2CppTMPro;
 
 
 namespace Il2Cpp

@@ -149,6 +149,22 @@ public partial class NPC_Base : MonoBehaviour
 			}
 		}
 
+		private static readonly IntPtr NativeFieldInfoPtr___1__state;
+		private static readonly IntPtr NativeFieldInfoPtr___2__current;
+		private static readonly IntPtr NativeFieldInfoPtr___4__this;
+		private static readonly IntPtr NativeFieldInfoPtr___7__wrap2;
+		private static readonly IntPtr NativeFieldInfoPtr__lineIndex_5__2;
+		private static readonly IntPtr NativeFieldInfoPtr_lines;
+		private static readonly IntPtr NativeFieldInfoPtr_onEnd;
+		private static readonly IntPtr NativeFieldInfoPtr_waitTime;
+		private static readonly IntPtr NativeMethodInfoPtr___m__Finally1_Private_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+		private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+
 		static _ShowNPCChatBlackDialogue_d__63()
 		{
 			Il2CppClassPointerStore<_ShowNPCChatBlackDialogue_d__63>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<NPC_Base>.NativeClassPtr, "<ShowNPCChatBlackDialogue>d__63");

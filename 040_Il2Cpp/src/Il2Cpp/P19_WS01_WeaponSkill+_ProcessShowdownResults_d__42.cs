@@ -10,6 +10,15 @@ public unsafe partial class P19_WS01_WeaponSkill : Il2Cpp.P19_WeaponSkillBase
 {
     public sealed unsafe partial class _ProcessShowdownResults_d__42 : Il2CppSystem.Object
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr___1__state;
+        private static readonly System.IntPtr NativeFieldInfoPtr___2__current;
+        private static readonly System.IntPtr NativeFieldInfoPtr___4__this;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
         static _ProcessShowdownResults_d__42()
         {
             Il2CppClassPointerStore<P19_WS01_WeaponSkill._ProcessShowdownResults_d__42>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Il2Cpp.P19_WS01_WeaponSkill>.NativeClassPtr, "<ProcessShowdownResults>d__42");

@@ -498,27 +498,4 @@ public partial class P19_WS01_WeaponSkill : P19_WeaponSkillBase
             }
         }
     }
-
-    [ObfuscatedName("P19_WS01_WeaponSkill+<BurstAttackLoop>d__32")]
-    public sealed partial class _BurstAttackLoop_d__32 : Il2CppSystem.Object
-    {
-        private static readonly IntPtr NativeFieldInfoPtr___1__state;
-        private static readonly IntPtr NativeFieldInfoPtr___2__current;
-        private static readonly IntPtr NativeFieldInfoPtr___4__this;
-        private static readonly IntPtr NativeFieldInfoPtr__attacksToProcessThisRound_5__2;
-        private static readonly IntPtr NativeFieldInfoPtr__attackInterval_5__3;
-        private static readonly IntPtr NativeFieldInfoPtr__i_5__4;
-        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
-        private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
-        private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
-
-        private static readonly IntPtr
-            NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
-
-        private static readonly IntPtr
-            NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
-
-        private static readonly IntPtr
-            NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
-    }
 }

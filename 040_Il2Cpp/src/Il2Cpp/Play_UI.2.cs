@@ -1,6 +1,6 @@
 namespace Il2Cpp;
 
-public class Play_UI : UnityEngine.MonoBehaviour
+public partial class Play_UI : UnityEngine.MonoBehaviour
 {
     private static readonly nint NativeFieldInfoPtr_StoryScenePathPrefix;
     

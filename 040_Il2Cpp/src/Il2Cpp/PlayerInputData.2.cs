@@ -153,6 +153,10 @@ public partial class PlayerInputData : Il2CppSystem.Object
 
 	public sealed partial class DebugActions : Il2CppSystem.ValueType
 	{
+		public DebugActions(nint pointer) : base(pointer)
+		{
+		}
+
 		private static readonly nint NativeFieldInfoPtr_m_Wrapper;
 
 		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_PlayerInputData_0;

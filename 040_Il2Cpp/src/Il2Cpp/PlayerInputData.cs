@@ -14,48 +14,6 @@ namespace Il2Cpp;
 
 public partial class PlayerInputData : Il2CppSystem.Object
 {
-	private static readonly nint NativeFieldInfoPtr_m_UIActionsCallbackInterfaces;
-
-	private static readonly nint NativeFieldInfoPtr_m_UI_OpenSetting;
-
-	private static readonly nint NativeFieldInfoPtr_m_UI_OpenInventory;
-
-	private static readonly nint NativeFieldInfoPtr_m_UI_OpenMap;
-
-	private static readonly nint NativeFieldInfoPtr_m_UI_OpenSkillEnhance;
-
-	private static readonly nint NativeFieldInfoPtr_m_UI_UIGroupFocus;
-
-	private static readonly nint NativeFieldInfoPtr_m_UI_Cancel;
-
-	private static readonly nint NativeFieldInfoPtr_m_UI_Confirm;
-
-	private static readonly nint NativeFieldInfoPtr_m_UI_SubConfirm;
-
-	private static readonly nint NativeFieldInfoPtr_m_UI_ThirdConfirm;
-
-	private static readonly nint NativeFieldInfoPtr_m_UI_NavigateLeft;
-
-	private static readonly nint NativeFieldInfoPtr_m_UI_NavigateRight;
-
-	private static readonly nint NativeFieldInfoPtr_m_UI_NavigateUp;
-
-	private static readonly nint NativeFieldInfoPtr_m_UI_NavigateDown;
-
-	private static readonly nint NativeFieldInfoPtr_m_UI_TabLeft;
-
-	private static readonly nint NativeFieldInfoPtr_m_UI_TabRight;
-
-	private static readonly nint NativeFieldInfoPtr_m_UI_TriggerLeft;
-
-	private static readonly nint NativeFieldInfoPtr_m_UI_TriggerRight;
-
-	private static readonly nint NativeFieldInfoPtr_m_UI_StickPressLeft;
-
-	private static readonly nint NativeFieldInfoPtr_m_UI_StickPressRight;
-
-	private static readonly nint NativeFieldInfoPtr_m_UI_SystemButtonLeft;
-
 	public unsafe Il2CppSystem.Collections.Generic.List<PlayerInputData.IUIActions> m_UIActionsCallbackInterfaces
 	{
 		get

@@ -323,6 +323,19 @@ public partial class PlayerMovement : MonoBehaviour
     [ObfuscatedName("PlayerMovement+<>c__DisplayClass749_0")]
     public sealed partial class __c__DisplayClass749_0 : Il2CppSystem.Object
     {
+        static __c__DisplayClass749_0()
+        {
+            Il2CppClassPointerStore<__c__DisplayClass749_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PlayerMovement>.NativeClassPtr, "<>c__DisplayClass749_0");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass749_0>.NativeClassPtr);
+            NativeFieldInfoPtr_callback = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass749_0>.NativeClassPtr, "callback");
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass749_0>.NativeClassPtr, false, ".ctor", "System.Void");
+            NativeMethodInfoPtr__PlayerMovePosition_b__0_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass749_0>.NativeClassPtr, false, "<PlayerMovePosition>b__0", "System.Void");
+        }
+
+        public __c__DisplayClass749_0(nint pointer) : base(pointer)
+        {
+        }
+
         private static readonly nint NativeFieldInfoPtr_callback;
 
         private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;

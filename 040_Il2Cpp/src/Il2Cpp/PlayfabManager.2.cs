@@ -110,6 +110,11 @@ namespace Il2Cpp
                 PlayfabManager.AccountLinkDuplicateContext.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlayfabManager.AccountLinkDuplicateContext>.NativeClassPtr, 100689895);
             }
 
+            public AccountLinkDuplicateContext(IntPtr pointer)
+                : base(pointer)
+            {
+            }
+
             public unsafe BraraRo.LOGIN_LIST TargetLoginType
             {
                 [CallerCount(1)]

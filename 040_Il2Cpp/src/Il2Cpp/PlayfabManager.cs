@@ -2,8 +2,8 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
-using PlayFab;
-using PlayFab.ClientModels;
+using Il2CppPlayFab;
+using Il2CppPlayFab.ClientModels;
 using UnityEngine.Events;
 
 namespace Il2Cpp

@@ -21,6 +21,20 @@ public partial class PurchaseManager : SingletonBehaviour<PurchaseManager>
 				*(int*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_id)) = value;
 			}
 		}
+
+		private static readonly IntPtr NativeFieldInfoPtr_id;
+
+		static __c__DisplayClass69_0()
+		{
+			Il2CppClassPointerStore<__c__DisplayClass69_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PurchaseManager>.NativeClassPtr, "<>c__DisplayClass69_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass69_0>.NativeClassPtr);
+			NativeFieldInfoPtr_id = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass69_0>.NativeClassPtr, "id");
+		}
+
+		public __c__DisplayClass69_0(IntPtr pointer)
+			: base(pointer)
+		{
+		}
 	}
 
 	[Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("PurchaseManager+<>c__DisplayClass75_0")]

@@ -7,16 +7,16 @@ namespace Il2Cpp;
 
 public unsafe partial class QuestManager : SingletonBehaviour<QuestManager>
 {
-    public unsafe global::UNLOCKINFOS _passWeeklyKillChapterBoss_k__BackingField
+    public unsafe global::Il2Cpp.UNLOCKINFOS _passWeeklyKillChapterBoss_k__BackingField
     {
         get
         {
             var address = (nint)(((byte*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__passWeeklyKillChapterBoss_k__BackingField));
-            return *(global::UNLOCKINFOS*)address;
+            return *(global::Il2Cpp.UNLOCKINFOS*)address;
         }
         set
         {
-            *(global::UNLOCKINFOS*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__passWeeklyKillChapterBoss_k__BackingField)) = value;
+            *(global::Il2Cpp.UNLOCKINFOS*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__passWeeklyKillChapterBoss_k__BackingField)) = value;
         }
     }
     
@@ -33,16 +33,16 @@ public unsafe partial class QuestManager : SingletonBehaviour<QuestManager>
         }
     }
     
-    public unsafe global::UNLOCKINFOS _passWeeklyUsePrayerStone1000_k__BackingField
+    public unsafe global::Il2Cpp.UNLOCKINFOS _passWeeklyUsePrayerStone1000_k__BackingField
     {
         get
         {
             var address = (nint)(((byte*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__passWeeklyUsePrayerStone1000_k__BackingField));
-            return *(global::UNLOCKINFOS*)address;
+            return *(global::Il2Cpp.UNLOCKINFOS*)address;
         }
         set
         {
-            *(global::UNLOCKINFOS*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__passWeeklyUsePrayerStone1000_k__BackingField)) = value;
+            *(global::Il2Cpp.UNLOCKINFOS*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__passWeeklyUsePrayerStone1000_k__BackingField)) = value;
         }
     }
     
@@ -59,16 +59,16 @@ public unsafe partial class QuestManager : SingletonBehaviour<QuestManager>
         }
     }
     
-    public unsafe global::UNLOCKINFOS _passWeeklyMod50_k__BackingField
+    public unsafe global::Il2Cpp.UNLOCKINFOS _passWeeklyMod50_k__BackingField
     {
         get
         {
             var address = (nint)(((byte*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__passWeeklyMod50_k__BackingField));
-            return *(global::UNLOCKINFOS*)address;
+            return *(global::Il2Cpp.UNLOCKINFOS*)address;
         }
         set
         {
-            *(global::UNLOCKINFOS*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__passWeeklyMod50_k__BackingField)) = value;
+            *(global::Il2Cpp.UNLOCKINFOS*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__passWeeklyMod50_k__BackingField)) = value;
         }
     }
     
@@ -85,16 +85,16 @@ public unsafe partial class QuestManager : SingletonBehaviour<QuestManager>
         }
     }
     
-    public unsafe global::UNLOCKINFOS _passWeeklyGetChallengeModeReward_k__BackingField
+    public unsafe global::Il2Cpp.UNLOCKINFOS _passWeeklyGetChallengeModeReward_k__BackingField
     {
         get
         {
             var address = (nint)(((byte*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__passWeeklyGetChallengeModeReward_k__BackingField));
-            return *(global::UNLOCKINFOS*)address;
+            return *(global::Il2Cpp.UNLOCKINFOS*)address;
         }
         set
         {
-            *(global::UNLOCKINFOS*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__passWeeklyGetChallengeModeReward_k__BackingField)) = value;
+            *(global::Il2Cpp.UNLOCKINFOS*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__passWeeklyGetChallengeModeReward_k__BackingField)) = value;
         }
     }
     
@@ -111,16 +111,16 @@ public unsafe partial class QuestManager : SingletonBehaviour<QuestManager>
         }
     }
     
-    public unsafe global::UNLOCKINFOS _passWeeklyGetArtifact_k__BackingField
+    public unsafe global::Il2Cpp.UNLOCKINFOS _passWeeklyGetArtifact_k__BackingField
     {
         get
         {
             var address = (nint)(((byte*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__passWeeklyGetArtifact_k__BackingField));
-            return *(global::UNLOCKINFOS*)address;
+            return *(global::Il2Cpp.UNLOCKINFOS*)address;
         }
         set
         {
-            *(global::UNLOCKINFOS*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__passWeeklyGetArtifact_k__BackingField)) = value;
+            *(global::Il2Cpp.UNLOCKINFOS*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__passWeeklyGetArtifact_k__BackingField)) = value;
         }
     }
     
@@ -137,16 +137,16 @@ public unsafe partial class QuestManager : SingletonBehaviour<QuestManager>
         }
     }
     
-    public unsafe global::UNLOCKINFOS _passWeeklyKillMonster_k__BackingField
+    public unsafe global::Il2Cpp.UNLOCKINFOS _passWeeklyKillMonster_k__BackingField
     {
         get
         {
             var address = (nint)(((byte*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__passWeeklyKillMonster_k__BackingField));
-            return *(global::UNLOCKINFOS*)address;
+            return *(global::Il2Cpp.UNLOCKINFOS*)address;
         }
         set
         {
-            *(global::UNLOCKINFOS*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__passWeeklyKillMonster_k__BackingField)) = value;
+            *(global::Il2Cpp.UNLOCKINFOS*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__passWeeklyKillMonster_k__BackingField)) = value;
         }
     }
     
@@ -163,16 +163,16 @@ public unsafe partial class QuestManager : SingletonBehaviour<QuestManager>
         }
     }
     
-    public unsafe global::UNLOCKINFOS _passWeeklyRandomRoom_k__BackingField
+    public unsafe global::Il2Cpp.UNLOCKINFOS _passWeeklyRandomRoom_k__BackingField
     {
         get
         {
             var address = (nint)(((byte*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__passWeeklyRandomRoom_k__BackingField));
-            return *(global::UNLOCKINFOS*)address;
+            return *(global::Il2Cpp.UNLOCKINFOS*)address;
         }
         set
         {
-            *(global::UNLOCKINFOS*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__passWeeklyRandomRoom_k__BackingField)) = value;
+            *(global::Il2Cpp.UNLOCKINFOS*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__passWeeklyRandomRoom_k__BackingField)) = value;
         }
     }
     
@@ -189,16 +189,16 @@ public unsafe partial class QuestManager : SingletonBehaviour<QuestManager>
         }
     }
     
-    public unsafe global::UNLOCKINFOS _passWeeklyUseCoupon_k__BackingField
+    public unsafe global::Il2Cpp.UNLOCKINFOS _passWeeklyUseCoupon_k__BackingField
     {
         get
         {
             var address = (nint)(((byte*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__passWeeklyUseCoupon_k__BackingField));
-            return *(global::UNLOCKINFOS*)address;
+            return *(global::Il2Cpp.UNLOCKINFOS*)address;
         }
         set
         {
-            *(global::UNLOCKINFOS*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__passWeeklyUseCoupon_k__BackingField)) = value;
+            *(global::Il2Cpp.UNLOCKINFOS*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__passWeeklyUseCoupon_k__BackingField)) = value;
         }
     }
     
@@ -215,16 +215,16 @@ public unsafe partial class QuestManager : SingletonBehaviour<QuestManager>
         }
     }
     
-    public unsafe global::UNLOCKINFOS _passWeeklyGetPrayerStone_k__BackingField
+    public unsafe global::Il2Cpp.UNLOCKINFOS _passWeeklyGetPrayerStone_k__BackingField
     {
         get
         {
             var address = (nint)(((byte*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__passWeeklyGetPrayerStone_k__BackingField));
-            return *(global::UNLOCKINFOS*)address;
+            return *(global::Il2Cpp.UNLOCKINFOS*)address;
         }
         set
         {
-            *(global::UNLOCKINFOS*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__passWeeklyGetPrayerStone_k__BackingField)) = value;
+            *(global::Il2Cpp.UNLOCKINFOS*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__passWeeklyGetPrayerStone_k__BackingField)) = value;
         }
     }
     
@@ -241,16 +241,16 @@ public unsafe partial class QuestManager : SingletonBehaviour<QuestManager>
         }
     }
     
-    public unsafe global::UNLOCKINFOS _passWeeklyIllegalMod_k__BackingField
+    public unsafe global::Il2Cpp.UNLOCKINFOS _passWeeklyIllegalMod_k__BackingField
     {
         get
         {
             var address = (nint)(((byte*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__passWeeklyIllegalMod_k__BackingField));
-            return *(global::UNLOCKINFOS*)address;
+            return *(global::Il2Cpp.UNLOCKINFOS*)address;
         }
         set
         {
-            *(global::UNLOCKINFOS*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__passWeeklyIllegalMod_k__BackingField)) = value;
+            *(global::Il2Cpp.UNLOCKINFOS*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__passWeeklyIllegalMod_k__BackingField)) = value;
         }
     }
     
@@ -267,16 +267,16 @@ public unsafe partial class QuestManager : SingletonBehaviour<QuestManager>
         }
     }
     
-    public unsafe global::UNLOCKINFOS _passWeeklySecretBox_k__BackingField
+    public unsafe global::Il2Cpp.UNLOCKINFOS _passWeeklySecretBox_k__BackingField
     {
         get
         {
             var address = (nint)(((byte*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__passWeeklySecretBox_k__BackingField));
-            return *(global::UNLOCKINFOS*)address;
+            return *(global::Il2Cpp.UNLOCKINFOS*)address;
         }
         set
         {
-            *(global::UNLOCKINFOS*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__passWeeklySecretBox_k__BackingField)) = value;
+            *(global::Il2Cpp.UNLOCKINFOS*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__passWeeklySecretBox_k__BackingField)) = value;
         }
     }
     
@@ -293,16 +293,16 @@ public unsafe partial class QuestManager : SingletonBehaviour<QuestManager>
         }
     }
     
-    public unsafe global::UNLOCKINFOS _passWeeklyGetBreachStone_k__BackingField
+    public unsafe global::Il2Cpp.UNLOCKINFOS _passWeeklyGetBreachStone_k__BackingField
     {
         get
         {
             var address = (nint)(((byte*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__passWeeklyGetBreachStone_k__BackingField));
-            return *(global::UNLOCKINFOS*)address;
+            return *(global::Il2Cpp.UNLOCKINFOS*)address;
         }
         set
         {
-            *(global::UNLOCKINFOS*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__passWeeklyGetBreachStone_k__BackingField)) = value;
+            *(global::Il2Cpp.UNLOCKINFOS*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__passWeeklyGetBreachStone_k__BackingField)) = value;
         }
     }
     
@@ -319,107 +319,107 @@ public unsafe partial class QuestManager : SingletonBehaviour<QuestManager>
         }
     }
     
-    public unsafe global::UNLOCKINFOS _passRonin_Play_k__BackingField
+    public unsafe global::Il2Cpp.UNLOCKINFOS _passRonin_Play_k__BackingField
     {
         get
         {
             var address = (nint)(((byte*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__passRonin_Play_k__BackingField));
-            return *(global::UNLOCKINFOS*)address;
+            return *(global::Il2Cpp.UNLOCKINFOS*)address;
         }
         set
         {
-            *(global::UNLOCKINFOS*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__passRonin_Play_k__BackingField)) = value;
+            *(global::Il2Cpp.UNLOCKINFOS*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__passRonin_Play_k__BackingField)) = value;
         }
     }
     
-    public unsafe global::UNLOCKINFOS _passRonin_KillB001_k__BackingField
+    public unsafe global::Il2Cpp.UNLOCKINFOS _passRonin_KillB001_k__BackingField
     {
         get
         {
             var address = (nint)(((byte*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__passRonin_KillB001_k__BackingField));
-            return *(global::UNLOCKINFOS*)address;
+            return *(global::Il2Cpp.UNLOCKINFOS*)address;
         }
         set
         {
-            *(global::UNLOCKINFOS*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__passRonin_KillB001_k__BackingField)) = value;
+            *(global::Il2Cpp.UNLOCKINFOS*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__passRonin_KillB001_k__BackingField)) = value;
         }
     }
     
-    public unsafe global::UNLOCKINFOS _passRonin_KillB101_k__BackingField
+    public unsafe global::Il2Cpp.UNLOCKINFOS _passRonin_KillB101_k__BackingField
     {
         get
         {
             var address = (nint)(((byte*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__passRonin_KillB101_k__BackingField));
-            return *(global::UNLOCKINFOS*)address;
+            return *(global::Il2Cpp.UNLOCKINFOS*)address;
         }
         set
         {
-            *(global::UNLOCKINFOS*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__passRonin_KillB101_k__BackingField)) = value;
+            *(global::Il2Cpp.UNLOCKINFOS*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__passRonin_KillB101_k__BackingField)) = value;
         }
     }
     
-    public unsafe global::UNLOCKINFOS _passRonin_Lv25_k__BackingField
+    public unsafe global::Il2Cpp.UNLOCKINFOS _passRonin_Lv25_k__BackingField
     {
         get
         {
             var address = (nint)(((byte*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__passRonin_Lv25_k__BackingField));
-            return *(global::UNLOCKINFOS*)address;
+            return *(global::Il2Cpp.UNLOCKINFOS*)address;
         }
         set
         {
-            *(global::UNLOCKINFOS*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__passRonin_Lv25_k__BackingField)) = value;
+            *(global::Il2Cpp.UNLOCKINFOS*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__passRonin_Lv25_k__BackingField)) = value;
         }
     }
     
-    public unsafe global::UNLOCKINFOS _passRonin_Lv30_k__BackingField
+    public unsafe global::Il2Cpp.UNLOCKINFOS _passRonin_Lv30_k__BackingField
     {
         get
         {
             var address = (nint)(((byte*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__passRonin_Lv30_k__BackingField));
-            return *(global::UNLOCKINFOS*)address;
+            return *(global::Il2Cpp.UNLOCKINFOS*)address;
         }
         set
         {
-            *(global::UNLOCKINFOS*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__passRonin_Lv30_k__BackingField)) = value;
+            *(global::Il2Cpp.UNLOCKINFOS*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__passRonin_Lv30_k__BackingField)) = value;
         }
     }
     
-    public unsafe global::UNLOCKINFOS _passRonin_ChallengeModeClear_k__BackingField
+    public unsafe global::Il2Cpp.UNLOCKINFOS _passRonin_ChallengeModeClear_k__BackingField
     {
         get
         {
             var address = (nint)(((byte*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__passRonin_ChallengeModeClear_k__BackingField));
-            return *(global::UNLOCKINFOS*)address;
+            return *(global::Il2Cpp.UNLOCKINFOS*)address;
         }
         set
         {
-            *(global::UNLOCKINFOS*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__passRonin_ChallengeModeClear_k__BackingField)) = value;
+            *(global::Il2Cpp.UNLOCKINFOS*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__passRonin_ChallengeModeClear_k__BackingField)) = value;
         }
     }
     
-    public unsafe global::UNLOCKINFOS _passRoninChallenge_ClearNormal_k__BackingField
+    public unsafe global::Il2Cpp.UNLOCKINFOS _passRoninChallenge_ClearNormal_k__BackingField
     {
         get
         {
             var address = (nint)(((byte*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__passRoninChallenge_ClearNormal_k__BackingField));
-            return *(global::UNLOCKINFOS*)address;
+            return *(global::Il2Cpp.UNLOCKINFOS*)address;
         }
         set
         {
-            *(global::UNLOCKINFOS*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__passRoninChallenge_ClearNormal_k__BackingField)) = value;
+            *(global::Il2Cpp.UNLOCKINFOS*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__passRoninChallenge_ClearNormal_k__BackingField)) = value;
         }
     }
     
-    public unsafe global::UNLOCKINFOS _passRoninChallenge_CharacterLv30_k__BackingField
+    public unsafe global::Il2Cpp.UNLOCKINFOS _passRoninChallenge_CharacterLv30_k__BackingField
     {
         get
         {
             var address = (nint)(((byte*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__passRoninChallenge_CharacterLv30_k__BackingField));
-            return *(global::UNLOCKINFOS*)address;
+            return *(global::Il2Cpp.UNLOCKINFOS*)address;
         }
         set
         {
-            *(global::UNLOCKINFOS*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__passRoninChallenge_CharacterLv30_k__BackingField)) = value;
+            *(global::Il2Cpp.UNLOCKINFOS*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__passRoninChallenge_CharacterLv30_k__BackingField)) = value;
         }
     }
 }

@@ -255,7 +255,7 @@ public unsafe partial class SkillManager : UnityEngine.MonoBehaviour {
     public static string poisonExplosionObj {
         get {
             nint value;
-            _ = Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_poisonExplosionObj, &value);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_poisonExplosionObj, &value);
             return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(value)!;
         }
         set => Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_poisonExplosionObj, (void*)Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value));
@@ -264,7 +264,7 @@ public unsafe partial class SkillManager : UnityEngine.MonoBehaviour {
     public static float AIM_SYNERGY_MAX_DISTANCE {
         get {
             float value;
-            _ = Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_AIM_SYNERGY_MAX_DISTANCE, &value);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_AIM_SYNERGY_MAX_DISTANCE, &value);
             return value;
         }
     }
@@ -272,7 +272,7 @@ public unsafe partial class SkillManager : UnityEngine.MonoBehaviour {
     public static float AIM_SYNERGY_MIN_DISTANCE {
         get {
             float value;
-            _ = Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_AIM_SYNERGY_MIN_DISTANCE, &value);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_AIM_SYNERGY_MIN_DISTANCE, &value);
             return value;
         }
     }
@@ -280,7 +280,7 @@ public unsafe partial class SkillManager : UnityEngine.MonoBehaviour {
     public static string corpseExplosionObj {
         get {
             nint value;
-            _ = Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_corpseExplosionObj, &value);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_corpseExplosionObj, &value);
             return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(value)!;
         }
         set => Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_corpseExplosionObj, (void*)Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value));
@@ -289,7 +289,7 @@ public unsafe partial class SkillManager : UnityEngine.MonoBehaviour {
     public static Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<int> bomberSynergyIDs {
         get {
             nint value;
-            _ = Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_bomberSynergyIDs, &value);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_bomberSynergyIDs, &value);
             return value is var value_ && value != 0 ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<int>>(value_) : null;
         }
         set => Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_bomberSynergyIDs, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));

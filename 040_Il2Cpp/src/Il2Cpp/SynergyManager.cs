@@ -32,7 +32,6 @@ namespace Il2Cpp
         public float Scale { get; set; }
         public bool isValid { get; set; }
         
-        [Serializable]
         public partial class SynergyInfos : Il2CppSystem.Object
         {
         }

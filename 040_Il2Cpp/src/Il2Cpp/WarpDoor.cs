@@ -1,7 +1,7 @@
 using System;
-using Play_UI;
+using static Il2Cpp.Play_UI;
 using UnityEngine;
-using Play_Interact;
+using Il2Cpp;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.Attributes;

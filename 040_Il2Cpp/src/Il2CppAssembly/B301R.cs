@@ -8,6 +8,954 @@ namespace Il2Cpp;
 
 public partial class B301R : BossMonster
 {
+	private static readonly nint NativeFieldInfoPtr_usePatternPaletteForTest;
+
+	private static readonly nint NativeFieldInfoPtr_patternManager;
+
+	private static readonly nint NativeFieldInfoPtr_registeredPatternTasks;
+
+	private static readonly nint NativeFieldInfoPtr_battleReady;
+
+	private static readonly nint NativeFieldInfoPtr_pendingGroundEnrage;
+
+	private static readonly nint NativeFieldInfoPtr_isGroundEnraged;
+
+	private static readonly nint NativeFieldInfoPtr_canEnterSpacePhase;
+
+	private static readonly nint NativeFieldInfoPtr__Phase_k__BackingField;
+
+	private static readonly nint NativeFieldInfoPtr_bgmName;
+
+	private static readonly nint NativeFieldInfoPtr_TEMPEL;
+
+	private static readonly nint NativeFieldInfoPtr_stateManager;
+
+	private static readonly nint NativeFieldInfoPtr_groundPhaseTree;
+
+	private static readonly nint NativeFieldInfoPtr_spacePhaseTree;
+
+	private static readonly nint NativeFieldInfoPtr_spawnedMeleeWarnings;
+
+	private static readonly nint NativeFieldInfoPtr_AnimationNameTeleportOut;
+
+	private static readonly nint NativeFieldInfoPtr_AnimationNameTeleportIn;
+
+	private static readonly nint NativeFieldInfoPtr_AnimationNameSpearSwing;
+
+	private static readonly nint NativeFieldInfoPtr_AnimationNameFlyingTeleportIn;
+
+	private static readonly nint NativeFieldInfoPtr_AnimationNameFlyingTeleportOut;
+
+	private static readonly nint NativeFieldInfoPtr_AnimationNameFlyingIdle;
+
+	private static readonly nint NativeFieldInfoPtr_AnimationNameIdle;
+
+	private static readonly nint NativeFieldInfoPtr_AnimationNameRun;
+
+	private static readonly nint NativeFieldInfoPtr_room;
+
+	private static readonly nint NativeFieldInfoPtr_groundColl;
+
+	private static readonly nint NativeFieldInfoPtr_leftWallColl;
+
+	private static readonly nint NativeFieldInfoPtr_rightWallColl;
+
+	private static readonly nint NativeFieldInfoPtr_isDefeated;
+
+	private static readonly nint NativeFieldInfoPtr_introHit;
+
+	private static readonly nint NativeFieldInfoPtr_isPhase2;
+
+	private static readonly nint NativeFieldInfoPtr_isPhase3;
+
+	private static readonly nint NativeFieldInfoPtr_isLaser;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_0;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_1;
+
+	private static readonly nint NativeFieldInfoPtr_objStrikeGround;
+
+	private static readonly nint NativeFieldInfoPtr_objStrikeGroundCenterWaveEffect;
+
+	private static readonly nint NativeFieldInfoPtr_transformStrikeGroundDustPosition;
+
+	private static readonly nint NativeFieldInfoPtr_AnimationNameStrikeGroundReady;
+
+	private static readonly nint NativeFieldInfoPtr_AnimationNameStrikeGroundDo;
+
+	private static readonly nint NativeFieldInfoPtr_AnimationNameStrikeGroundEnd;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_2;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_3;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Int32_0;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_4;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_5;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_6;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_7;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_8;
+
+	private static readonly nint NativeFieldInfoPtr_objDiveAttackEffect;
+
+	private static readonly nint NativeFieldInfoPtr_objDownAttackMonsterAttack;
+
+	private static readonly nint NativeFieldInfoPtr_objDiveAttackSkyBlueEffect;
+
+	private static readonly nint NativeFieldInfoPtr_objDiveAttackDustEffect;
+
+	private static readonly nint NativeFieldInfoPtr_objDiveAttackWarningEffect;
+
+	private static readonly nint NativeFieldInfoPtr_AnimationNameDiveAttackReady;
+
+	private static readonly nint NativeFieldInfoPtr_AnimationNameDiveAttackStart;
+
+	private static readonly nint NativeFieldInfoPtr_AnimationNameDiveAttackDo;
+
+	private static readonly nint NativeFieldInfoPtr_AnimationNameDiveAttackEnd;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_9;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_10;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_11;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_12;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_13;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_14;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_15;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Static_Int32_0;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Boolean_0;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_16;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_17;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_18;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_19;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_20;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_21;
+
+	private static readonly nint NativeFieldInfoPtr_objDiagonalJumpTrailEffect;
+
+	private static readonly nint NativeFieldInfoPtr_objDiagonalDiveAttackEffect;
+
+	private static readonly nint NativeFieldInfoPtr_objDownAttackTrailEffect;
+
+	private static readonly nint NativeFieldInfoPtr_objLightDownAttackDiagonalReady;
+
+	private static readonly nint NativeFieldInfoPtr_objLightDownAttackDiagonalStart;
+
+	private static readonly nint NativeFieldInfoPtr_objLightDownAttackDiagonalEnd;
+
+	private static readonly nint NativeFieldInfoPtr_objDownAttackDiagonalMonsterAttack;
+
+	private static readonly nint NativeFieldInfoPtr_objDiagonalDiveAttackDustEffect;
+
+	private static readonly nint NativeFieldInfoPtr_objDiagonalDiveAttackWarningEffect;
+
+	private static readonly nint NativeFieldInfoPtr_transformDiagonalDustPosition;
+
+	private static readonly nint NativeFieldInfoPtr_transformDiagonalWavePosition;
+
+	private static readonly nint NativeFieldInfoPtr_AnimationNameJumpReadyFirst;
+
+	private static readonly nint NativeFieldInfoPtr_AnimationNameJumpReady;
+
+	private static readonly nint NativeFieldInfoPtr_AnimationNameDiagonalDiveAttackReady;
+
+	private static readonly nint NativeFieldInfoPtr_AnimationNameDiagonalDiveAttackStart;
+
+	private static readonly nint NativeFieldInfoPtr_AnimationNameDiagonalDiveAttackDo;
+
+	private static readonly nint NativeFieldInfoPtr_AnimationNameDiagonalDiveAttackDoEnd;
+
+	private static readonly nint NativeFieldInfoPtr_AnimationNameDiagonalDiveAttackEnd;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_22;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Int32_1;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_23;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_24;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_25;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Static_Single_0;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_26;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_27;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_28;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_29;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_30;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_31;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_32;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Int32_2;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_33;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_34;
+
+	private static readonly nint NativeFieldInfoPtr_objSpearSwing;
+
+	private static readonly nint NativeFieldInfoPtr_transformSpearSwingDustPosition;
+
+	private static readonly nint NativeFieldInfoPtr_objSpearSwingEffect;
+
+	private static readonly nint NativeFieldInfoPtr_objShortFootTrailEffect;
+
+	private static readonly nint NativeFieldInfoPtr_objSpearSwingTrailEffect;
+
+	private static readonly nint NativeFieldInfoPtr_AnimationNameSpearSwingReady;
+
+	private static readonly nint NativeFieldInfoPtr_AnimationNameSpearSwingDo;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_35;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Static_Single_1;
+
+	private static readonly nint NativeFieldInfoPtr_AnimationSpearPiercingReady;
+
+	private static readonly nint NativeFieldInfoPtr_AnimationSpearPiercingDo;
+
+	private static readonly nint NativeFieldInfoPtr_AnimationSpearDashDo;
+
+	private static readonly nint NativeFieldInfoPtr_objSpearSwingBigEffect;
+
+	private static readonly nint NativeFieldInfoPtr_objSpearPiercingFootTrailEffect;
+
+	private static readonly nint NativeFieldInfoPtr_objSpearDustEffect;
+
+	private static readonly nint NativeFieldInfoPtr_objSpearAttackEffect;
+
+	private static readonly nint NativeFieldInfoPtr_objSpearLightDownEffect;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_36;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_37;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_38;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_39;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_40;
+
+	private static readonly nint NativeFieldInfoPtr_objLightningEffect;
+
+	private static readonly nint NativeFieldInfoPtr_objFootTrailEffect;
+
+	private static readonly nint NativeFieldInfoPtr_objSpearTrailEffect;
+
+	private static readonly nint NativeFieldInfoPtr_objJavelinThrowWarningEffect;
+
+	private static readonly nint NativeFieldInfoPtr_AnimationNameJavelinThrowReady;
+
+	private static readonly nint NativeFieldInfoPtr_AnimationNameJavelinThrowDo;
+
+	private static readonly nint NativeFieldInfoPtr_AnimationNameJavelinThrowEnd;
+
+	private static readonly nint NativeFieldInfoPtr_starSpearCount;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_41;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_42;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_43;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Int32_3;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_44;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_45;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_46;
+
+	private static readonly nint NativeFieldInfoPtr_animDashAttackEffect;
+
+	private static readonly nint NativeFieldInfoPtr_objDashEffect;
+
+	private static readonly nint NativeFieldInfoPtr_objDashBackEffect;
+
+	private static readonly nint NativeFieldInfoPtr_transformStingEffectPosition;
+
+	private static readonly nint NativeFieldInfoPtr_transformStingDustPosition;
+
+	private static readonly nint NativeFieldInfoPtr_AnimationNameDashDo;
+
+	private static readonly nint NativeFieldInfoPtr_AnimationNameDashEndReady;
+
+	private static readonly nint NativeFieldInfoPtr_AnimationNameDashEnd;
+
+	private static readonly nint NativeFieldInfoPtr_AnimationNameDashReady;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Int32_4;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_47;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_48;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_49;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_50;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_51;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_52;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_53;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_54;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_55;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Int32_5;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_56;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_57;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_58;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_59;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_60;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_61;
+
+	private static readonly nint NativeFieldInfoPtr_AnimationNameSwordThrowReady;
+
+	private static readonly nint NativeFieldInfoPtr_AnimationNameSwordThrowDo;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Static_Int32_1;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Static_Single_2;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_62;
+
+	private static readonly nint NativeFieldInfoPtr_field_Public_Single_0;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Int32_6;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_63;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_64;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_65;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_66;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_67;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_68;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_69;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_70;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_71;
+
+	private static readonly nint NativeFieldInfoPtr_field_Public_Single_1;
+
+	private static readonly nint NativeFieldInfoPtr_objPhase2Nimbus;
+
+	private static readonly nint NativeFieldInfoPtr_objLightPhase2;
+
+	private static readonly nint NativeFieldInfoPtr_objPhase2Ring;
+
+	private static readonly nint NativeFieldInfoPtr_objPhase2Back;
+
+	private static readonly nint NativeFieldInfoPtr_objMeteorStarBarrier;
+
+	private static readonly nint NativeFieldInfoPtr_objPullSpace;
+
+	private static readonly nint NativeFieldInfoPtr_b301SpaceAnimController;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_72;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_73;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Static_Single_3;
+
+	private static readonly nint NativeFieldInfoPtr_AnimationNamePhase02;
+
+	private static readonly nint NativeFieldInfoPtr_AnimationNamePhase02End;
+
+	private static readonly nint NativeFieldInfoPtr_continueTrigger;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_74;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_75;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_76;
+
+	private static readonly nint NativeFieldInfoPtr_isDarkPattern;
+
+	private static readonly nint NativeFieldInfoPtr_AnimationNameWarpReady;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_77;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_78;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Int32_7;
+
+	private static readonly nint NativeFieldInfoPtr_AnimationNameMeteoritefallDo;
+
+	private static readonly nint NativeFieldInfoPtr_objFragPullingSpace;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_79;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_80;
+
+	private static readonly nint NativeFieldInfoPtr_AnimationNamePullingDo;
+
+	private static readonly nint NativeFieldInfoPtr_objFragEjectWarning;
+
+	private static readonly nint NativeFieldInfoPtr_objFragEjectBlueWaveEffects;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_81;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_82;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Static_Single_4;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Static_Single_5;
+
+	private static readonly nint NativeFieldInfoPtr_AnimationNameMeteorsejectionReady;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_83;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_84;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_85;
+
+	private static readonly nint NativeFieldInfoPtr_AnimationNameMeteorsOrbitDo;
+
+	private static readonly nint NativeFieldInfoPtr_isGravityRing;
+
+	private static readonly nint NativeFieldInfoPtr_meteorAngle;
+
+	private static readonly nint NativeFieldInfoPtr_objLaserEffects;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_86;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_87;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_88;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_89;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_90;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_91;
+
+	private static readonly nint NativeFieldInfoPtr_platforms;
+
+	private static readonly nint NativeFieldInfoPtr_isGroggy;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_92;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_93;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Static_Single_6;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Static_Single_7;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Int32_8;
+
+	private static readonly nint NativeFieldInfoPtr_field_Public_Single_2;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_94;
+
+	private static readonly nint NativeFieldInfoPtr_field_Public_Single_3;
+
+	private static readonly nint NativeFieldInfoPtr_isSpaceDiving;
+
+	private static readonly nint NativeFieldInfoPtr_dashMeteorRoutine;
+
+	private static readonly nint NativeFieldInfoPtr_isSpaceGroundBroken;
+
+	private static readonly nint NativeFieldInfoPtr_spaceGroundBrokenID;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_95;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Int32_9;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_96;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_97;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_98;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_99;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_100;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_101;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_102;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_103;
+
+	private static readonly nint NativeFieldInfoPtr_field_Public_Single_4;
+
+	private static readonly nint NativeFieldInfoPtr_field_Public_Single_5;
+
+	private static readonly nint NativeFieldInfoPtr_field_Public_Single_6;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_104;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_105;
+
+	private static readonly nint NativeFieldInfoPtr_listSwords;
+
+	private static readonly nint NativeFieldInfoPtr_corSwordSpin;
+
+	private static readonly nint NativeFieldInfoPtr_corSwordAttack;
+
+	private static readonly nint NativeFieldInfoPtr_corSwordChase;
+
+	private static readonly nint NativeFieldInfoPtr_swordRadius;
+
+	private static readonly nint NativeFieldInfoPtr_swordSpinTimer;
+
+	private static readonly nint NativeMethodInfoPtr_PatternSwingSpear_Private_IEnumerator_0;
+
+	private static readonly nint NativeMethodInfoPtr_IntroPatternSwingSpear_Private_IEnumerator_0;
+
+	private static readonly nint NativeMethodInfoPtr_PatternSpearDown_Private_IEnumerator_0;
+
+	private static readonly nint NativeMethodInfoPtr_PatternSpearDownDash_Private_IEnumerator_0;
+
+	private static readonly nint NativeMethodInfoPtr_JavelinThrowWarning_Private_IEnumerator_0;
+
+	private static readonly nint NativeMethodInfoPtr_PatternAdvancedDash_Private_IEnumerator_0;
+
+	private static readonly nint NativeMethodInfoPtr_DoPhase03Pattern_Private_IEnumerator_0;
+
+	private static readonly nint NativeMethodInfoPtr_Phase03Intro_Private_IEnumerator_UnityAction_0;
+
+	private static readonly nint NativeMethodInfoPtr_DelMonster_Private_IEnumerator_0;
+
+	private static readonly nint NativeMethodInfoPtr_PullingRocksAndPlayer_Public_IEnumerator_0;
+
+	private static readonly nint NativeMethodInfoPtr_MeteorsEjection_Public_IEnumerator_0;
+
+	private static readonly nint NativeMethodInfoPtr_OrbitMeteors_Public_IEnumerator_0;
+
+	private static readonly nint NativeMethodInfoPtr_OrbitPattern_Public_IEnumerator_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_AnimationCorssLaserDo_Private_get_String_0;
+
+	private static readonly nint NativeMethodInfoPtr_CrossLaser_Public_IEnumerator_0;
+
+	private static readonly nint NativeMethodInfoPtr_Meteor360DegreesStorm_Private_IEnumerator_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_AnimationNameSwordemissionReady_Private_get_String_0;
+
+	private static readonly nint NativeMethodInfoPtr_SpaceDash_Public_IEnumerator_0;
+
+	private static readonly nint NativeMethodInfoPtr_SpaceDashMeteor_Private_IEnumerator_0;
+
+	private static readonly nint NativeMethodInfoPtr_IsPlayerUnderGround_Public_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_SpaceDiveAttackWaveWarning_Private_IEnumerator_GameObject_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_groundY_Private_get_Single_0;
+
+	private static readonly nint NativeMethodInfoPtr_DoSwordThrow_Public_IEnumerator_0;
+
+	private static readonly nint NativeMethodInfoPtr_DoSwordThrowAir_Public_IEnumerator_0;
+
+	private static readonly nint NativeMethodInfoPtr_DoSwordThrowRush_Public_IEnumerator_0;
+
+	private static readonly nint NativeMethodInfoPtr_DoSpearDownDash_Public_IEnumerator_0;
+
+	private static readonly nint NativeMethodInfoPtr_DoGroundJavelinMeteorEnrage_Public_IEnumerator_0;
+
+	private static readonly nint NativeMethodInfoPtr_DoSpaceDive_Public_IEnumerator_0;
+
+	private static readonly nint NativeMethodInfoPtr_DoSpaceDiagonalDive_Public_IEnumerator_0;
+
+	private static readonly nint NativeMethodInfoPtr_DoSpaceSpearDownDash_Public_IEnumerator_0;
+
+	private static readonly nint NativeMethodInfoPtr_DoSpaceDashCombo_Public_IEnumerator_0;
+
+	private static readonly nint NativeMethodInfoPtr_DoSwordEmissionCombo_Public_IEnumerator_0;
+
+	private static readonly nint NativeMethodInfoPtr_DoCrossLaserCombo_Public_IEnumerator_0;
+
+	private static readonly nint NativeMethodInfoPtr_DoSpaceGravityRing_Public_IEnumerator_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_UseBossTakeDamagePercentUI_Public_Virtual_get_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_BossMonster_Public_Virtual_Final_New_get_BossMonster_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_CurrentHp_Public_Virtual_Final_New_get_Single_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_MaxHp_Public_Virtual_Final_New_get_Single_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_MeteorAngle_Public_Virtual_Final_New_get_Single_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_IsLaser_Public_Virtual_Final_New_get_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_IsGravityRing_Public_Virtual_Final_New_get_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_IsSpaceDiving_Public_Virtual_Final_New_get_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_IsSpaceGroundBroken_Public_Virtual_Final_New_get_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_SpaceGroundBrokenID_Public_Virtual_Final_New_get_Int32_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_Platforms_Public_Virtual_Final_New_get_IList_1_B301SpacePlatform_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_Phase_Public_get_B301RCombatPhase_0;
+
+	private static readonly nint NativeMethodInfoPtr_set_Phase_Private_set_Void_B301RCombatPhase_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_UsePatternPaletteForTest_Public_get_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_IsBattleReady_Public_get_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_CanPlayPattern_Public_get_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_HasPendingGroundEnrage_Public_get_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_CacheComponents_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_ResetBTState_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_RegisterPatternTask_Public_Void_IB301RPatternTask_0;
+
+	private static readonly nint NativeMethodInfoPtr_UnregisterPatternTask_Public_Void_IB301RPatternTask_0;
+
+	private static readonly nint NativeMethodInfoPtr_ForceStopAllPatternTasks_Public_Void_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_EnterIdleState_Public_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_DisableAllBehaviorTrees_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_EnableGroundPhaseTree_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_DisableGroundPhaseTree_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_EnableSpacePhaseTree_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_DisableSpacePhaseTree_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_StartGroundBattle_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_CoStartGroundBattle_Private_IEnumerator_0;
+
+	private static readonly nint NativeMethodInfoPtr_StartSpaceBattle_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_EvaluatePendingGroundEnrage_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_CheckPlayerUnderBoss_Public_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_DoGroundDash_Public_IEnumerator_0;
+
+	private static readonly nint NativeMethodInfoPtr_DoGroundDiveCombo_Public_IEnumerator_0;
+
+	private static readonly nint NativeMethodInfoPtr_DoGroundDiagonalDiveCombo_Public_IEnumerator_0;
+
+	private static readonly nint NativeMethodInfoPtr_DoMoveToCenter_Public_IEnumerator_0;
+
+	private static readonly nint NativeMethodInfoPtr_DoSpearDown_Public_IEnumerator_0;
+
+	private static readonly nint NativeMethodInfoPtr_DoStrikeGround_Public_IEnumerator_0;
+
+	private static readonly nint NativeMethodInfoPtr_DoSpaceMeteoriteFall_Public_IEnumerator_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_set_IsLaser_Public_Virtual_Final_New_set_Void_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_set_IsSpaceGroundBroken_Public_Virtual_Final_New_set_Void_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_set_SpaceGroundBrokenID_Public_Virtual_Final_New_set_Void_Int32_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_OwnerMonster_Public_Virtual_Final_New_get_Monster_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_SpinSwordRotateSpeed_Public_Virtual_Final_New_get_Single_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_AirSwordDashSpeed_Public_Virtual_Final_New_get_Single_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_RushSwordTrackSpeed_Public_Virtual_Final_New_get_Single_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_SpaceSwordShotSpeed_Public_Virtual_Final_New_get_Single_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_Phase2RingObject_Public_Virtual_Final_New_get_GameObject_0;
+
+	private static readonly nint NativeMethodInfoPtr_Set_Public_Void_B301RRoom_BoxCollider2D_BoxCollider2D_BoxCollider2D_0;
+
+	private static readonly nint NativeMethodInfoPtr_Init_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_SpawnMeleeFillWarning_Private_WarningEffect_Vector2_Vector2_Single_0;
+
+	private static readonly nint NativeMethodInfoPtr_ClearSpawnedMeleeWarnings_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_Intro_Private_IEnumerator_0;
+
+	private static readonly nint NativeMethodInfoPtr_IsPlayingIntro_Private_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_DoPattern_Private_IEnumerator_0;
+
+	private static readonly nint NativeMethodInfoPtr_OldPattern_Private_IEnumerator_0;
+
+	private static readonly nint NativeMethodInfoPtr_WaitFirstPattern_Private_IEnumerator_0;
+
+	private static readonly nint NativeMethodInfoPtr_PlayEncounterPattern_Private_IEnumerator_0;
+
+	private static readonly nint NativeMethodInfoPtr_Dialogue_Private_Void_String_Single_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_ShowDialogue_Private_ChatBubble_UI_String_Single_0;
+
+	private static readonly nint NativeMethodInfoPtr_NotifyNoHitFailed_Public_Virtual_Final_New_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_TakeRealHitDamageMethod_Protected_Virtual_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_StartPattern_Private_IEnumerator_IEnumerator_Single_0;
+
+	private static readonly nint NativeMethodInfoPtr_MoveToCenter_Private_IEnumerator_0;
+
+	private static readonly nint NativeMethodInfoPtr_PatternStrikeGround_Private_IEnumerator_Boolean_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_PatternDiveAttack_Private_IEnumerator_Int32_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_PatternFakeDiveAttack_Private_IEnumerator_Int32_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_PatternDiveAttacks_Private_IEnumerator_Int32_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_PatternDiveAttackMapCenter_Private_IEnumerator_Boolean_Int32_0;
+
+	private static readonly nint NativeMethodInfoPtr_DiveAttackWarning_Private_IEnumerator_0;
+
+	private static readonly nint NativeMethodInfoPtr_PatternNewDiagonalDiveAttack_Private_IEnumerator_Int32_Boolean_Single_Int32_0;
+
+	private static readonly nint NativeMethodInfoPtr_HardMakeWaveCor_Private_IEnumerator_0;
+
+	private static readonly nint NativeMethodInfoPtr_PatternNewDiagonalDiveAttackMapCenter_Private_IEnumerator_Int32_0;
+
+	private static readonly nint NativeMethodInfoPtr_PatternFakeDiagonalDiveAttack_Private_IEnumerator_Int32_Boolean_Single_Int32_0;
+
+	private static readonly nint NativeMethodInfoPtr_PatternNewDiagonalDiveAttacks_Private_IEnumerator_Int32_Boolean_Single_Int32_0;
+
+	private static readonly nint NativeMethodInfoPtr_CoHoldDiagonalDiveGroggy_Private_IEnumerator_Single_Int32_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_ClearDiagonalDiveGroggyState_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_DiagonalDiveAttackWarning_Private_IEnumerator_0;
+
+	private static readonly nint NativeMethodInfoPtr_PatternDiagonalDiveAttack_Private_IEnumerator_Int32_0;
+
+	private static readonly nint NativeMethodInfoPtr_PatternDiagonalDiveAttackMapCenter_Private_IEnumerator_0;
+
+	private static readonly nint NativeMethodInfoPtr_MakePatternDownAttackDiagonalWave_Private_IEnumerator_Int32_0;
+
+	private static readonly nint NativeMethodInfoPtr_PatternJavelinThrow_Private_IEnumerator_Int32_0;
+
+	private static readonly nint NativeMethodInfoPtr_MakeRainOfJavelin_Private_IEnumerator_Int32_0;
+
+	private static readonly nint NativeMethodInfoPtr_PatternDash_Private_IEnumerator_Int32_0;
+
+	private static readonly nint NativeMethodInfoPtr_PatternSwordThrow_Private_IEnumerator_Int32_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_PatternMultipleSwordsThrows_Private_IEnumerator_Int32_Int32_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_PatternSwordThrowsRush_Private_IEnumerator_Int32_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_PatternSwordThrowAir_Private_IEnumerator_Int32_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_WarpToPlayer_Public_IEnumerator_Boolean_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_WarpToCenter_Private_IEnumerator_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_MeteoriteFall_Public_IEnumerator_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_MakeRandomMeteor_Private_IEnumerator_Single_0;
+
+	private static readonly nint NativeMethodInfoPtr_RandomMeteorStorm_Private_IEnumerator_Single_0;
+
+	private static readonly nint NativeMethodInfoPtr_Make360DegreesMeteor_Private_IEnumerator_Vector2_Single_0;
+
+	private static readonly nint NativeMethodInfoPtr_SwordsEmission_Public_IEnumerator_Single_0;
+
+	private static readonly nint NativeMethodInfoPtr_SpaceDive_Public_IEnumerator_Int32_Single_Boolean_Int32_0;
+
+	private static readonly nint NativeMethodInfoPtr_MakeFallingMeteor_Private_IEnumerator_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_FallingMeteor_Private_IEnumerator_Int32_0;
+
+	private static readonly nint NativeMethodInfoPtr_SpaceDiagonalDive_Public_IEnumerator_Single_Int32_0;
+
+	private static readonly nint NativeMethodInfoPtr_PatternSpaceSpearDownDash_Public_IEnumerator_0;
+
+	private static readonly nint NativeMethodInfoPtr_TestPatternSpinSword_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_PatternSpinSword_Private_IEnumerator_0;
+
+	private static readonly nint NativeMethodInfoPtr_SetSwordSpin_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_SwordSpin_Private_IEnumerator_0;
+
+	private static readonly nint NativeMethodInfoPtr_StopSwordSpin_Private_IEnumerator_0;
+
+	private static readonly nint NativeMethodInfoPtr_SetSwordSpinAttack_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_SwordSpinAttack_Private_IEnumerator_0;
+
+	private static readonly nint NativeMethodInfoPtr_SwordShot_Private_IEnumerator_0;
+
+	private static readonly nint NativeMethodInfoPtr_Old_03Phase_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_DoPhase03_Private_IEnumerator_0;
+
+	private static readonly nint NativeMethodInfoPtr_RandListGenerater_Public_List_1_Int32_0;
+
+	private static readonly nint NativeMethodInfoPtr_RandListPop_Public_T_List_1_T_0;
+
+	private static readonly nint NativeMethodInfoPtr_Method_Public_Void_PDM_0;
+
+	private static readonly nint NativeMethodInfoPtr_Method_Private_Void_PDM_0;
+
+	private static readonly nint NativeMethodInfoPtr_PlayAnimationAndWaitEnd_Private_IEnumerator_String_0;
+
+	private static readonly nint NativeMethodInfoPtr_SetGravity_Private_Void_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_SetLookMapCenter_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_B301Die_Private_IEnumerator_UnityAction_0;
+
+	private static readonly nint NativeMethodInfoPtr_B301OldDie_Private_IEnumerator_UnityAction_0;
+
+	private static readonly nint NativeMethodInfoPtr_bossHPZero_Protected_Virtual_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_SetPhase02Buff_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_ResetPhase02Buff_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_AnimIntroDownAttack_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_AnimIntroSwingSpear_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_AnimSpearDownSting_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_AnimSwingSpear_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_AnimSwingSpearAttack_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_AnimLightPhase2_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_AnimLightSpearSwing_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_AnimLightDownSpear_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_AnimLightSwingAttack_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_MakeDownAttackDust01_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_MakeDownAttackDust02_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_MakeDownAttackDust03Intro_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_MakeDownAttackWave_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr__Intro_b__120_0_Private_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr__PatternDiveAttack_b__173_1_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr__PatternDiveAttack_b__173_0_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr__PatternFakeDiveAttack_b__174_0_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr__PatternFakeDiveAttack_b__174_1_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr__PatternFakeDiveAttack_b__174_2_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr__PatternDiveAttackMapCenter_b__176_1_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr__PatternDiveAttackMapCenter_b__176_0_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr__DiveAttackWarning_b__177_0_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr__PatternNewDiagonalDiveAttack_b__209_1_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr__PatternNewDiagonalDiveAttack_b__209_0_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr__PatternNewDiagonalDiveAttackMapCenter_b__211_1_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr__PatternNewDiagonalDiveAttackMapCenter_b__211_0_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr__PatternFakeDiagonalDiveAttack_b__212_1_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr__PatternFakeDiagonalDiveAttack_b__212_0_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr__DiagonalDiveAttackWarning_b__216_0_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr__PatternSwingSpear_b__232_0_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr__IntroPatternSwingSpear_b__233_0_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr__PatternSpearDown_b__247_0_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr__PatternSpearDown_b__247_1_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr__PatternSpearDownDash_b__248_0_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr__PatternSpearDownDash_b__248_1_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr__PatternJavelinThrow_b__264_0_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr__JavelinThrowWarning_b__266_0_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr__PatternAdvancedDash_b__285_0_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr__PatternDash_b__286_0_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr__SpaceDash_b__396_0_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr__SpaceDash_b__396_1_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr__SpaceDive_b__398_1_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr__SpaceDive_b__398_0_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr__SpaceDiagonalDive_b__403_0_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr__SpaceDiagonalDive_b__403_1_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr__PatternSpaceSpearDownDash_b__404_0_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr__PatternSpaceSpearDownDash_b__404_1_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr__PatternSpinSword_b__427_0_Private_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr___n__0_Private_Void_TakeDamageInfo_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_MonsterDead_Public_Virtual_Void_TakeDamageInfo_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	static B301R()
 	{
 		Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "B301R");

@@ -15,14 +15,14 @@ public class PlayOneShot : Il2CppBehaviorDesigner.Runtime.Tasks.Action
     }
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 976952, XrefRangeEnd = 976967, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public override unsafe Il2CppBehaviorDesigner.Runtime.TaskStatus OnUpdate()
+    public override unsafe Il2CppBehaviorDesigner.Runtime.Tasks.TaskStatus OnUpdate()
     {
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint il2cppException;
         var methodPointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnUpdate_Public_Virtual_TaskStatus_0);
         var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(methodPointer, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out il2cppException);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
-        return *(Il2CppBehaviorDesigner.Runtime.TaskStatus*) Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ret);
+        return *(Il2CppBehaviorDesigner.Runtime.Tasks.TaskStatus*) Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ret);
     }
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 976967, XrefRangeEnd = 976971, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]

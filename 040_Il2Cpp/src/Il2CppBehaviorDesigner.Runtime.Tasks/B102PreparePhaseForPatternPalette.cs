@@ -6,6 +6,7 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
+using BraraRo;
 
 namespace Il2CppBehaviorDesigner.Runtime.Tasks;
 

@@ -12,6 +12,42 @@ namespace Il2CppBehaviorDesigner.Runtime.Tasks
 	{
 		public sealed partial class _MakeWallChains_d__19 : Il2CppSystem.Object
 		{
+			private static readonly IntPtr NativeFieldInfoPtr___1__state;
+
+			private static readonly IntPtr NativeFieldInfoPtr___2__current;
+
+			private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+			private static readonly IntPtr NativeFieldInfoPtr__posX_5__2;
+
+			private static readonly IntPtr NativeFieldInfoPtr__distance_5__3;
+
+			private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
+			static _MakeWallChains_d__19()
+			{
+				Il2CppClassPointerStore<_MakeWallChains_d__19>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<B666BlueEyesAttack>.NativeClassPtr, "<MakeWallChains>d__19");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_MakeWallChains_d__19>.NativeClassPtr);
+				NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_MakeWallChains_d__19>.NativeClassPtr, "<>1__state");
+				NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_MakeWallChains_d__19>.NativeClassPtr, "<>2__current");
+				NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_MakeWallChains_d__19>.NativeClassPtr, "<>4__this");
+				NativeFieldInfoPtr__posX_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_MakeWallChains_d__19>.NativeClassPtr, "<posX>5__2");
+				NativeFieldInfoPtr__distance_5__3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_MakeWallChains_d__19>.NativeClassPtr, "<distance>5__3");
+				NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_MakeWallChains_d__19>.NativeClassPtr, false, "System.IDisposable.Dispose", "System.Void");
+				NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_MakeWallChains_d__19>.NativeClassPtr, false, "MoveNext", "System.Boolean");
+				NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_MakeWallChains_d__19>.NativeClassPtr, false, "System.Collections.Generic.IEnumerator<System.Object>.get_Current", "System.Object");
+				NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_MakeWallChains_d__19>.NativeClassPtr, false, "System.Collections.IEnumerator.Reset", "System.Void");
+				NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_MakeWallChains_d__19>.NativeClassPtr, false, "System.Collections.IEnumerator.get_Current", "System.Object");
+			}
+
 			public unsafe int __1__state
 			{
 				get

@@ -193,6 +193,24 @@ namespace Il2CppBehaviorDesigner.Runtime.Tasks
 
 		public sealed partial class _WaitPostRoarToTrialElectricDelay_d__228 : Il2CppSystem.Object
 		{
+			private static readonly IntPtr NativeFieldInfoPtr___1__state;
+
+			private static readonly IntPtr NativeFieldInfoPtr___2__current;
+
+			private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+			private static readonly IntPtr NativeFieldInfoPtr__timer_5__2;
+
+			static _WaitPostRoarToTrialElectricDelay_d__228()
+			{
+				Il2CppClassPointerStore<_WaitPostRoarToTrialElectricDelay_d__228>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<E502TrialOfBlade>.NativeClassPtr, "<WaitPostRoarToTrialElectricDelay>d__228");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_WaitPostRoarToTrialElectricDelay_d__228>.NativeClassPtr);
+				NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_WaitPostRoarToTrialElectricDelay_d__228>.NativeClassPtr, "<>1__state");
+				NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_WaitPostRoarToTrialElectricDelay_d__228>.NativeClassPtr, "<>2__current");
+				NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_WaitPostRoarToTrialElectricDelay_d__228>.NativeClassPtr, "<>4__this");
+				NativeFieldInfoPtr__timer_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_WaitPostRoarToTrialElectricDelay_d__228>.NativeClassPtr, "<timer>5__2");
+			}
+
 			public unsafe int __1__state
 			{
 				get

@@ -298,12 +298,12 @@ public class B002ThrowAxe : Action
     }
 
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
-    public override unsafe Il2CppBehaviorDesigner.Runtime.TaskStatus OnUpdate()
+    public override unsafe Il2CppBehaviorDesigner.Runtime.Tasks.TaskStatus OnUpdate()
     {
         nint il2cppException;
         var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), B002ThrowAxe.NativeMethodInfoPtr_OnUpdate_Public_Virtual_TaskStatus_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out il2cppException);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
-        return *(Il2CppBehaviorDesigner.Runtime.TaskStatus*)(IL2CPP.il2cpp_object_unbox(ret));
+        return *(Il2CppBehaviorDesigner.Runtime.Tasks.TaskStatus*)(IL2CPP.il2cpp_object_unbox(ret));
     }
 
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeEnd = 0, RefRangeStart = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]

@@ -8,7 +8,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 using UnityEngine.UI;
-using Types;
+using static Il2Cpp.Types;
 using UnityEngine.Events;
 
 namespace Il2Cpp

@@ -11,7 +11,6 @@ namespace Il2Cpp;
 
 public partial class SkillDamage : MonoBehaviour
 {
-    [ObfuscatedName("SkillDamage+<>c__DisplayClass80_0")]
     public sealed partial class __c__DisplayClass80_0 : Il2CppSystem.Object
     {
         public unsafe Il2CppSystem.Nullable<Vector2> damHudPos

@@ -2,7 +2,7 @@ using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
-using Play_UI;
+using static Il2Cpp.Play_UI;
 using UnityEngine;
 
 namespace Il2Cpp;

@@ -8,7 +8,7 @@ using UnityEngine.InputSystem;
 using UnityEngine.UI;
 using UnityEngine.Animations;
 using Il2CppSystem.Collections.Generic;
-using TMPro;
+using Il2CppTMPro;
 
 namespace Il2Cpp;
 

@@ -9,6 +9,25 @@ public partial class PlayerSkillManager : MonoBehaviour
 {
     public sealed partial class SkillParam : Il2CppSystem.ValueType
     {
+        private static readonly IntPtr NativeMethodInfoPtr_Copy_Public_Void_SkillParam_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetSkillSearchRange_Public_Single_0;
+        private static readonly IntPtr NativeFieldInfoPtr_id;
+        private static readonly IntPtr NativeFieldInfoPtr_isLookSame;
+        private static readonly IntPtr NativeFieldInfoPtr_isAngle;
+        private static readonly IntPtr NativeFieldInfoPtr_canRedo;
+        private static readonly IntPtr NativeFieldInfoPtr_checkCooltime;
+        private static readonly IntPtr NativeFieldInfoPtr_count1;
+        private static readonly IntPtr NativeFieldInfoPtr_isFollowPosition;
+        private static readonly IntPtr NativeFieldInfoPtr_noSearch;
+        private static readonly IntPtr NativeFieldInfoPtr_scale;
+        private static readonly IntPtr NativeFieldInfoPtr_randOffset;
+        private static readonly IntPtr NativeFieldInfoPtr_startVec;
+        private static readonly IntPtr NativeFieldInfoPtr_offset;
+        private static readonly IntPtr NativeFieldInfoPtr_randomOffsetSize;
+        private static readonly IntPtr NativeFieldInfoPtr_monsterSkillTarget;
+        private static readonly IntPtr NativeFieldInfoPtr_forceCritical;
+        private static readonly IntPtr NativeFieldInfoPtr_searchMag;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
         [CallerCount(19)]
         [CachedScanResults(RefRangeStart = 408862, RefRangeEnd = 408881, XrefRangeStart = 408861, XrefRangeEnd = 408862, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe void Copy(PlayerSkillManager.SkillParam data)
@@ -276,6 +295,10 @@ public partial class PlayerSkillManager : MonoBehaviour
     [ObfuscatedName("PlayerSkillManager+<>c__DisplayClass101_0")]
     public sealed partial class __c__DisplayClass101_0 : Il2CppSystem.Object
     {
+        public __c__DisplayClass101_0(IntPtr pointer) : base(pointer)
+        {
+        }
+
         [CallerCount(3509)]
         [CachedScanResults(RefRangeStart = 46, RefRangeEnd = 3555, XrefRangeStart = 46, XrefRangeEnd = 3555, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe __c__DisplayClass101_0() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerSkillManager.__c__DisplayClass101_0>.NativeClassPtr))

@@ -16,6 +16,25 @@ public partial class SynergyManager : MonoBehaviour
 	[Serializable]
 	public partial class SynergyInfos : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_SetDataSO_Public_Void_SynergyTagInfoDataSO_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_name_Public_get_String_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_tagOrigin_Public_get_SkillTag_0;
+		private static readonly IntPtr NativeFieldInfoPtr__soData;
+		private static readonly IntPtr NativeFieldInfoPtr_targetTag;
+
+		static SynergyInfos()
+		{
+			Il2CppClassPointerStore<SynergyInfos>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<SynergyManager>.NativeClassPtr, "SynergyInfos");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SynergyInfos>.NativeClassPtr);
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SynergyInfos>.NativeClassPtr, false, ".ctor", "System.Void");
+			NativeMethodInfoPtr_SetDataSO_Public_Void_SynergyTagInfoDataSO_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SynergyInfos>.NativeClassPtr, false, "SetDataSO", "System.Void", "SynergyTagInfoDataSO");
+			NativeMethodInfoPtr_get_name_Public_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SynergyInfos>.NativeClassPtr, false, "get_name", "System.String");
+			NativeMethodInfoPtr_get_tagOrigin_Public_get_SkillTag_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SynergyInfos>.NativeClassPtr, false, "get_tagOrigin", "SkillTag");
+			NativeFieldInfoPtr__soData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SynergyInfos>.NativeClassPtr, "_soData");
+			NativeFieldInfoPtr_targetTag = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SynergyInfos>.NativeClassPtr, "targetTag");
+		}
+
 		[CallerCount(3509)]
 		[CachedScanResults(RefRangeStart = 46, RefRangeEnd = 3555, XrefRangeStart = 46, XrefRangeEnd = 3555, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe SynergyInfos() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SynergyInfos>.NativeClassPtr))
@@ -344,6 +363,24 @@ public partial class SynergyManager : MonoBehaviour
 	[ObfuscatedName("SynergyManager+<>c")]
 	public sealed partial class __c : Il2CppSystem.Object
 	{
+		static __c()
+		{
+			Il2CppClassPointerStore<__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<SynergyManager>.NativeClassPtr, "<>c");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c>.NativeClassPtr);
+			NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "__9");
+			NativeFieldInfoPtr___9__71_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__71_0");
+			NativeFieldInfoPtr___9__73_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__73_0");
+			NativeFieldInfoPtr___9__77_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__77_0");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, ".ctor", "System.Void");
+			NativeMethodInfoPtr__EvaluateTieredCondition_b__71_0_Internal_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<EvaluateTieredCondition>b__71_0", "System.Int32", "System.Int32");
+			NativeMethodInfoPtr__CollectEquippedFromCondition_b__73_0_Internal_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<CollectEquippedFromCondition>b__73_0", "System.Int32", "System.Int32");
+			NativeMethodInfoPtr__Pop_b__77_0_Internal_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<Pop>b__77_0", "System.Boolean");
+		}
+
+		public __c(IntPtr pointer) : base(pointer)
+		{
+		}
+
 		private static readonly IntPtr NativeFieldInfoPtr___9;
 
 		private static readonly IntPtr NativeFieldInfoPtr___9__71_0;

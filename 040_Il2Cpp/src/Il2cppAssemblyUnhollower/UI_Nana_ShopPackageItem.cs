@@ -75,6 +75,24 @@ namespace Il2Cpp
                     IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, intPtr, IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
+
+            private static readonly IntPtr NativeFieldInfoPtr_call;
+            private static readonly IntPtr NativeFieldInfoPtr_itemInfoText;
+            private static readonly IntPtr NativeFieldInfoPtr___9__1;
+
+            static __c__DisplayClass98_0()
+            {
+                Il2CppClassPointerStore<__c__DisplayClass98_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, "<>c__DisplayClass98_0");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass98_0>.NativeClassPtr);
+                NativeFieldInfoPtr_call = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass98_0>.NativeClassPtr, "call");
+                NativeFieldInfoPtr_itemInfoText = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass98_0>.NativeClassPtr, "itemInfoText");
+                NativeFieldInfoPtr___9__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass98_0>.NativeClassPtr, "<>9__1");
+            }
+
+            public __c__DisplayClass98_0(IntPtr pointer)
+                : base(pointer)
+            {
+            }
         }
 
         [ObfuscatedName("UI_Nana_ShopPackageItem+<>c__DisplayClass99_0")]

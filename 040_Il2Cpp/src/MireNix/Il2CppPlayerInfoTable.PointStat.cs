@@ -138,8 +138,8 @@ namespace Il2CppPlayerInfoTable {
 		public static void Write(Il2CppPlayerInfoTable.PointStat data, Il2CppSystem.Action? onWriteCallback = null) {
 			System.IntPtr __exception;
 			void** __args = stackalloc void*[2];
-			*__args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(data);
-			*(__args + 1) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(onWriteCallback);
+			*__args = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(data);
+			*(__args + 1) = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(onWriteCallback);
 			System.IntPtr ___methodPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Write_Public_Static_Void_PointStat_Action_0, System.IntPtr.Zero, (void**)__args, out __exception);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
 		}
@@ -186,8 +186,8 @@ namespace Il2CppPlayerInfoTable {
 				Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				System.IntPtr __exception;
 				void** __args = stackalloc void*[2];
-				*__args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(loadedList);
-				*(__args + 1) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(loadedDictionary);
+				*__args = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(loadedList);
+				*(__args + 1) = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(loadedDictionary);
 				System.IntPtr ___methodPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_List_1_PointStat_Dictionary_2_String_PointStat_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
 			}
@@ -205,10 +205,10 @@ namespace Il2CppPlayerInfoTable {
 				Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				System.IntPtr __exception;
 				void** __args = stackalloc void*[4];
-				*__args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(loadedList);
-				*(__args + 1) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(loadedDictionary);
-				*(__args + 2) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(callback);
-				*(__args + 3) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(@object);
+				*__args = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(loadedList);
+				*(__args + 1) = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(loadedDictionary);
+				*(__args + 2) = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(callback);
+				*(__args + 3) = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(@object);
 				System.IntPtr ___methodPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_List_1_PointStat_Dictionary_2_String_PointStat_AsyncCallback_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
 				System.IntPtr __result_pointer = ___methodPtr;
@@ -231,7 +231,7 @@ namespace Il2CppPlayerInfoTable {
 				Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				System.IntPtr __exception;
 				void** __args = stackalloc void*[1];
-				*__args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(result);
+				*__args = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(result);
 				System.IntPtr ___methodPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
 			}
@@ -362,8 +362,8 @@ namespace Il2CppPlayerInfoTable {
 				Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				System.IntPtr __exception;
 				void** __args = stackalloc void*[2];
-				*__args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(data);
-				*(__args + 1) = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(json);
+				*__args = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(data);
+				*(__args + 1) = (void*)Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(json);
 				System.IntPtr ___methodPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__LoadFromGoogle_b__0_Internal_Void_GetTableResult_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
 			}

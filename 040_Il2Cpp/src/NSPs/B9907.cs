@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.Rendering;
-using BehaviorDesigner.Runtime;
+using Il2CppBehaviorDesigner.Runtime;
 
 namespace TORLANEX
 {

@@ -11,6 +11,11 @@ public unsafe partial class PlayfabManager
 {
     public sealed partial class CurrencyRequest : Il2CppSystem.ValueType
     {
+        private static readonly IntPtr NativeFieldInfoPtr_code;
+        private static readonly IntPtr NativeFieldInfoPtr_amount;
+        private static readonly IntPtr NativeFieldInfoPtr_isAdd;
+        private static readonly IntPtr NativeFieldInfoPtr_callback;
+
         static CurrencyRequest()
         {
             Il2CppClassPointerStore<CurrencyRequest>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PlayfabManager>.NativeClassPtr, "CurrencyRequest");

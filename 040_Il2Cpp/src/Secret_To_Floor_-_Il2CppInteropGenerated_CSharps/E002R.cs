@@ -4,6 +4,238 @@ namespace BraraRo
 {
 	public partial class E002R : Il2Cpp.BossMonster
 	{
+		private static readonly nint NativeFieldInfoPtr_isPlayingPattern;
+
+		private static readonly nint NativeFieldInfoPtr_anim;
+
+		private static readonly nint NativeFieldInfoPtr_BelowHalfThreshold;
+
+		private static readonly nint NativeFieldInfoPtr_LastStandThreshold;
+
+		private static readonly nint NativeFieldInfoPtr_RoadOfFlameDamage;
+
+		private static readonly nint NativeFieldInfoPtr_GroundFlameHeight;
+
+		private static readonly nint NativeFieldInfoPtr_PlatformFlameHeight;
+
+		private static readonly nint NativeFieldInfoPtr_phaseTree;
+
+		private static readonly nint NativeFieldInfoPtr_supportTree;
+
+		private static readonly nint NativeFieldInfoPtr_patternManager;
+
+		private static readonly nint NativeFieldInfoPtr_usePatternPaletteForTest;
+
+		private static readonly nint NativeFieldInfoPtr_registeredPatternTasks;
+
+		private static readonly nint NativeFieldInfoPtr_room;
+
+		private static readonly nint NativeFieldInfoPtr_leftWallColl;
+
+		private static readonly nint NativeFieldInfoPtr_rightWallColl;
+
+		private static readonly nint NativeFieldInfoPtr_groundColl;
+
+		private static readonly nint NativeFieldInfoPtr_platformPositions;
+
+		private static readonly nint NativeFieldInfoPtr_platformColliders;
+
+		private static readonly nint NativeFieldInfoPtr_cachedTrees;
+
+		private static readonly nint NativeFieldInfoPtr_mapCenterX;
+
+		private static readonly nint NativeFieldInfoPtr_battleReady;
+
+		private static readonly nint NativeFieldInfoPtr_isBelowHalfHp;
+
+		private static readonly nint NativeFieldInfoPtr_pendingAngryLaserBurstOnce;
+
+		private static readonly nint NativeFieldInfoPtr_roadOfFlame;
+
+		private static readonly nint NativeFieldInfoPtr_groundFlame;
+
+		private static readonly nint NativeFieldInfoPtr_currentPlatformIndex;
+
+		private static readonly nint NativeFieldInfoPtr_nextRoadFlameSlot;
+
+		private static readonly nint NativeFieldInfoPtr_roadOfFlamePlatformIndex;
+
+		private static readonly nint NativeFieldInfoPtr_cachedTargetPlatformIndex;
+
+		private static readonly nint NativeFieldInfoPtr_clockwise;
+
+		private static readonly nint NativeFieldInfoPtr_activeRoadOfFlameTask;
+
+		private static readonly nint NativeFieldInfoPtr_laserPos;
+
+		private static readonly nint NativeFieldInfoPtr_activeLaserAnimReceiver;
+
+		private static readonly nint NativeFieldInfoPtr_activeAimedLaserVolleyTask;
+
+		private static readonly nint NativeFieldInfoPtr_activeAngryLaserBurstTask;
+
+		private static readonly nint NativeFieldInfoPtr_pendingLastStand10;
+
+		private static readonly nint NativeFieldInfoPtr_hasUnlockedDeath;
+
+		private static readonly nint NativeFieldInfoPtr_activeRotatingLaserTask;
+
+		private static readonly nint NativeFieldInfoPtr_leftLaserTransforms;
+
+		private static readonly nint NativeFieldInfoPtr_rightLaserTransforms;
+
+		private static readonly nint NativeFieldInfoPtr_supportTreeActive;
+
+		private static readonly nint NativeFieldInfoPtr_activeSideLaserTask;
+
+		private static readonly nint NativeMethodInfoPtr_get_UseBossTakeDamagePercentUI_Public_Virtual_get_Boolean_0;
+
+		private static readonly nint NativeMethodInfoPtr_get_CanPlayPattern_Public_get_Boolean_0;
+
+		private static readonly nint NativeMethodInfoPtr_get_IsBattleReady_Public_get_Boolean_0;
+
+		private static readonly nint NativeMethodInfoPtr_get_UsePatternPaletteForTest_Public_get_Boolean_0;
+
+		private static readonly nint NativeMethodInfoPtr_get_IsBelowHalfHp_Public_get_Boolean_0;
+
+		private static readonly nint NativeMethodInfoPtr_get_MapCenterX_Public_get_Single_0;
+
+		private static readonly nint NativeMethodInfoPtr_get_LeftWallCollider_Public_get_BoxCollider2D_0;
+
+		private static readonly nint NativeMethodInfoPtr_get_RightWallCollider_Public_get_BoxCollider2D_0;
+
+		private static readonly nint NativeMethodInfoPtr_get_GroundCollider_Public_get_BoxCollider2D_0;
+
+		private static readonly nint NativeMethodInfoPtr_get_LeftLaserTransforms_Public_get_Il2CppReferenceArray_1_Transform_0;
+
+		private static readonly nint NativeMethodInfoPtr_get_RightLaserTransforms_Public_get_Il2CppReferenceArray_1_Transform_0;
+
+		private static readonly nint NativeMethodInfoPtr_get_LaserPositions_Public_get_Il2CppReferenceArray_1_Transform_0;
+
+		private static readonly nint NativeMethodInfoPtr_get_CurrentPlatformIndex_Public_get_Int32_0;
+
+		private static readonly nint NativeMethodInfoPtr_get_SupportTreeActive_Public_get_Boolean_0;
+
+		private static readonly nint NativeMethodInfoPtr_get_EffectPointTransform_Public_get_Transform_0;
+
+		private static readonly nint NativeMethodInfoPtr_OnEnable_Private_Void_0;
+
+		private static readonly nint NativeMethodInfoPtr_Update_Private_Void_0;
+
+		private static readonly nint NativeMethodInfoPtr_CacheBattleEnvironment_Private_Void_0;
+
+		private static readonly nint NativeMethodInfoPtr_CacheComponents_Private_Void_0;
+
+		private static readonly nint NativeMethodInfoPtr_Init_Private_Void_0;
+
+		private static readonly nint NativeMethodInfoPtr_PrepareBattleStart_Private_IEnumerator_0;
+
+		private static readonly nint NativeMethodInfoPtr_EnablePhaseTree_Private_Void_0;
+
+		private static readonly nint NativeMethodInfoPtr_DisablePhaseTree_Private_Void_0;
+
+		private static readonly nint NativeMethodInfoPtr_TakeDamageMethod_Protected_Virtual_Void_TakeDamageInfo_0;
+
+		private static readonly nint NativeMethodInfoPtr_TryProcessSpecialTransitions_Private_Void_0;
+
+		private static readonly nint NativeMethodInfoPtr_GetLastStandHpFloor_Private_Int32_0;
+
+		private static readonly nint NativeMethodInfoPtr_RegisterPatternTask_Public_Void_IE002RPatternTask_0;
+
+		private static readonly nint NativeMethodInfoPtr_UnregisterPatternTask_Public_Void_IE002RPatternTask_0;
+
+		private static readonly nint NativeMethodInfoPtr_ForceStopAllPatternTasks_Public_Void_Boolean_0;
+
+		private static readonly nint NativeMethodInfoPtr_SetActiveLaserAnimReceiver_Public_Void_IE002RLaserAnimReceiver_0;
+
+		private static readonly nint NativeMethodInfoPtr_ClearActiveLaserAnimReceiver_Public_Void_IE002RLaserAnimReceiver_0;
+
+		private static readonly nint NativeMethodInfoPtr_SetActiveRoadOfFlameTask_Public_Void_E002RRoadOfFlame_0;
+
+		private static readonly nint NativeMethodInfoPtr_SetActiveAimedLaserVolleyTask_Public_Void_E002RAimedLaserVolley_0;
+
+		private static readonly nint NativeMethodInfoPtr_SetActiveAngryLaserBurstTask_Public_Void_E002RAngryLaserBurst_0;
+
+		private static readonly nint NativeMethodInfoPtr_SetActiveRotatingLaserTask_Public_Void_E002RRotatingLaserLastStand_0;
+
+		private static readonly nint NativeMethodInfoPtr_SetActiveSideLaserTask_Public_Void_E002RSideLaserBarrage_0;
+
+		private static readonly nint NativeMethodInfoPtr_ClearActiveRoadOfFlameTask_Public_Void_E002RRoadOfFlame_0;
+
+		private static readonly nint NativeMethodInfoPtr_ClearActiveAimedLaserVolleyTask_Public_Void_E002RAimedLaserVolley_0;
+
+		private static readonly nint NativeMethodInfoPtr_ClearActiveAngryLaserBurstTask_Public_Void_E002RAngryLaserBurst_0;
+
+		private static readonly nint NativeMethodInfoPtr_ClearActiveRotatingLaserTask_Public_Void_E002RRotatingLaserLastStand_0;
+
+		private static readonly nint NativeMethodInfoPtr_ClearActiveSideLaserTask_Public_Void_E002RSideLaserBarrage_0;
+
+		private static readonly nint NativeMethodInfoPtr_ResolvePlayerPlatformIndex_Public_Int32_0;
+
+		private static readonly nint NativeMethodInfoPtr_GetPlatformCollider_Public_BoxCollider2D_Int32_0;
+
+		private static readonly nint NativeMethodInfoPtr_GetPlatformTransform_Public_Transform_Int32_0;
+
+		private static readonly nint NativeMethodInfoPtr_GetNextPlatformIndexByDirection_Public_Int32_0;
+
+		private static readonly nint NativeMethodInfoPtr_UpdateClockwiseByPlayerPosition_Public_Boolean_0;
+
+		private static readonly nint NativeMethodInfoPtr_ActivateRoadFlameAtPlatform_Public_Void_Int32_0;
+
+		private static readonly nint NativeMethodInfoPtr_RemoveRoadFlames_Public_Void_0;
+
+		private static readonly nint NativeMethodInfoPtr_DeactivateAllFlames_Public_Void_Boolean_0;
+
+		private static readonly nint NativeMethodInfoPtr_EnsureFlamePool_Private_Void_0;
+
+		private static readonly nint NativeMethodInfoPtr_ActivateGroundFlame_Private_Void_0;
+
+		private static readonly nint NativeMethodInfoPtr_MoveToPlatformAndResolveFlamePenalty_Public_IEnumerator_Int32_0;
+
+		private static readonly nint NativeMethodInfoPtr_IsRoadFlamePlatform_Public_Boolean_Int32_0;
+
+		private static readonly nint NativeMethodInfoPtr_SetCurrentPlatformIndex_Public_Void_Int32_0;
+
+		private static readonly nint NativeMethodInfoPtr_CreateLaserWarning_Public_GameObject_Vector2_Single_Single_Single_0;
+
+		private static readonly nint NativeMethodInfoPtr_CreateLaser_Public_GameObject_Vector2_Single_Single_Single_0;
+
+		private static readonly nint NativeMethodInfoPtr_PlayLaserSound_Public_Void_0;
+
+		private static readonly nint NativeMethodInfoPtr_AniLaser_Private_Void_0;
+
+		private static readonly nint NativeMethodInfoPtr_WatchBelowHalfHp_Private_IEnumerator_0;
+
+		private static readonly nint NativeMethodInfoPtr_ApplyBelowHalfState_Public_Void_0;
+
+		private static readonly nint NativeMethodInfoPtr_ConsumePendingAngryLaserBurstOnce_Public_Boolean_0;
+
+		private static readonly nint NativeMethodInfoPtr_CheckAngryLaserPending_Public_Boolean_0;
+
+		private static readonly nint NativeMethodInfoPtr_WatchLastStand10_Private_IEnumerator_0;
+
+		private static readonly nint NativeMethodInfoPtr_CheckLastStandPending_Public_Boolean_0;
+
+		private static readonly nint NativeMethodInfoPtr_PrepareLastStand10State_Public_Void_0;
+
+		private static readonly nint NativeMethodInfoPtr_EnterLastStandPendingState_Public_Void_0;
+
+		private static readonly nint NativeMethodInfoPtr_UnlockLastStandDeath_Public_Void_0;
+
+		private static readonly nint NativeMethodInfoPtr_EnableSupportTree_Public_Void_0;
+
+		private static readonly nint NativeMethodInfoPtr_DisableSupportTree_Public_Void_0;
+
+		private static readonly nint NativeMethodInfoPtr_EnterIdleState_Public_Void_0;
+
+		private static readonly nint NativeMethodInfoPtr__WatchBelowHalfHp_b__109_0_Private_Boolean_0;
+
+		private static readonly nint NativeMethodInfoPtr__WatchLastStand10_b__116_0_Private_Boolean_0;
+
+		private static readonly nint NativeMethodInfoPtr_MonsterDead_Public_Virtual_Void_TakeDamageInfo_Boolean_0;
+
+		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+
 		static E002R()
 		{
 			Il2CppClassPointerStore<E002R>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "TORLANEX", "E002R");

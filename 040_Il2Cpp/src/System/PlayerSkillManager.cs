@@ -28,7 +28,7 @@ namespace Il2Cpp
 			public bool ForceCritical { get; set; }
 		}
 
-		public sealed class DoSkillEventParam
+		public sealed partial class DoSkillEventParam
 		{
 			public SkillTag skillTag { get; set; }
 
@@ -37,7 +37,7 @@ namespace Il2Cpp
 			public Il2CppSystem.Collections.Generic.List<string> keys { get; set; }
 		}
 
-		public sealed class DoCurseSkillParm
+		public sealed partial class DoCurseSkillParm
 		{
 			public DoCurseSkillParm()
 			{
@@ -52,7 +52,7 @@ namespace Il2Cpp
 		}
 
 		[Serializable]
-		public sealed class SkillDelay
+		public sealed partial class SkillDelay
 		{
 			public bool isMain { get; set; }
 
@@ -63,41 +63,6 @@ namespace Il2Cpp
 			public SkillDataNew newData { get; set; }
 
 			public SkillParam Param { get; }
-		}
-
-		public sealed partial class SkillParam
-		{
-			public int id { get; set; }
-
-			public bool isLookSame { get; set; }
-
-			public bool isAngle { get; set; }
-
-			public bool canRedo { get; set; }
-
-			public bool checkCooltime { get; set; }
-
-			public int count1 { get; set; }
-
-			public bool isFollowPosition { get; set; }
-
-			public bool noSearch { get; set; }
-
-			public int scale { get; set; }
-
-			public float randOffset { get; set; }
-
-			public Vector2 startVec { get; set; }
-
-			public Vector2 offset { get; set; }
-
-			public Vector2 randomOffsetSize { get; set; }
-
-			public IntPtr monsterSkillTarget { get; set; }
-
-			public bool forceCritical { get; set; }
-
-			public float searchMag { get; set; }
 		}
 	}
 }

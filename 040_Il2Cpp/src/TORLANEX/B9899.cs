@@ -9,6 +9,42 @@ public partial class B9899 : Il2Cpp.BossMonster
 {
     public sealed partial class _WindStart_d__41(nint pointer) : Il2CppSystem.Object(pointer)
     {
+        private static readonly IntPtr NativeFieldInfoPtr___1__state;
+
+        private static readonly IntPtr NativeFieldInfoPtr___2__current;
+
+        private static readonly IntPtr NativeFieldInfoPtr_lv;
+
+        private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+        private static readonly IntPtr NativeFieldInfoPtr__p_5__2;
+
+        private static readonly IntPtr NativeFieldInfoPtr__power_5__3;
+
+        private static readonly IntPtr NativeFieldInfoPtr__rand_5__4;
+
+        private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
+        static _WindStart_d__41()
+        {
+            Il2CppClassPointerStore<_WindStart_d__41>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<B9899>.NativeClassPtr, "<WindStart>d__41");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_WindStart_d__41>.NativeClassPtr);
+            NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_WindStart_d__41>.NativeClassPtr, "<>1__state");
+            NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_WindStart_d__41>.NativeClassPtr, "<>2__current");
+            NativeFieldInfoPtr_lv = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_WindStart_d__41>.NativeClassPtr, "lv");
+            NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_WindStart_d__41>.NativeClassPtr, "<>4__this");
+            NativeFieldInfoPtr__p_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_WindStart_d__41>.NativeClassPtr, "<p>5__2");
+            NativeFieldInfoPtr__power_5__3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_WindStart_d__41>.NativeClassPtr, "<power>5__3");
+            NativeFieldInfoPtr__rand_5__4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_WindStart_d__41>.NativeClassPtr, "<rand>5__4");
+            NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_WindStart_d__41>.NativeClassPtr, false, "System.Collections.Generic.IEnumerator<System.Object>.get_Current", "System.Object");
+            NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_WindStart_d__41>.NativeClassPtr, false, "System.Collections.IEnumerator.Reset", "System.Void");
+            NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_WindStart_d__41>.NativeClassPtr, false, "System.Collections.IEnumerator.get_Current", "System.Object");
+        }
+
         public unsafe Il2CppSystem.Object System_Collections_Generic_IEnumerator_System_Object__Current
         {
             [CallerCount(15)]

@@ -7,6 +7,140 @@ namespace BraraRo;
 
 public unsafe partial class E102R : BossMonster
 {
+	private static readonly IntPtr NativeFieldInfoPtr_phaseTree;
+
+	private static readonly IntPtr NativeFieldInfoPtr_patternManager;
+
+	private static readonly IntPtr NativeFieldInfoPtr_usePatternPaletteForTest;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_CloseRange_Public_get_Single_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_ShouldSpawnChildren_Public_get_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_GroundTopY_Public_Virtual_Final_New_get_Single_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_MapCenterX_Public_get_Single_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_MapSizeX_Public_get_Single_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_ProjectilePos_Public_get_Transform_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_EffectPointTransform_Public_get_Transform_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnEnable_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnDisable_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CacheBattleEnvironment_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CacheComponents_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Init_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_PrepareBattleStart_Private_IEnumerator_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_EnablePhaseTree_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_DisablePhaseTree_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_EnterIdleState_Public_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_WatchPoisonSpaceThresholds_Private_IEnumerator_Il2CppStructArray_1_Single_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_WatchPoisonGasThresholds_Private_IEnumerator_Il2CppStructArray_1_Single_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_TryPlaySplitSpawnSfx_Public_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CanSpawnChildWave_Public_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_MakePoisonSpace_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_GetRandomBombMinionSpawnPosition_Public_Vector2_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_StopAllBombMinionSpawnJobs_Public_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_SpawnChildWaveInAnim_Public_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_RegisterPatternTask_Public_Void_IE102RPatternTask_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_UseBossTakeDamagePercentUI_Public_Virtual_get_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_CanPlayPattern_Public_get_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_IsBattleReady_Public_get_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_UsePatternPaletteForTest_Public_get_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_WatchChildSpawnUnlock_Private_IEnumerator_Single_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CreateSwingVineWarning_Public_WarningEffect_Single_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CreatePoisonGasWarning_Private_WarningEffect_Single_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_MakeGas_Private_Void_Vector3_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_DeleteObjectLater_Private_IEnumerator_GameObject_Single_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_StartBombMinionSpawnJob_Public_Void_Vector2_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_BombMinionSpawnJob_Private_IEnumerator_Vector2_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CreateBleedThornAtRandom_Public_GameObject_Single_Single_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CreateBleedThorn_Public_GameObject_Vector2_Single_Single_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CreateSpreadingBleedThorn_Public_GameObject_Vector2_Int32_Single_Single_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_UnregisterPatternTask_Public_Void_IE102RPatternTask_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_ForceStopAllPatternTasks_Public_Void_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_SetActiveSwingVineAttackTask_Public_Void_E102RSwingVineAttack_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_SetActivePiercingThornVolleyTask_Public_Void_E102RPiercingThornVolley_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_SetActiveSpreadingThornTask_Public_Void_E102RSpreadingThorn_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_SetActiveSpawnChildrenTask_Public_Void_E102RSpawnChildren_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_ClearActiveSwingVineAttackTask_Public_Void_E102RSwingVineAttack_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_ClearActivePiercingThornVolleyTask_Public_Void_E102RPiercingThornVolley_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_ClearActiveSpreadingThornTask_Public_Void_E102RSpreadingThorn_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_ClearActiveSpawnChildrenTask_Public_Void_E102RSpawnChildren_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_AttackSwingVineColliderOnImmediate_Public_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_AttackSwingVineColliderOffImmediate_Public_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_MakeChildInAnim_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_DoMakeThorn_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_DoMakeSpreadingThorn_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_AttackSwingVineColliderOn_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_AttackSwingVineColliderOff_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_NotifyNoHitFailed_Public_Virtual_Final_New_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_NotifyArtifact78Failed_Public_Virtual_Final_New_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_NotifyChildDied_Public_Virtual_Final_New_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_DeleteAllAttacks_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_DieAnim_Private_IEnumerator_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_MonsterDead_Public_Virtual_Void_TakeDamageInfo_Boolean_0;
+
 	public override bool UseBossTakeDamagePercentUI
 	{
 		[CallerCount(40)]

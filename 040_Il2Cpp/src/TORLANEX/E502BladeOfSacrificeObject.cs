@@ -1,5 +1,5 @@
 using UnityEngine;
-namespace TORLANEX
+namespace BraraRo
 {
     public partial class E502BladeOfSacrificeObject : MonoBehaviour
     {

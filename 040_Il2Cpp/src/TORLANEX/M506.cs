@@ -1,7 +1,7 @@
 using System;
 using UnityEngine;
 using System.Threading;
-using Cysharp.Threading.Tasks;
+using Il2CppCysharp.Threading.Tasks;
 
 namespace TORLANEX
 {

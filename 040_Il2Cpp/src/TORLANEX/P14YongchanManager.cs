@@ -222,7 +222,7 @@ public class P14YongchanManager : MonoBehaviour
 		IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default;
 		void** ptr = stackalloc void*[1];
-		ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(unityAction);
+		ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(unityAction);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_eventYongchanChanged_Public_add_Void_UnityAction_2_Int32_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -236,7 +236,7 @@ public class P14YongchanManager : MonoBehaviour
 		IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default;
 		void** ptr = stackalloc void*[1];
-		ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(unityAction);
+		ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(unityAction);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_eventYongchanChanged_Public_rem_Void_UnityAction_2_Int32_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -337,7 +337,7 @@ public class P14YongchanManager : MonoBehaviour
 		IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default;
 		void** ptr = stackalloc void*[1];
-		ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(asdc);
+		ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(asdc);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadAutoSaveData_Public_Void_AutoSaveDataContainer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}

@@ -2,11 +2,12 @@ using System;
 using Febucci.UI.Core;
 using Febucci.UI.Core.Parsing;
 using Raindrop;
+using Il2Cpp;
 using UnityEngine;
 using UnityEngine.Assertions;
 using UnityEngine.EventSystems;
 
-namespace TORLANEX
+namespace BraraRo
 {
 	public class P20EnhancedAttackDoState : StateMachineBehaviour
 	{

@@ -1,11 +1,12 @@
 using Febucci.UI.Core;
 using Febucci.UI.Core.Parsing;
 using Raindrop;
+using Il2Cpp;
 using UnityEngine;
 using UnityEngine.Assertions;
 using UnityEngine.EventSystems;
 
-namespace TORLANEX
+namespace BraraRo
 {
 	public class P20EnhancedAttackState : StateMachineBehaviour
 	{

@@ -1,8 +1,8 @@
 using System.Collections.Generic;
 using UnityEngine;
-using DG.Tweening;
+using ObleRex.Tweening;
 
-namespace TORLANEX
+namespace BraraRo
 {
     public class PlayerParticleFadeInController : MonoBehaviour
     {

@@ -165,6 +165,20 @@ public partial class ArenaModeManager : MonoBehaviour
 			}
 		}
 
+		private static readonly IntPtr NativeFieldInfoPtr___1__state;
+		private static readonly IntPtr NativeFieldInfoPtr___2__current;
+		private static readonly IntPtr NativeFieldInfoPtr___4__this;
+		private static readonly IntPtr NativeFieldInfoPtr__evt_5__3;
+		private static readonly IntPtr NativeFieldInfoPtr__isFirst_5__2;
+		private static readonly IntPtr NativeFieldInfoPtr__t_5__5;
+		private static readonly IntPtr NativeFieldInfoPtr__timeout_5__4;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+		private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+
 		static _ProcessLevelUpQueue_d__146()
 		{
 			Il2CppClassPointerStore<_ProcessLevelUpQueue_d__146>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ArenaModeManager>.NativeClassPtr, "<ProcessLevelUpQueue>d__146");

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.UI;
-using DG.Tweening;
+using ObleRex.Tweening;
 using Il2Cpp;
 using BraraRo;
 

@@ -12,7 +12,7 @@ using Il2CppTMPro;
 
 namespace BraraRo;
 
-public class RuneDecomposePanel : MonoBehaviour
+public partial class RuneDecomposePanel : MonoBehaviour
 {
     [Serializable]
     public sealed class RuneDecomposeRankFilterOption : Il2CppSystem.Object

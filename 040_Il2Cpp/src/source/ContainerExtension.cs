@@ -96,7 +96,7 @@ public static class ContainerExtension
         args[0] = IL2CPP.Il2CppObjectBaseToPtr(source);
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_PickRandom_Public_Static_T_IReadOnlyList_1_T_0<T>.Pointer, IntPtr.Zero, (void**)args, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        return IL2CPP.PointerToValueGeneric<T>(intPtr, isFieldPointer: false, valueTypeWasBoxed: true);
+        return IL2CPP.PointerToValueGeneric<T>(intPtr, isFieldPointer: false, valueTypeWouldBeBoxed: true);
     }
 
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -107,7 +107,7 @@ public static class ContainerExtension
         args[0] = IL2CPP.Il2CppObjectBaseToPtr(source);
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_PickRandom_Public_Static_T_Il2CppArrayBase_1_T_0<T>.Pointer, IntPtr.Zero, (void**)args, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        return IL2CPP.PointerToValueGeneric<T>(intPtr, isFieldPointer: false, valueTypeWasBoxed: true);
+        return IL2CPP.PointerToValueGeneric<T>(intPtr, isFieldPointer: false, valueTypeWouldBeBoxed: true);
     }
 
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -118,7 +118,7 @@ public static class ContainerExtension
         args[0] = IL2CPP.Il2CppObjectBaseToPtr(source);
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_PickupRandom_Public_Static_T_IList_1_T_0<T>.Pointer, IntPtr.Zero, (void**)args, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        return IL2CPP.PointerToValueGeneric<T>(intPtr, isFieldPointer: false, valueTypeWasBoxed: true);
+        return IL2CPP.PointerToValueGeneric<T>(intPtr, isFieldPointer: false, valueTypeWouldBeBoxed: true);
     }
 
     [Serializable]

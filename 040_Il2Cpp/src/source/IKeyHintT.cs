@@ -28,7 +28,7 @@ public class IKeyHintT<T> : Il2CppObjectBase
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr referenceReturnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get__key_Public_Abstract_Virtual_New_get_T_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return IL2CPP.PointerToValueGeneric<T>(referenceReturnValue, isFieldPointer: false, valueTypeWasBoxed: true);
+            return IL2CPP.PointerToValueGeneric<T>(referenceReturnValue, isFieldPointer: false, valueTypeWouldBeBoxed: true);
         }
     }
 }

@@ -1,9 +1,12 @@
-using CodeStage.AntiCheat.ObscuredTypes;
+using Il2CppCodeStage.AntiCheat.ObscuredTypes;
 using UnityEngine;
 using UnityEngine.UI;
 using System.Collections.Generic;
-using DG.Tweening;
+using ObleRex.Tweening;
 using TORLANEX;
+using BraraRo;
+
+namespace Il2Cpp;
 
 public partial class Play_UI : MonoBehaviour
 {

@@ -14,7 +14,7 @@ public class BTConditional_IsMonsterAllCooldown : Conditional
 {
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 935391, XrefRangeEnd = 935395, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override void OnStart()
+	public unsafe override void OnStart()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc;
@@ -35,7 +35,7 @@ public class BTConditional_IsMonsterAllCooldown : Conditional
 
 	[CallerCount(26881)]
 	[CachedScanResults(RefRangeStart = 5508, RefRangeEnd = 32389, XrefRangeStart = 5508, XrefRangeEnd = 32389, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override void OnEnd()
+	public unsafe override void OnEnd()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc;

@@ -338,5 +338,14 @@ public partial class E502TrialOfBlade : Action
         private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 
         private static readonly nint NativeMethodInfoPtr__SpawnBladeDropObject_b__0_Internal_Void_0;
+
+        static __c__DisplayClass175_0()
+        {
+            Il2CppClassPointerStore<__c__DisplayClass175_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<E502TrialOfBlade>.NativeClassPtr, "<>c__DisplayClass175_0");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass175_0>.NativeClassPtr);
+            NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass175_0>.NativeClassPtr, "<>4__this");
+            NativeFieldInfoPtr_bladeObj = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass175_0>.NativeClassPtr, "bladeObj");
+            NativeFieldInfoPtr_context = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass175_0>.NativeClassPtr, "context");
+        }
     }
 }

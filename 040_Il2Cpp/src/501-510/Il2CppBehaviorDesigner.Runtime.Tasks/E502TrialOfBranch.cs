@@ -12,6 +12,220 @@ namespace Il2CppBehaviorDesigner.Runtime.Tasks
 {
 	public partial class E502TrialOfBranch : Action
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_AnimNameTrialOfBranch;
+
+		private static readonly IntPtr NativeFieldInfoPtr_AnimNameIdle;
+
+		private static readonly IntPtr NativeFieldInfoPtr_BranchPoolKey;
+
+		private static readonly IntPtr NativeFieldInfoPtr_GoldenOrbPoolKey;
+
+		private static readonly IntPtr NativeFieldInfoPtr_GoldenOrbPickupEffectPoolKey;
+
+		private static readonly IntPtr NativeFieldInfoPtr_GoldenOrbResonancePoolKey;
+
+		private static readonly IntPtr NativeFieldInfoPtr_GoldenShieldEffectPoolKey;
+
+		private static readonly IntPtr NativeFieldInfoPtr_ScreamPoolKey;
+
+		private static readonly IntPtr NativeFieldInfoPtr_BranchGrowSoundName;
+
+		private static readonly IntPtr NativeFieldInfoPtr_BranchDisappearSoundName;
+
+		private static readonly IntPtr NativeFieldInfoPtr_GoldenOrbSpawnSoundName;
+
+		private static readonly IntPtr NativeFieldInfoPtr_GoldenOrbPickupSoundName;
+
+		private static readonly IntPtr NativeFieldInfoPtr_PatternDuration;
+
+		private static readonly IntPtr NativeFieldInfoPtr_CenterMoveDuration;
+
+		private static readonly IntPtr NativeFieldInfoPtr_TrialRoarClipDuration;
+
+		private static readonly IntPtr NativeFieldInfoPtr_GoldenOrbTravelDuration;
+
+		private static readonly IntPtr NativeFieldInfoPtr_GoldenOrbBranchClearanceRadius;
+
+		private static readonly IntPtr NativeFieldInfoPtr_FirstBranchOriginOffset;
+
+		private static readonly IntPtr NativeFieldInfoPtr_ChildBranchJointOverlap;
+
+		private static readonly IntPtr NativeFieldInfoPtr_BranchRandomAngleRange;
+
+		private static readonly IntPtr NativeFieldInfoPtr_BranchInterval;
+
+		private static readonly IntPtr NativeFieldInfoPtr_BranchLength;
+
+		private static readonly IntPtr NativeFieldInfoPtr_BranchLengthGrowthPerGeneration;
+
+		private static readonly IntPtr NativeFieldInfoPtr_BranchGrowDuration;
+
+		private static readonly IntPtr NativeFieldInfoPtr_BranchShrinkDuration;
+
+		private static readonly IntPtr NativeFieldInfoPtr_BranchShrinkGenerationDelay;
+
+		private static readonly IntPtr NativeFieldInfoPtr_MaxGeneration;
+
+		private static readonly IntPtr NativeFieldInfoPtr_GuaranteedBranchGeneration;
+
+		private static readonly IntPtr NativeFieldInfoPtr_MaxBranchCount;
+
+		private static readonly IntPtr NativeFieldInfoPtr_BranchDamage;
+
+		private static readonly IntPtr NativeFieldInfoPtr_BranchDamageInterval;
+
+		private static readonly IntPtr NativeFieldInfoPtr_ScreamEffectCount;
+
+		private static readonly IntPtr NativeFieldInfoPtr_ScreamEffectInterval;
+
+		private static readonly IntPtr NativeFieldInfoPtr_GoldenOrbSpawnCount;
+
+		private static readonly IntPtr NativeFieldInfoPtr_GoldenOrbRequiredCollectCount;
+
+		private static readonly IntPtr NativeFieldInfoPtr_FirstBranchAngles;
+
+		private static readonly IntPtr NativeFieldInfoPtr_ChildBranchAngleOffsets;
+
+		private static readonly IntPtr NativeFieldInfoPtr_playableBounds;
+
+		private static readonly IntPtr NativeFieldInfoPtr_activeBranches;
+
+		private static readonly IntPtr NativeFieldInfoPtr_activeBranchNodes;
+
+		private static readonly IntPtr NativeFieldInfoPtr_frontierBranches;
+
+		private static readonly IntPtr NativeFieldInfoPtr_nextFrontierBranches;
+
+		private static readonly IntPtr NativeFieldInfoPtr_activeScreamFx;
+
+		private static readonly IntPtr NativeFieldInfoPtr_activeGoldenOrbs;
+
+		private static readonly IntPtr NativeFieldInfoPtr_activeGoldenOrbPickupEffects;
+
+		private static readonly IntPtr NativeFieldInfoPtr_activeGoldenOrbResonances;
+
+		private static readonly IntPtr NativeFieldInfoPtr_boss;
+
+		private static readonly IntPtr NativeFieldInfoPtr_activeShieldEffect;
+
+		private static readonly IntPtr NativeFieldInfoPtr_centerMoveTween;
+
+		private static readonly IntPtr NativeFieldInfoPtr_started;
+
+		private static readonly IntPtr NativeFieldInfoPtr_isRunning;
+
+		private static readonly IntPtr NativeFieldInfoPtr_hasGoldenShield;
+
+		private static readonly IntPtr NativeFieldInfoPtr_isScreamTriggered;
+
+		private static readonly IntPtr NativeFieldInfoPtr_isGoldenOrbSpawned;
+
+		private static readonly IntPtr NativeFieldInfoPtr_isDamageBuffApplied;
+
+		private static readonly IntPtr NativeFieldInfoPtr_isGoldenShieldInvincibilityApplied;
+
+		private static readonly IntPtr NativeFieldInfoPtr_previousClearInvincibility;
+
+		private static readonly IntPtr NativeFieldInfoPtr_isBossRoarInvincibilityApplied;
+
+		private static readonly IntPtr NativeFieldInfoPtr_previousBossRoarInvincibility;
+
+		private static readonly IntPtr NativeFieldInfoPtr_isFinishingPattern;
+
+		private static readonly IntPtr NativeFieldInfoPtr_goldenOrbCollectedCount;
+
+		private static readonly IntPtr NativeFieldInfoPtr_patternEndTime;
+
+		private static readonly IntPtr NativeFieldInfoPtr_nextBranchDamageTime;
+
+		private static readonly IntPtr NativeMethodInfoPtr_OnStart_Public_Virtual_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_OnUpdate_Public_Virtual_TaskStatus_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_OnEnd_Public_Virtual_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_InitTask_Private_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_TrialOfBranchPattern_Private_IEnumerator_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_OnAnimMakeScreamEffect_Public_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_OnAnimMakeGoldenOrb_Public_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_TryCollectGoldenOrb_Public_Virtual_Final_New_Boolean_E502GoldenOrbObject_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_OnPlayerTouchedBranch_Public_Void_E502TrialBranchObject_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_SpawnGoldenOrbs_Private_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_SpawnGoldenOrbPickupEffect_Private_Void_Vector3_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_SpawnGoldenOrbResonance_Private_Void_Vector3_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_PurifyBranchesInResonance_Private_Void_E502GoldenOrbResonanceObject_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_IsBlockedByGoldenOrbResonance_Private_Boolean_Vector2_Vector2_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_SpawnFirstGenerationBranches_Private_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_BranchExpansionLoop_Private_IEnumerator_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_AddRandomBranchAngle_Private_Static_Single_Single_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_IsGuaranteedBranchGeneration_Private_Static_Boolean_Int32_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_PlayBranchGenerationSound_Private_Static_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_PlayBranchDisappearSound_Private_Static_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_SpawnBranch_Private_E502BranchRuntimeNode_Vector2_Single_Int32_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_GetBranchLength_Private_Static_Single_Int32_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_SpawnScreamEffect_Private_IEnumerator_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_FinishPatternWithBranchShrink_Private_IEnumerator_Boolean_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_SpawnShieldEffect_Private_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_ApplyDamageBuff_Private_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_ApplyShieldInvincibility_Private_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_ResetShieldInvincibility_Private_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_ResetDamageBuff_Private_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_ApplyBossRoarInvincibility_Private_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_ResetBossRoarInvincibility_Private_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_ForceStop_Public_Void_Boolean_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_MoveBossToCenter_Private_IEnumerator_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_KillCenterMoveTween_Private_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_ShrinkBranchesByGeneration_Private_IEnumerator_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_ClearBranchesImmediately_Private_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_FinishPattern_Private_Void_Boolean_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_ClearGoldenOrbs_Private_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_ClearGoldenOrbPickupEffects_Private_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_ClearGoldenOrbResonances_Private_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_ClearScreamFx_Private_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_ClearShieldEffect_Private_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_AngleToDirection_Private_Static_Vector2_Single_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 		static E502TrialOfBranch()
 		{
 			Il2CppClassPointerStore<E502TrialOfBranch>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "BehaviorDesigner.Runtime.Tasks", "E502TrialOfBranch");

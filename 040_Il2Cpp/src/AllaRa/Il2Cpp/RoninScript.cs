@@ -216,6 +216,19 @@ public partial class RoninScript : CharacterScript
 
 	public sealed partial class _DashEndAttack_d__176 : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_plusDamage;
+
+		static _DashEndAttack_d__176()
+		{
+			Il2CppClassPointerStore<_DashEndAttack_d__176>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<RoninScript>.NativeClassPtr, "<DashEndAttack>d__176");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_DashEndAttack_d__176>.NativeClassPtr);
+			NativeFieldInfoPtr_plusDamage = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_DashEndAttack_d__176>.NativeClassPtr, "plusDamage");
+		}
+
+		public _DashEndAttack_d__176(IntPtr pointer) : base(pointer)
+		{
+		}
+
 		public unsafe float plusDamage
 		{
 			get
@@ -233,6 +246,10 @@ public partial class RoninScript : CharacterScript
 	[ObfuscatedName("RoninScript+<DoAnimationWeaponSkillEnd>d__99")]
 	public sealed partial class _DoAnimationWeaponSkillEnd_d__99 : Il2CppSystem.Object
 	{
+		public _DoAnimationWeaponSkillEnd_d__99(IntPtr pointer) : base(pointer)
+		{
+		}
+
 		private static readonly IntPtr NativeFieldInfoPtr___1__state;
 
 		private static readonly IntPtr NativeFieldInfoPtr___2__current;

@@ -13,7 +13,7 @@ using Il2CppInterop.Runtime.Runtime.VersionSpecific.MethodInfo;
 using Il2CppInterop.Runtime.Runtime.VersionSpecific.PropertyInfo;
 using BraraRo;
 using Il2CppTMPro;
-using Play_UI;
+using static Il2Cpp.Play_UI;
 using UnityEngine;
 
 namespace Il2Cpp;

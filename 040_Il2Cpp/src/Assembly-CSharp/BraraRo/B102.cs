@@ -9,6 +9,202 @@ namespace BraraRo;
 
 public partial class B102 : Il2Cpp.BossMonster
 {
+    private static readonly IntPtr NativeFieldInfoPtr_bgmName;
+
+    private static readonly IntPtr NativeFieldInfoPtr_tree;
+
+    private static readonly IntPtr NativeFieldInfoPtr_patternManager;
+
+    private static readonly IntPtr NativeFieldInfoPtr_room;
+
+    private static readonly IntPtr NativeFieldInfoPtr_anim;
+
+    private static readonly IntPtr NativeFieldInfoPtr_chat;
+
+    private static readonly IntPtr NativeFieldInfoPtr_chatPos;
+
+    private static readonly IntPtr NativeFieldInfoPtr_bombThrowFx;
+
+    private static readonly IntPtr NativeFieldInfoPtr_cutFx;
+
+    private static readonly IntPtr NativeFieldInfoPtr_changeFx;
+
+    private static readonly IntPtr NativeFieldInfoPtr_cutFireFx;
+
+    private static readonly IntPtr NativeFieldInfoPtr_dashATK;
+
+    private static readonly IntPtr NativeFieldInfoPtr_dashFx;
+
+    private static readonly IntPtr NativeFieldInfoPtr_groggyFx;
+
+    private static readonly IntPtr NativeFieldInfoPtr_bossPlat;
+
+    private static readonly IntPtr NativeFieldInfoPtr_groundPos;
+
+    private static readonly IntPtr NativeFieldInfoPtr_leftPos;
+
+    private static readonly IntPtr NativeFieldInfoPtr_rightPos;
+
+    private static readonly IntPtr NativeFieldInfoPtr_canDie;
+
+    private static readonly IntPtr NativeFieldInfoPtr_canOutroSkip;
+
+    private static readonly IntPtr NativeFieldInfoPtr_startFailOut;
+
+    private static readonly IntPtr NativeFieldInfoPtr_canHitAni;
+
+    private static readonly IntPtr NativeFieldInfoPtr_oriScale;
+
+    private static readonly IntPtr NativeFieldInfoPtr_battleReady;
+
+    private static readonly IntPtr NativeFieldInfoPtr_damagePercentRoutine;
+
+    private static readonly IntPtr NativeFieldInfoPtr_isPlayingPattern;
+
+    private static readonly IntPtr NativeFieldInfoPtr_player;
+
+    private static readonly IntPtr NativeFieldInfoPtr_rigid;
+
+    private static readonly IntPtr NativeFieldInfoPtr_phase;
+
+    private static readonly IntPtr NativeFieldInfoPtr_needDelList;
+
+    private static readonly IntPtr NativeFieldInfoPtr_groundY;
+
+    private static readonly IntPtr NativeFieldInfoPtr_leftWall;
+
+    private static readonly IntPtr NativeFieldInfoPtr_rightWall;
+
+    private static readonly IntPtr NativeFieldInfoPtr_bag;
+
+    private static readonly IntPtr NativeFieldInfoPtr_hitMissileCount;
+
+    private static readonly IntPtr NativeFieldInfoPtr_mineDelCount;
+
+    private static readonly IntPtr NativeFieldInfoPtr_mineHoldCount;
+
+    private static readonly IntPtr NativeFieldInfoPtr_allMineExplosion;
+
+    private static readonly IntPtr NativeFieldInfoPtr_groggyHP;
+
+    private static readonly IntPtr NativeFieldInfoPtr_b102Die;
+
+    private static readonly IntPtr NativeFieldInfoPtr_phase3LaserHitCount;
+
+    private static readonly IntPtr NativeFieldInfoPtr_usePatternPaletteForTest;
+
+    private static readonly IntPtr NativeMethodInfoPtr_PreparePhase25ForPatternPalette_Public_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_PreparePhase3ForPatternPalette_Public_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_RunPhase2TransitionForPatternPalette_Public_IEnumerator_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_RunPhase25TransitionForPatternPalette_Public_IEnumerator_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_RunPhase3TransitionForPatternPalette_Public_IEnumerator_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_StartMissileGroggyForPatternPalette_Public_IEnumerator_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_CheckHP70_Private_IEnumerator_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_ChangeFx_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Jump_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Down_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Warp_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_UsePatternPaletteForTest_Public_get_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_IsBattleReady_Public_get_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_CanPlayPattern_Public_get_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Awake_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Start_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_CacheComponents_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_EnsureDamagePercentRoutine_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_DisableBehaviorTree_Private_Void_BehaviorTree_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_DisableAllBehaviorTrees_Public_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_DisableMainTreeForPatternPalette_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_EnableMainTreeIfAllowed_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_OnIntroFinished_Public_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_DamagePercent_Private_IEnumerator_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_HitMissile_Public_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_HitMissileCor_Private_IEnumerator_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_OnPhase3LaserHitPlayer_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_MissileGroggyCor_Private_IEnumerator_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Throw_Public_IEnumerator_Vector2_Single_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_OutFail_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_OutFailCor_Private_IEnumerator_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_FailOutroText_Private_IEnumerator_Int32_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_SkipFailOutro_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_E401Die_Private_IEnumerator_UnityAction_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_AllOff_Public_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_ResetNeedDelList_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_ResetPatternPaletteSceneState_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_PlayIdleForPhase_Private_Void_Single_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_SpawnPatternPaletteBag_Private_B102BombBag_Single_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_SpawnPatternPalettePhase3Platforms_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_BindPhase3LaserHit_Private_Void_B102Laser_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_SpawnPatternPalettePhase3Lasers_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_PreparePatternPaletteBase_Private_Void_Single_Int32_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_PreparePhase1ForPatternPalette_Public_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_PreparePhase2ForPatternPalette_Public_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Change_Private_IEnumerator_Single_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Dialogue_Public_Void_String_Single_Single_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Chat_Private_IEnumerator_String_Single_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_BombThrowFx_Private_Void_Int32_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_CutFx_Private_Void_Int32_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_FireCut_Private_Void_Int32_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr___n__0_Private_Void_TakeDamageInfo_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_SetHPbarAndDamagePercent_Public_Void_Int32_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_MonsterDead_Public_Virtual_Void_TakeDamageInfo_Boolean_0;
+
     static B102()
     {
         Il2CppClassPointerStore<B102>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "TORLANEX", "B102");

@@ -15,6 +15,15 @@ public partial class E302R : BossMonster
 {
 	public sealed partial class _Cut02_d__122 : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+		static _Cut02_d__122()
+		{
+			Il2CppClassPointerStore<_Cut02_d__122>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<E302R>.NativeClassPtr, "<Cut02>d__122");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_Cut02_d__122>.NativeClassPtr);
+			NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Cut02_d__122>.NativeClassPtr, "<>4__this");
+		}
+
 		public unsafe E302R __4__this
 		{
 			get

@@ -7,7 +7,6 @@ namespace BraraRo;
 
 public partial class LobbyNPC_B9906 : MonoBehaviour
 {
-	[ObfuscatedName("TORLANEX.LobbyNPC_B9906+<TalkCor>d__45")]
 	public sealed partial class _TalkCor_d__45 : Il2CppSystem.Object
 	{
 		public unsafe float _qteD_5__5

@@ -33,7 +33,7 @@ namespace BraraRo
 			}
 		}
 
-		public Sprite Sprite
+		public unsafe Sprite Sprite
 		{
 			[CallerCount(0)]
 			get

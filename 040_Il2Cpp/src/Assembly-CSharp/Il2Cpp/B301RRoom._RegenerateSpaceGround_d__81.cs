@@ -11,6 +11,36 @@ public partial class B301RRoom : B301RoomContextBase
 {
 	public sealed partial class _RegenerateSpaceGround_d__81 : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr___1__state;
+
+		private static readonly IntPtr NativeFieldInfoPtr___2__current;
+
+		private static readonly IntPtr NativeFieldInfoPtr_ground;
+
+		private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+		private static readonly IntPtr NativeFieldInfoPtr___8__1;
+
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
+		static _RegenerateSpaceGround_d__81()
+		{
+			Il2CppClassPointerStore<_RegenerateSpaceGround_d__81>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<B301RRoom>.NativeClassPtr, "<RegenerateSpaceGround>d__81");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_RegenerateSpaceGround_d__81>.NativeClassPtr);
+			NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_RegenerateSpaceGround_d__81>.NativeClassPtr, "<>1__state");
+			NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_RegenerateSpaceGround_d__81>.NativeClassPtr, "<>2__current");
+			NativeFieldInfoPtr_ground = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_RegenerateSpaceGround_d__81>.NativeClassPtr, "ground");
+			NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_RegenerateSpaceGround_d__81>.NativeClassPtr, "<>4__this");
+			NativeFieldInfoPtr___8__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_RegenerateSpaceGround_d__81>.NativeClassPtr, "<>8__1");
+			NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_RegenerateSpaceGround_d__81>.NativeClassPtr, false, "get_System_Collections_Generic_IEnumerator_Object_Current", "System.Object");
+			NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_RegenerateSpaceGround_d__81>.NativeClassPtr, false, "System.Collections.IEnumerator.Reset", "System.Void");
+			NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_RegenerateSpaceGround_d__81>.NativeClassPtr, false, "System.Collections.IEnumerator.get_Current", "System.Object");
+		}
+
 		public unsafe Il2CppSystem.Object System_Collections_Generic_IEnumerator_Object_Current
 		{
 			[CallerCount(15)]

@@ -628,6 +628,8 @@ public class BossMonster : Monster
 
 	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
+	private static readonly IntPtr NativeMethodInfoPtr_HitElementalEffect_Protected_Virtual_New_Void_TakeDamageInfo_0;
+
 	public unsafe BossSpawner spawner
 	{
 		get
@@ -1098,5 +1100,15 @@ public class BossMonster : Monster
 		NativeMethodInfoPtr_StartBossRegenIfNeeded_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BossMonster>.NativeClassPtr, 100666453);
 		NativeMethodInfoPtr_Initialization_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BossMonster>.NativeClassPtr, 100666454);
 		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BossMonster>.NativeClassPtr, 100666455);
+		NativeMethodInfoPtr_HitElementalEffect_Protected_Virtual_New_Void_TakeDamageInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BossMonster>.NativeClassPtr, false, "HitElementalEffect", "System.Void", "TakeDamageInfo");
+	}
+
+	[CallerCount(0)]
+	public virtual unsafe void HitElementalEffect(TakeDamageInfo damageInfo)
+	{
+		IntPtr* ptr = stackalloc IntPtr[1];
+		*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(damageInfo));
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_HitElementalEffect_Protected_Virtual_New_Void_TakeDamageInfo_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 }

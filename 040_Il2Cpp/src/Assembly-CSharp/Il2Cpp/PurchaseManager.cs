@@ -272,5 +272,64 @@ public partial class PurchaseManager : SingletonBehaviour<PurchaseManager>
 		private static readonly IntPtr NativeMethodInfoPtr__SetInfoADs_b__107_1_Internal_Void_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr__SetInfoSoulStone_b__108_1_Internal_Void_0;
+
+		static __c()
+		{
+			Il2CppClassPointerStore<__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PurchaseManager>.NativeClassPtr, "<>c");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c>.NativeClassPtr);
+			NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9");
+			NativeFieldInfoPtr___9__21_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__21_0");
+			NativeFieldInfoPtr___9__22_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__22_0");
+			NativeFieldInfoPtr___9__30_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__30_1");
+			NativeFieldInfoPtr___9__30_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__30_0");
+			NativeFieldInfoPtr___9__31_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__31_0");
+			NativeFieldInfoPtr___9__34_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__34_0");
+			NativeFieldInfoPtr___9__44_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__44_0");
+			NativeFieldInfoPtr___9__44_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__44_1");
+			NativeFieldInfoPtr___9__46_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__46_0");
+			NativeFieldInfoPtr___9__46_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__46_1");
+			NativeFieldInfoPtr___9__46_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__46_2");
+			NativeFieldInfoPtr___9__46_3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__46_3");
+			NativeFieldInfoPtr___9__46_4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__46_4");
+			NativeFieldInfoPtr___9__60_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__60_1");
+			NativeFieldInfoPtr___9__60_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__60_2");
+			NativeFieldInfoPtr___9__61_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__61_1");
+			NativeFieldInfoPtr___9__68_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__68_1");
+			NativeFieldInfoPtr___9__75_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__75_2");
+			NativeFieldInfoPtr___9__75_3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__75_3");
+			NativeFieldInfoPtr___9__105_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__105_1");
+			NativeFieldInfoPtr___9__107_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__107_1");
+			NativeFieldInfoPtr___9__107_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__107_0");
+			NativeFieldInfoPtr___9__108_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__108_1");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, ".ctor", "System.Void");
+			NativeMethodInfoPtr__RestoreFailedHandler_b__21_0_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<RestoreFailedHandler>b__21_0", "System.Void");
+			NativeMethodInfoPtr__PurchasingFailedHandler_b__22_0_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<PurchasingFailedHandler>b__22_0", "System.Void");
+			NativeMethodInfoPtr__EndBuyFlagCoroutine_b__30_1_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<EndBuyFlagCoroutine>b__30_1", "System.Void");
+			NativeMethodInfoPtr__EndBuyFlagCoroutine_b__30_0_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<EndBuyFlagCoroutine>b__30_0", "System.Void");
+			NativeMethodInfoPtr__EndRestore_b__31_0_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<EndRestore>b__31_0", "System.Void");
+			NativeMethodInfoPtr__RestoreButton_b__34_0_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<RestoreButton>b__34_0", "System.Void");
+			NativeMethodInfoPtr__PayMileageItem_b__44_0_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<PayMileageItem>b__44_0", "System.Void");
+			NativeMethodInfoPtr__PayMileageItem_b__44_1_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<PayMileageItem>b__44_1", "System.Void");
+			NativeMethodInfoPtr__PayCustomCurrencyItem_b__46_0_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<PayCustomCurrencyItem>b__46_0", "System.Void");
+			NativeMethodInfoPtr__PayCustomCurrencyItem_b__46_1_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<PayCustomCurrencyItem>b__46_1", "System.Void");
+			NativeMethodInfoPtr__PayCustomCurrencyItem_b__46_2_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<PayCustomCurrencyItem>b__46_2", "System.Void");
+			NativeMethodInfoPtr__PayCustomCurrencyItem_b__46_3_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<PayCustomCurrencyItem>b__46_3", "System.Void");
+			NativeMethodInfoPtr__PayCustomCurrencyItem_b__46_4_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<PayCustomCurrencyItem>b__46_4", "System.Void");
+			NativeMethodInfoPtr__BuyGemCharacter_b__60_1_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<BuyGemCharacter>b__60_1", "System.Void");
+			NativeMethodInfoPtr__BuyGemCharacter_b__60_2_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<BuyGemCharacter>b__60_2", "System.Void");
+			NativeMethodInfoPtr__BuyGemWeapon_b__61_1_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<BuyGemWeapon>b__61_1", "System.Void");
+			NativeMethodInfoPtr__BuySkinByGem_b__68_1_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<BuySkinByGem>b__68_1", "System.Void");
+			NativeMethodInfoPtr__BuyGemPet_b__75_2_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<BuyGemPet>b__75_2", "System.Void");
+			NativeMethodInfoPtr__BuyGemPet_b__75_3_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<BuyGemPet>b__75_3", "System.Void");
+			NativeMethodInfoPtr__CallUIRemoveAdsPurchaseViewer_b__105_1_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<CallUIRemoveAdsPurchaseViewer>b__105_1", "System.Void");
+			NativeMethodInfoPtr__SetInfoADs_b__107_0_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<SetInfoADs>b__107_0", "System.Void");
+			NativeMethodInfoPtr__SetInfoADs_b__107_1_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<SetInfoADs>b__107_1", "System.Void");
+			NativeMethodInfoPtr__SetInfoSoulStone_b__108_1_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<SetInfoSoulStone>b__108_1", "System.Void");
+		}
+
+		public __c(IntPtr pointer)
+			: base(pointer)
+		{
+		}
 	}
 }

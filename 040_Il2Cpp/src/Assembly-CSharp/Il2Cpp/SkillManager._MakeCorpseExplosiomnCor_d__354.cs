@@ -11,6 +11,25 @@ public partial class SkillManager : UnityEngine.MonoBehaviour
 {
     public sealed partial class _MakeCorpseExplosiomnCor_d__354 : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr___2__current;
+        private static readonly IntPtr NativeFieldInfoPtr_explosionPos;
+        private static readonly IntPtr NativeFieldInfoPtr_explosionCount;
+        private static readonly IntPtr NativeFieldInfoPtr__i_5__2;
+
+        static _MakeCorpseExplosiomnCor_d__354()
+        {
+            Il2CppClassPointerStore<_MakeCorpseExplosiomnCor_d__354>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<SkillManager>.NativeClassPtr, "<MakeCorpseExplosiomnCor>d__354");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_MakeCorpseExplosiomnCor_d__354>.NativeClassPtr);
+            NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_MakeCorpseExplosiomnCor_d__354>.NativeClassPtr, "<>2__current");
+            NativeFieldInfoPtr_explosionPos = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_MakeCorpseExplosiomnCor_d__354>.NativeClassPtr, "explosionPos");
+            NativeFieldInfoPtr_explosionCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_MakeCorpseExplosiomnCor_d__354>.NativeClassPtr, "explosionCount");
+            NativeFieldInfoPtr__i_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_MakeCorpseExplosiomnCor_d__354>.NativeClassPtr, "<i>5__2");
+        }
+
+        public _MakeCorpseExplosiomnCor_d__354(IntPtr pointer) : base(pointer)
+        {
+        }
+
         public unsafe Il2CppSystem.Object __2__current
         {
             get

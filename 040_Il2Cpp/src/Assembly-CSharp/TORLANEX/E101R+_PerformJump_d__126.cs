@@ -17,6 +17,36 @@ public partial class E101R : BossMonster
 	[ObfuscatedName("TORLANEX.E101R+<PerformJump>d__126")]
 	public sealed partial class _PerformJump_d__126 : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr___1__state;
+
+		private static readonly IntPtr NativeFieldInfoPtr___2__current;
+
+		private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+		private static readonly IntPtr NativeFieldInfoPtr_targetX;
+
+		private static readonly IntPtr NativeFieldInfoPtr_landingDamage;
+
+		private static readonly IntPtr NativeFieldInfoPtr_spawnPoisonDrops;
+
+		private static readonly IntPtr NativeFieldInfoPtr__targetPos_5__2;
+
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
+		static _PerformJump_d__126()
+		{
+			Il2CppClassPointerStore<_PerformJump_d__126>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<E101R>.NativeClassPtr, "<PerformJump>d__126");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_PerformJump_d__126>.NativeClassPtr);
+			NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PerformJump_d__126>.NativeClassPtr, "<>1__state");
+			NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PerformJump_d__126>.NativeClassPtr, "<>2__current");
+			NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PerformJump_d__126>.NativeClassPtr, "<>4__this");
+			NativeFieldInfoPtr_targetX = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PerformJump_d__126>.NativeClassPtr, "targetX");
+			NativeFieldInfoPtr_landingDamage = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PerformJump_d__126>.NativeClassPtr, "landingDamage");
+			NativeFieldInfoPtr_spawnPoisonDrops = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PerformJump_d__126>.NativeClassPtr, "spawnPoisonDrops");
+			NativeFieldInfoPtr__targetPos_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PerformJump_d__126>.NativeClassPtr, "<targetPos>5__2");
+			NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_PerformJump_d__126>.NativeClassPtr, false, "System.Collections.IEnumerator.get_Current", "System.Object");
+		}
+
 		public unsafe Il2CppSystem.Object System_Collections_IEnumerator_Current
 		{
 			[CallerCount(15)]

@@ -1,3 +1,4 @@
+using System;
 namespace BraraRo;
 
 public class GuardianScript : Il2Cpp.CharacterScript
@@ -170,7 +171,7 @@ public class GuardianScript : Il2Cpp.CharacterScript
         }
     }
     
-    public unsafe global::Il2Cpp.P11BuffManager BuffManager
+    public unsafe global::BraraRo.P11BuffManager BuffManager
     {
         [Il2CppInterop.Common.Attributes.CallerCount(1)]
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 147875, RefRangeEnd = 147876, XrefRangeStart = 147875, XrefRangeEnd = 147876, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -180,11 +181,11 @@ public class GuardianScript : Il2Cpp.CharacterScript
             nint exc_280;
             var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::BraraRo.GuardianScript.NativeMethodInfoPtr_get_BuffManager_Public_get_P11BuffManager_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc_280);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc_280);
-            return (ret == IntPtr.Zero) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2Cpp.P11BuffManager>(ret);
+            return (ret == IntPtr.Zero) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::BraraRo.P11BuffManager>(ret);
         }
     }
     
-    public unsafe global::Il2Cpp.GuardianLv30 Lv30Manager
+    public unsafe global::BraraRo.GuardianLv30 Lv30Manager
     {
         [Il2CppInterop.Common.Attributes.CallerCount(18)]
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 838649, RefRangeEnd = 838667, XrefRangeStart = 838647, XrefRangeEnd = 838649, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -194,7 +195,7 @@ public class GuardianScript : Il2Cpp.CharacterScript
             nint exc_281;
             var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::BraraRo.GuardianScript.NativeMethodInfoPtr_get_Lv30Manager_Public_get_GuardianLv30_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc_281);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc_281);
-            return (ret == IntPtr.Zero) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2Cpp.GuardianLv30>(ret);
+            return (ret == IntPtr.Zero) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::BraraRo.GuardianLv30>(ret);
         }
     }
     
@@ -431,12 +432,12 @@ public class GuardianScript : Il2Cpp.CharacterScript
         }
     }
     
-    public unsafe global::Il2Cpp.P11BuffManager buffManager
+    public unsafe global::BraraRo.P11BuffManager buffManager
     {
         get
         {
             IntPtr fieldValue = *(IntPtr*) ((IntPtr) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::BraraRo.GuardianScript.NativeFieldInfoPtr_buffManager));
-            return (fieldValue == IntPtr.Zero) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2Cpp.P11BuffManager>(fieldValue);
+            return (fieldValue == IntPtr.Zero) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::BraraRo.P11BuffManager>(fieldValue);
         }
         set
         {

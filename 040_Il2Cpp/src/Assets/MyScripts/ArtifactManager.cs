@@ -4,7 +4,7 @@ using App.Data;
 using App.Data.Mamo;
 using App.GamePlay;
 using App.Secret;
-using Cysharp.Threading.Tasks;
+using Il2CppCysharp.Threading.Tasks;
 using UnityEngine;
 using UnityEngine.UI;
 

@@ -14,6 +14,27 @@ namespace Il2Cpp
     {
         public sealed unsafe partial class _BleedGaugeCooldown_d__536 : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr___1__state;
+
+            private static readonly IntPtr NativeFieldInfoPtr___2__current;
+
+            private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+            private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
+            static _BleedGaugeCooldown_d__536()
+            {
+                Il2CppClassPointerStore<_BleedGaugeCooldown_d__536>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Monster>.NativeClassPtr, "<BleedGaugeCooldown>d__536");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_BleedGaugeCooldown_d__536>.NativeClassPtr);
+                NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_BleedGaugeCooldown_d__536>.NativeClassPtr, "<>1__state");
+                NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_BleedGaugeCooldown_d__536>.NativeClassPtr, "<>2__current");
+                NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_BleedGaugeCooldown_d__536>.NativeClassPtr, "<>4__this");
+                NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_BleedGaugeCooldown_d__536>.NativeClassPtr, false, "System.Collections.IEnumerator.Reset", "System.Void");
+                NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_BleedGaugeCooldown_d__536>.NativeClassPtr, false, "System.Collections.IEnumerator.get_Current", "System.Object");
+            }
+
             [CallerCount(0)]
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 152184, XrefRangeEnd = 152189, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             public void System_Collections_IEnumerator_Reset()

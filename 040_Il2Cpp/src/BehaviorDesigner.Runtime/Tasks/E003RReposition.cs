@@ -1,3 +1,5 @@
+using Il2CppBehaviorDesigner.Runtime.Tasks;
+
 namespace BehaviorDesigner.Runtime.Tasks
 {
 	public class E003RReposition : E003RPatternActionBase

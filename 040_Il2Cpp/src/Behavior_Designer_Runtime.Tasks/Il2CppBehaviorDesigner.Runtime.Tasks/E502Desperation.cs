@@ -7,6 +7,21 @@ public partial class E502Desperation : Action
 {
 	public sealed partial class _SpawnScreamEffect_d__102 : Il2CppSystem.Object
 	{
+		private static readonly nint NativeFieldInfoPtr___2__current;
+
+		private static readonly nint NativeFieldInfoPtr___4__this;
+
+		private static readonly nint NativeFieldInfoPtr__i_5__2;
+
+		static _SpawnScreamEffect_d__102()
+		{
+			Il2CppClassPointerStore<_SpawnScreamEffect_d__102>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<E502Desperation>.NativeClassPtr, "<SpawnScreamEffect>d__102");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_SpawnScreamEffect_d__102>.NativeClassPtr);
+			NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_SpawnScreamEffect_d__102>.NativeClassPtr, "<>2__current");
+			NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_SpawnScreamEffect_d__102>.NativeClassPtr, "<>4__this");
+			NativeFieldInfoPtr__i_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_SpawnScreamEffect_d__102>.NativeClassPtr, "<i>5__2");
+		}
+
 		public unsafe Il2CppSystem.Object __2__current
 		{
 			get

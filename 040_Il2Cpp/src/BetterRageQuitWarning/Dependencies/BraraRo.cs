@@ -4,30 +4,6 @@ namespace BraraRo
 {
     public unsafe partial class RuneReconfigurePanel : UnityEngine.MonoBehaviour
     {
-        private static readonly nint NativeFieldInfoPtr_paymentPrevCustomButton;
-        private static readonly nint NativeFieldInfoPtr_paymentNextButton;
-        private static readonly nint NativeFieldInfoPtr_paymentNextCustomButton;
-        private static readonly nint NativeFieldInfoPtr_refreshButton;
-        private static readonly nint NativeFieldInfoPtr_refreshCustomButton;
-        private static readonly nint NativeFieldInfoPtr_refineButton;
-        private static readonly nint NativeFieldInfoPtr_refineCustomButton;
-        private static readonly nint NativeFieldInfoPtr_rateInfoButton;
-        private static readonly nint NativeFieldInfoPtr_rateInfoCustomButton;
-        private static readonly nint NativeFieldInfoPtr_helpButton;
-        private static readonly nint NativeFieldInfoPtr_helpCustomButton;
-        private static readonly nint NativeFieldInfoPtr_refreshButtonText;
-        private static readonly nint NativeFieldInfoPtr_refineButtonText;
-        private static readonly nint NativeFieldInfoPtr_inventoryItems;
-        private static readonly nint NativeFieldInfoPtr_selectedRune;
-        private static readonly nint NativeFieldInfoPtr_selectedRuneID;
-        private static readonly nint NativeFieldInfoPtr_detailPopup;
-        private static readonly nint NativeFieldInfoPtr_isInitialized;
-        private static readonly nint NativeFieldInfoPtr_isInventorySubscribed;
-        private static readonly nint NativeFieldInfoPtr_activePaymentMode;
-        private static readonly nint NativeFieldInfoPtr_selectedRefreshPaymentType;
-        private static readonly nint NativeFieldInfoPtr_selectedRefinePaymentType;
-        private static readonly nint NativeFieldInfoPtr_currentSortOrder;
-        private static readonly nint NativeFieldInfoPtr_refreshButtonDefaultTextColor;
         public global::Il2Cpp.CustomButton paymentPrevCustomButton
         {
             get

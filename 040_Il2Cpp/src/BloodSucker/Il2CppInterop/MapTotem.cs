@@ -54,8 +54,8 @@ public class MapTotem : Monster
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr field = intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, field, IL2CPP.Il2CppObjectBaseToPtr(value));
+				IntPtr @field = intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, @field, IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -70,8 +70,8 @@ public class MapTotem : Monster
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr field = intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, field, IL2CPP.Il2CppObjectBaseToPtr(value));
+				IntPtr @field = intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, @field, IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -198,8 +198,8 @@ public class MapTotem : Monster
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr field = intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_totem);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, field, IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr @field = intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_totem);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, @field, IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -214,8 +214,8 @@ public class MapTotem : Monster
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr field = intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_corBlinkWhiteOutline);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, field, IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr @field = intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_corBlinkWhiteOutline);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, @field, IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 

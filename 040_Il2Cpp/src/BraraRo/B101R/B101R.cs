@@ -139,6 +139,18 @@ namespace BraraRo
             private static readonly IntPtr NativeFieldInfoPtr__checkCount_5__3;
 
             private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
+            static _HPCheck_MakeFake_d__64()
+            {
+                Il2CppClassPointerStore<_HPCheck_MakeFake_d__64>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<B101R>.NativeClassPtr, "<HPCheck_MakeFake>d__64");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_HPCheck_MakeFake_d__64>.NativeClassPtr);
+                NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_HPCheck_MakeFake_d__64>.NativeClassPtr, "<>1__state");
+                NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_HPCheck_MakeFake_d__64>.NativeClassPtr, "<>2__current");
+                NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_HPCheck_MakeFake_d__64>.NativeClassPtr, "<>4__this");
+                NativeFieldInfoPtr__hp_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_HPCheck_MakeFake_d__64>.NativeClassPtr, "<hp>5__2");
+                NativeFieldInfoPtr__checkCount_5__3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_HPCheck_MakeFake_d__64>.NativeClassPtr, "<checkCount>5__3");
+                NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_HPCheck_MakeFake_d__64>.NativeClassPtr, false, "System.Collections.IEnumerator.get_Current", "System.Object");
+            }
         }
 
         [ObfuscatedName("TORLANEX.B101R+<MakeGroundThorn02Logic>d__70")]

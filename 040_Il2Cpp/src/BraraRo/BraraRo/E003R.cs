@@ -10,6 +10,21 @@ public partial class E003R : BossMonster
 {
 	public sealed partial class _AutoFlipLoop_d__91 : global::Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr___1__state;
+
+		private static readonly IntPtr NativeFieldInfoPtr___2__current;
+
+		private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+		static _AutoFlipLoop_d__91()
+		{
+			Il2CppClassPointerStore<_AutoFlipLoop_d__91>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<E003R>.NativeClassPtr, "<AutoFlipLoop>d__91");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_AutoFlipLoop_d__91>.NativeClassPtr);
+			NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_AutoFlipLoop_d__91>.NativeClassPtr, "<>1__state");
+			NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_AutoFlipLoop_d__91>.NativeClassPtr, "<>2__current");
+			NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_AutoFlipLoop_d__91>.NativeClassPtr, "<>4__this");
+		}
+
 		public unsafe int __1__state
 		{
 			get

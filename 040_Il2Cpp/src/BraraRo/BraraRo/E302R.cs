@@ -15,9 +15,9 @@ public partial class E302R : Il2Cpp.BossMonster
             [CachedScanResults(RefRangeStart = 37291, RefRangeEnd = 37306, XrefRangeStart = 37291, XrefRangeEnd = 37306, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             get
             {
-                ((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Il2CppObjectBaseToPtrNotNull();
+                IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
                 IntPtr exc;
-                IntPtr retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, ((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Il2CppObjectBaseToPtrNotNull(), null, out exc);
+                IntPtr retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, out exc);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                 IntPtr value = retval;
                 global::Il2CppSystem.Object result;
@@ -41,12 +41,12 @@ public partial class E302R : Il2Cpp.BossMonster
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Il2CppObjectBaseToPtrNotNull() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
                 return *(int*)intPtr;
             }
             set
             {
-                *(int*)((byte*)((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Il2CppObjectBaseToPtrNotNull() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)) = value;
+                *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)) = value;
             }
         }
 
@@ -54,7 +54,7 @@ public partial class E302R : Il2Cpp.BossMonster
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Il2CppObjectBaseToPtrNotNull() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
                 IntPtr value = *(IntPtr*)intPtr;
                 global::Il2CppSystem.Object result;
                 if (value == IntPtr.Zero)
@@ -69,8 +69,8 @@ public partial class E302R : Il2Cpp.BossMonster
             }
             set
             {
-                IntPtr intPtr = ((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Il2CppObjectBaseToPtrNotNull();
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current)), ((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value).Il2CppObjectBaseToPtr());
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current)), IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
             }
         }
 
@@ -78,7 +78,7 @@ public partial class E302R : Il2Cpp.BossMonster
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Il2CppObjectBaseToPtrNotNull() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
                 IntPtr value = *(IntPtr*)intPtr;
                 global::BraraRo.E302R result;
                 if (value == IntPtr.Zero)
@@ -93,8 +93,8 @@ public partial class E302R : Il2Cpp.BossMonster
             }
             set
             {
-                IntPtr intPtr = ((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Il2CppObjectBaseToPtrNotNull();
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), ((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value).Il2CppObjectBaseToPtr());
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
             }
         }
     }
@@ -131,9 +131,9 @@ public partial class E302R : Il2Cpp.BossMonster
         [CachedScanResults(RefRangeStart = 5508, RefRangeEnd = 32389, XrefRangeStart = 5508, XrefRangeEnd = 32389, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe void System_IDisposable_Dispose()
         {
-            ((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Il2CppObjectBaseToPtrNotNull();
+            IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
             IntPtr exc;
-            IntPtr retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, ((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Il2CppObjectBaseToPtrNotNull(), null, out exc);
+            IntPtr retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, out exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -141,9 +141,9 @@ public partial class E302R : Il2Cpp.BossMonster
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 741632, XrefRangeEnd = 741640, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe bool MoveNext()
         {
-            ((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Il2CppObjectBaseToPtrNotNull();
+            IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
             IntPtr exc;
-            IntPtr retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, ((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Il2CppObjectBaseToPtrNotNull(), null, out exc);
+            IntPtr retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, out exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(retval);
         }
@@ -154,9 +154,9 @@ public partial class E302R : Il2Cpp.BossMonster
             [CachedScanResults(RefRangeStart = 37291, RefRangeEnd = 37306, XrefRangeStart = 37291, XrefRangeEnd = 37306, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             get
             {
-                ((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Il2CppObjectBaseToPtrNotNull();
+                IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
                 IntPtr exc;
-                IntPtr retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, ((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Il2CppObjectBaseToPtrNotNull(), null, out exc);
+                IntPtr retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, out exc);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                 IntPtr value = retval;
                 global::Il2CppSystem.Object result;
@@ -176,9 +176,9 @@ public partial class E302R : Il2Cpp.BossMonster
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 741640, XrefRangeEnd = 741645, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe void System_Collections_IEnumerator_Reset()
         {
-            ((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Il2CppObjectBaseToPtrNotNull();
+            IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
             IntPtr exc;
-            IntPtr retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, ((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Il2CppObjectBaseToPtrNotNull(), null, out exc);
+            IntPtr retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, out exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -188,9 +188,9 @@ public partial class E302R : Il2Cpp.BossMonster
             [CachedScanResults(RefRangeStart = 37291, RefRangeEnd = 37306, XrefRangeStart = 37291, XrefRangeEnd = 37306, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             get
             {
-                ((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Il2CppObjectBaseToPtrNotNull();
+                IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
                 IntPtr exc;
-                IntPtr retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, ((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Il2CppObjectBaseToPtrNotNull(), null, out exc);
+                IntPtr retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, out exc);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                 IntPtr value = retval;
                 global::Il2CppSystem.Object result;
@@ -214,12 +214,12 @@ public partial class E302R : Il2Cpp.BossMonster
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Il2CppObjectBaseToPtrNotNull() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
                 return *(int*)intPtr;
             }
             set
             {
-                *(int*)((byte*)((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Il2CppObjectBaseToPtrNotNull() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)) = value;
+                *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)) = value;
             }
         }
 
@@ -227,7 +227,7 @@ public partial class E302R : Il2Cpp.BossMonster
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Il2CppObjectBaseToPtrNotNull() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
                 IntPtr value = *(IntPtr*)intPtr;
                 global::Il2CppSystem.Object result;
                 if (value == IntPtr.Zero)
@@ -242,8 +242,8 @@ public partial class E302R : Il2Cpp.BossMonster
             }
             set
             {
-                IntPtr intPtr = ((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Il2CppObjectBaseToPtrNotNull();
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current)), ((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value).Il2CppObjectBaseToPtr());
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current)), IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
             }
         }
 
@@ -251,7 +251,7 @@ public partial class E302R : Il2Cpp.BossMonster
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Il2CppObjectBaseToPtrNotNull() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
                 IntPtr value = *(IntPtr*)intPtr;
                 global::BraraRo.E302R result;
                 if (value == IntPtr.Zero)
@@ -266,8 +266,8 @@ public partial class E302R : Il2Cpp.BossMonster
             }
             set
             {
-                IntPtr intPtr = ((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Il2CppObjectBaseToPtrNotNull();
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), ((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value).Il2CppObjectBaseToPtr());
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
             }
         }
     }
@@ -306,9 +306,9 @@ public partial class E302R : Il2Cpp.BossMonster
         [CachedScanResults(RefRangeStart = 5508, RefRangeEnd = 32389, XrefRangeStart = 5508, XrefRangeEnd = 32389, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe void System_IDisposable_Dispose()
         {
-            ((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Il2CppObjectBaseToPtrNotNull();
+            IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
             IntPtr exc;
-            IntPtr retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, ((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Il2CppObjectBaseToPtrNotNull(), null, out exc);
+            IntPtr retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, out exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -316,9 +316,9 @@ public partial class E302R : Il2Cpp.BossMonster
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 741645, XrefRangeEnd = 741653, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe bool MoveNext()
         {
-            ((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Il2CppObjectBaseToPtrNotNull();
+            IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
             IntPtr exc;
-            IntPtr retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, ((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Il2CppObjectBaseToPtrNotNull(), null, out exc);
+            IntPtr retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, out exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(retval);
         }
@@ -329,9 +329,9 @@ public partial class E302R : Il2Cpp.BossMonster
             [CachedScanResults(RefRangeStart = 37291, RefRangeEnd = 37306, XrefRangeStart = 37291, XrefRangeEnd = 37306, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             get
             {
-                ((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Il2CppObjectBaseToPtrNotNull();
+                IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
                 IntPtr exc;
-                IntPtr retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, ((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Il2CppObjectBaseToPtrNotNull(), null, out exc);
+                IntPtr retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, out exc);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                 IntPtr value = retval;
                 global::Il2CppSystem.Object result;

@@ -335,5 +335,16 @@ public partial class E502ChainBlade : Action
 		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
+		static _ChainBladePattern_d__102()
+		{
+			Il2CppClassPointerStore<_ChainBladePattern_d__102>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<E502ChainBlade>.NativeClassPtr, "<ChainBladePattern>d__102");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_ChainBladePattern_d__102>.NativeClassPtr);
+			NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ChainBladePattern_d__102>.NativeClassPtr, "<>1__state");
+			NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ChainBladePattern_d__102>.NativeClassPtr, "<>2__current");
+			NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ChainBladePattern_d__102>.NativeClassPtr, "<>4__this");
+			NativeFieldInfoPtr__landingWait_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ChainBladePattern_d__102>.NativeClassPtr, "<landingWait>5__2");
+			NativeFieldInfoPtr__timer_5__3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ChainBladePattern_d__102>.NativeClassPtr, "<timer>5__3");
+		}
 	}
 }

@@ -3,9 +3,9 @@ using UnityEngine;
 using UnityEngine.UI;
 using TORLANEX.DS;
 using TORLANEX.DS.Patch;
-using TMPro;
-using Beebyte.Obfuscator;
-namespace TORLANEX
+using Il2CppTMPro;
+using Il2CppBeebyte.Obfuscator;
+namespace BraraRo
 {
     public enum RuneLockFailReason
     {

@@ -6,10 +6,10 @@ using UnityEngine;
 #nullable enable
 namespace Il2Cpp;
 
-public class Summons : MonoBehaviour
+public partial class Summons : MonoBehaviour
 {
 	[Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("Summons+<UpdateCoroutine>d__51")]
-	public sealed class _UpdateCoroutine_d__51 : Il2CppSystem.Object
+	public sealed partial class _UpdateCoroutine_d__51 : Il2CppSystem.Object
 	{
 		private static readonly IntPtr NativeFieldInfoPtr___1__state;
 

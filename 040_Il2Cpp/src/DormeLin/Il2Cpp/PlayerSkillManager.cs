@@ -8,6 +8,89 @@ namespace Il2Cpp;
 
 public partial class PlayerSkillManager : MonoBehaviour
 {
+    private static readonly IntPtr NativeFieldInfoPtr_skill075;
+    private static readonly IntPtr NativeFieldInfoPtr_skill078;
+    private static readonly IntPtr NativeFieldInfoPtr_skill080;
+    private static readonly IntPtr NativeFieldInfoPtr_skill083;
+    private static readonly IntPtr NativeFieldInfoPtr_skill100;
+    private static readonly IntPtr NativeFieldInfoPtr_skill103;
+    private static readonly IntPtr NativeFieldInfoPtr_skill104;
+    private static readonly IntPtr NativeFieldInfoPtr_arti334;
+    private static readonly IntPtr NativeFieldInfoPtr_fightingSpiritEffect;
+    private static readonly IntPtr NativeFieldInfoPtr_dictOnOffSkill;
+    private static readonly IntPtr NativeFieldInfoPtr_queueDelay;
+    private static readonly IntPtr NativeFieldInfoPtr_eventChangeSkill;
+    private static readonly IntPtr NativeFieldInfoPtr_eventDoSkill;
+    private static readonly IntPtr NativeFieldInfoPtr_eventDoCurseSkill;
+    private static readonly IntPtr NativeFieldInfoPtr_eventSkillActivated;
+    private static readonly IntPtr NativeFieldInfoPtr_usedSkillIndices;
+    private static readonly IntPtr NativeMethodInfoPtr_CheckCoolTimeCor_Private_IEnumerator_0;
+    private static readonly IntPtr NativeMethodInfoPtr_ResetBlockedSkillCooldown_Private_Void_SkillDelay_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Init_Public_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_CheckMainSkillAble_Public_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_CheckSkillReady_Public_Void_Monster_DoSkillParam_0;
+    private static readonly IntPtr NativeMethodInfoPtr_CheckCanCurseSkill_Private_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_DoSkill_Public_Void_SkillDataNew_Monster_DoSkillParam_0;
+    private static readonly IntPtr NativeMethodInfoPtr_DoSkillReal_Private_Void_SkillDataNew_Monster_DoSkillParam_0;
+    private static readonly IntPtr NativeMethodInfoPtr_DoSpecialSkillByAttack_Public_Void_Monster_Nullable_1_Vector2_0;
+    private static readonly IntPtr NativeMethodInfoPtr_DoCurseSkillEvent_Private_Void_DoSkillEventParam_0;
+    private static readonly IntPtr NativeMethodInfoPtr_DoSkillMain_Private_IEnumerator_SkillDataNew_SkillParam_0;
+    private static readonly IntPtr NativeMethodInfoPtr_CheckUse_Private_Boolean_SkillParam_0;
+    private static readonly IntPtr NativeMethodInfoPtr_DoSkillSub_Private_IEnumerator_SkillDataNew_SkillParam_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetBossMonsterSkillTarget_Private_Monster_0;
+    private static readonly IntPtr NativeMethodInfoPtr_DoOnOffSkill_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_DoBuffSkill_Public_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_DoOtherSkill_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_CheckAssassinSkillReady_Public_Void_Monster_DoSkillParam_0;
+    private static readonly IntPtr NativeMethodInfoPtr_DoArtifactAbility_Public_Void_Monster_0;
+    private static readonly IntPtr NativeMethodInfoPtr_DoSkillByBasicAttack_Public_Void_0;
+
+    static PlayerSkillManager()
+    {
+        Il2CppClassPointerStore<PlayerSkillManager>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "PlayerSkillManager");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PlayerSkillManager>.NativeClassPtr);
+        NativeFieldInfoPtr_skill075 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerSkillManager>.NativeClassPtr, "skill075");
+        NativeFieldInfoPtr_skill078 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerSkillManager>.NativeClassPtr, "skill078");
+        NativeFieldInfoPtr_skill080 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerSkillManager>.NativeClassPtr, "skill080");
+        NativeFieldInfoPtr_skill083 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerSkillManager>.NativeClassPtr, "skill083");
+        NativeFieldInfoPtr_skill100 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerSkillManager>.NativeClassPtr, "skill100");
+        NativeFieldInfoPtr_skill103 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerSkillManager>.NativeClassPtr, "skill103");
+        NativeFieldInfoPtr_skill104 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerSkillManager>.NativeClassPtr, "skill104");
+        NativeFieldInfoPtr_arti334 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerSkillManager>.NativeClassPtr, "arti334");
+        NativeFieldInfoPtr_fightingSpiritEffect = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerSkillManager>.NativeClassPtr, "fightingSpiritEffect");
+        NativeFieldInfoPtr_dictOnOffSkill = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerSkillManager>.NativeClassPtr, "dictOnOffSkill");
+        NativeFieldInfoPtr_queueDelay = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerSkillManager>.NativeClassPtr, "queueDelay");
+        NativeFieldInfoPtr_eventChangeSkill = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerSkillManager>.NativeClassPtr, "eventChangeSkill");
+        NativeFieldInfoPtr_eventDoSkill = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerSkillManager>.NativeClassPtr, "eventDoSkill");
+        NativeFieldInfoPtr_eventDoCurseSkill = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerSkillManager>.NativeClassPtr, "eventDoCurseSkill");
+        NativeFieldInfoPtr_eventSkillActivated = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerSkillManager>.NativeClassPtr, "eventSkillActivated");
+        NativeFieldInfoPtr_usedSkillIndices = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerSkillManager>.NativeClassPtr, "usedSkillIndices");
+        NativeMethodInfoPtr_CheckCoolTimeCor_Private_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerSkillManager>.NativeClassPtr, false, "CheckCoolTimeCor", "System.Collections.IEnumerator");
+        NativeMethodInfoPtr_ResetBlockedSkillCooldown_Private_Void_SkillDelay_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerSkillManager>.NativeClassPtr, false, "ResetBlockedSkillCooldown", "System.Void", "SkillDelay");
+        NativeMethodInfoPtr_Init_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerSkillManager>.NativeClassPtr, false, "Init", "System.Void");
+        NativeMethodInfoPtr_CheckMainSkillAble_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerSkillManager>.NativeClassPtr, false, "CheckMainSkillAble", "System.Boolean");
+        NativeMethodInfoPtr_CheckSkillReady_Public_Void_Monster_DoSkillParam_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerSkillManager>.NativeClassPtr, false, "CheckSkillReady", "System.Void", "Monster", "DoSkillParam");
+        NativeMethodInfoPtr_CheckCanCurseSkill_Private_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerSkillManager>.NativeClassPtr, false, "CheckCanCurseSkill", "System.Boolean");
+        NativeMethodInfoPtr_DoSkill_Public_Void_SkillDataNew_Monster_DoSkillParam_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerSkillManager>.NativeClassPtr, false, "DoSkill", "System.Void", "SkillDataNew", "Monster", "DoSkillParam");
+        NativeMethodInfoPtr_DoSkillReal_Private_Void_SkillDataNew_Monster_DoSkillParam_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerSkillManager>.NativeClassPtr, false, "DoSkillReal", "System.Void", "SkillDataNew", "Monster", "DoSkillParam");
+        NativeMethodInfoPtr_DoSpecialSkillByAttack_Public_Void_Monster_Nullable_1_Vector2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerSkillManager>.NativeClassPtr, false, "DoSpecialSkillByAttack", "System.Void", "Monster", "System.Nullable<UnityEngine.Vector2>");
+        NativeMethodInfoPtr_DoCurseSkillEvent_Private_Void_DoSkillEventParam_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerSkillManager>.NativeClassPtr, false, "DoCurseSkillEvent", "System.Void", "DoSkillEventParam");
+        NativeMethodInfoPtr_DoSkillMain_Private_IEnumerator_SkillDataNew_SkillParam_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerSkillManager>.NativeClassPtr, false, "DoSkillMain", "System.Collections.IEnumerator", "SkillDataNew", "SkillParam");
+        NativeMethodInfoPtr_CheckUse_Private_Boolean_SkillParam_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerSkillManager>.NativeClassPtr, false, "CheckUse", "System.Boolean", "SkillParam");
+        NativeMethodInfoPtr_DoSkillSub_Private_IEnumerator_SkillDataNew_SkillParam_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerSkillManager>.NativeClassPtr, false, "DoSkillSub", "System.Collections.IEnumerator", "SkillDataNew", "SkillParam");
+        NativeMethodInfoPtr_GetBossMonsterSkillTarget_Private_Monster_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerSkillManager>.NativeClassPtr, false, "GetBossMonsterSkillTarget", "Monster");
+        NativeMethodInfoPtr_DoOnOffSkill_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerSkillManager>.NativeClassPtr, false, "DoOnOffSkill", "System.Void");
+        NativeMethodInfoPtr_DoBuffSkill_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerSkillManager>.NativeClassPtr, false, "DoBuffSkill", "System.Void");
+        NativeMethodInfoPtr_DoOtherSkill_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerSkillManager>.NativeClassPtr, false, "DoOtherSkill", "System.Void");
+        NativeMethodInfoPtr_CheckAssassinSkillReady_Public_Void_Monster_DoSkillParam_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerSkillManager>.NativeClassPtr, false, "CheckAssassinSkillReady", "System.Void", "Monster", "DoSkillParam");
+        NativeMethodInfoPtr_DoArtifactAbility_Public_Void_Monster_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerSkillManager>.NativeClassPtr, false, "DoArtifactAbility", "System.Void", "Monster");
+        NativeMethodInfoPtr_DoSkillByBasicAttack_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerSkillManager>.NativeClassPtr, false, "DoSkillByBasicAttack", "System.Void");
+    }
+
+    public PlayerSkillManager(IntPtr pointer) : base(pointer)
+    {
+    }
+
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 411256, XrefRangeEnd = 411261, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe Il2CppSystem.Collections.IEnumerator CheckCoolTimeCor()

@@ -10,6 +10,18 @@ public partial class E302R : BossMonster
 {
 	public sealed partial class __c__DisplayClass134_0 : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_damageInfo;
+
+		private static readonly IntPtr NativeFieldInfoPtr_selfDead;
+
+		static __c__DisplayClass134_0()
+		{
+			Il2CppClassPointerStore<__c__DisplayClass134_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<E302R>.NativeClassPtr, "<>c__DisplayClass134_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass134_0>.NativeClassPtr);
+			NativeFieldInfoPtr_damageInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass134_0>.NativeClassPtr, "damageInfo");
+			NativeFieldInfoPtr_selfDead = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass134_0>.NativeClassPtr, "selfDead");
+		}
+
 		public unsafe TakeDamageInfo damageInfo
 		{
 			get

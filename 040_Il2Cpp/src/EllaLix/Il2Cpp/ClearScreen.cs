@@ -300,5 +300,166 @@ public partial class ClearScreen : Popup
             ClearScreen.__c__DisplayClass128_0.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ClearScreen.__c__DisplayClass128_0>.NativeClassPtr, 100675668);
             ClearScreen.__c__DisplayClass128_0.NativeMethodInfoPtr__Directing_b__0_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ClearScreen.__c__DisplayClass128_0>.NativeClassPtr, 100675669);
         }
+
+        public __c__DisplayClass128_0(IntPtr pointer)
+            : base(pointer)
+        {
+        }
+
+        public unsafe UnityEngine.RectTransform rectClear
+        {
+            get
+            {
+                nint num = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rectClear));
+                return num == 0 ? null : Il2CppObjectPool.Get<UnityEngine.RectTransform>(num);
+            }
+            set
+            {
+                nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rectClear), IL2CPP.Il2CppObjectBaseToPtr(value));
+            }
+        }
+
+        public unsafe UnityEngine.Vector2 posClear
+        {
+            get
+            {
+                return *(UnityEngine.Vector2*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_posClear));
+            }
+            set
+            {
+                *(UnityEngine.Vector2*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_posClear)) = value;
+            }
+        }
+
+        public unsafe UnityEngine.RectTransform rectItems
+        {
+            get
+            {
+                nint num = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rectItems));
+                return num == 0 ? null : Il2CppObjectPool.Get<UnityEngine.RectTransform>(num);
+            }
+            set
+            {
+                nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rectItems), IL2CPP.Il2CppObjectBaseToPtr(value));
+            }
+        }
+
+        public unsafe UnityEngine.Vector2 posItems
+        {
+            get
+            {
+                return *(UnityEngine.Vector2*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_posItems));
+            }
+            set
+            {
+                *(UnityEngine.Vector2*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_posItems)) = value;
+            }
+        }
+
+        public unsafe UnityEngine.RectTransform rectPlayer
+        {
+            get
+            {
+                nint num = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rectPlayer));
+                return num == 0 ? null : Il2CppObjectPool.Get<UnityEngine.RectTransform>(num);
+            }
+            set
+            {
+                nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rectPlayer), IL2CPP.Il2CppObjectBaseToPtr(value));
+            }
+        }
+
+        public unsafe UnityEngine.Vector2 posPlayer
+        {
+            get
+            {
+                return *(UnityEngine.Vector2*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_posPlayer));
+            }
+            set
+            {
+                *(UnityEngine.Vector2*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_posPlayer)) = value;
+            }
+        }
+
+        public unsafe UnityEngine.RectTransform rectMiddle
+        {
+            get
+            {
+                nint num = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rectMiddle));
+                return num == 0 ? null : Il2CppObjectPool.Get<UnityEngine.RectTransform>(num);
+            }
+            set
+            {
+                nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rectMiddle), IL2CPP.Il2CppObjectBaseToPtr(value));
+            }
+        }
+
+        public unsafe UnityEngine.Vector2 posMiddle
+        {
+            get
+            {
+                return *(UnityEngine.Vector2*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_posMiddle));
+            }
+            set
+            {
+                *(UnityEngine.Vector2*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_posMiddle)) = value;
+            }
+        }
+
+        public unsafe UnityEngine.RectTransform rectMission
+        {
+            get
+            {
+                nint num = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rectMission));
+                return num == 0 ? null : Il2CppObjectPool.Get<UnityEngine.RectTransform>(num);
+            }
+            set
+            {
+                nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rectMission), IL2CPP.Il2CppObjectBaseToPtr(value));
+            }
+        }
+
+        public unsafe UnityEngine.RectTransform rectButton
+        {
+            get
+            {
+                nint num = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rectButton));
+                return num == 0 ? null : Il2CppObjectPool.Get<UnityEngine.RectTransform>(num);
+            }
+            set
+            {
+                nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rectButton), IL2CPP.Il2CppObjectBaseToPtr(value));
+            }
+        }
+
+        public unsafe UnityEngine.Vector2 posButton
+        {
+            get
+            {
+                return *(UnityEngine.Vector2*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_posButton));
+            }
+            set
+            {
+                *(UnityEngine.Vector2*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_posButton)) = value;
+            }
+        }
+
+        public unsafe UnityEngine.Vector2 posMission
+        {
+            get
+            {
+                return *(UnityEngine.Vector2*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_posMission));
+            }
+            set
+            {
+                *(UnityEngine.Vector2*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_posMission)) = value;
+            }
+        }
     }
 }

@@ -30,7 +30,7 @@ namespace Il2Cpp
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 377449, XrefRangeEnd = 377452, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public override void DoFixedUpdate()
+		public unsafe override void DoFixedUpdate()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc;

@@ -56,7 +56,7 @@ public class Nana_LobbyTrader : NPC_Base
         return *(int*)(IL2CPP.il2cpp_object_unbox(ret));
     }
     
-    public override unsafe global::Play_UI.InteractionIcon InteractionIcon
+    public override unsafe global::Il2Cpp.Play_UI.InteractionIcon InteractionIcon
     {
         [CallerCount(17)]
         [CachedScanResults(RefRangeStart = 175937, RefRangeEnd = 175954, XrefRangeStart = 175937, XrefRangeEnd = 175954, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -65,7 +65,7 @@ public class Nana_LobbyTrader : NPC_Base
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc; var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_InteractionIcon_Protected_Virtual_get_InteractionIcon_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(global::Play_UI.InteractionIcon*)(IL2CPP.il2cpp_object_unbox(ret));
+            return *(global::Il2Cpp.Play_UI.InteractionIcon*)(IL2CPP.il2cpp_object_unbox(ret));
         }
     }
     

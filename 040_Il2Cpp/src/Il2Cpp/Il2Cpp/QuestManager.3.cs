@@ -1,12 +1,14 @@
 using System;
 using System.Collections.Generic;
-using DG.Tweening;
+using ObleRex.Tweening;
 using Febucci.TextAnimator.Examples;
-using Firebase.Extensions;
+using Il2CppFirebase.Extensions;
 using Google.Play.AppUpdate;
-using Newtonsoft.Json;
+using Il2CppNewtonsoft.Json;
 using UnityEngine;
 using ACTk;
+
+namespace Il2Cpp;
 public partial class QuestManager : SingletonBehaviour<QuestManager>
 {
     UNLOCKINFOS _challengeGetCurseArtifact { get; set; }
@@ -27,7 +29,7 @@ public partial class QuestManager : SingletonBehaviour<QuestManager>
     public Dictionary<string, UNLOCKINFOS> _eventArenaFloor11Score2512;
 
     [Serializable]
-    public class BomberAssaultData
+    public partial class BomberAssaultData
     {
         public int EventExp = 0;
         public Dictionary<string, int> MissionProgress = new Dictionary<string, int>();

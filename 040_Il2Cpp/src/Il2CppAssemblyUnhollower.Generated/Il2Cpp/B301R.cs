@@ -13,6 +13,42 @@ public partial class B301R : BossMonster
 {
     public sealed partial class _PatternDash_d__286 : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr___1__state;
+
+        private static readonly IntPtr NativeFieldInfoPtr___2__current;
+
+        private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+        private static readonly IntPtr NativeFieldInfoPtr_count;
+
+        private static readonly IntPtr NativeFieldInfoPtr__i_5__2;
+
+        private static readonly IntPtr NativeFieldInfoPtr__targetPos_5__3;
+
+        private static readonly IntPtr NativeFieldInfoPtr__upTime_5__4;
+
+        private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
+        static _PatternDash_d__286()
+        {
+            Il2CppClassPointerStore<_PatternDash_d__286>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<B301R>.NativeClassPtr, "<PatternDash>d__286");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_PatternDash_d__286>.NativeClassPtr);
+            NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PatternDash_d__286>.NativeClassPtr, "<>1__state");
+            NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PatternDash_d__286>.NativeClassPtr, "<>2__current");
+            NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PatternDash_d__286>.NativeClassPtr, "<>4__this");
+            NativeFieldInfoPtr_count = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PatternDash_d__286>.NativeClassPtr, "count");
+            NativeFieldInfoPtr__i_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PatternDash_d__286>.NativeClassPtr, "<i>5__2");
+            NativeFieldInfoPtr__targetPos_5__3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PatternDash_d__286>.NativeClassPtr, "<targetPos>5__3");
+            NativeFieldInfoPtr__upTime_5__4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PatternDash_d__286>.NativeClassPtr, "<upTime>5__4");
+            NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_PatternDash_d__286>.NativeClassPtr, false, "get_GenericCurrent", "System.Object");
+            NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_PatternDash_d__286>.NativeClassPtr, false, "System.Collections.IEnumerator.Reset", "System.Void");
+            NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_PatternDash_d__286>.NativeClassPtr, false, "get_Current", "System.Object");
+        }
+
         public unsafe Il2CppSystem.Object GenericCurrent
         {
             [CallerCount(15)]
@@ -365,5 +401,14 @@ public partial class B301R : BossMonster
         private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
 
         private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
+        static _PatternDiagonalDiveAttackMapCenter_d__218()
+        {
+            Il2CppClassPointerStore<_PatternDiagonalDiveAttackMapCenter_d__218>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<B301R>.NativeClassPtr, "<PatternDiagonalDiveAttackMapCenter>d__218");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_PatternDiagonalDiveAttackMapCenter_d__218>.NativeClassPtr);
+            NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PatternDiagonalDiveAttackMapCenter_d__218>.NativeClassPtr, "<>1__state");
+            NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PatternDiagonalDiveAttackMapCenter_d__218>.NativeClassPtr, "<>2__current");
+            NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PatternDiagonalDiveAttackMapCenter_d__218>.NativeClassPtr, "<>4__this");
+        }
     }
 }

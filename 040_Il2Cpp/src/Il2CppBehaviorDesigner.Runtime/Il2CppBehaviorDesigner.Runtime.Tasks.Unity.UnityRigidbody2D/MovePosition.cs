@@ -15,14 +15,14 @@ public class MovePosition : Action
 
     [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
     [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 971887, XrefRangeEnd = 971897, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public override unsafe global::Il2CppBehaviorDesigner.Runtime.TaskStatus OnUpdate()
+    public override unsafe global::Il2CppBehaviorDesigner.Runtime.Tasks.TaskStatus OnUpdate()
     {
         global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         void** __args = null;
         global::System.IntPtr __exception;
         global::System.IntPtr __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnUpdate_Public_Virtual_TaskStatus_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out __exception);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
-        return *(global::Il2CppBehaviorDesigner.Runtime.TaskStatus*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__result);
+        return *(global::Il2CppBehaviorDesigner.Runtime.Tasks.TaskStatus*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__result);
     }
 
     [global::Il2CppInterop.Common.Attributes.CallerCount(0)]

@@ -9,6 +9,21 @@ namespace Il2CppBehaviorDesigner.Runtime.Tasks
 	{
 		public sealed partial class _ChargeLargeBlade_d__103 : Il2CppSystem.Object
 		{
+			private static readonly IntPtr NativeFieldInfoPtr___2__current;
+
+			private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+			private static readonly IntPtr NativeFieldInfoPtr__elapsedTime_5__2;
+
+			static _ChargeLargeBlade_d__103()
+			{
+				Il2CppClassPointerStore<_ChargeLargeBlade_d__103>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<E502ChainBlade>.NativeClassPtr, "<ChargeLargeBlade>d__103");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_ChargeLargeBlade_d__103>.NativeClassPtr);
+				NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ChargeLargeBlade_d__103>.NativeClassPtr, "<>2__current");
+				NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ChargeLargeBlade_d__103>.NativeClassPtr, "<>4__this");
+				NativeFieldInfoPtr__elapsedTime_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ChargeLargeBlade_d__103>.NativeClassPtr, "<elapsedTime>5__2");
+			}
+
 			public unsafe Il2CppSystem.Object __2__current
 			{
 				get
@@ -311,6 +326,18 @@ namespace Il2CppBehaviorDesigner.Runtime.Tasks
 			private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
 
 			private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
+			static _CorProcessFailureImpactExplosionQueue_d__146()
+			{
+				Il2CppClassPointerStore<_CorProcessFailureImpactExplosionQueue_d__146>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<E502ChainBlade>.NativeClassPtr, "<CorProcessFailureImpactExplosionQueue>d__146");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_CorProcessFailureImpactExplosionQueue_d__146>.NativeClassPtr);
+				NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_CorProcessFailureImpactExplosionQueue_d__146>.NativeClassPtr, "<>1__state");
+				NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_CorProcessFailureImpactExplosionQueue_d__146>.NativeClassPtr, "<>2__current");
+				NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_CorProcessFailureImpactExplosionQueue_d__146>.NativeClassPtr, "<>4__this");
+				NativeFieldInfoPtr__contactPosition_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_CorProcessFailureImpactExplosionQueue_d__146>.NativeClassPtr, "<contactPosition>5__2");
+				NativeFieldInfoPtr__interval_5__3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_CorProcessFailureImpactExplosionQueue_d__146>.NativeClassPtr, "<interval>5__3");
+				NativeFieldInfoPtr__elapsedTime_5__4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_CorProcessFailureImpactExplosionQueue_d__146>.NativeClassPtr, "<elapsedTime>5__4");
+			}
 		}
 	}
 }

@@ -12,6 +12,31 @@ namespace Il2Cpp
     {
         public partial class IUIActions : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
         {
+            public IUIActions(IntPtr pointer) : base(pointer)
+            {
+            }
+
+            private static readonly IntPtr NativeMethodInfoPtr_OnOpenSetting_Public_Abstract_Virtual_New_Void_CallbackContext_0;
+            private static readonly IntPtr NativeMethodInfoPtr_OnOpenInventory_Public_Abstract_Virtual_New_Void_CallbackContext_0;
+            private static readonly IntPtr NativeMethodInfoPtr_OnOpenMap_Public_Abstract_Virtual_New_Void_CallbackContext_0;
+            private static readonly IntPtr NativeMethodInfoPtr_OnOpenSkillEnhance_Public_Abstract_Virtual_New_Void_CallbackContext_0;
+            private static readonly IntPtr NativeMethodInfoPtr_OnUIGroupFocus_Public_Abstract_Virtual_New_Void_CallbackContext_0;
+            private static readonly IntPtr NativeMethodInfoPtr_OnCancel_Public_Abstract_Virtual_New_Void_CallbackContext_0;
+            private static readonly IntPtr NativeMethodInfoPtr_OnConfirm_Public_Abstract_Virtual_New_Void_CallbackContext_0;
+            private static readonly IntPtr NativeMethodInfoPtr_OnSubConfirm_Public_Abstract_Virtual_New_Void_CallbackContext_0;
+            private static readonly IntPtr NativeMethodInfoPtr_OnThirdConfirm_Public_Abstract_Virtual_New_Void_CallbackContext_0;
+            private static readonly IntPtr NativeMethodInfoPtr_OnNavigateLeft_Public_Abstract_Virtual_New_Void_CallbackContext_0;
+            private static readonly IntPtr NativeMethodInfoPtr_OnNavigateRight_Public_Abstract_Virtual_New_Void_CallbackContext_0;
+            private static readonly IntPtr NativeMethodInfoPtr_OnNavigateUp_Public_Abstract_Virtual_New_Void_CallbackContext_0;
+            private static readonly IntPtr NativeMethodInfoPtr_OnNavigateDown_Public_Abstract_Virtual_New_Void_CallbackContext_0;
+            private static readonly IntPtr NativeMethodInfoPtr_OnTabLeft_Public_Abstract_Virtual_New_Void_CallbackContext_0;
+            private static readonly IntPtr NativeMethodInfoPtr_OnTabRight_Public_Abstract_Virtual_New_Void_CallbackContext_0;
+            private static readonly IntPtr NativeMethodInfoPtr_OnTriggerLeft_Public_Abstract_Virtual_New_Void_CallbackContext_0;
+            private static readonly IntPtr NativeMethodInfoPtr_OnTriggerRight_Public_Abstract_Virtual_New_Void_CallbackContext_0;
+            private static readonly IntPtr NativeMethodInfoPtr_OnStickPressLeft_Public_Abstract_Virtual_New_Void_CallbackContext_0;
+            private static readonly IntPtr NativeMethodInfoPtr_OnStickPressRight_Public_Abstract_Virtual_New_Void_CallbackContext_0;
+            private static readonly IntPtr NativeMethodInfoPtr_OnSystemButtonLeft_Public_Abstract_Virtual_New_Void_CallbackContext_0;
+            private static readonly IntPtr NativeMethodInfoPtr_OnSystemButtonRight_Public_Abstract_Virtual_New_Void_CallbackContext_0;
             static IUIActions()
             {
                 Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerInputData.IUIActions>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType((global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2Cpp.PlayerInputData>.NativeClassPtr), "IUIActions");

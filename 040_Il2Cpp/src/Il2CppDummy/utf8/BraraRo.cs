@@ -12,6 +12,16 @@ namespace BraraRo
 
         public sealed partial class __c__DisplayClass70_0 : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+            private static readonly IntPtr NativeFieldInfoPtr_randomPos;
+
+            private static readonly IntPtr NativeFieldInfoPtr_handle;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_IEnumerator_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
             static __c__DisplayClass70_0()
             {
                 Il2CppClassPointerStore<__c__DisplayClass70_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<E102R>.NativeClassPtr, "<>c__DisplayClass70_0");
@@ -223,6 +233,16 @@ namespace BraraRo
             private static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
             private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
             private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
+            static _BombMinionSpawnJob_d__71()
+            {
+                Il2CppClassPointerStore<_BombMinionSpawnJob_d__71>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<E102R>.NativeClassPtr, "<BombMinionSpawnJob>d__71");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_BombMinionSpawnJob_d__71>.NativeClassPtr);
+                NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_BombMinionSpawnJob_d__71>.NativeClassPtr, "<>1__state");
+                NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_BombMinionSpawnJob_d__71>.NativeClassPtr, "<>2__current");
+                NativeFieldInfoPtr_randomPos = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_BombMinionSpawnJob_d__71>.NativeClassPtr, "randomPos");
+                NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_BombMinionSpawnJob_d__71>.NativeClassPtr, "<>4__this");
+            }
         
         }
 

@@ -607,13 +607,13 @@ public class NPCInGameSpawnManager : UnityEngine.MonoBehaviour
   
   [CallerCount(0)]
   [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 420297, XrefRangeEnd = 420301, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-  public static unsafe global::Il2CppSystem.Collections.Generic.Dictionary<int, global::Il2Cpp.Il2CppNPCInfoTable.NPCInfo> GetNPCInfoMap()
+  public static unsafe global::Il2CppSystem.Collections.Generic.Dictionary<int, global::Il2CppNPCInfoTable.NPCInfo> GetNPCInfoMap()
   {
     var __arg0 = IntPtr.Zero;
     IntPtr __exc = default;
     var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetNPCInfoMap_Public_Static_Dictionary_2_Int32_NPCInfo_0, __arg0, null, out __exc);
     Il2CppException.RaiseExceptionIfNecessary(__exc);
-    return __ret == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.Dictionary<int, global::Il2Cpp.Il2CppNPCInfoTable.NPCInfo>>(__ret);
+    return __ret == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.Dictionary<int, global::Il2CppNPCInfoTable.NPCInfo>>(__ret);
   }
   
   [CallerCount(0)]

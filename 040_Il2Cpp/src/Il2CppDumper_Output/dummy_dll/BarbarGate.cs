@@ -1,4 +1,4 @@
-using Il2Cpp.Play_UI;
+using static Il2Cpp.Play_UI;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;

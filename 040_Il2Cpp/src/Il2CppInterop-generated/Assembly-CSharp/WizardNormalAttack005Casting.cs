@@ -59,9 +59,9 @@ public class WizardNormalAttack005Casting : WizardNormalAttack
 			set
 			{
 				nint pointer = (nint)base.Pointer;
-				nint field = (nint)base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(WizardNormalAttack005Casting._CastingMoveingEffect_d__26.NativeFieldInfoPtr___2__current);
+				nint @field = (nint)base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(WizardNormalAttack005Casting._CastingMoveingEffect_d__26.NativeFieldInfoPtr___2__current);
 				IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, field, value2);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, @field, value2);
 			}
 		}
 
@@ -80,9 +80,9 @@ public class WizardNormalAttack005Casting : WizardNormalAttack
 			set
 			{
 				nint pointer = (nint)base.Pointer;
-				nint field = (nint)base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(WizardNormalAttack005Casting._CastingMoveingEffect_d__26.NativeFieldInfoPtr___4__this);
+				nint @field = (nint)base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(WizardNormalAttack005Casting._CastingMoveingEffect_d__26.NativeFieldInfoPtr___4__this);
 				IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, field, value2);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, @field, value2);
 			}
 		}
 
@@ -224,9 +224,9 @@ public class WizardNormalAttack005Casting : WizardNormalAttack
 			set
 			{
 				nint pointer = (nint)base.Pointer;
-				nint field = (nint)base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(WizardNormalAttack005Casting._CastingRoutine_d__23.NativeFieldInfoPtr___2__current);
+				nint @field = (nint)base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(WizardNormalAttack005Casting._CastingRoutine_d__23.NativeFieldInfoPtr___2__current);
 				IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, field, value2);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, @field, value2);
 			}
 		}
 
@@ -245,9 +245,9 @@ public class WizardNormalAttack005Casting : WizardNormalAttack
 			set
 			{
 				nint pointer = (nint)base.Pointer;
-				nint field = (nint)base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(WizardNormalAttack005Casting._CastingRoutine_d__23.NativeFieldInfoPtr___4__this);
+				nint @field = (nint)base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(WizardNormalAttack005Casting._CastingRoutine_d__23.NativeFieldInfoPtr___4__this);
 				IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, field, value2);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, @field, value2);
 			}
 		}
 

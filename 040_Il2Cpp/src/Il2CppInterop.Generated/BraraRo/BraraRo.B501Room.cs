@@ -3,55 +3,8 @@ using Il2CppInterop.Runtime.Runtime;
 
 namespace BraraRo;
 
-public class B501Room : Il2Cpp.BossRoom
+public partial class B501Room : Il2Cpp.BossRoom
 {
-  private static readonly nint NativeMethodInfoPtr_get_ActiveBoss_Public_get_BossMonster_0;
-
-  private static readonly nint NativeMethodInfoPtr_get_WaitingBoss_Public_get_BossMonster_0;
-
-  private static readonly nint NativeMethodInfoPtr_get_DualPatternController_Public_get_B501RoomDualPatternController_0;
-
-  private static readonly nint NativeMethodInfoPtr_get_DisableBossAI_Public_get_Boolean_0;
-
-  private static readonly nint NativeMethodInfoPtr_get_BgmName_Public_get_String_0;
-
-  private static readonly nint NativeMethodInfoPtr_get_IsSwapping_Public_get_Boolean_0;
-
-  private static readonly nint NativeMethodInfoPtr_get_IsSwapReady_Public_get_Boolean_0;
-
-  private static readonly nint NativeMethodInfoPtr_OnValidate_Private_Void_0;
-
-  private static readonly nint NativeMethodInfoPtr_Awake_Private_Void_0;
-
-  private static readonly nint NativeMethodInfoPtr_Start_Private_Void_0;
-
-  private static readonly nint NativeMethodInfoPtr_InitializeAndStartEntryDetect_Private_UniTaskVoid_CancellationToken_0;
-
-  private static readonly nint NativeMethodInfoPtr_OnDestroy_Private_Void_0;
-
-  private static readonly nint NativeMethodInfoPtr_InitializeRoomStateAsync_Private_UniTask_CancellationToken_0;
-
-  private static readonly nint NativeMethodInfoPtr_WaitPlayerEntryAsync_Private_UniTask_CancellationToken_0;
-
-  private static readonly nint NativeMethodInfoPtr_OnDrawGizmosSelected_Private_Void_0;
-
-  private static readonly nint NativeMethodInfoPtr_TriggerIntro_Public_Void_0;
-
-  private static readonly nint NativeMethodInfoPtr_Skip_Public_Void_0;
-
-  private static readonly nint NativeMethodInfoPtr_HandleIntroCompleted_Private_Void_0;
-
-  private static readonly nint NativeMethodInfoPtr_HandleIntroCompletedAsync_Private_UniTaskVoid_CancellationToken_0;
-
-  private static readonly nint NativeMethodInfoPtr_TriggerTagTeamPhase_Public_Void_0;
-
-  private static readonly nint NativeMethodInfoPtr_StartTagTeamSequence_Private_UniTaskVoid_CancellationToken_0;
-
-  private static readonly nint NativeMethodInfoPtr_TriggerSwap_Public_Void_0;
-
-  private static readonly nint NativeMethodInfoPtr_ExecuteSwapAsync_Private_UniTaskVoid_CancellationToken_0;
-
-  private static readonly nint NativeMethodInfoPtr_ResetSwapCooldown_Public_Void_0;
 
   public unsafe Il2Cpp.BossMonster ActiveBoss
   {

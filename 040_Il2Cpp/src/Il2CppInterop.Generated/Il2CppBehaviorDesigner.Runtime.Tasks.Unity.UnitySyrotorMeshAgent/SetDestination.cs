@@ -6,7 +6,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 using UnityEngine.AI;
-using TaskStatus = Il2CppBehaviorDesigner.Runtime.TaskStatus;
+using TaskStatus = Il2CppBehaviorDesigner.Runtime.Tasks.TaskStatus;
 
 namespace Il2CppBehaviorDesigner.Runtime.Tasks.Unity.UnitySyrotorMeshAgent;
 

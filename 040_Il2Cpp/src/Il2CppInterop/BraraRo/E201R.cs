@@ -407,5 +407,16 @@ public partial class E201R : BossMonster
         private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
 
         private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
+        static _ChainSound_d__120()
+        {
+            Il2CppClassPointerStore<_ChainSound_d__120>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<E201R>.NativeClassPtr, "<ChainSound>d__120");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_ChainSound_d__120>.NativeClassPtr);
+            NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ChainSound_d__120>.NativeClassPtr, "<>1__state");
+            NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ChainSound_d__120>.NativeClassPtr, "<>2__current");
+            NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ChainSound_d__120>.NativeClassPtr, "<>4__this");
+            NativeFieldInfoPtr_count = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ChainSound_d__120>.NativeClassPtr, "count");
+            NativeFieldInfoPtr__i_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ChainSound_d__120>.NativeClassPtr, "<i>5__2");
+        }
     }
 }

@@ -9,6 +9,24 @@ public partial class B301R : BossMonster
 {
     public sealed partial class _DoGroundDiagonalDiveCombo_d__37 : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr___1__state;
+
+        private static readonly IntPtr NativeFieldInfoPtr___2__current;
+
+        private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+        private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
+        static _DoGroundDiagonalDiveCombo_d__37()
+        {
+            Il2CppClassPointerStore<_DoGroundDiagonalDiveCombo_d__37>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<B301R>.NativeClassPtr, "<DoGroundDiagonalDiveCombo>d__37");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_DoGroundDiagonalDiveCombo_d__37>.NativeClassPtr);
+            NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_DoGroundDiagonalDiveCombo_d__37>.NativeClassPtr, "<>1__state");
+            NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_DoGroundDiagonalDiveCombo_d__37>.NativeClassPtr, "<>2__current");
+            NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_DoGroundDiagonalDiveCombo_d__37>.NativeClassPtr, "<>4__this");
+            NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_DoGroundDiagonalDiveCombo_d__37>.NativeClassPtr, false, "get_Current", "System.Object");
+        }
+
         public unsafe Il2CppSystem.Object Current
         {
             [CachedScanResults(RefRangeStart = 37291, RefRangeEnd = 37306, XrefRangeStart = 37291, XrefRangeEnd = 37306, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

@@ -13,6 +13,27 @@ public partial class B301R : BossMonster
 {
 	public sealed partial class _IntroPatternSwingSpear_d__233 : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr___1__state;
+
+		private static readonly IntPtr NativeFieldInfoPtr___2__current;
+
+		private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+
+		static _IntroPatternSwingSpear_d__233()
+		{
+			Il2CppClassPointerStore<_IntroPatternSwingSpear_d__233>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<B301R>.NativeClassPtr, "<IntroPatternSwingSpear>d__233");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_IntroPatternSwingSpear_d__233>.NativeClassPtr);
+			NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_IntroPatternSwingSpear_d__233>.NativeClassPtr, "<>1__state");
+			NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_IntroPatternSwingSpear_d__233>.NativeClassPtr, "<>2__current");
+			NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_IntroPatternSwingSpear_d__233>.NativeClassPtr, "<>4__this");
+			NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_IntroPatternSwingSpear_d__233>.NativeClassPtr, false, "System.Collections.IEnumerator.get_Current", "System.Object");
+			NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_IntroPatternSwingSpear_d__233>.NativeClassPtr, false, "System.Collections.IEnumerator.Reset", "System.Void");
+		}
+
 		public unsafe int __1__state
 		{
 			get

@@ -112,5 +112,28 @@ public partial class PlayfabManager : SingletonBehaviour<PlayfabManager>
                 *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__endTime_5__2)) = value;
             }
         }
+
+        private static readonly IntPtr NativeFieldInfoPtr___1__state;
+        private static readonly IntPtr NativeFieldInfoPtr___2__current;
+        private static readonly IntPtr NativeFieldInfoPtr_timeoutSeconds;
+        private static readonly IntPtr NativeFieldInfoPtr_condition;
+        private static readonly IntPtr NativeFieldInfoPtr__endTime_5__2;
+        private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+        private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
+        static _WaitUntilOrRealtimeTimeout_d__80()
+        {
+            Il2CppClassPointerStore<_WaitUntilOrRealtimeTimeout_d__80>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PlayfabManager>.NativeClassPtr, "<WaitUntilOrRealtimeTimeout>d__80");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_WaitUntilOrRealtimeTimeout_d__80>.NativeClassPtr);
+            NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_WaitUntilOrRealtimeTimeout_d__80>.NativeClassPtr, "<>1__state");
+            NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_WaitUntilOrRealtimeTimeout_d__80>.NativeClassPtr, "<>2__current");
+            NativeFieldInfoPtr_timeoutSeconds = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_WaitUntilOrRealtimeTimeout_d__80>.NativeClassPtr, "timeoutSeconds");
+            NativeFieldInfoPtr_condition = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_WaitUntilOrRealtimeTimeout_d__80>.NativeClassPtr, "condition");
+            NativeFieldInfoPtr__endTime_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_WaitUntilOrRealtimeTimeout_d__80>.NativeClassPtr, "<endTime>5__2");
+            NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_WaitUntilOrRealtimeTimeout_d__80>.NativeClassPtr, false, "System.Collections.Generic.IEnumerator<System.Object>.get_Current", "System.Object");
+            NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_WaitUntilOrRealtimeTimeout_d__80>.NativeClassPtr, false, "System.Collections.IEnumerator.Reset", "System.Void");
+            NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_WaitUntilOrRealtimeTimeout_d__80>.NativeClassPtr, false, "System.Collections.IEnumerator.get_Current", "System.Object");
+        }
     }
 }

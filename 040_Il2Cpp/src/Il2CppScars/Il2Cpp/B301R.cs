@@ -119,6 +119,21 @@ public partial class B301R : BossMonster
 
 	public sealed partial class _StopSwordSpin_d__430 : Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr___2__current;
+
+		private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+		private static readonly IntPtr NativeFieldInfoPtr__spinSpeed_5__2;
+
+		static _StopSwordSpin_d__430()
+		{
+			Il2CppClassPointerStore<_StopSwordSpin_d__430>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<B301R>.NativeClassPtr, "<StopSwordSpin>d__430");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_StopSwordSpin_d__430>.NativeClassPtr);
+			NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_StopSwordSpin_d__430>.NativeClassPtr, "<>2__current");
+			NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_StopSwordSpin_d__430>.NativeClassPtr, "<>4__this");
+			NativeFieldInfoPtr__spinSpeed_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_StopSwordSpin_d__430>.NativeClassPtr, "<spinSpeed>5__2");
+		}
+
 		public unsafe Object __2__current
 		{
 			get

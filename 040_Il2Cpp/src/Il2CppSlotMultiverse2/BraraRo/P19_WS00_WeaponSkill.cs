@@ -15,6 +15,20 @@ public partial class P19_WS00_WeaponSkill : P19_WeaponSkillBase
 {
 	public sealed partial class _FireSingleBurstCards_d__42 : Il2CppSystem.Object
 	{
+		private static readonly nint NativeFieldInfoPtr___1__state;
+		private static readonly nint NativeFieldInfoPtr___2__current;
+		private static readonly nint NativeFieldInfoPtr___4__this;
+		private static readonly nint NativeFieldInfoPtr_result;
+		private static readonly nint NativeFieldInfoPtr__projectileCount_5__2;
+		private static readonly nint NativeFieldInfoPtr__simultaneousInterval_5__3;
+		private static readonly nint NativeFieldInfoPtr__targetIndex_5__4;
+		private static readonly nint NativeFieldInfoPtr__i_5__5;
+		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+		private static readonly nint NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+		private static readonly nint NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+		private static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+		private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+		private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
 		static _FireSingleBurstCards_d__42()
 		{
 			Il2CppClassPointerStore<_FireSingleBurstCards_d__42>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<P19_WS00_WeaponSkill>.NativeClassPtr, "<FireSingleBurstCards>d__42");
@@ -237,6 +251,10 @@ public partial class P19_WS00_WeaponSkill : P19_WeaponSkillBase
 	[ObfuscatedName("TORLANEX.P19_WS00_WeaponSkill+<ProcessShowdownQueue>d__34")]
 	public sealed partial class _ProcessShowdownQueue_d__34 : Il2CppSystem.Object
 	{
+		public _ProcessShowdownQueue_d__34(nint pointer) : base(pointer)
+		{
+		}
+
 		private static readonly nint NativeFieldInfoPtr___1__state;
 
 		private static readonly nint NativeFieldInfoPtr___2__current;

@@ -11,6 +11,39 @@ namespace Il2Cpp
 
         public sealed partial class _WaitShotTime_d__36 : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr___1__state;
+
+            private static readonly IntPtr NativeFieldInfoPtr___2__current;
+
+            private static readonly IntPtr NativeFieldInfoPtr_rotateDelayTime;
+
+            private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+            private static readonly IntPtr NativeFieldInfoPtr_isLook;
+
+            private static readonly IntPtr NativeFieldInfoPtr_rotateTime;
+
+            private static readonly IntPtr NativeFieldInfoPtr_field_Public_Single_0;
+
+            private static readonly IntPtr NativeFieldInfoPtr_field_Public_Single_1;
+
+            private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
+            static _WaitShotTime_d__36()
+            {
+                Il2CppClassPointerStore<_WaitShotTime_d__36>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<B301Sword>.NativeClassPtr, "<WaitShotTime>d__36");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_WaitShotTime_d__36>.NativeClassPtr);
+                NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_WaitShotTime_d__36>.NativeClassPtr, "<>1__state");
+                NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_WaitShotTime_d__36>.NativeClassPtr, "<>2__current");
+                NativeFieldInfoPtr_rotateDelayTime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_WaitShotTime_d__36>.NativeClassPtr, "rotateDelayTime");
+                NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_WaitShotTime_d__36>.NativeClassPtr, "<>4__this");
+                NativeFieldInfoPtr_isLook = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_WaitShotTime_d__36>.NativeClassPtr, "isLook");
+                NativeFieldInfoPtr_rotateTime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_WaitShotTime_d__36>.NativeClassPtr, "rotateTime");
+                NativeFieldInfoPtr_field_Public_Single_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_WaitShotTime_d__36>.NativeClassPtr, "field_Public_Single_0");
+                NativeFieldInfoPtr_field_Public_Single_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_WaitShotTime_d__36>.NativeClassPtr, "field_Public_Single_1");
+                NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_WaitShotTime_d__36>.NativeClassPtr, false, "get_Current", "System.Object");
+            }
+
             public unsafe Il2CppSystem.Object Current
             {
                 [CallerCount(15), CachedScanResults(RefRangeStart = 37291, RefRangeEnd = 37306, XrefRangeStart = 37291, XrefRangeEnd = 37306, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

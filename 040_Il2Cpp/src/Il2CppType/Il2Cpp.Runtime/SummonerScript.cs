@@ -11,10 +11,6 @@ namespace Il2Cpp;
 
 public partial class SummonerScript : CharacterScript
 {
-	public SummonerScript(System.IntPtr pointer) : base(pointer)
-	{
-	}
-
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 376988, XrefRangeEnd = 377003, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void AniAttack02Make()

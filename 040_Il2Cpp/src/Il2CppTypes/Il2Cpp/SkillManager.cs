@@ -53,6 +53,25 @@ public partial class SkillManager : MonoBehaviour
     
     public sealed partial class _ReloadAllAssetsHaveSkills_d__59 : Il2CppSystem.ValueType
     {
+        private static readonly IntPtr NativeFieldInfoPtr___1__state;
+        private static readonly IntPtr NativeFieldInfoPtr___t__builder;
+        private static readonly IntPtr NativeFieldInfoPtr___4__this;
+        private static readonly IntPtr NativeFieldInfoPtr___u__1;
+
+        static _ReloadAllAssetsHaveSkills_d__59()
+        {
+            Il2CppClassPointerStore<_ReloadAllAssetsHaveSkills_d__59>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<SkillManager>.NativeClassPtr, "<ReloadAllAssetsHaveSkills>d__59");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_ReloadAllAssetsHaveSkills_d__59>.NativeClassPtr);
+            NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ReloadAllAssetsHaveSkills_d__59>.NativeClassPtr, "<>1__state");
+            NativeFieldInfoPtr___t__builder = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ReloadAllAssetsHaveSkills_d__59>.NativeClassPtr, "__t__builder");
+            NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ReloadAllAssetsHaveSkills_d__59>.NativeClassPtr, "<>4__this");
+            NativeFieldInfoPtr___u__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ReloadAllAssetsHaveSkills_d__59>.NativeClassPtr, "__u__1");
+        }
+
+        public _ReloadAllAssetsHaveSkills_d__59(IntPtr pointer) : base(pointer)
+        {
+        }
+
         public unsafe int __1__state { get { return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SkillManager._ReloadAllAssetsHaveSkills_d__59.NativeFieldInfoPtr___1__state)); } set { *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SkillManager._ReloadAllAssetsHaveSkills_d__59.NativeFieldInfoPtr___1__state)) = value; } }
         public unsafe Il2CppCysharp.Threading.Tasks.CompilerServices.AsyncUniTaskMethodBuilder __t__builder { get { return new Il2CppCysharp.Threading.Tasks.CompilerServices.AsyncUniTaskMethodBuilder(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppCysharp.Threading.Tasks.CompilerServices.AsyncUniTaskMethodBuilder>.NativeClassPtr, (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SkillManager._ReloadAllAssetsHaveSkills_d__59.NativeFieldInfoPtr___t__builder)))); } }
         public unsafe SkillManager __4__this { get { IntPtr pointer = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SkillManager._ReloadAllAssetsHaveSkills_d__59.NativeFieldInfoPtr___4__this)); return pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<SkillManager>(pointer); } set { IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SkillManager._ReloadAllAssetsHaveSkills_d__59.NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value)); } }

@@ -12,6 +12,27 @@ public partial class E502 : BossMonster
 {
     public sealed partial class _E502Die_d__243 : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr___1__state;
+
+        private static readonly IntPtr NativeFieldInfoPtr___2__current;
+
+        private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+        private static readonly IntPtr NativeFieldInfoPtr_callback;
+
+        private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
+        static _E502Die_d__243()
+        {
+            Il2CppClassPointerStore<_E502Die_d__243>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<E502>.NativeClassPtr, "<E502Die>d__243");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_E502Die_d__243>.NativeClassPtr);
+            NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_E502Die_d__243>.NativeClassPtr, "<>1__state");
+            NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_E502Die_d__243>.NativeClassPtr, "<>2__current");
+            NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_E502Die_d__243>.NativeClassPtr, "<>4__this");
+            NativeFieldInfoPtr_callback = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_E502Die_d__243>.NativeClassPtr, "callback");
+            NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_E502Die_d__243>.NativeClassPtr, false, "System.Collections.IEnumerator.get_Current", "System.Object");
+        }
+
         public unsafe Il2CppSystem.Object System_Collections_IEnumerator_Current
         {
             [CallerCount(15)]
@@ -35,8 +56,8 @@ public partial class E502 : BossMonster
         {
             get
             {
-                IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(_E502Die_d__243.NativeFieldInfoPtr___1__state);
-                return *(int*)field;
+                IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(_E502Die_d__243.NativeFieldInfoPtr___1__state);
+                return *(int*)@field;
             }
             set
             {
@@ -48,8 +69,8 @@ public partial class E502 : BossMonster
         {
             get
             {
-                IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(_E502Die_d__243.NativeFieldInfoPtr___2__current);
-                IntPtr intPtr = *(IntPtr*)(void*)field;
+                IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(_E502Die_d__243.NativeFieldInfoPtr___2__current);
+                IntPtr intPtr = *(IntPtr*)(void*)@field;
                 return (intPtr == IntPtr.Zero) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr);
             }
             set
@@ -63,8 +84,8 @@ public partial class E502 : BossMonster
         {
             get
             {
-                IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(_E502Die_d__243.NativeFieldInfoPtr___4__this);
-                IntPtr intPtr = *(IntPtr*)(void*)field;
+                IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(_E502Die_d__243.NativeFieldInfoPtr___4__this);
+                IntPtr intPtr = *(IntPtr*)(void*)@field;
                 return (intPtr == IntPtr.Zero) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<E502>(intPtr);
             }
             set
@@ -78,8 +99,8 @@ public partial class E502 : BossMonster
         {
             get
             {
-                IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(_E502Die_d__243.NativeFieldInfoPtr_callback);
-                IntPtr intPtr = *(IntPtr*)(void*)field;
+                IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(_E502Die_d__243.NativeFieldInfoPtr_callback);
+                IntPtr intPtr = *(IntPtr*)(void*)@field;
                 return (intPtr == IntPtr.Zero) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<UnityEngine.Events.UnityAction>(intPtr);
             }
             set
@@ -185,8 +206,8 @@ public partial class E502 : BossMonster
         {
             get
             {
-                IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(_Intro_d__174.NativeFieldInfoPtr___1__state);
-                return *(int*)field;
+                IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(_Intro_d__174.NativeFieldInfoPtr___1__state);
+                return *(int*)@field;
             }
             set
             {
@@ -198,8 +219,8 @@ public partial class E502 : BossMonster
         {
             get
             {
-                IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(_Intro_d__174.NativeFieldInfoPtr___2__current);
-                IntPtr intPtr = *(IntPtr*)(void*)field;
+                IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(_Intro_d__174.NativeFieldInfoPtr___2__current);
+                IntPtr intPtr = *(IntPtr*)(void*)@field;
                 return (intPtr == IntPtr.Zero) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr);
             }
             set
@@ -213,8 +234,8 @@ public partial class E502 : BossMonster
         {
             get
             {
-                IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(_Intro_d__174.NativeFieldInfoPtr___4__this);
-                IntPtr intPtr = *(IntPtr*)(void*)field;
+                IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(_Intro_d__174.NativeFieldInfoPtr___4__this);
+                IntPtr intPtr = *(IntPtr*)(void*)@field;
                 return (intPtr == IntPtr.Zero) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<E502>(intPtr);
             }
             set

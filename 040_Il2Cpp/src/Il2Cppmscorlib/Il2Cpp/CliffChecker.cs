@@ -13,7 +13,7 @@ public class CliffChecker : MonoBehaviour
 		get
 		{
 			IntPtr exception;
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CliffCheck_Public_get_Boolean_0, base.ObjectPointer, null, out exception);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CliffCheck_Public_get_Boolean_0, base.Pointer, null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(value);
 		}
@@ -47,7 +47,7 @@ public class CliffChecker : MonoBehaviour
 	public unsafe void OnEnable()
 	{
 		IntPtr exception;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, base.ObjectPointer, null, out exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, base.Pointer, null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -59,7 +59,7 @@ public class CliffChecker : MonoBehaviour
 		void** ptr2 = stackalloc void*[1];
 		*ptr2 = (void*)ptr;
 		IntPtr exception;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnTriggerEnter2D_Private_Void_Collider2D_0, base.ObjectPointer, ptr2, out exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnTriggerEnter2D_Private_Void_Collider2D_0, base.Pointer, ptr2, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -71,7 +71,7 @@ public class CliffChecker : MonoBehaviour
 		void** ptr2 = stackalloc void*[1];
 		*ptr2 = (void*)ptr;
 		IntPtr exception;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnTriggerExit2D_Private_Void_Collider2D_0, base.ObjectPointer, ptr2, out exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnTriggerExit2D_Private_Void_Collider2D_0, base.Pointer, ptr2, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -81,7 +81,7 @@ public class CliffChecker : MonoBehaviour
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CliffChecker>.NativeClassPtr))
 	{
 		IntPtr exception;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, base.ObjectPointer, null, out exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, base.Pointer, null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -94,11 +94,11 @@ public class CliffChecker : MonoBehaviour
 	{
 		get
 		{
-			return *(bool*)((byte*)(void*)base.ObjectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cliffCheck));
+			return *(bool*)((byte*)(void*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cliffCheck));
 		}
 		set
 		{
-			*(bool*)((byte*)(void*)base.ObjectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cliffCheck)) = value;
+			*(bool*)((byte*)(void*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cliffCheck)) = value;
 		}
 	}
 }

@@ -3,7 +3,7 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppTMPro;
-using Play_UI;
+using static Il2Cpp.Play_UI;
 using UnityEngine;
 
 namespace Il2Cpp

@@ -8,7 +8,7 @@ namespace Il2Cpp;
 public partial class P19_WS01_WeaponSkill : P19_WeaponSkillBase
 {
 	[ObfuscatedName("P19_WS01_WeaponSkill+<BurstAttackLoop>d__32")]
-	public sealed class _BurstAttackLoop_d__32 : Il2CppSystem.Object
+	public sealed partial class _BurstAttackLoop_d__32 : Il2CppSystem.Object
 	{
 		private static readonly IntPtr NativeFieldInfoPtr___1__state;
 
@@ -214,7 +214,7 @@ public partial class P19_WS01_WeaponSkill : P19_WeaponSkillBase
 	}
 
 	[ObfuscatedName("P19_WS01_WeaponSkill+<ExecuteAttack>d__29")]
-	public sealed class _ExecuteAttack_d__29 : Il2CppSystem.Object
+	public sealed partial class _ExecuteAttack_d__29 : Il2CppSystem.Object
 	{
 		private static readonly IntPtr NativeFieldInfoPtr___1__state;
 

@@ -1,10 +1,10 @@
 using System;
 using System.Threading;
 using Behavior.Skill;
-using BehaviorDesigner.Runtime.Tasks;
-using Cysharp.Threading.Tasks;
+using Il2CppBehaviorDesigner.Runtime.Tasks;
+using Il2CppCysharp.Threading.Tasks;
 using UnityEngine;
-using Action = BehaviorDesigner.Runtime.Tasks.Action;
+using Action = Il2CppBehaviorDesigner.Runtime.Tasks.Action;
 using Random = UnityEngine.Random;
 
 namespace Il2CppBehaviorDesigner.Runtime.Tasks;

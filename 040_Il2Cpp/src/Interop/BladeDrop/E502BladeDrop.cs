@@ -7,6 +7,168 @@ namespace Il2CppBehaviorDesigner.Runtime.Tasks;
 
 public partial class E502BladeDrop : Action
 {
+	private static readonly IntPtr NativeFieldInfoPtr_AnimNameDualBladeDropReady;
+
+	private static readonly IntPtr NativeFieldInfoPtr_AnimNameDualBladeDropLeftReady;
+
+	private static readonly IntPtr NativeFieldInfoPtr_AnimNameDualBladeDropLeftDo;
+
+	private static readonly IntPtr NativeFieldInfoPtr_AnimNameDualBladeDropLeftEnd;
+
+	private static readonly IntPtr NativeFieldInfoPtr_AnimNameDualBladeDropRightReady;
+
+	private static readonly IntPtr NativeFieldInfoPtr_AnimNameDualBladeDropRightDo;
+
+	private static readonly IntPtr NativeFieldInfoPtr_AnimNameDualBladeDropRightEnd;
+
+	private static readonly IntPtr NativeFieldInfoPtr_AnimNameIdle;
+
+	private static readonly IntPtr NativeFieldInfoPtr_BladeWarningPoolName;
+
+	private static readonly IntPtr NativeFieldInfoPtr_PlayerChargeEffectPoolName;
+
+	private static readonly IntPtr NativeFieldInfoPtr_BladeChopDownSoundName;
+
+	private static readonly IntPtr NativeFieldInfoPtr_BladeChopDownAltSoundName;
+
+	private static readonly IntPtr NativeFieldInfoPtr_BladeWarningMinLength;
+
+	private static readonly IntPtr NativeFieldInfoPtr_BladeDropWarningWidth;
+
+	private static readonly IntPtr NativeFieldInfoPtr_BladeDropWarningHeight;
+
+	private static readonly IntPtr NativeFieldInfoPtr_BladeChargeDuration;
+
+	private static readonly IntPtr NativeFieldInfoPtr_BladeWarningFlashTime;
+
+	private static readonly IntPtr NativeFieldInfoPtr_BladeWarningLockTime;
+
+	private static readonly IntPtr NativeFieldInfoPtr_BladeChargeEffectCount;
+
+	private static readonly IntPtr NativeFieldInfoPtr_BladeChargeEffectInterval;
+
+	private static readonly IntPtr NativeFieldInfoPtr_BladeChargeEffectBaseScale;
+
+	private static readonly IntPtr NativeFieldInfoPtr_BladeChargeEffectScaleStep;
+
+	private static readonly IntPtr NativeFieldInfoPtr_BladeDropFollowSpeedMultiplier;
+
+	private static readonly IntPtr NativeFieldInfoPtr_LeftReadyFallbackDuration;
+
+	private static readonly IntPtr NativeFieldInfoPtr_RightReadyFallbackDuration;
+
+	private static readonly IntPtr NativeFieldInfoPtr_AnimatorStateEnterTimeout;
+
+	private static readonly IntPtr NativeFieldInfoPtr_AnimatorEndStateTimeout;
+
+	private static readonly IntPtr NativeFieldInfoPtr_BladeDropObjectDropStartHeight;
+
+	private static readonly IntPtr NativeFieldInfoPtr_BladeDropObjectDropDuration;
+
+	private static readonly IntPtr NativeFieldInfoPtr_BladeDropObjectMaxEmbedDepthRatio;
+
+	private static readonly IntPtr NativeFieldInfoPtr_GroundSnapRayDistance;
+
+	private static readonly IntPtr NativeFieldInfoPtr_MaxBladeDropContextCount;
+
+	private static readonly IntPtr NativeFieldInfoPtr_GroundSnapStartOffset;
+
+	private static readonly IntPtr NativeFieldInfoPtr_BladeChargeEffectColor;
+
+	private static readonly IntPtr NativeFieldInfoPtr_WaitForFixedUpdateYield;
+
+	private static readonly IntPtr NativeFieldInfoPtr_AnimHashDualBladeDropLeftReady;
+
+	private static readonly IntPtr NativeFieldInfoPtr_AnimHashDualBladeDropLeftDo;
+
+	private static readonly IntPtr NativeFieldInfoPtr_AnimHashDualBladeDropRightReady;
+
+	private static readonly IntPtr NativeFieldInfoPtr_AnimHashDualBladeDropRightDo;
+
+	private static readonly IntPtr NativeFieldInfoPtr_AnimHashDualBladeDropRightEnd;
+
+	private static readonly IntPtr NativeFieldInfoPtr_bladeDropContexts;
+
+	private static readonly IntPtr NativeFieldInfoPtr_boss;
+
+	private static readonly IntPtr NativeFieldInfoPtr_warningEventIndex;
+
+	private static readonly IntPtr NativeFieldInfoPtr_objectEventIndex;
+
+	private static readonly IntPtr NativeFieldInfoPtr_started;
+
+	private static readonly IntPtr NativeFieldInfoPtr_isRunning;
+
+	private static readonly IntPtr NativeMethodInfoPtr_BladeDropPattern_Private_IEnumerator_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnAnimWarning_Public_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_UpdateTrackingBladeDropContexts_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_UpdateBladeDropWarningTransform_Private_Void_BladeDropContext_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_LockBladeDropContext_Private_Void_BladeDropContext_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_GetBladeWarningDisplayLength_Private_Single_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnAnimAttack_Public_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnAnimObject_Public_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_SpawnBladeDropObject_Private_Void_BladeDropContext_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CompleteBladeDropObjectDrop_Private_Void_GameObject_BladeDropContext_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_PlayRandomBladeChopDownSound_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_FollowPlayerDuringPattern_Private_IEnumerator_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_MoveBossTowardPlayer_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_StopBossFollowMovement_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_ClearBladeDropContexts_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_ClearBladeDropContext_Private_Void_BladeDropContext_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_GetPlayerGroundSnapPos_Private_Vector2_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_GetRandomBladeEmbedDepth_Private_Single_GameObject_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnStart_Public_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnUpdate_Public_Virtual_TaskStatus_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnEnd_Public_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_InitTask_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_ChargeBlade_Private_IEnumerator_Int32_Transform_String_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_WaitForAnimatorState_Private_IEnumerator_Int32_Single_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_WaitForAnimatorStateCompletion_Private_IEnumerator_Int32_Single_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_IsCurrentAnimatorState_Private_Boolean_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_SpawnBladeDropWarning_Private_Void_BladeDropContext_Single_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_GetWarningTime_Private_Single_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_GetReadyStateRemainingDuration_Private_Single_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_SpawnBladeDropAttack_Private_Void_Vector2_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_SpawnBladeChargeEffect_Private_Void_Transform_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_ForceStop_Public_Void_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_GetEventContextIndex_Private_Int32_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_GetOrCreateBladeDropContext_Private_BladeDropContext_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	static E502BladeDrop()
 	{
 		Il2CppClassPointerStore<E502BladeDrop>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "BehaviorDesigner.Runtime.Tasks", "E502BladeDrop");

@@ -10,49 +10,6 @@ namespace Il2Cpp;
 
 public partial class ClearScreen : Popup
 {
-	private static readonly IntPtr NativeFieldInfoPtr_txtGetEventGoodsPlus;
-
-	private static readonly IntPtr NativeFieldInfoPtr_imgEventGoodsPlusIcon;
-
-	private static readonly IntPtr NativeFieldInfoPtr_curHuntingEvent;
-
-	private static readonly IntPtr NativeFieldInfoPtr_huntingEventGoodsSlots;
-
-	private static readonly IntPtr NativeFieldInfoPtr_periodGoodsSlots;
-
-	private static readonly IntPtr NativeFieldInfoPtr_objGetScoreEventPoints;
-
-	private static readonly IntPtr NativeFieldInfoPtr_txtGetScoreEventPoints;
-
-	private static readonly IntPtr NativeFieldInfoPtr_objGetScoreEventPointsIcon;
-
-	private static readonly IntPtr NativeFieldInfoPtr_objGetScoreEventPointsPlus;
-
-	private static readonly IntPtr NativeFieldInfoPtr_txtGetScoreEventPointsPlus;
-
-	private static readonly IntPtr NativeFieldInfoPtr_objGetScoreEventPointsPlusIcon;
-
-	private static readonly IntPtr NativeFieldInfoPtr_curScoreEvent;
-
-	private static readonly IntPtr NativeFieldInfoPtr_txtDefeatEnemyCount;
-
-	private static readonly IntPtr NativeFieldInfoPtr_fabMission;
-
-	private static readonly IntPtr NativeFieldInfoPtr_traMission;
-
-	private static readonly IntPtr NativeFieldInfoPtr_traMissionNullObject;
-
-	private static readonly IntPtr NativeFieldInfoPtr_btnWithoutReward;
-
-	private static readonly IntPtr NativeFieldInfoPtr_objCantRewardText;
-
-	private static readonly IntPtr NativeFieldInfoPtr_btnRewardGet;
-
-	private static readonly IntPtr NativeFieldInfoPtr_txtRewardCount;
-
-	private static readonly IntPtr NativeFieldInfoPtr_btnRemoveAds;
-
-	private static readonly IntPtr NativeFieldInfoPtr_objRemoveAds;
 
 	public unsafe global::Il2CppTMPro.TextMeshProUGUI txtGetEventGoodsPlus
 	{

@@ -8,6 +8,46 @@ public partial class B301R : BossMonster
 {
 	public sealed partial class _PatternFakeDiagonalDiveAttack_d__212 : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr___1__state;
+
+		private static readonly IntPtr NativeFieldInfoPtr___2__current;
+
+		private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+		private static readonly IntPtr NativeFieldInfoPtr_skipEndAnim;
+
+		private static readonly IntPtr NativeFieldInfoPtr_count;
+
+		private static readonly IntPtr NativeFieldInfoPtr_groggyDuration;
+
+		private static readonly IntPtr NativeFieldInfoPtr_groggyDamagePercent;
+
+		private static readonly IntPtr NativeFieldInfoPtr__isFirstJump_5__2;
+
+		private static readonly IntPtr NativeFieldInfoPtr__i_5__3;
+
+		private static readonly IntPtr NativeFieldInfoPtr__landingX_5__4;
+
+		private static readonly IntPtr NativeFieldInfoPtr__diagonalDiveWarningEffect_5__5;
+
+		private static readonly IntPtr NativeFieldInfoPtr__timer_5__6;
+
+		private static readonly IntPtr NativeFieldInfoPtr__waitTime_5__7;
+
+		private static readonly IntPtr NativeFieldInfoPtr__moveTime_5__8;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
 		static _PatternFakeDiagonalDiveAttack_d__212()
 		{
 			Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R._PatternFakeDiagonalDiveAttack_d__212>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "<PatternFakeDiagonalDiveAttack>d__212");

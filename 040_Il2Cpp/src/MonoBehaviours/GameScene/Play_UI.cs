@@ -6,7 +6,6 @@ namespace Il2Cpp
 {
 	public partial class Play_UI : MonoBehaviour
 	{
-		public delegate void func_d();
 		public class SmallPopupInfo : Il2CppSystem.Object
 		{
 			public int ID;

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
-using Cysharp.Threading.Tasks;
+using Il2CppCysharp.Threading.Tasks;
 using ZG;
 using LitJson;
 using Common;

@@ -7,7 +7,7 @@ using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using Play_UI;
+using static Il2Cpp.Play_UI;
 using UnityEngine;
 using UnityEngine.Events;
 

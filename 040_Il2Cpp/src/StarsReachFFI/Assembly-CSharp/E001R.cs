@@ -185,5 +185,14 @@ public unsafe partial class E001R : Il2Cpp.BossMonster
         static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
         static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
         static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
+        static _PrepareBattleStart_d__26()
+        {
+            global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_PrepareBattleStart_d__26>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<E001R>.NativeClassPtr, "<PrepareBattleStart>d__26");
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_PrepareBattleStart_d__26>.NativeClassPtr);
+            NativeFieldInfoPtr___1__state = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_PrepareBattleStart_d__26>.NativeClassPtr, "<>1__state");
+            NativeFieldInfoPtr___2__current = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_PrepareBattleStart_d__26>.NativeClassPtr, "<>2__current");
+            NativeFieldInfoPtr___4__this = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_PrepareBattleStart_d__26>.NativeClassPtr, "<>4__this");
+        }
     }
 }

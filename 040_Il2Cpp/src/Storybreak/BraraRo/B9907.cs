@@ -13,6 +13,111 @@ namespace BraraRo;
 
 public partial class B9907 : Il2Cpp.BossMonster
 {
+	private static readonly IntPtr NativeFieldInfoPtr_punchUpgrade;
+
+	private static readonly IntPtr NativeFieldInfoPtr_legFx;
+
+	private static readonly IntPtr NativeFieldInfoPtr_aura;
+
+	private static readonly IntPtr NativeFieldInfoPtr_auraColor;
+
+	private static readonly IntPtr NativeFieldInfoPtr_force;
+
+	private static readonly IntPtr NativeFieldInfoPtr_weaponHp;
+
+	private static readonly IntPtr NativeFieldInfoPtr_introCor;
+
+	private static readonly IntPtr NativeFieldInfoPtr_canSkip;
+
+	private static readonly IntPtr NativeFieldInfoPtr_canDie;
+
+	private static readonly IntPtr NativeFieldInfoPtr_playerOriGravity;
+
+	private static readonly IntPtr NativeFieldInfoPtr_isPlayingPattern;
+
+	private static readonly IntPtr NativeFieldInfoPtr_playerPos;
+
+	private static readonly IntPtr NativeFieldInfoPtr_rigid;
+
+	private static readonly IntPtr NativeFieldInfoPtr_phase;
+
+	private static readonly IntPtr NativeFieldInfoPtr_delList;
+
+	private static readonly IntPtr NativeFieldInfoPtr_hehaviorTree;
+
+	private static readonly IntPtr NativeFieldInfoPtr_p;
+
+	private static readonly IntPtr NativeFieldInfoPtr_bgmName;
+
+	private static readonly IntPtr NativeFieldInfoPtr_chat;
+
+	private static readonly IntPtr NativeFieldInfoPtr_chatPos;
+
+	private static readonly IntPtr NativeFieldInfoPtr_cameraTarget;
+
+	private static readonly IntPtr NativeFieldInfoPtr_endDoor;
+
+	private static readonly IntPtr NativeFieldInfoPtr_npc;
+
+	private static readonly IntPtr NativeFieldInfoPtr_spr;
+
+	private static readonly IntPtr NativeFieldInfoPtr_anim;
+
+	private static readonly IntPtr NativeFieldInfoPtr_gravityScreamPos;
+
+	private static readonly IntPtr NativeFieldInfoPtr_punchNomalDust;
+
+	private static readonly IntPtr NativeFieldInfoPtr_punchNomal;
+
+	private static readonly IntPtr NativeFieldInfoPtr_fontPos;
+
+	private static readonly IntPtr NativeFieldInfoPtr_punchUpgradeDust;
+
+	private static readonly IntPtr NativeMethodInfoPtr_DieCor_Private_IEnumerator_UnityAction_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Off_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+	static B9907()
+	{
+		Il2CppClassPointerStore<B9907>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "TORLANEX", "B9907");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<B9907>.NativeClassPtr);
+		NativeFieldInfoPtr_punchUpgrade = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<B9907>.NativeClassPtr, "punchUpgrade");
+		NativeFieldInfoPtr_legFx = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<B9907>.NativeClassPtr, "legFx");
+		NativeFieldInfoPtr_aura = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<B9907>.NativeClassPtr, "aura");
+		NativeFieldInfoPtr_auraColor = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<B9907>.NativeClassPtr, "auraColor");
+		NativeFieldInfoPtr_force = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<B9907>.NativeClassPtr, "force");
+		NativeFieldInfoPtr_weaponHp = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<B9907>.NativeClassPtr, "weaponHp");
+		NativeFieldInfoPtr_introCor = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<B9907>.NativeClassPtr, "introCor");
+		NativeFieldInfoPtr_canSkip = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<B9907>.NativeClassPtr, "canSkip");
+		NativeFieldInfoPtr_canDie = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<B9907>.NativeClassPtr, "canDie");
+		NativeFieldInfoPtr_playerOriGravity = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<B9907>.NativeClassPtr, "playerOriGravity");
+		NativeFieldInfoPtr_isPlayingPattern = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<B9907>.NativeClassPtr, "isPlayingPattern");
+		NativeFieldInfoPtr_playerPos = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<B9907>.NativeClassPtr, "playerPos");
+		NativeFieldInfoPtr_rigid = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<B9907>.NativeClassPtr, "rigid");
+		NativeFieldInfoPtr_phase = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<B9907>.NativeClassPtr, "phase");
+		NativeFieldInfoPtr_delList = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<B9907>.NativeClassPtr, "delList");
+		NativeFieldInfoPtr_hehaviorTree = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<B9907>.NativeClassPtr, "hehaviorTree");
+		NativeFieldInfoPtr_p = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<B9907>.NativeClassPtr, "p");
+		NativeFieldInfoPtr_bgmName = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<B9907>.NativeClassPtr, "bgmName");
+		NativeFieldInfoPtr_chat = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<B9907>.NativeClassPtr, "chat");
+		NativeFieldInfoPtr_chatPos = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<B9907>.NativeClassPtr, "chatPos");
+		NativeFieldInfoPtr_cameraTarget = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<B9907>.NativeClassPtr, "cameraTarget");
+		NativeFieldInfoPtr_endDoor = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<B9907>.NativeClassPtr, "endDoor");
+		NativeFieldInfoPtr_npc = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<B9907>.NativeClassPtr, "npc");
+		NativeFieldInfoPtr_spr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<B9907>.NativeClassPtr, "spr");
+		NativeFieldInfoPtr_anim = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<B9907>.NativeClassPtr, "anim");
+		NativeFieldInfoPtr_gravityScreamPos = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<B9907>.NativeClassPtr, "gravityScreamPos");
+		NativeFieldInfoPtr_punchNomalDust = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<B9907>.NativeClassPtr, "punchNomalDust");
+		NativeFieldInfoPtr_punchNomal = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<B9907>.NativeClassPtr, "punchNomal");
+		NativeFieldInfoPtr_fontPos = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<B9907>.NativeClassPtr, "fontPos");
+		NativeFieldInfoPtr_punchUpgradeDust = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<B9907>.NativeClassPtr, "punchUpgradeDust");
+		NativeMethodInfoPtr_DieCor_Private_IEnumerator_UnityAction_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<B9907>.NativeClassPtr, false, "DieCor", "System.Collections.IEnumerator", "UnityEngine.Events.UnityAction");
+		NativeMethodInfoPtr_Off_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<B9907>.NativeClassPtr, false, "Off", "System.Void");
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<B9907>.NativeClassPtr, false, ".ctor", "System.Void");
+	}
+
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 707704, XrefRangeEnd = 707710, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe Il2CppSystem.Collections.IEnumerator DieCor(UnityAction callback)

@@ -88,7 +88,7 @@ public class ICollectionDatebaseEngineContext : Il2CppObjectBase
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(key);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, ICollectionDatebaseEngineContext.MethodInfoStoreGeneric_LoadCollection_Public_Abstract_Virtual_New_T_String_0<T>.Pointer), base.Pointer, (void**)ptr, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
-		return IL2CPP.PointerToValueGeneric<T>(intPtr, isFieldPointer: false, valueTypeWasBoxed: true);
+		return IL2CPP.PointerToValueGeneric<T>(intPtr, isFieldPointer: false, valueTypeWouldBeBoxed: true);
 	}
 
 	private unsafe static class MethodInfoStoreGeneric_GetSingleProperty_Public_Abstract_Virtual_New_T_String_T_0<T>
@@ -115,7 +115,7 @@ public class ICollectionDatebaseEngineContext : Il2CppObjectBase
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(key);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, ICollectionDatebaseEngineContext.MethodInfoStoreGeneric_GetSingleProperty_Public_Abstract_Virtual_New_T_String_0<T>.Pointer), base.Pointer, (void**)ptr, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
-		return IL2CPP.PointerToValueGeneric<T>(intPtr, isFieldPointer: false, valueTypeWasBoxed: true);
+		return IL2CPP.PointerToValueGeneric<T>(intPtr, isFieldPointer: false, valueTypeWouldBeBoxed: true);
 	}
 
 	[CallerCount(0)]

@@ -13,6 +13,18 @@ public partial class E301R : BossMonster
 {
 	public sealed partial class _RunArrowRain5Pattern_d__142 : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr___2__current;
+
+		private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+		static _RunArrowRain5Pattern_d__142()
+		{
+			Il2CppClassPointerStore<_RunArrowRain5Pattern_d__142>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<E301R>.NativeClassPtr, "<RunArrowRain5Pattern>d__142");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_RunArrowRain5Pattern_d__142>.NativeClassPtr);
+			NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_RunArrowRain5Pattern_d__142>.NativeClassPtr, "<>2__current");
+			NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_RunArrowRain5Pattern_d__142>.NativeClassPtr, "<>4__this");
+		}
+
 		public unsafe Il2CppSystem.Object __2__current
 		{
 			get

@@ -1,10 +1,10 @@
 using System;
 using System.Collections.Generic;
-using ZG;
+using BraraRo.ZG;
 using UnityEngine;
 using UnityEngine.UI;
-using TMPro;
-using DG.Tweening;
+using Il2CppTMPro;
+using ObleRex.Tweening;
 
 namespace MonsterTable
 {

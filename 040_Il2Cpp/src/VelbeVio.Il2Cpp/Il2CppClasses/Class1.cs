@@ -15,6 +15,20 @@ namespace Il2Cpp
         [Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("P19_WS01_ShowdownPresenter+<FlipCardsAnimation>d__28")]
         public sealed partial class _FlipCardsAnimation_d__28 : Il2CppSystem.Object
         {
+            private static readonly nint NativeFieldInfoPtr___1__state;
+            private static readonly nint NativeFieldInfoPtr___2__current;
+            private static readonly nint NativeFieldInfoPtr___4__this;
+            private static readonly nint NativeFieldInfoPtr_speedMultiplier;
+            private static readonly nint NativeFieldInfoPtr_card1;
+            private static readonly nint NativeFieldInfoPtr_card2;
+            private static readonly nint NativeFieldInfoPtr__cards_5__2;
+            private static readonly nint NativeFieldInfoPtr__i_5__3;
+            private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+            private static readonly nint NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+            private static readonly nint NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+            private static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+            private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+            private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
             static _FlipCardsAnimation_d__28()
             {
                 Il2CppClassPointerStore<_FlipCardsAnimation_d__28>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<P19_WS01_ShowdownPresenter>.NativeClassPtr, "<FlipCardsAnimation>d__28");
@@ -222,6 +236,10 @@ namespace Il2Cpp
         [Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("P19_WS01_ShowdownPresenter+<PresentationCoroutine>d__24")]
         public sealed partial class _PresentationCoroutine_d__24 : Il2CppSystem.Object
         {
+            public _PresentationCoroutine_d__24(nint pointer) : base(pointer)
+            {
+            }
+
             private static readonly nint NativeFieldInfoPtr___1__state;
 
             private static readonly nint NativeFieldInfoPtr___2__current;

@@ -7,7 +7,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
-using Il2Cpp.Play_UI;
+using static Il2Cpp.Play_UI;
 
 namespace BraraRo;
 
@@ -17,7 +17,7 @@ public class ArenaSwitch : MonoBehaviour
     {
         get
         {
-            nint _offset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_spr);
+            nint _offset = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_spr);
             IntPtr _addr = (IntPtr)(Pointer + _offset);
             IntPtr il2cppObject = *(IntPtr*)(void*)_addr;
             return (il2cppObject == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<SpriteRenderer>>(il2cppObject);
@@ -25,7 +25,7 @@ public class ArenaSwitch : MonoBehaviour
         set
         {
             IntPtr pointer = base.Pointer;
-            nint _offset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_spr);
+            nint _offset = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_spr);
             IntPtr _addr = (IntPtr)(pointer + _offset);
             IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, _addr, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
         }
@@ -35,7 +35,7 @@ public class ArenaSwitch : MonoBehaviour
     {
         get
         {
-            nint _offset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_trHandle);
+            nint _offset = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_trHandle);
             IntPtr _addr = (IntPtr)(Pointer + _offset);
             IntPtr il2cppObject = *(IntPtr*)(void*)_addr;
             return (il2cppObject == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Transform>(il2cppObject);
@@ -43,7 +43,7 @@ public class ArenaSwitch : MonoBehaviour
         set
         {
             IntPtr pointer = base.Pointer;
-            nint _offset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_trHandle);
+            nint _offset = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_trHandle);
             IntPtr _addr = (IntPtr)(pointer + _offset);
             IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, _addr, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
         }
@@ -53,7 +53,7 @@ public class ArenaSwitch : MonoBehaviour
     {
         get
         {
-            nint _offset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_textBox);
+            nint _offset = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_textBox);
             IntPtr _addr = (IntPtr)(Pointer + _offset);
             IntPtr il2cppObject = *(IntPtr*)(void*)_addr;
             return (il2cppObject == IntPtr.Zero) ? null : Il2CppObjectPool.Get<GameObject>(il2cppObject);
@@ -61,7 +61,7 @@ public class ArenaSwitch : MonoBehaviour
         set
         {
             IntPtr pointer = base.Pointer;
-            nint _offset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_textBox);
+            nint _offset = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_textBox);
             IntPtr _addr = (IntPtr)(pointer + _offset);
             IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, _addr, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
         }
@@ -71,12 +71,12 @@ public class ArenaSwitch : MonoBehaviour
     {
         get
         {
-            nint _offset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_canUse);
+            nint _offset = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_canUse);
             return *(bool*)(void*)(Pointer + _offset);
         }
         set
         {
-            nint _offset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_canUse);
+            nint _offset = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_canUse);
             *(bool*)(void*)(Pointer + _offset) = value;
         }
     }

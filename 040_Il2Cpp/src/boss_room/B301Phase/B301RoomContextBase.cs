@@ -65,6 +65,8 @@ public class B301RoomContextBase : BossRoom
 
 	private static readonly nint NativeMethodInfoPtr__ctor_Protected_Void_0;
 
+	private static readonly nint NativeMethodInfoPtr_OnTriggerExit2D_Public_Virtual_New_Void_Collider2D_0;
+
 	static B301RoomContextBase()
 	{
 		Il2CppClassPointerStore<B301RoomContextBase>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "B301RoomContextBase");
@@ -96,6 +98,7 @@ public class B301RoomContextBase : BossRoom
 		NativeMethodInfoPtr_SetSpaceGroundsGhostTrailOffsetX_Public_Abstract_Virtual_New_Void_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<B301RoomContextBase>.NativeClassPtr, 100664626);
 		NativeMethodInfoPtr_EndRoom_Public_Abstract_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<B301RoomContextBase>.NativeClassPtr, 100664627);
 		NativeMethodInfoPtr__ctor_Protected_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<B301RoomContextBase>.NativeClassPtr, 100664628);
+		NativeMethodInfoPtr_OnTriggerExit2D_Public_Virtual_New_Void_Collider2D_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<B301RoomContextBase>.NativeClassPtr, false, "OnTriggerExit2D", "System.Void", "UnityEngine.Collider2D");
 	}
 
 	public unsafe virtual IB301RoomBoss BossShared
@@ -393,5 +396,15 @@ public class B301RoomContextBase : BossRoom
 	public B301RoomContextBase(nint pointer)
 		: base(pointer)
 	{
+	}
+
+	[CallerCount(0)]
+	public virtual unsafe void OnTriggerExit2D(Collider2D other)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		nint num = default(nint);
+		nint* intPtr = stackalloc nint[1] { IL2CPP.Il2CppObjectBaseToPtr(other) };
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnTriggerExit2D_Public_Virtual_New_Void_Collider2D_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
+		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 }

@@ -16,15 +16,15 @@ public partial class ArtifactManager : MonoBehaviour
         {
             get
             {
-                byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__soData);
-                nint value = *(nint*)field;
+                byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__soData);
+                nint value = *(nint*)@field;
                 return value == 0 ? null : Il2CppObjectPool.Get<ArtifactInfoDataSO>(value);
             }
             set
             {
                 nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                nint field = (nint)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__soData));
-                IL2CPP.il2cpp_gc_wbarrier_set_field(instance, field, IL2CPP.Il2CppObjectBaseToPtr(value));
+                nint @field = (nint)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__soData));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(instance, @field, IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -32,15 +32,15 @@ public partial class ArtifactManager : MonoBehaviour
         {
             get
             {
-                byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Word);
-                nint value = *(nint*)field;
+                byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Word);
+                nint value = *(nint*)@field;
                 return value == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Words>>(value);
             }
             set
             {
                 nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                nint field = (nint)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Word));
-                IL2CPP.il2cpp_gc_wbarrier_set_field(instance, field, IL2CPP.Il2CppObjectBaseToPtr(value));
+                nint @field = (nint)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Word));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(instance, @field, IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -48,13 +48,13 @@ public partial class ArtifactManager : MonoBehaviour
         {
             get
             {
-                byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TagsOrigin);
-                return *(SkillTag*)field;
+                byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TagsOrigin);
+                return *(SkillTag*)@field;
             }
             set
             {
-                byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TagsOrigin);
-                *(SkillTag*)field = value;
+                byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TagsOrigin);
+                *(SkillTag*)@field = value;
             }
         }
 
@@ -138,13 +138,13 @@ public class ArtifactStateInfo : Il2CppSystem.Object
     {
         get
         {
-            byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_statTypeID);
-            return *(int*)field;
+            byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_statTypeID);
+            return *(int*)@field;
         }
         set
         {
-            byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_statTypeID);
-            *(int*)field = value;
+            byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_statTypeID);
+            *(int*)@field = value;
         }
     }
 
@@ -152,13 +152,13 @@ public class ArtifactStateInfo : Il2CppSystem.Object
     {
         get
         {
-            byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_stat);
-            return *(float*)field;
+            byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_stat);
+            return *(float*)@field;
         }
         set
         {
-            byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_stat);
-            *(float*)field = value;
+            byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_stat);
+            *(float*)@field = value;
         }
     }
 }
@@ -246,13 +246,13 @@ public partial class ArtifactState : Il2CppSystem.Object
     {
         get
         {
-            byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_id);
-            return *(int*)field;
+            byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_id);
+            return *(int*)@field;
         }
         set
         {
-            byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_id);
-            *(int*)field = value;
+            byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_id);
+            *(int*)@field = value;
         }
     }
 
@@ -260,13 +260,13 @@ public partial class ArtifactState : Il2CppSystem.Object
     {
         get
         {
-            byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_count);
-            return *(int*)field;
+            byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_count);
+            return *(int*)@field;
         }
         set
         {
-            byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_count);
-            *(int*)field = value;
+            byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_count);
+            *(int*)@field = value;
         }
     }
 
@@ -274,13 +274,13 @@ public partial class ArtifactState : Il2CppSystem.Object
     {
         get
         {
-            byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_stage);
-            return *(int*)field;
+            byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_stage);
+            return *(int*)@field;
         }
         set
         {
-            byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_stage);
-            *(int*)field = value;
+            byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_stage);
+            *(int*)@field = value;
         }
     }
 
@@ -288,13 +288,13 @@ public partial class ArtifactState : Il2CppSystem.Object
     {
         get
         {
-            byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_coolTime);
-            return *(float*)field;
+            byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_coolTime);
+            return *(float*)@field;
         }
         set
         {
-            byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_coolTime);
-            *(float*)field = value;
+            byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_coolTime);
+            *(float*)@field = value;
         }
     }
 
@@ -302,13 +302,13 @@ public partial class ArtifactState : Il2CppSystem.Object
     {
         get
         {
-            byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_otherCount);
-            return *(int*)field;
+            byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_otherCount);
+            return *(int*)@field;
         }
         set
         {
-            byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_otherCount);
-            *(int*)field = value;
+            byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_otherCount);
+            *(int*)@field = value;
         }
     }
 
@@ -316,13 +316,13 @@ public partial class ArtifactState : Il2CppSystem.Object
     {
         get
         {
-            byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_acquisition);
-            return *(bool*)field;
+            byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_acquisition);
+            return *(bool*)@field;
         }
         set
         {
-            byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_acquisition);
-            *(bool*)field = value;
+            byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_acquisition);
+            *(bool*)@field = value;
         }
     }
 }

@@ -177,6 +177,33 @@ public partial class Event2509IntroPortal : UnityEngine.MonoBehaviour
 				return null;
 			}
 		}
+
+		private static readonly IntPtr NativeFieldInfoPtr___1__state;
+		private static readonly IntPtr NativeFieldInfoPtr___2__current;
+		private static readonly IntPtr NativeFieldInfoPtr_npc;
+		private static readonly IntPtr NativeFieldInfoPtr___4__this;
+		private static readonly IntPtr NativeFieldInfoPtr__tf_5__2;
+		private static readonly IntPtr NativeFieldInfoPtr__origin_5__3;
+		private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
+		static _LookAroundRoutine_d__30()
+		{
+			Il2CppClassPointerStore<_LookAroundRoutine_d__30>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Event2509IntroPortal>.NativeClassPtr, "<LookAroundRoutine>d__30");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_LookAroundRoutine_d__30>.NativeClassPtr);
+			NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_LookAroundRoutine_d__30>.NativeClassPtr, "<>1__state");
+			NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_LookAroundRoutine_d__30>.NativeClassPtr, "<>2__current");
+			NativeFieldInfoPtr_npc = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_LookAroundRoutine_d__30>.NativeClassPtr, "npc");
+			NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_LookAroundRoutine_d__30>.NativeClassPtr, "<>4__this");
+			NativeFieldInfoPtr__tf_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_LookAroundRoutine_d__30>.NativeClassPtr, "<tf>5__2");
+			NativeFieldInfoPtr__origin_5__3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_LookAroundRoutine_d__30>.NativeClassPtr, "<origin>5__3");
+			NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_LookAroundRoutine_d__30>.NativeClassPtr, false, "MoveNext", "System.Boolean");
+			NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_LookAroundRoutine_d__30>.NativeClassPtr, false, "System.Collections.Generic.IEnumerator<System.Object>.get_Current", "System.Object");
+			NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_LookAroundRoutine_d__30>.NativeClassPtr, false, "System.Collections.IEnumerator.Reset", "System.Void");
+			NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_LookAroundRoutine_d__30>.NativeClassPtr, false, "System.Collections.IEnumerator.get_Current", "System.Object");
+		}
 	}
 
 	[ObfuscatedName("Event2509IntroPortal+<SpawnSpecialWalker>d__31")]

@@ -1,6 +1,8 @@
 using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.UI;
+using BraraRo;
+using Il2Cpp;
 
 namespace TORLANEX
 {

@@ -227,6 +227,27 @@ public partial class B301R : BossMonster
 
 	public sealed partial class _CoHoldDiagonalDiveGroggy_d__214 : Il2CppSystem.Object
 	{
+		private static readonly nint NativeFieldInfoPtr___2__current;
+
+		private static readonly nint NativeFieldInfoPtr_duration;
+
+		private static readonly nint NativeFieldInfoPtr_damagePercent;
+
+		private static readonly nint NativeFieldInfoPtr_resetPhase02Buff;
+
+		private static readonly nint NativeFieldInfoPtr___4__this;
+
+		static _CoHoldDiagonalDiveGroggy_d__214()
+		{
+			Il2CppClassPointerStore<_CoHoldDiagonalDiveGroggy_d__214>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<B301R>.NativeClassPtr, "<CoHoldDiagonalDiveGroggy>d__214");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_CoHoldDiagonalDiveGroggy_d__214>.NativeClassPtr);
+			NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_CoHoldDiagonalDiveGroggy_d__214>.NativeClassPtr, "<>2__current");
+			NativeFieldInfoPtr_duration = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_CoHoldDiagonalDiveGroggy_d__214>.NativeClassPtr, "duration");
+			NativeFieldInfoPtr_damagePercent = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_CoHoldDiagonalDiveGroggy_d__214>.NativeClassPtr, "damagePercent");
+			NativeFieldInfoPtr_resetPhase02Buff = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_CoHoldDiagonalDiveGroggy_d__214>.NativeClassPtr, "resetPhase02Buff");
+			NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_CoHoldDiagonalDiveGroggy_d__214>.NativeClassPtr, "<>4__this");
+		}
+
 		public unsafe Il2CppSystem.Object __2__current
 		{
 			get

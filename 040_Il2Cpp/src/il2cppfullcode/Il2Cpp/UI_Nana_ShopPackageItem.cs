@@ -326,5 +326,24 @@ public partial class UI_Nana_ShopPackageItem : MonoBehaviour
 		private static readonly IntPtr NativeMethodInfoPtr__SetButtonViewMileageDetailListFromSO_b__0_Internal_Void_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr__SetButtonViewMileageDetailListFromSO_b__1_Internal_Void_0;
+
+		static __c__DisplayClass104_0()
+		{
+			Il2CppClassPointerStore<__c__DisplayClass104_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, "<>c__DisplayClass104_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass104_0>.NativeClassPtr);
+			NativeFieldInfoPtr_call = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass104_0>.NativeClassPtr, "call");
+			NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass104_0>.NativeClassPtr, "<>4__this");
+			NativeFieldInfoPtr_detail = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass104_0>.NativeClassPtr, "detail");
+			NativeFieldInfoPtr_viewOnly = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass104_0>.NativeClassPtr, "viewOnly");
+			NativeFieldInfoPtr___9__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass104_0>.NativeClassPtr, "<>9__1");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass104_0>.NativeClassPtr, false, ".ctor", "System.Void");
+			NativeMethodInfoPtr__SetButtonViewMileageDetailListFromSO_b__0_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass104_0>.NativeClassPtr, false, "<SetButtonViewMileageDetailListFromSO>b__0", "System.Void");
+			NativeMethodInfoPtr__SetButtonViewMileageDetailListFromSO_b__1_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass104_0>.NativeClassPtr, false, "<SetButtonViewMileageDetailListFromSO>b__1", "System.Void");
+		}
+
+		public __c__DisplayClass104_0(IntPtr pointer)
+			: base(pointer)
+		{
+		}
 	}
 }

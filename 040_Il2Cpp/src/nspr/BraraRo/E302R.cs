@@ -135,6 +135,21 @@ public sealed class _Phase2SpaceCutJumpRope_d__103 : Il2CppSystem.Object
     }
 public sealed partial class _Phase2SpaceCutDiagonal_d__104 : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+        private static readonly IntPtr NativeFieldInfoPtr__i_5__2;
+
+        private static readonly IntPtr NativeFieldInfoPtr__cut_5__3;
+
+        static _Phase2SpaceCutDiagonal_d__104()
+        {
+            Il2CppClassPointerStore<_Phase2SpaceCutDiagonal_d__104>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<E302R>.NativeClassPtr, "<Phase2SpaceCutDiagonal>d__104");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_Phase2SpaceCutDiagonal_d__104>.NativeClassPtr);
+            NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Phase2SpaceCutDiagonal_d__104>.NativeClassPtr, "<>4__this");
+            NativeFieldInfoPtr__i_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Phase2SpaceCutDiagonal_d__104>.NativeClassPtr, "<i>5__2");
+            NativeFieldInfoPtr__cut_5__3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Phase2SpaceCutDiagonal_d__104>.NativeClassPtr, "<cut>5__3");
+        }
+
         public unsafe E302R __4__this
         {
             get

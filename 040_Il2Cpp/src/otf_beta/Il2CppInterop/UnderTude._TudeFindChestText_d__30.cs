@@ -12,6 +12,19 @@ namespace Il2Cpp
     {
         public sealed partial class _TudeFindChestText_d__30 : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr___1__state;
+            private static readonly IntPtr NativeFieldInfoPtr___2__current;
+            private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+            static _TudeFindChestText_d__30()
+            {
+                Il2CppClassPointerStore<_TudeFindChestText_d__30>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<UnderTude>.NativeClassPtr, "<TudeFindChestText>d__30");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_TudeFindChestText_d__30>.NativeClassPtr);
+                NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_TudeFindChestText_d__30>.NativeClassPtr, "<>1__state");
+                NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_TudeFindChestText_d__30>.NativeClassPtr, "<>2__current");
+                NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_TudeFindChestText_d__30>.NativeClassPtr, "<>4__this");
+            }
+
             public unsafe int __1__state
             {
                 get

@@ -173,6 +173,95 @@ public unsafe partial class NPC_Base : UnityEngine.MonoBehaviour
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
+    public virtual void DoOnEnableInit()
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        var ex = IntPtr.Zero;
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_DoOnEnableInit_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref ex);
+        Il2CppException.RaiseExceptionIfNecessary(ex);
+    }
+
+    public virtual void DoOnDisable()
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        var ex = IntPtr.Zero;
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_DoOnDisable_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref ex);
+        Il2CppException.RaiseExceptionIfNecessary(ex);
+    }
+
+    public virtual void InitParent()
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        var ex = IntPtr.Zero;
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_InitParent_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref ex);
+        Il2CppException.RaiseExceptionIfNecessary(ex);
+    }
+
+    public virtual void SetBarrierOff()
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        var ex = IntPtr.Zero;
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetBarrierOff_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref ex);
+        Il2CppException.RaiseExceptionIfNecessary(ex);
+    }
+
+    public virtual void SetBarrierOn()
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        var ex = IntPtr.Zero;
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetBarrierOn_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref ex);
+        Il2CppException.RaiseExceptionIfNecessary(ex);
+    }
+
+    public virtual void StartInit()
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        var ex = IntPtr.Zero;
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_StartInit_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref ex);
+        Il2CppException.RaiseExceptionIfNecessary(ex);
+    }
+
+    public virtual bool CheckCanTouch()
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        var ex = IntPtr.Zero;
+        var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CheckCanTouch_Protected_Virtual_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref ex);
+        Il2CppException.RaiseExceptionIfNecessary(ex);
+        return *(bool*) IL2CPP.il2cpp_object_unbox(ret);
+    }
+
+    public virtual void TouchingPlayer()
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        var ex = IntPtr.Zero;
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_TouchingPlayer_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref ex);
+        Il2CppException.RaiseExceptionIfNecessary(ex);
+    }
+
+    public virtual void TouchOutPlayer()
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        var ex = IntPtr.Zero;
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_TouchOutPlayer_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref ex);
+        Il2CppException.RaiseExceptionIfNecessary(ex);
+    }
+
+    public virtual void SetPlayerMeet()
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        var ex = IntPtr.Zero;
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetPlayerMeet_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref ex);
+        Il2CppException.RaiseExceptionIfNecessary(ex);
+    }
+
+    public virtual void OnPlayerDetected()
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        var ex = IntPtr.Zero;
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnPlayerDetected_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref ex);
+        Il2CppException.RaiseExceptionIfNecessary(ex);
+    }
+
     public virtual Play_UI.InteractionIcon InteractionIcon
     {
         [CallerCount(17)]

@@ -2,6 +2,252 @@ namespace BraraRo;
 
 public partial class E202R : Il2Cpp.BossMonster
 {
+    private static readonly nint NativeFieldInfoPtr_fluid_Y;
+
+    private static readonly nint NativeFieldInfoPtr_fluid_ATK_Delay;
+
+    private static readonly nint NativeFieldInfoPtr_groundATK_Hall;
+
+    private static readonly nint NativeFieldInfoPtr_groundATK_HwaitTime;
+
+    private static readonly nint NativeFieldInfoPtr_groundATK_UpSpeed;
+
+    private static readonly nint NativeFieldInfoPtr_groundATK_Delay;
+
+    private static readonly nint NativeFieldInfoPtr_wall_MoveTime;
+
+    private static readonly nint NativeFieldInfoPtr_wall_FakeTime;
+
+    private static readonly nint NativeFieldInfoPtr_TestWallCount;
+
+    private static readonly nint NativeFieldInfoPtr_TestWallStartInRight;
+
+    private static readonly nint NativeFieldInfoPtr_bodies;
+
+    private static readonly nint NativeFieldInfoPtr_registeredPatternTasks;
+
+    private static readonly nint NativeFieldInfoPtr_room;
+
+    private static readonly nint NativeFieldInfoPtr_leftWallColl;
+
+    private static readonly nint NativeFieldInfoPtr_rightWallColl;
+
+    private static readonly nint NativeFieldInfoPtr_groundY;
+
+    private static readonly nint NativeFieldInfoPtr_length;
+
+    private static readonly nint NativeFieldInfoPtr_segmentPoses;
+
+    private static readonly nint NativeFieldInfoPtr_segmentV;
+
+    private static readonly nint NativeFieldInfoPtr_battleReady;
+
+    private static readonly nint NativeFieldInfoPtr_pendingEnrage50;
+
+    private static readonly nint NativeFieldInfoPtr_cyclePatternCount;
+
+    private static readonly nint NativeFieldInfoPtr_once;
+
+    private static readonly nint NativeFieldInfoPtr_phaseTree;
+
+    private static readonly nint NativeFieldInfoPtr_patternManager;
+
+    private static readonly nint NativeFieldInfoPtr_usePatternPaletteForTest;
+
+    private static readonly nint NativeFieldInfoPtr_head;
+
+    private static readonly nint NativeFieldInfoPtr_bodyPart;
+
+    private static readonly nint NativeFieldInfoPtr_bodyAnim;
+
+    private static readonly nint NativeFieldInfoPtr_tailAnim;
+
+    private static readonly nint NativeFieldInfoPtr_screamPos;
+
+    private static readonly nint NativeFieldInfoPtr_targetDir;
+
+    private static readonly nint NativeFieldInfoPtr_targetDistance;
+
+    private static readonly nint NativeFieldInfoPtr_angry;
+
+    private static readonly nint NativeFieldInfoPtr_dustDevil_BadySpinSpeed;
+
+    private static readonly nint NativeFieldInfoPtr_dustDevil_RunSpeed;
+
+    private static readonly nint NativeFieldInfoPtr_waitTime;
+
+    private static readonly nint NativeFieldInfoPtr_dustDevil_MovingTime;
+
+    private static readonly nint NativeFieldInfoPtr_dustDevil_UpSpeed;
+
+    private static readonly nint NativeFieldInfoPtr_fluid_ATK_Count;
+
+    private static readonly nint NativeMethodInfoPtr_get_leftEnd_Private_get_Single_0;
+
+    private static readonly nint NativeMethodInfoPtr_get_rightEnd_Private_get_Single_0;
+
+    private static readonly nint NativeMethodInfoPtr_get_mapSize_Private_get_Single_0;
+
+    private static readonly nint NativeMethodInfoPtr_get_centerX_Private_get_Single_0;
+
+    private static readonly nint NativeMethodInfoPtr_get_CanPlayPattern_Public_get_Boolean_0;
+
+    private static readonly nint NativeMethodInfoPtr_get_IsBattleReady_Public_get_Boolean_0;
+
+    private static readonly nint NativeMethodInfoPtr_get_UsePatternPaletteForTest_Public_get_Boolean_0;
+
+    private static readonly nint NativeMethodInfoPtr_get_PendingEnrage50_Public_get_Boolean_0;
+
+    private static readonly nint NativeMethodInfoPtr_get_IsAngry_Public_get_Boolean_0;
+
+    private static readonly nint NativeMethodInfoPtr_get_CyclePatternCount_Public_get_Int32_0;
+
+    private static readonly nint NativeMethodInfoPtr_get_OwnerMonster_Public_Virtual_Final_New_get_Monster_0;
+
+    private static readonly nint NativeMethodInfoPtr_Awake_Private_Void_0;
+
+    private static readonly nint NativeMethodInfoPtr_OnEnable_Private_Void_0;
+
+    private static readonly nint NativeMethodInfoPtr_OnDisable_Private_Void_0;
+
+    private static readonly nint NativeMethodInfoPtr_Start_Private_Void_0;
+
+    private static readonly nint NativeMethodInfoPtr_FixedUpdate_Private_Void_0;
+
+    private static readonly nint NativeMethodInfoPtr_CacheComponents_Private_Void_0;
+
+    private static readonly nint NativeMethodInfoPtr_Set_Public_Virtual_Final_New_Void_E202Room_BossSpawner_E202CrackedGround_BoxCollider2D_BoxCollider2D_0;
+
+    private static readonly nint NativeMethodInfoPtr_ResetRuntimeState_Private_Void_0;
+
+    private static readonly nint NativeMethodInfoPtr_GetOriginScaleVector_Private_Vector3_0;
+
+    private static readonly nint NativeMethodInfoPtr_RestoreBodyVisuals_Private_Void_0;
+
+    private static readonly nint NativeMethodInfoPtr_ApplyAngryVisual_Private_Void_0;
+
+    private static readonly nint NativeMethodInfoPtr_EnablePhaseTree_Public_Void_0;
+
+    private static readonly nint NativeMethodInfoPtr_DisablePhaseTree_Public_Void_0;
+
+    private static readonly nint NativeMethodInfoPtr_RegisterPatternTask_Public_Void_IE202RPatternTask_0;
+
+    private static readonly nint NativeMethodInfoPtr_UnregisterPatternTask_Public_Void_IE202RPatternTask_0;
+
+    private static readonly nint NativeMethodInfoPtr_EnsureBodyCount_Private_Void_Int32_0;
+
+    private static readonly nint NativeMethodInfoPtr_ForceStopAllPatternTasks_Public_Void_Boolean_0;
+
+    private static readonly nint NativeMethodInfoPtr_EnterNeutralState_Public_Void_0;
+
+    private static readonly nint NativeMethodInfoPtr_NotifyPrimaryPatternCompleted_Public_Void_0;
+
+    private static readonly nint NativeMethodInfoPtr_ResetCyclePatternCount_Public_Void_0;
+
+    private static readonly nint NativeMethodInfoPtr_ConsumeEnragePending_Public_Void_0;
+
+    private static readonly nint NativeMethodInfoPtr_NotifyNoHitFailed_Public_Virtual_Final_New_Void_0;
+
+    private static readonly nint NativeMethodInfoPtr_ClearTransientPoolObjects_Public_Void_0;
+
+    private static readonly nint NativeMethodInfoPtr_MiddleBossHPZero_Protected_Virtual_Void_0;
+
+    private static readonly nint NativeMethodInfoPtr_SetLayerUnderUI_Protected_Virtual_Void_0;
+
+    private static readonly nint NativeMethodInfoPtr_SetLayerBoss_Protected_Virtual_Void_0;
+
+    private static readonly nint NativeMethodInfoPtr_PlayWallThornTraversePattern_Public_IEnumerator_0;
+
+    private static readonly nint NativeMethodInfoPtr_PlayWallChargeCyclePattern_Public_IEnumerator_Action_1_WarningEffect_0;
+
+    private static readonly nint NativeMethodInfoPtr_CreateWallChargeWarning_Private_WarningEffect_Boolean_Single_0;
+
+    private static readonly nint NativeMethodInfoPtr_PlayThornRainPattern_Public_IEnumerator_0;
+
+    private static readonly nint NativeMethodInfoPtr_BossDieRoutine_Private_IEnumerator_0;
+
+    private static readonly nint NativeMethodInfoPtr_RefreshSortingOrders_Private_Void_0;
+
+    private static readonly nint NativeMethodInfoPtr_MoveScreamPos_Private_Void_Boolean_0;
+
+    private static readonly nint NativeMethodInfoPtr_MapDust_Private_IEnumerator_0;
+
+    private static readonly nint NativeMethodInfoPtr_SFX_Spin_Private_IEnumerator_0;
+
+    private static readonly nint NativeMethodInfoPtr_Scream_Private_Coroutine_Transform_0;
+
+    private static readonly nint NativeMethodInfoPtr_MakeScreamEffect_Private_IEnumerator_Transform_0;
+
+    private static readonly nint NativeMethodInfoPtr_MakeSmallDust_Private_IEnumerator_Transform_Single_0;
+
+    private static readonly nint NativeMethodInfoPtr_MakeSmallDust_Private_Void_Single_0;
+
+    private static readonly nint NativeMethodInfoPtr_MakeSmallDust_Private_Void_Vector2_Single_0;
+
+    private static readonly nint NativeMethodInfoPtr_MakeBigDust_Private_Void_Single_0;
+
+    private static readonly nint NativeMethodInfoPtr_MakeBigDust_Private_Void_Vector2_Single_0;
+
+    private static readonly nint NativeMethodInfoPtr_BodyAdd_Private_Void_0;
+
+    private static readonly nint NativeMethodInfoPtr_SetTailLength_Private_Void_0;
+
+    private static readonly nint NativeMethodInfoPtr_BodyMoveToPos_Private_Void_Vector3_Nullable_1_Single_0;
+
+    private static readonly nint NativeMethodInfoPtr_BodyMovement_Private_Void_Single_0;
+
+    private static readonly nint NativeMethodInfoPtr_BodyBackMove_Private_Void_Single_0;
+
+    private static readonly nint NativeMethodInfoPtr_Cracking_Private_Void_Int32_Single_0;
+
+    private static readonly nint NativeMethodInfoPtr_GetRandomGroundIndex_Private_Int32_0;
+
+    private static readonly nint NativeMethodInfoPtr_GetGroundPos_Private_Vector2_Int32_0;
+
+    private static readonly nint NativeMethodInfoPtr_CheckInRoom_Private_Boolean_Int32_0;
+
+    private static readonly nint NativeMethodInfoPtr_CheckAllOutRoom_Private_Boolean_0;
+
+    private static readonly nint NativeMethodInfoPtr_SetAttackOn_Private_Void_Boolean_0;
+
+    private static readonly nint NativeMethodInfoPtr_SetAnimationSpeed_Private_Void_Single_Boolean_0;
+
+    private static readonly nint NativeMethodInfoPtr_BodyLookLeft_Private_Void_Boolean_0;
+
+    private static readonly nint NativeMethodInfoPtr_BodySpinSpeed_Private_Void_Single_0;
+
+    private static readonly nint NativeMethodInfoPtr_BodyReset_Private_Void_0;
+
+    private static readonly nint NativeMethodInfoPtr_BodySet_Private_Void_String_0;
+
+    private static readonly nint NativeMethodInfoPtr_BodyRandomSet_Private_Void_0;
+
+    private static readonly nint NativeMethodInfoPtr_BodySpin_Private_Void_Boolean_0;
+
+    private static readonly nint NativeMethodInfoPtr_BodySpinRandom_Private_Boolean_0;
+
+    private static readonly nint NativeMethodInfoPtr_BodySpriteSet_Private_Void_String_Int32_0;
+
+    private static readonly nint NativeMethodInfoPtr_SetInvin__Protected_Void_Boolean_Boolean_0;
+
+    private static readonly nint NativeMethodInfoPtr_Intro_Private_IEnumerator_0;
+
+    private static readonly nint NativeMethodInfoPtr_PlayEnrage50Pattern_Public_IEnumerator_0;
+
+    private static readonly nint NativeMethodInfoPtr_PlayDustDevilPattern_Public_IEnumerator_0;
+
+    private static readonly nint NativeMethodInfoPtr_PlayDigestiveFluidBarragePattern_Public_IEnumerator_0;
+
+    private static readonly nint NativeMethodInfoPtr_PlayGroundAmbushTriplePattern_Public_IEnumerator_0;
+
+    private static readonly nint NativeMethodInfoPtr_PlayGroundMovePattern_Public_IEnumerator_0;
+
+    private static readonly nint NativeMethodInfoPtr_MakeHardThornCor_Public_IEnumerator_Int32_0;
+
+    private static readonly nint NativeMethodInfoPtr_MonsterDead_Public_Virtual_Void_TakeDamageInfo_Boolean_0;
+
+    private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+
     static E202R()
     {
         Il2CppInterop.Runtime.Il2CppClassPointerStore<E202R>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "TORLANEX", "E202R");

@@ -280,7 +280,7 @@ public class ProductItem : Il2CppSystem.Object
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public ProductItem()
+	public unsafe ProductItem()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ProductItem>.NativeClassPtr))
 	{
 		IntPtr exc = default(IntPtr);

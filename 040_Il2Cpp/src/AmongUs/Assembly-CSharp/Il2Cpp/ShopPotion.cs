@@ -6,7 +6,7 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
-using Play_UI;
+using static Il2Cpp.Play_UI;
 using UnityEngine;
 using UnityEngine.Rendering;
 using UnityEngine.Serialization;

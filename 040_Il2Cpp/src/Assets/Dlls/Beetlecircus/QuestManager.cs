@@ -78,14 +78,14 @@ public partial class QuestManager : SingletonBehaviour<QuestManager>
 	#endregion
 	#region Properties
 
-	public unsafe global::Il2Cpp.QuestManager.UNLOCKINFOS passWeeklyKillChapterBossCharacter2407
+	public unsafe global::Il2Cpp.UNLOCKINFOS passWeeklyKillChapterBossCharacter2407
 	{
 		[CallerCount(0)]
 		get {
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			var ___retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_passWeeklyKillChapterBossCharacter2407_Public_get_UNLOCKINFOS_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var ___exception);
 			Il2CppException.RaiseExceptionIfNecessary(___exception);
-			return *(global::Il2Cpp.QuestManager.UNLOCKINFOS*) IL2CPP.il2cpp_object_unbox(___retval);
+			return *(global::Il2Cpp.UNLOCKINFOS*) IL2CPP.il2cpp_object_unbox(___retval);
 		}
 	}
 
@@ -100,14 +100,14 @@ public partial class QuestManager : SingletonBehaviour<QuestManager>
 		}
 	}
 
-	public unsafe global::Il2Cpp.QuestManager.UNLOCKINFOS passWeeklyUsePrayerStone1000Character2407
+	public unsafe global::Il2Cpp.UNLOCKINFOS passWeeklyUsePrayerStone1000Character2407
 	{
 		[CallerCount(0)]
 		get {
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			var ___retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_passWeeklyUsePrayerStone1000Character2407_Public_get_UNLOCKINFOS_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var ___exception);
 			Il2CppException.RaiseExceptionIfNecessary(___exception);
-			return *(global::Il2Cpp.QuestManager.UNLOCKINFOS*) IL2CPP.il2cpp_object_unbox(___retval);
+			return *(global::Il2Cpp.UNLOCKINFOS*) IL2CPP.il2cpp_object_unbox(___retval);
 		}
 	}
 
@@ -122,14 +122,14 @@ public partial class QuestManager : SingletonBehaviour<QuestManager>
 		}
 	}
 
-	public unsafe global::Il2Cpp.QuestManager.UNLOCKINFOS passWeeklyMod50Character2407
+	public unsafe global::Il2Cpp.UNLOCKINFOS passWeeklyMod50Character2407
 	{
 		[CallerCount(0)]
 		get {
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			var ___retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_passWeeklyMod50Character2407_Public_get_UNLOCKINFOS_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var ___exception);
 			Il2CppException.RaiseExceptionIfNecessary(___exception);
-			return *(global::Il2Cpp.QuestManager.UNLOCKINFOS*) IL2CPP.il2cpp_object_unbox(___retval);
+			return *(global::Il2Cpp.UNLOCKINFOS*) IL2CPP.il2cpp_object_unbox(___retval);
 		}
 	}
 
@@ -144,14 +144,14 @@ public partial class QuestManager : SingletonBehaviour<QuestManager>
 		}
 	}
 
-	public unsafe global::Il2Cpp.QuestManager.UNLOCKINFOS passWeeklyGetChallengeModeRewardCharacter2407
+	public unsafe global::Il2Cpp.UNLOCKINFOS passWeeklyGetChallengeModeRewardCharacter2407
 	{
 		[CallerCount(0)]
 		get {
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			var ___retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_passWeeklyGetChallengeModeRewardCharacter2407_Public_get_UNLOCKINFOS_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var ___exception);
 			Il2CppException.RaiseExceptionIfNecessary(___exception);
-			return *(global::Il2Cpp.QuestManager.UNLOCKINFOS*) IL2CPP.il2cpp_object_unbox(___retval);
+			return *(global::Il2Cpp.UNLOCKINFOS*) IL2CPP.il2cpp_object_unbox(___retval);
 		}
 	}
 
@@ -166,14 +166,14 @@ public partial class QuestManager : SingletonBehaviour<QuestManager>
 		}
 	}
 
-	public unsafe global::Il2Cpp.QuestManager.UNLOCKINFOS passWeeklyGetArtifactCharacter2407
+	public unsafe global::Il2Cpp.UNLOCKINFOS passWeeklyGetArtifactCharacter2407
 	{
 		[CallerCount(0)]
 		get {
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			var ___retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_passWeeklyGetArtifactCharacter2407_Public_get_UNLOCKINFOS_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var ___exception);
 			Il2CppException.RaiseExceptionIfNecessary(___exception);
-			return *(global::Il2Cpp.QuestManager.UNLOCKINFOS*) IL2CPP.il2cpp_object_unbox(___retval);
+			return *(global::Il2Cpp.UNLOCKINFOS*) IL2CPP.il2cpp_object_unbox(___retval);
 		}
 	}
 
@@ -188,14 +188,14 @@ public partial class QuestManager : SingletonBehaviour<QuestManager>
 		}
 	}
 
-	public unsafe global::Il2Cpp.QuestManager.UNLOCKINFOS passWeeklyKillMonsterCharacter2407
+	public unsafe global::Il2Cpp.UNLOCKINFOS passWeeklyKillMonsterCharacter2407
 	{
 		[CallerCount(0)]
 		get {
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			var ___retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_passWeeklyKillMonsterCharacter2407_Public_get_UNLOCKINFOS_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var ___exception);
 			Il2CppException.RaiseExceptionIfNecessary(___exception);
-			return *(global::Il2Cpp.QuestManager.UNLOCKINFOS*) IL2CPP.il2cpp_object_unbox(___retval);
+			return *(global::Il2Cpp.UNLOCKINFOS*) IL2CPP.il2cpp_object_unbox(___retval);
 		}
 	}
 
@@ -210,14 +210,14 @@ public partial class QuestManager : SingletonBehaviour<QuestManager>
 		}
 	}
 
-	public unsafe global::Il2Cpp.QuestManager.UNLOCKINFOS passWeeklyRandomRoomCharacter2407
+	public unsafe global::Il2Cpp.UNLOCKINFOS passWeeklyRandomRoomCharacter2407
 	{
 		[CallerCount(0)]
 		get {
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			var ___retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_passWeeklyRandomRoomCharacter2407_Public_get_UNLOCKINFOS_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var ___exception);
 			Il2CppException.RaiseExceptionIfNecessary(___exception);
-			return *(global::Il2Cpp.QuestManager.UNLOCKINFOS*) IL2CPP.il2cpp_object_unbox(___retval);
+			return *(global::Il2Cpp.UNLOCKINFOS*) IL2CPP.il2cpp_object_unbox(___retval);
 		}
 	}
 
@@ -232,14 +232,14 @@ public partial class QuestManager : SingletonBehaviour<QuestManager>
 		}
 	}
 
-	public unsafe global::Il2Cpp.QuestManager.UNLOCKINFOS passWeeklyUseCouponCharacter2407
+	public unsafe global::Il2Cpp.UNLOCKINFOS passWeeklyUseCouponCharacter2407
 	{
 		[CallerCount(0)]
 		get {
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			var ___retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_passWeeklyUseCouponCharacter2407_Public_get_UNLOCKINFOS_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var ___exception);
 			Il2CppException.RaiseExceptionIfNecessary(___exception);
-			return *(global::Il2Cpp.QuestManager.UNLOCKINFOS*) IL2CPP.il2cpp_object_unbox(___retval);
+			return *(global::Il2Cpp.UNLOCKINFOS*) IL2CPP.il2cpp_object_unbox(___retval);
 		}
 	}
 
@@ -254,14 +254,14 @@ public partial class QuestManager : SingletonBehaviour<QuestManager>
 		}
 	}
 
-	public unsafe global::Il2Cpp.QuestManager.UNLOCKINFOS passWeeklyGetPrayerStoneCharacter2407
+	public unsafe global::Il2Cpp.UNLOCKINFOS passWeeklyGetPrayerStoneCharacter2407
 	{
 		[CallerCount(0)]
 		get {
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			var ___retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_passWeeklyGetPrayerStoneCharacter2407_Public_get_UNLOCKINFOS_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var ___exception);
 			Il2CppException.RaiseExceptionIfNecessary(___exception);
-			return *(global::Il2Cpp.QuestManager.UNLOCKINFOS*) IL2CPP.il2cpp_object_unbox(___retval);
+			return *(global::Il2Cpp.UNLOCKINFOS*) IL2CPP.il2cpp_object_unbox(___retval);
 		}
 	}
 
@@ -276,14 +276,14 @@ public partial class QuestManager : SingletonBehaviour<QuestManager>
 		}
 	}
 
-	public unsafe global::Il2Cpp.QuestManager.UNLOCKINFOS passWeeklyIllegalModCharacter2407
+	public unsafe global::Il2Cpp.UNLOCKINFOS passWeeklyIllegalModCharacter2407
 	{
 		[CallerCount(0)]
 		get {
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			var ___retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_passWeeklyIllegalModCharacter2407_Public_get_UNLOCKINFOS_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var ___exception);
 			Il2CppException.RaiseExceptionIfNecessary(___exception);
-			return *(global::Il2Cpp.QuestManager.UNLOCKINFOS*) IL2CPP.il2cpp_object_unbox(___retval);
+			return *(global::Il2Cpp.UNLOCKINFOS*) IL2CPP.il2cpp_object_unbox(___retval);
 		}
 	}
 
@@ -298,14 +298,14 @@ public partial class QuestManager : SingletonBehaviour<QuestManager>
 		}
 	}
 
-	public unsafe global::Il2Cpp.QuestManager.UNLOCKINFOS passWeeklySecretBoxCharacter2407
+	public unsafe global::Il2Cpp.UNLOCKINFOS passWeeklySecretBoxCharacter2407
 	{
 		[CallerCount(0)]
 		get {
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			var ___retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_passWeeklySecretBoxCharacter2407_Public_get_UNLOCKINFOS_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var ___exception);
 			Il2CppException.RaiseExceptionIfNecessary(___exception);
-			return *(global::Il2Cpp.QuestManager.UNLOCKINFOS*) IL2CPP.il2cpp_object_unbox(___retval);
+			return *(global::Il2Cpp.UNLOCKINFOS*) IL2CPP.il2cpp_object_unbox(___retval);
 		}
 	}
 

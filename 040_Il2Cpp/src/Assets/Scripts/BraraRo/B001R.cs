@@ -8,6 +8,21 @@ namespace BraraRo
     {
 	public sealed partial class _WatchLastStand20_d__115 : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr___1__state;
+
+		private static readonly IntPtr NativeFieldInfoPtr___2__current;
+
+		private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+		static _WatchLastStand20_d__115()
+		{
+			Il2CppClassPointerStore<_WatchLastStand20_d__115>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<B001R>.NativeClassPtr, "<WatchLastStand20>d__115");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_WatchLastStand20_d__115>.NativeClassPtr);
+			NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_WatchLastStand20_d__115>.NativeClassPtr, "<>1__state");
+			NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_WatchLastStand20_d__115>.NativeClassPtr, "<>2__current");
+			NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_WatchLastStand20_d__115>.NativeClassPtr, "<>4__this");
+		}
+
 		public unsafe int __1__state
 		{
 			get

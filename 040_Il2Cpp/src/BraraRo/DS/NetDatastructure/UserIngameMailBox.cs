@@ -398,16 +398,16 @@ public class UserIngameMailBox : LocalDBSingleCollectionDocument<UserIngameMailB
 		{
 		}
 
-		public unsafe BraraRo.DS.Datastructure.IngameMailboxDefIDs def
+		public unsafe TORLANEX.DS.Datastructure.IngameMailboxDefIDs def
 		{
 			get
 			{
 				nint fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_def));
-				return *(BraraRo.DS.Datastructure.IngameMailboxDefIDs*)fieldAddress;
+				return *(TORLANEX.DS.Datastructure.IngameMailboxDefIDs*)fieldAddress;
 			}
 			set
 			{
-				*(BraraRo.DS.Datastructure.IngameMailboxDefIDs*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_def)) = value;
+				*(TORLANEX.DS.Datastructure.IngameMailboxDefIDs*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_def)) = value;
 			}
 		}
 	}

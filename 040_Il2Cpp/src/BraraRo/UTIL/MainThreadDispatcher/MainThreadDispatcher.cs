@@ -2,8 +2,8 @@ using System;
 using System.Collections;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
-using Cysharp.Threading.Tasks;
-using TORLANEX.Foundation;
+using Il2CppCysharp.Threading.Tasks;
+using BraraRo.Foundation;
 using UnityEngine;
 
 namespace TORLANEX.UTIL {
@@ -64,11 +64,11 @@ namespace TORLANEX.UTIL {
             IsRun = true;
         }
 
-        protected override void Init() {
+        public override void Init() {
             
         }
 
-        protected override void OnBeforeDestroy() {
+        public override void OnBeforeDestroy() {
         }
     }
 }

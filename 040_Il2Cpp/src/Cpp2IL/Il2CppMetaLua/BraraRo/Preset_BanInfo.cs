@@ -1,6 +1,6 @@
 using System;
 using Il2Cpp;
-using Il2Cpp.Types;
+using static Il2Cpp.Types;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
@@ -625,15 +625,15 @@ public partial class Preset_BanInfo : PresetType_Info
 		}
 	}
 
-	public unsafe ItemType currentType
+	public unsafe Il2Cpp.ItemType currentType
 	{
 		get
 		{
-			return *(ItemType*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentType));
+			return *(Il2Cpp.ItemType*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentType));
 		}
 		set
 		{
-			*(ItemType*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentType)) = value;
+			*(Il2Cpp.ItemType*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentType)) = value;
 		}
 	}
 

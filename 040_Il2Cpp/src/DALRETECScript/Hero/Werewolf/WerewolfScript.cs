@@ -172,6 +172,10 @@ public partial class WerewolfScript : CharacterScript {
 
   [ObfuscatedName("WerewolfScript+<DoTransformAttack>d__51")]
   public sealed partial class _DoTransformAttack_d__51 : Il2CppSystem.Object {
+    public _DoTransformAttack_d__51(nint pointer) : base(pointer)
+    {
+    }
+
     private static readonly nint NativeFieldInfoPtr___1__state;
     private static readonly nint NativeFieldInfoPtr___2__current;
     private static readonly nint NativeFieldInfoPtr_applyWeaponSkillRune;

@@ -8,6 +8,278 @@ namespace BraraRo;
 
 public partial class E101R : global::Il2Cpp.BossMonster
 {
+	private static readonly nint NativeFieldInfoPtr_LastStandThreshold;
+
+	private static readonly nint NativeFieldInfoPtr_BelowHalfThreshold;
+
+	private static readonly nint NativeFieldInfoPtr_MoveTweenId;
+
+	private static readonly nint NativeFieldInfoPtr_isPlayingPattern;
+
+	private static readonly nint NativeFieldInfoPtr_anim;
+
+	private static readonly nint NativeFieldInfoPtr_phaseTree;
+
+	private static readonly nint NativeFieldInfoPtr_patternManager;
+
+	private static readonly nint NativeFieldInfoPtr_usePatternPaletteForTest;
+
+	private static readonly nint NativeFieldInfoPtr_tongueAttack;
+
+	private static readonly nint NativeFieldInfoPtr_projectilePos;
+
+	private static readonly nint NativeFieldInfoPtr_registeredPatternTasks;
+
+	private static readonly nint NativeFieldInfoPtr_platforms;
+
+	private static readonly nint NativeFieldInfoPtr_cachedTrees;
+
+	private static readonly nint NativeFieldInfoPtr_leftWallColl;
+
+	private static readonly nint NativeFieldInfoPtr_rightWallColl;
+
+	private static readonly nint NativeFieldInfoPtr_groundColl;
+
+	private static readonly nint NativeFieldInfoPtr_leftEndX;
+
+	private static readonly nint NativeFieldInfoPtr_rightEndX;
+
+	private static readonly nint NativeFieldInfoPtr_mapCenterX;
+
+	private static readonly nint NativeFieldInfoPtr_mapSizeX;
+
+	private static readonly nint NativeFieldInfoPtr_surface;
+
+	private static readonly nint NativeFieldInfoPtr_battleReady;
+
+	private static readonly nint NativeFieldInfoPtr_pendingLastStand15;
+
+	private static readonly nint NativeFieldInfoPtr_hasUnlockedDeath;
+
+	private static readonly nint NativeFieldInfoPtr_isSwallowingPlayer;
+
+	private static readonly nint NativeFieldInfoPtr_endSwallowStruggle;
+
+	private static readonly nint NativeFieldInfoPtr_isSubmergedVisual;
+
+	private static readonly nint NativeFieldInfoPtr_swallowFlowRunning;
+
+	private static readonly nint NativeFieldInfoPtr_lastStandAttackPos;
+
+	private static readonly nint NativeFieldInfoPtr_swallowFlowCoroutine;
+
+	private static readonly nint NativeFieldInfoPtr_activeTongueSweepTask;
+
+	private static readonly nint NativeFieldInfoPtr_activeProjectileVolleyTask;
+
+	private static readonly nint NativeFieldInfoPtr_activeEnhancedPoisonVolleyTask;
+
+	private static readonly nint NativeFieldInfoPtr_activeSwampDiveTask;
+
+	private static readonly nint NativeFieldInfoPtr_activePrepareLastStand15Task;
+
+	private static readonly nint NativeFieldInfoPtr_activeDevourRampage15Task;
+
+	private static readonly nint NativeFieldInfoPtr_canDie;
+
+	private static readonly nint NativeFieldInfoPtr_cts;
+
+	private static readonly nint NativeMethodInfoPtr_get_UseBossTakeDamagePercentUI_Public_Virtual_get_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_CanPlayPattern_Public_get_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_IsBattleReady_Public_get_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_UsePatternPaletteForTest_Public_get_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_PendingLastStand15_Public_get_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_HasUnlockedDeath_Public_get_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_IsSwallowingPlayer_Public_Virtual_Final_New_get_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_IsSwallowFlowRunning_Public_get_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_SurfaceY_Public_get_Single_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_MapCenterX_Public_get_Single_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_MapSizeX_Public_get_Single_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_LeftEndX_Public_get_Single_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_RightEndX_Public_get_Single_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_ProjectilePos_Public_get_Transform_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_EffectPointTransform_Public_get_Transform_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_TongueAttackObject_Public_get_GameObject_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_PlatformCount_Public_get_Int32_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_OriginScaleFloat_Public_get_Single_0;
+
+	private static readonly nint NativeMethodInfoPtr_OnEnable_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_OnDisable_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_Update_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_CacheBattleEnvironment_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_CacheComponents_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_Init_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_PrepareBattleStart_Private_IEnumerator_0;
+
+	private static readonly nint NativeMethodInfoPtr_EnablePhaseTree_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_DisablePhaseTree_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_LastAttack_Private_UniTask_CancellationToken_TakeDamageInfo_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_MonsterDeadAction_Private_Void_TakeDamageInfo_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_LockReset_Public_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_MiddleBossDeadEnd_Protected_Virtual_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_RegisterPatternTask_Public_Void_IE101RPatternTask_0;
+
+	private static readonly nint NativeMethodInfoPtr_UnregisterPatternTask_Public_Void_IE101RPatternTask_0;
+
+	private static readonly nint NativeMethodInfoPtr_ForceStopAllPatternTasks_Public_Void_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_EnterIdleState_Public_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_CheckPlayerFar_Public_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_CheckPlayerClose_Public_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_CheckBelowHalfHp_Public_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_CheckLastStandPending_Public_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_ConsumeLastStandPending15_Public_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_GetLastStandHpFloor_Public_Int32_0;
+
+	private static readonly nint NativeMethodInfoPtr_EnterLastStandPendingState_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_SetActiveTongueSweepTask_Public_Void_E101RTongueSweep_0;
+
+	private static readonly nint NativeMethodInfoPtr_SetActiveProjectileVolleyTask_Public_Void_E101RProjectileVolley_0;
+
+	private static readonly nint NativeMethodInfoPtr_SetActiveEnhancedPoisonVolleyTask_Public_Void_E101REnhancedPoisonVolley_0;
+
+	private static readonly nint NativeMethodInfoPtr_SetActiveSwampDiveTask_Public_Void_E101RSwampDive_0;
+
+	private static readonly nint NativeMethodInfoPtr_SetActivePrepareLastStand15Task_Public_Void_E101RPrepareLastStand15_0;
+
+	private static readonly nint NativeMethodInfoPtr_SetActiveDevourRampage15Task_Public_Void_E101RDevourRampage15_0;
+
+	private static readonly nint NativeMethodInfoPtr_ClearActiveTongueSweepTask_Public_Void_E101RTongueSweep_0;
+
+	private static readonly nint NativeMethodInfoPtr_ClearActiveProjectileVolleyTask_Public_Void_E101RProjectileVolley_0;
+
+	private static readonly nint NativeMethodInfoPtr_ClearActiveEnhancedPoisonVolleyTask_Public_Void_E101REnhancedPoisonVolley_0;
+
+	private static readonly nint NativeMethodInfoPtr_ClearActiveSwampDiveTask_Public_Void_E101RSwampDive_0;
+
+	private static readonly nint NativeMethodInfoPtr_ClearActivePrepareLastStand15Task_Public_Void_E101RPrepareLastStand15_0;
+
+	private static readonly nint NativeMethodInfoPtr_ClearActiveDevourRampage15Task_Public_Void_E101RDevourRampage15_0;
+
+	private static readonly nint NativeMethodInfoPtr_HitAngryAttack_Public_Virtual_Final_New_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_ResolveSwallowStruggle_Public_Virtual_Final_New_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_EnterSwallowState_Public_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_StartSwallowFlow_Public_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_AbortSwallowFlow_Public_Void_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_HasResolvedSwallowStruggle_Public_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_RecoverPlayerFromSwallow_Public_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_RunSwallowFlow_Private_IEnumerator_0;
+
+	private static readonly nint NativeMethodInfoPtr_TryDisableGuardianGuard_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_GetGroundTopY_Public_Single_0;
+
+	private static readonly nint NativeMethodInfoPtr_GetClosestPlatformXToPlayer_Public_Single_0;
+
+	private static readonly nint NativeMethodInfoPtr_GetPlatformCenterX_Public_Single_Int32_0;
+
+	private static readonly nint NativeMethodInfoPtr_GetTongueSweepEdgeX_Public_Single_0;
+
+	private static readonly nint NativeMethodInfoPtr_SetLastStandAttackPosition_Public_Void_Vector2_0;
+
+	private static readonly nint NativeMethodInfoPtr_GetLastStandAttackPosition_Public_Vector2_0;
+
+	private static readonly nint NativeMethodInfoPtr_PerformJump_Public_IEnumerator_Single_Int32_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_MakePoisonDrop_Public_Void_Vector2_0;
+
+	private static readonly nint NativeMethodInfoPtr_ProjectileShot_Public_Void_Int32_0;
+
+	private static readonly nint NativeMethodInfoPtr_ProjectileAngryShot_Public_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_SpawnDivingMoveEffect_Public_Void_Vector2_Single_Single_Single_Single_0;
+
+	private static readonly nint NativeMethodInfoPtr_SpawnDiveStartEffect_Public_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_EnterSubmergedVisual_Public_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_MoveSubmergedBoss_Public_Void_Vector2_0;
+
+	private static readonly nint NativeMethodInfoPtr_ExitSubmergedVisual_Public_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_SpawnDivingAttackEffect_Public_MonsterAttack_Vector2_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_SetBossPosition_Public_Void_Vector2_0;
+
+	private static readonly nint NativeMethodInfoPtr_ResetBossFacingToPlayer_Public_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_FlipBoss_Public_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_SpawnLastStandAttackEffect_Public_Void_Vector2_0;
+
+	private static readonly nint NativeMethodInfoPtr_CheckDistance_Private_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_TongueAttackCollOnImmediate_Public_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_TongueAttackCollOff_Public_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_TongueAttackCollOn_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_DivingAttackStart_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_ProjectileAttackStart_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_ProjectileAngryStart_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_ThrowUpPlayer_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr__RunSwallowFlow_b__118_0_Private_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr__RunSwallowFlow_b__118_1_Private_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr__PerformJump_b__126_0_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr__SpawnDivingAttackEffect_b__135_0_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr__TongueAttackCollOnImmediate_b__141_0_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_MonsterDead_Public_Virtual_Void_TakeDamageInfo_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	static E101R()
 	{
 		Il2CppClassPointerStore<E101R>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "TORLANEX", "E101R");

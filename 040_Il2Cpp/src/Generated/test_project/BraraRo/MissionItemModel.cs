@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.CompilerServices;
 using Il2Cpp;
-using Il2Cpp.Types;
+using static Il2Cpp.Types;
 using Il2CppCodeStage.AntiCheat.ObscuredTypes;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;

@@ -150,6 +150,10 @@ public partial class RoninScript : CharacterScript
 	[ObfuscatedName("RoninScript+<>c__DisplayClass175_1")]
 	public sealed partial class __c__DisplayClass175_1 : Il2CppSystem.Object
 	{
+		public __c__DisplayClass175_1(IntPtr pointer) : base(pointer)
+		{
+		}
+
 		private static readonly IntPtr NativeFieldInfoPtr_moveEnd;
 
 		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;

@@ -76,13 +76,13 @@ public class B9906PhaseCheck : global::Il2CppBehaviorDesigner.Runtime.Tasks.Cond
 	}
 
 	[CallerCount(0)]
-	public unsafe override global::Il2CppBehaviorDesigner.Runtime.TaskStatus OnUpdate()
+	public unsafe override global::Il2CppBehaviorDesigner.Runtime.Tasks.TaskStatus OnUpdate()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* arguments = null;
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnUpdate_Public_Virtual_TaskStatus_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out IntPtr exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
-		return *(global::Il2CppBehaviorDesigner.Runtime.TaskStatus*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(global::Il2CppBehaviorDesigner.Runtime.Tasks.TaskStatus*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
 
 	[CallerCount(0)]

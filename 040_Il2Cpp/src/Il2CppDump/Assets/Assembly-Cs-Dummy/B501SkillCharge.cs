@@ -1,5 +1,5 @@
 using UnityEngine;
-namespace TORLANEX;
+namespace BraraRo;
 public class B501SkillCharge : MonoBehaviour
 {
 	public static string ANIMS_CHARGE;

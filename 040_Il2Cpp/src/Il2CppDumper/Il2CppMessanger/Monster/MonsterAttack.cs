@@ -118,6 +118,14 @@ public unsafe class MonsterAttack : MonoBehaviour
 
 	private static readonly IntPtr NativeMethodInfoPtr__Hit_b__55_1_Private_Void_0;
 
+	private static readonly IntPtr NativeMethodInfoPtr_FoundTarget_Public_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CanAttackPlayer_Public_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_IsIdle_Public_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnCliff_Public_Boolean_0;
+
 	public UnityAction hitPlayerAfter
 	{
 	[CallerCount(727)]
@@ -526,6 +534,10 @@ public unsafe class MonsterAttack : MonoBehaviour
 		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MonsterAttack>.NativeClassPtr, 100668104);
 		NativeMethodInfoPtr__Hit_b__55_0_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MonsterAttack>.NativeClassPtr, 100668105);
 		NativeMethodInfoPtr__Hit_b__55_1_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MonsterAttack>.NativeClassPtr, 100668106);
+		NativeMethodInfoPtr_FoundTarget_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MonsterAttack>.NativeClassPtr, false, "FoundTarget", "System.Boolean");
+		NativeMethodInfoPtr_CanAttackPlayer_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MonsterAttack>.NativeClassPtr, false, "CanAttackPlayer", "System.Boolean");
+		NativeMethodInfoPtr_IsIdle_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MonsterAttack>.NativeClassPtr, false, "IsIdle", "System.Boolean");
+		NativeMethodInfoPtr_OnCliff_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MonsterAttack>.NativeClassPtr, false, "OnCliff", "System.Boolean");
 	}
 
 	public UnityAction _hitPlayerAfter_k__BackingField
@@ -896,5 +908,45 @@ public unsafe class MonsterAttack : MonoBehaviour
 		ThrowByFloat = 2,
 		Push = 3,
 		ThrowByVectorEvvetia = 4
+	}
+
+	[CallerCount(0)]
+	public unsafe bool FoundTarget()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		nint exc = default(nint);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FoundTarget_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
+	}
+
+	[CallerCount(0)]
+	public unsafe bool CanAttackPlayer()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		nint exc = default(nint);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CanAttackPlayer_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
+	}
+
+	[CallerCount(0)]
+	public unsafe bool IsIdle()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		nint exc = default(nint);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsIdle_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
+	}
+
+	[CallerCount(0)]
+	public unsafe bool OnCliff()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		nint exc = default(nint);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnCliff_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
 }

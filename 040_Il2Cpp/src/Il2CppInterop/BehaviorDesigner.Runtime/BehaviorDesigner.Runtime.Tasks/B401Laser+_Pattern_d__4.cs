@@ -3,6 +3,7 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
+using BraraRo;
 
 namespace Il2CppBehaviorDesigner.Runtime.Tasks;
 

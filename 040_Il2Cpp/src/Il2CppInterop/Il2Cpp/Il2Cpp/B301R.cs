@@ -13,6 +13,15 @@ public partial class B301R : BossMonster
 {
    public sealed partial class _PatternNewDiagonalDiveAttackMapCenter_d__211 : Il2CppSystem.Object
    {
+      private static readonly IntPtr NativeFieldInfoPtr__moveTime_5__7;
+
+      static _PatternNewDiagonalDiveAttackMapCenter_d__211()
+      {
+          Il2CppClassPointerStore<_PatternNewDiagonalDiveAttackMapCenter_d__211>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<B301R>.NativeClassPtr, "<PatternNewDiagonalDiveAttackMapCenter>d__211");
+          IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_PatternNewDiagonalDiveAttackMapCenter_d__211>.NativeClassPtr);
+          NativeFieldInfoPtr__moveTime_5__7 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PatternNewDiagonalDiveAttackMapCenter_d__211>.NativeClassPtr, "<moveTime>5__7");
+      }
+
       public unsafe float _moveTime_5__7
       {
          get

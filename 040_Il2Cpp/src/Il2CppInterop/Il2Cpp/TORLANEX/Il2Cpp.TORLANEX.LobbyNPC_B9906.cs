@@ -1,3 +1,5 @@
+using System;
+
 namespace BraraRo;
 
 public partial class LobbyNPC_B9906 : UnityEngine.MonoBehaviour

@@ -10,7 +10,7 @@ public partial class GameManager : UnityEngine.MonoBehaviour
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default;
 		void** param = stackalloc void*[1];
-		*param = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
+		*param = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
 		nint ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_eventWeaponChanged_Public_rem_Void_UnityAction_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -23,7 +23,7 @@ public partial class GameManager : UnityEngine.MonoBehaviour
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default;
 		void** param = stackalloc void*[1];
-		*param = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
+		*param = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
 		nint ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_eventWeaponChangedIcon_Public_add_Void_UnityAction_1_Sprite_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -36,7 +36,7 @@ public partial class GameManager : UnityEngine.MonoBehaviour
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default;
 		void** param = stackalloc void*[1];
-		*param = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
+		*param = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
 		nint ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_eventWeaponChangedIcon_Public_rem_Void_UnityAction_1_Sprite_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -59,7 +59,7 @@ public partial class GameManager : UnityEngine.MonoBehaviour
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default;
 		void** param = stackalloc void*[1];
-		*param = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(icon);
+		*param = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(icon);
 		nint ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WeaponChange_Public_Void_Sprite_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -72,7 +72,7 @@ public partial class GameManager : UnityEngine.MonoBehaviour
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default;
 		void** param = stackalloc void*[1];
-		*param = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
+		*param = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
 		nint ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_eventSubWeaponChanged_Public_add_Void_UnityAction_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -85,7 +85,7 @@ public partial class GameManager : UnityEngine.MonoBehaviour
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default;
 		void** param = stackalloc void*[1];
-		*param = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
+		*param = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
 		nint ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_eventSubWeaponChanged_Public_rem_Void_UnityAction_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -98,7 +98,7 @@ public partial class GameManager : UnityEngine.MonoBehaviour
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default;
 		void** param = stackalloc void*[1];
-		*param = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
+		*param = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
 		nint ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_eventSubWeaponChangedIcon_Public_add_Void_UnityAction_1_Sprite_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -111,7 +111,7 @@ public partial class GameManager : UnityEngine.MonoBehaviour
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default;
 		void** param = stackalloc void*[1];
-		*param = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
+		*param = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
 		nint ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_eventSubWeaponChangedIcon_Public_rem_Void_UnityAction_1_Sprite_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -122,7 +122,7 @@ public partial class GameManager : UnityEngine.MonoBehaviour
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default;
 		void** param = stackalloc void*[1];
-		*param = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(icon);
+		*param = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(icon);
 		nint ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SubWeaponChange_Public_Void_Sprite_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -135,7 +135,7 @@ public partial class GameManager : UnityEngine.MonoBehaviour
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default;
 		void** param = stackalloc void*[1];
-		*param = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
+		*param = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
 		nint ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_eventBeforeCharacterChanged_Public_add_Void_UnityAction_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -148,7 +148,7 @@ public partial class GameManager : UnityEngine.MonoBehaviour
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default;
 		void** param = stackalloc void*[1];
-		*param = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
+		*param = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
 		nint ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_eventBeforeCharacterChanged_Public_rem_Void_UnityAction_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -161,7 +161,7 @@ public partial class GameManager : UnityEngine.MonoBehaviour
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default;
 		void** param = stackalloc void*[1];
-		*param = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
+		*param = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
 		nint ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_eventBeforeCharacterChangedAnimStateParm_Public_add_Void_UnityAction_3_Animator_AnimatorStateInfo_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -174,7 +174,7 @@ public partial class GameManager : UnityEngine.MonoBehaviour
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default;
 		void** param = stackalloc void*[1];
-		*param = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
+		*param = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
 		nint ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_eventBeforeCharacterChangedAnimStateParm_Public_rem_Void_UnityAction_3_Animator_AnimatorStateInfo_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -198,7 +198,7 @@ public partial class GameManager : UnityEngine.MonoBehaviour
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default;
 		void** param = stackalloc void*[1];
-		*param = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
+		*param = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
 		nint ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_eventCharacterChanged_Public_add_Void_UnityAction_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -211,7 +211,7 @@ public partial class GameManager : UnityEngine.MonoBehaviour
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default;
 		void** param = stackalloc void*[1];
-		*param = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
+		*param = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
 		nint ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_eventCharacterChanged_Public_rem_Void_UnityAction_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -235,7 +235,7 @@ public partial class GameManager : UnityEngine.MonoBehaviour
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default;
 		void** param = stackalloc void*[1];
-		*param = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
+		*param = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
 		nint ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_eventUnlockRewardChanged_Public_add_Void_UnityAction_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -248,7 +248,7 @@ public partial class GameManager : UnityEngine.MonoBehaviour
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default;
 		void** param = stackalloc void*[1];
-		*param = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
+		*param = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
 		nint ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_eventUnlockRewardChanged_Public_rem_Void_UnityAction_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -272,7 +272,7 @@ public partial class GameManager : UnityEngine.MonoBehaviour
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default;
 		void** param = stackalloc void*[1];
-		*param = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
+		*param = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
 		nint ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_eventPrayerPointChanged_Public_add_Void_UnityAction_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}

@@ -6,7 +6,7 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppTMPro;
-using Play_UI;
+using static Il2Cpp.Play_UI;
 using UnityEngine;
 namespace Il2Cpp;
 

@@ -4,10 +4,10 @@ using ArabyAbuSalah;
 using Assets.Scripts.Actors;
 using Cathei.BakingSheet.Unity;
 using Coffee.UIExtensions;
-using Cysharp.Threading.Tasks;
-using DG.Tweening;
+using Il2CppCysharp.Threading.Tasks;
+using ObleRex.Tweening;
 using Il2CppInterop.Runtime;
-using Newtonsoft.Json;
+using Il2CppNewtonsoft.Json;
 using UnityEngine;
 using UnityEngine.Assertions;
 using UnityEngine.EventSystems;
@@ -19,7 +19,7 @@ namespace Il2Cpp
 {
     public partial class UnlockManager : SingletonBehaviour<UnlockManager>
     {
-        public class UnlockItemInfo : Il2CppSystem.Object
+        public partial class UnlockItemInfo : Il2CppSystem.Object
         {
             public UnlockItems _item;
             public int _id;

@@ -11,7 +11,7 @@ using Il2CppSystem.Collections;
 
 namespace BraraRo
 {
-	public class E302R : BossMonster
+	public partial class E302R : BossMonster
 	{
 		[CallerCount(1)]
 		[CachedScanResults(RefRangeStart = 742804L, RefRangeEnd = 742805L, XrefRangeStart = 742799L, XrefRangeEnd = 742804L)]

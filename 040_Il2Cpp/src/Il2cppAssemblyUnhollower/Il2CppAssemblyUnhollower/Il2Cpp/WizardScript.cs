@@ -328,6 +328,27 @@ public partial class WizardScript : CharacterScript
     [Il2CppInterop.Common.Attributes.ObfuscatedName("WizardScript+<MakeNormalAttackW000>d__72")]
     public sealed partial class _MakeNormalAttackW000_d__72 : Il2CppSystem.Object
     {
+        static _MakeNormalAttackW000_d__72()
+        {
+            Il2CppInterop.Runtime.Il2CppClassPointerStore<_MakeNormalAttackW000_d__72>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<WizardScript>.NativeClassPtr, "<MakeNormalAttackW000>d__72");
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<_MakeNormalAttackW000_d__72>.NativeClassPtr);
+            NativeFieldInfoPtr___1__state = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<_MakeNormalAttackW000_d__72>.NativeClassPtr, "<>1__state");
+            NativeFieldInfoPtr___2__current = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<_MakeNormalAttackW000_d__72>.NativeClassPtr, "<>2__current");
+            NativeFieldInfoPtr___4__this = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<_MakeNormalAttackW000_d__72>.NativeClassPtr, "<>4__this");
+            NativeFieldInfoPtr_max = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<_MakeNormalAttackW000_d__72>.NativeClassPtr, "max");
+            NativeFieldInfoPtr__i_5__2 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<_MakeNormalAttackW000_d__72>.NativeClassPtr, "<i>5__2");
+            NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<_MakeNormalAttackW000_d__72>.NativeClassPtr, false, ".ctor", "System.Void", "System.Int32");
+            NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<_MakeNormalAttackW000_d__72>.NativeClassPtr, false, "System.IDisposable.Dispose", "System.Void");
+            NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<_MakeNormalAttackW000_d__72>.NativeClassPtr, false, "MoveNext", "System.Boolean");
+            NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<_MakeNormalAttackW000_d__72>.NativeClassPtr, false, "System.Collections.Generic.IEnumerator<System.Object>.get_Current", "System.Object");
+            NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<_MakeNormalAttackW000_d__72>.NativeClassPtr, false, "System.Collections.IEnumerator.Reset", "System.Void");
+            NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<_MakeNormalAttackW000_d__72>.NativeClassPtr, false, "System.Collections.IEnumerator.get_Current", "System.Object");
+        }
+
+        public _MakeNormalAttackW000_d__72(System.IntPtr pointer) : base(pointer)
+        {
+        }
+
         private static readonly System.IntPtr NativeFieldInfoPtr___1__state;
         
         private static readonly System.IntPtr NativeFieldInfoPtr___2__current;

@@ -6,7 +6,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
 using BraraRo;
 using UnityEngine;
-using DamageType = Types.DamageType;
+using DamageType = Il2Cpp.Types.DamageType;
 using DropType = Il2Cpp.GameManager.DropType;
 using Monster = Il2Cpp.Monster;
 
@@ -414,5 +414,22 @@ public partial class GameManager : MonoBehaviour
 		private static readonly nint NativeMethodInfoPtr__NoticeNotHavePet_b__319_0_Internal_Void_0;
 
 		private static readonly nint NativeMethodInfoPtr__GetSearchListMonsterSkillTargetFromPlayerByAngle_b__408_0_Internal_Boolean_MonsterSkillTarget_0;
+
+		static __c()
+		{
+			Il2CppClassPointerStore<__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<GameManager>.NativeClassPtr, "<>c");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c>.NativeClassPtr);
+			NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9");
+			NativeFieldInfoPtr___9__319_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__319_0");
+			NativeFieldInfoPtr___9__408_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__408_0");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, ".ctor", "System.Void");
+			NativeMethodInfoPtr__NoticeNotHavePet_b__319_0_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<NoticeNotHavePet>b__319_0", "System.Void");
+			NativeMethodInfoPtr__GetSearchListMonsterSkillTargetFromPlayerByAngle_b__408_0_Internal_Boolean_MonsterSkillTarget_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<GetSearchListMonsterSkillTargetFromPlayerByAngle>b__408_0", "System.Boolean", "MonsterSkillTarget");
+		}
+
+		public __c(IntPtr pointer)
+			: base(pointer)
+		{
+		}
 	}
 }

@@ -384,5 +384,13 @@ public partial class E102R : Il2Cpp.BossMonster
         private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 
         private static readonly nint NativeMethodInfoPtr__WatchPoisonSpaceThresholds_b__0_Internal_Boolean_0;
+
+        static __c__DisplayClass59_0()
+        {
+            Il2CppClassPointerStore<__c__DisplayClass59_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<E102R>.NativeClassPtr, "<>c__DisplayClass59_0");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass59_0>.NativeClassPtr);
+            NativeFieldInfoPtr_threshold = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass59_0>.NativeClassPtr, "threshold");
+            NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass59_0>.NativeClassPtr, "<>4__this");
+        }
     }
 }

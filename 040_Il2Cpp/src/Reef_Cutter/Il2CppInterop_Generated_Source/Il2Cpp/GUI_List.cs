@@ -218,7 +218,7 @@ public class GUI_List<T> : MonoBehaviour where T : MonoBehaviour
 		}
 	}
 
-	public unsafe T m_templeteElement => IL2CPP.PointerToValueGeneric<T>((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_templeteElement), isFieldPointer: true, valueTypeWasBoxed: false);
+	public unsafe T m_templeteElement => IL2CPP.PointerToValueGeneric<T>((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_templeteElement), isFieldPointer: true, valueTypeWouldBeBoxed: false);
 
 	public unsafe Il2CppSystem.Collections.Generic.List<T> m_elements
 	{

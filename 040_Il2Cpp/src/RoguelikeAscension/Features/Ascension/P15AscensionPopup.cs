@@ -46,18 +46,18 @@ public partial class P15AscensionPopup : Popup
 
     public PopupCloseReason LastCloseReason => lastCloseReason;
 
-    protected override void DoOnEnableAfter()
+    public override void DoOnEnableAfter()
     {
         SubscribeInputHelper();
     }
 
-    protected override void DoOnDisableAfter()
+    public override void DoOnDisableAfter()
     {
         UnsubscribeInputHelper();
         selectedIndex = -1;
     }
 
-    protected override void OnSubDisable()
+    public override void OnSubDisable()
     {
         UnsubscribeInputHelper();
     }

@@ -4,7 +4,7 @@ using UnityEngine;
 #if UNITY_EDITOR
 using UnityEditor;
 #endif
-using Cysharp.Threading.Tasks;
+using Il2CppCysharp.Threading.Tasks;
 
 namespace TORLANEX
 {

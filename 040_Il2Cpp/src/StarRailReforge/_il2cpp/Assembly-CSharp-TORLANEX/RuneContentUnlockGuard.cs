@@ -47,7 +47,7 @@ public abstract class RuneContentUnlockGuard : Il2CppSystem.Object
 	public unsafe static bool CanUseRuneContent()
 	{
 		IntPtr exc = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke((void*)NativeMethodInfoPtr_CanUseRuneContent_Public_Static_Boolean_0, IntPtr.Zero, null, out exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CanUseRuneContent_Public_Static_Boolean_0, IntPtr.Zero, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -59,7 +59,7 @@ public abstract class RuneContentUnlockGuard : Il2CppSystem.Object
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = onUnlocked?.Pointer ?? IntPtr.Zero;
 		IntPtr exc = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke((void*)NativeMethodInfoPtr_TryEnterWithNotice_Public_Static_Boolean_Action_0, IntPtr.Zero, (void**)ptr, out exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TryEnterWithNotice_Public_Static_Boolean_Action_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -68,7 +68,7 @@ public abstract class RuneContentUnlockGuard : Il2CppSystem.Object
 	[CachedScanResults(RefRangeStart = 889484L, RefRangeEnd = 889485L, XrefRangeStart = 889453L, XrefRangeEnd = 889484L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static void ShowLockedNotice()
 	{
-		IL2CPP.il2cpp_runtime_invoke((void*)NativeMethodInfoPtr_ShowLockedNotice_Public_Static_Void_0, IntPtr.Zero, null, out var exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShowLockedNotice_Public_Static_Void_0, IntPtr.Zero, null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

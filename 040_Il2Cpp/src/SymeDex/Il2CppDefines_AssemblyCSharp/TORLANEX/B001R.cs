@@ -9,6 +9,244 @@ namespace BraraRo;
 
 public partial class B001R : Il2Cpp.BossMonster
 {
+	private static readonly nint NativeFieldInfoPtr_LastStandThreshold;
+
+	private static readonly nint NativeFieldInfoPtr_TweenId;
+
+	private static readonly nint NativeFieldInfoPtr_bgmName;
+
+	private static readonly nint NativeFieldInfoPtr_ATKDownSmash;
+
+	private static readonly nint NativeFieldInfoPtr_ATKDownSmashScript;
+
+	private static readonly nint NativeFieldInfoPtr_ATKDownSmashVec;
+
+	private static readonly nint NativeFieldInfoPtr_ATKSlide;
+
+	private static readonly nint NativeFieldInfoPtr_ATKSlideVec;
+
+	private static readonly nint NativeFieldInfoPtr_ATKSlidePos;
+
+	private static readonly nint NativeFieldInfoPtr_ATKSlideScript;
+
+	private static readonly nint NativeFieldInfoPtr_firePos;
+
+	private static readonly nint NativeFieldInfoPtr_MakeThornHand;
+
+	private static readonly nint NativeFieldInfoPtr_animationCurve;
+
+	private static readonly nint NativeFieldInfoPtr_usePatternPaletteForTest;
+
+	private static readonly nint NativeFieldInfoPtr_tree;
+
+	private static readonly nint NativeFieldInfoPtr_patternManager;
+
+	private static readonly nint NativeFieldInfoPtr_isApostle;
+
+	private static readonly nint NativeFieldInfoPtr_MapCenterX;
+
+	private static readonly nint NativeFieldInfoPtr_MapSizeX;
+
+	private static readonly nint NativeFieldInfoPtr_registeredPatternTasks;
+
+	private static readonly nint NativeFieldInfoPtr_leftWall;
+
+	private static readonly nint NativeFieldInfoPtr_rightWall;
+
+	private static readonly nint NativeFieldInfoPtr_ground;
+
+	private static readonly nint NativeFieldInfoPtr_leftWallColl;
+
+	private static readonly nint NativeFieldInfoPtr_rightWallColl;
+
+	private static readonly nint NativeFieldInfoPtr_groundColl;
+
+	private static readonly nint NativeFieldInfoPtr_room;
+
+	private static readonly nint NativeFieldInfoPtr_battleReady;
+
+	private static readonly nint NativeFieldInfoPtr_pendingLastStand20;
+
+	private static readonly nint NativeFieldInfoPtr_hasEnteredLastStand20;
+
+	private static readonly nint NativeFieldInfoPtr_isDarknessActive;
+
+	private static readonly nint NativeFieldInfoPtr_lastSwingMissed;
+
+	private static readonly nint NativeFieldInfoPtr_entryRoutine;
+
+	private static readonly nint NativeFieldInfoPtr_watchLastStandRoutine;
+
+	private static readonly nint NativeFieldInfoPtr_greedsThornFollowupRoutine;
+
+	private static readonly nint NativeFieldInfoPtr_darknessPerchRoutine;
+
+	private static readonly nint NativeFieldInfoPtr_darknessClawRoutine;
+
+	private static readonly nint NativeFieldInfoPtr_darknessClawBurstRoutine;
+
+	private static readonly nint NativeFieldInfoPtr_darknessTimerRoutine;
+
+	private static readonly nint NativeFieldInfoPtr_darknessStateResetRoutine;
+
+	private static readonly nint NativeMethodInfoPtr_TryEnterLastStandPending_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_StartGreedsThornFollowupJob_Public_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_StopGreedsThornFollowupJob_Public_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_CoGreedsThornFollowup_Private_IEnumerator_0;
+
+	private static readonly nint NativeMethodInfoPtr_StopDarknessJobs_Public_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_StopDarknessStateResetRoutine_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_CoDarknessClawScheduler_Private_IEnumerator_0;
+
+	private static readonly nint NativeMethodInfoPtr_CoDarknessClawBurst_Private_IEnumerator_0;
+
+	private static readonly nint NativeMethodInfoPtr_CoDarknessMakeClaw_Private_IEnumerator_0;
+
+	private static readonly nint NativeMethodInfoPtr_CleanupDarknessRoomState_Public_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr__ATKDownSmashOn_b__99_0_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr__ATKSlideOn_b__101_0_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr__WatchLastStand20_b__115_0_Private_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr__CoGreedsThornFollowup_b__119_0_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr__CoDarknessMakeClaw_b__128_0_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_UseBossTakeDamagePercentUI_Public_Virtual_get_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_CanPlayPattern_Public_get_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_IsBattleReady_Public_get_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_UsePatternPaletteForTest_Public_get_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_IsDarknessActive_Public_get_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_IsApostleMode_Public_get_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_GroundTopY_Public_get_Single_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_MapCenter_Public_get_Single_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_MapWidth_Public_get_Single_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_ATKDownSmashSize_Public_get_Vector2_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_ATKDownSmashScale_Public_get_Vector3_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_ATKDownSmashPosition_Public_get_Vector3_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_ATKSlideSize_Public_get_Vector2_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_ATKSlideScale_Public_get_Vector3_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_ATKSlideWarningPosition_Public_get_Vector3_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_LeftWallCollider_Public_get_BoxCollider2D_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_RightWallCollider_Public_get_BoxCollider2D_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_Room_Public_get_BossRoomGreed_0;
+
+	private static readonly nint NativeMethodInfoPtr_OnEnable_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_Update_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_OnDisable_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_CacheBattleEnvironment_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_CacheComponents_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_Init_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_EnableMainTree_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_DisableMainTree_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_entryBoss_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_Entry_Private_IEnumerator_0;
+
+	private static readonly nint NativeMethodInfoPtr_bossHPZero_Protected_Virtual_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_bossDie_Protected_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_bossDieEnd_Protected_Virtual_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_RegisterPatternTask_Public_Void_IB001RPatternTask_0;
+
+	private static readonly nint NativeMethodInfoPtr_UnregisterPatternTask_Public_Void_IB001RPatternTask_0;
+
+	private static readonly nint NativeMethodInfoPtr_ForceStopAllPatternTasks_Public_Void_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_EnterIdleState_Public_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_RefreshMapBounds_Public_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_CheckPlayerClose_Public_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_CheckSwingMissed_Public_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_SetLastSwingMissed_Public_Void_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_OnSwingHit_Public_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_ATKDownSmashOn_Public_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_ATKDownSmashOff_Public_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_ATKSlideOn_Public_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_ATKSlideOff_Public_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_ThornHandShow_Public_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_ThornHandHide_Public_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_ResetBossMotion_Public_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_SetBossHiddenOutsideMap_Public_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_FaceTowardPlayer_Public_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_FaceRunAwayTarget_Public_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_GetRunAwayTargetIndex_Public_Int32_0;
+
+	private static readonly nint NativeMethodInfoPtr_GetLastStandHpFloor_Public_Int32_0;
+
+	private static readonly nint NativeMethodInfoPtr_CheckLastStandPending20_Public_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_ConsumeLastStandPending20_Public_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_SetDarknessActive_Public_Void_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_ClearStatusEffects_Public_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_WatchLastStand20_Private_IEnumerator_0;
+
+	private static readonly nint NativeMethodInfoPtr_StartDarknessJobs_Public_Void_Single_0;
+
+	private static readonly nint NativeMethodInfoPtr_StartDarknessStateResetRoutine_Public_Void_Single_0;
+
+	private static readonly nint NativeMethodInfoPtr_CoDarknessStateReset_Private_IEnumerator_Single_0;
+
+	private static readonly nint NativeMethodInfoPtr_CoDarknessPerch_Private_IEnumerator_Single_0;
+
+	private static readonly nint NativeMethodInfoPtr_CoDarknessTimer_Private_IEnumerator_Single_0;
+
+	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_MonsterDead_Public_Virtual_Void_TakeDamageInfo_Boolean_0;
+
 	static B001R()
 	{
 		Il2CppInterop.Runtime.Il2CppClassPointerStore<B001R>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "TORLANEX", "B001R");

@@ -1,7 +1,7 @@
 using UnityEngine;
 using UnityEngine.UI;
 using UnityEngine.SceneManagement;
-using Cysharp.Threading.Tasks;
+using Il2CppCysharp.Threading.Tasks;
 using System.Threading;
 
 namespace TORLANEX

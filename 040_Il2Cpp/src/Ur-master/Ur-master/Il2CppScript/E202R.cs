@@ -14,6 +14,48 @@ public partial class E202R : Il2Cpp.BossMonster
 {
 	public sealed partial class _PlayWallThornTraversePattern_d__89 : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr___1__state;
+
+		private static readonly IntPtr NativeFieldInfoPtr___2__current;
+
+		private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+		private static readonly IntPtr NativeFieldInfoPtr__left_5__2;
+
+		private static readonly IntPtr NativeFieldInfoPtr__spawnPos_5__3;
+
+		private static readonly IntPtr NativeFieldInfoPtr__rotSpeed_5__4;
+
+		private static readonly IntPtr NativeFieldInfoPtr__t_5__5;
+
+		private static readonly IntPtr NativeFieldInfoPtr__remain_5__6;
+
+		private static readonly IntPtr NativeFieldInfoPtr__i_5__7;
+
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
+		static _PlayWallThornTraversePattern_d__89()
+		{
+			Il2CppClassPointerStore<_PlayWallThornTraversePattern_d__89>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<E202R>.NativeClassPtr, "<PlayWallThornTraversePattern>d__89");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_PlayWallThornTraversePattern_d__89>.NativeClassPtr);
+			NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PlayWallThornTraversePattern_d__89>.NativeClassPtr, "<>1__state");
+			NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PlayWallThornTraversePattern_d__89>.NativeClassPtr, "<>2__current");
+			NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PlayWallThornTraversePattern_d__89>.NativeClassPtr, "<>4__this");
+			NativeFieldInfoPtr__left_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PlayWallThornTraversePattern_d__89>.NativeClassPtr, "<left>5__2");
+			NativeFieldInfoPtr__spawnPos_5__3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PlayWallThornTraversePattern_d__89>.NativeClassPtr, "<spawnPos>5__3");
+			NativeFieldInfoPtr__rotSpeed_5__4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PlayWallThornTraversePattern_d__89>.NativeClassPtr, "<rotSpeed>5__4");
+			NativeFieldInfoPtr__t_5__5 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PlayWallThornTraversePattern_d__89>.NativeClassPtr, "<t>5__5");
+			NativeFieldInfoPtr__remain_5__6 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PlayWallThornTraversePattern_d__89>.NativeClassPtr, "<remain>5__6");
+			NativeFieldInfoPtr__i_5__7 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PlayWallThornTraversePattern_d__89>.NativeClassPtr, "<i>5__7");
+			NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_PlayWallThornTraversePattern_d__89>.NativeClassPtr, false, "get_GenericCurrent", "System.Object");
+			NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_PlayWallThornTraversePattern_d__89>.NativeClassPtr, false, "System.Collections.IEnumerator.Reset", "System.Void");
+			NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_PlayWallThornTraversePattern_d__89>.NativeClassPtr, false, "get_Current", "System.Object");
+		}
+
 		public unsafe Il2CppSystem.Object GenericCurrent
 		{
 			[Il2CppInterop.Common.Attributes.CallerCount(15)]

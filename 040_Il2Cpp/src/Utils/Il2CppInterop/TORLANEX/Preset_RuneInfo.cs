@@ -30,9 +30,9 @@ namespace BraraRo
             {
                 get
                 {
-                    System.IntPtr field;
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9, &field);
-                    System.IntPtr obj = field;
+                    System.IntPtr @field;
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9, &@field);
+                    System.IntPtr obj = @field;
                     Preset_RuneInfo.__c result;
                     bool flag = obj == System.IntPtr.Zero;
                     if (flag)
@@ -55,9 +55,9 @@ namespace BraraRo
             {
                 get
                 {
-                    System.IntPtr field;
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__59_0, &field);
-                    System.IntPtr obj = field;
+                    System.IntPtr @field;
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__59_0, &@field);
+                    System.IntPtr obj = @field;
                     Il2CppSystem.Action result;
                     bool flag = obj == System.IntPtr.Zero;
                     if (flag)
@@ -80,9 +80,9 @@ namespace BraraRo
             {
                 get
                 {
-                    System.IntPtr field;
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__61_0, &field);
-                    System.IntPtr obj = field;
+                    System.IntPtr @field;
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__61_0, &@field);
+                    System.IntPtr obj = @field;
                     Il2CppSystem.Action result;
                     bool flag = obj == System.IntPtr.Zero;
                     if (flag)

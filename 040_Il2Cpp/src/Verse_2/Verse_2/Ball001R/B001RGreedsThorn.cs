@@ -2,10 +2,10 @@ using UnityEngine;
 using UnityEngine.Events;
 using UniRx;
 using UniRx.Triggers;
-using DG.Tweening;
+using ObleRex.Tweening;
 using ACTk;
-using BehaviorDesigner.Runtime;
-using BehaviorDesigner.Runtime.Tasks;
+using Il2CppBehaviorDesigner.Runtime;
+using Il2CppBehaviorDesigner.Runtime.Tasks;
 using BehaviorDesigner.Runtime.Tasks.Movement;
 using Verse_2;
 

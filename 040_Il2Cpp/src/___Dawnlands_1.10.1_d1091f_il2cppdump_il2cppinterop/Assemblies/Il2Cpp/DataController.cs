@@ -322,6 +322,23 @@ public partial class DataController : SingletonBehaviour<DataController>
 			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
+		private static readonly IntPtr NativeFieldInfoPtr_encounterTimeTicks;
+		private static readonly IntPtr NativeFieldInfoPtr_purchaseTimeTicks;
+		private static readonly IntPtr NativeFieldInfoPtr_level;
+		private static readonly IntPtr NativeFieldInfoPtr_buyStatus;
+		private static readonly IntPtr NativeFieldInfoPtr_rewards;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_EncounterTime_Public_get_DateTime_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_PurchaseTime_Public_get_DateTime_0;
+		private static readonly IntPtr NativeMethodInfoPtr_ResetAll_Public_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_set_EncounterTime_Public_set_Void_DateTime_0;
+		private static readonly IntPtr NativeMethodInfoPtr_set_PurchaseTime_Public_set_Void_DateTime_0;
+		private static readonly IntPtr NativeMethodInfoPtr_GetBuy_Public_Boolean_BossSettlementPassType_0;
+		private static readonly IntPtr NativeMethodInfoPtr_SetBuy_Public_Void_BossSettlementPassType_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_RewardKey_Private_Static_String_BossSettlementPassType_Int32_0;
+		private static readonly IntPtr NativeMethodInfoPtr_GetReward_Public_Boolean_BossSettlementPassType_Int32_0;
+		private static readonly IntPtr NativeMethodInfoPtr_SetReward_Public_Void_BossSettlementPassType_Int32_Boolean_0;
+
 
 		static BossSettlementPassSaveData()
 		{

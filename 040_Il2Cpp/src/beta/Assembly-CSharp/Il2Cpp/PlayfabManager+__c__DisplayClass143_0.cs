@@ -25,6 +25,11 @@ public partial class PlayfabManager : SingletonBehaviour<PlayfabManager>
 			PlayfabManager.__c__DisplayClass143_0.NativeMethodInfoPtr__ForceLinkDuplicateOpenIdTargetToCurrentAccount_b__1_Internal_Void_PlayFabError_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlayfabManager.__c__DisplayClass143_0>.NativeClassPtr, 100690011);
 		}
 
+		public __c__DisplayClass143_0(IntPtr pointer)
+			: base(pointer)
+		{
+		}
+
 		[CallerCount(3509)]
 		[CachedScanResults(RefRangeStart = 46, RefRangeEnd = 3555, XrefRangeStart = 46, XrefRangeEnd = 3555, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe __c__DisplayClass143_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PlayfabManager.__c__DisplayClass143_0>.NativeClassPtr))

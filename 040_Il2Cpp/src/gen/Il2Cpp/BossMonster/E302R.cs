@@ -4,6 +4,26 @@ public partial class E302R : Il2Cpp.BossMonster
 {
     public sealed partial class _Phase2TransitionDownAttack_d__109 : Il2CppSystem.Object
     {
+        private static readonly nint NativeFieldInfoPtr___1__state;
+
+        private static readonly nint NativeFieldInfoPtr___2__current;
+
+        private static readonly nint NativeFieldInfoPtr___4__this;
+
+        private static readonly nint NativeFieldInfoPtr_playBgm;
+
+        private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+
+        private static readonly nint NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+
+        private static readonly nint NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+
+        private static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+
+        private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+
+        private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
         static _Phase2TransitionDownAttack_d__109()
         {
             Il2CppInterop.Runtime.Il2CppClassPointerStore<E302R._Phase2TransitionDownAttack_d__109>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<E302R>.NativeClassPtr, "<Phase2TransitionDownAttack>d__109");

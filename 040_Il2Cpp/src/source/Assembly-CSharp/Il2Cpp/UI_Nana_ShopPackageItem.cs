@@ -100,6 +100,25 @@ public partial class UI_Nana_ShopPackageItem : UnityEngine.MonoBehaviour
         public __c__DisplayClass134_0(System.IntPtr pointer) : base(pointer)
         {
         }
+
+        private static readonly System.IntPtr NativeFieldInfoPtr_name;
+        private static readonly System.IntPtr NativeFieldInfoPtr_icon;
+        private static readonly System.IntPtr NativeFieldInfoPtr_type;
+        private static readonly System.IntPtr NativeFieldInfoPtr_itemPrice;
+        private static readonly System.IntPtr NativeFieldInfoPtr_desc;
+        private static readonly System.IntPtr NativeMethodInfoPtr__SetInfoScoreEventGoods_b__0_Internal_Void_0;
+
+        static __c__DisplayClass134_0()
+        {
+            Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass134_0>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, "<>c__DisplayClass134_0");
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass134_0>.NativeClassPtr);
+            NativeFieldInfoPtr_name = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass134_0>.NativeClassPtr, "name");
+            NativeFieldInfoPtr_icon = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass134_0>.NativeClassPtr, "icon");
+            NativeFieldInfoPtr_type = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass134_0>.NativeClassPtr, "type");
+            NativeFieldInfoPtr_itemPrice = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass134_0>.NativeClassPtr, "itemPrice");
+            NativeFieldInfoPtr_desc = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass134_0>.NativeClassPtr, "desc");
+            NativeMethodInfoPtr__SetInfoScoreEventGoods_b__0_Internal_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass134_0>.NativeClassPtr, false, "<SetInfoScoreEventGoods>b__0", "System.Void");
+        }
     }
     
     [Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("UI_Nana_ShopPackageItem+<>c__DisplayClass135_0")]

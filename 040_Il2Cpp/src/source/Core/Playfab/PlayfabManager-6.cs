@@ -40,6 +40,22 @@ namespace Il2Cpp
 					IL2CPP.il2cpp_gc_wbarrier_set_field(instancePointer, (IntPtr)((byte*)instancePointer + (int)IL2CPP.il2cpp_field_get_offset(PlayfabManager.__c__DisplayClass119_0.NativeFieldInfoPtr_onAccountAlreadyExists)), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
+
+			private static readonly IntPtr NativeFieldInfoPtr_onFail;
+			private static readonly IntPtr NativeFieldInfoPtr_onAccountAlreadyExists;
+
+			static __c__DisplayClass119_0()
+			{
+				Il2CppClassPointerStore<__c__DisplayClass119_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PlayfabManager>.NativeClassPtr, "<>c__DisplayClass119_0");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass119_0>.NativeClassPtr);
+				NativeFieldInfoPtr_onFail = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass119_0>.NativeClassPtr, "onFail");
+				NativeFieldInfoPtr_onAccountAlreadyExists = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass119_0>.NativeClassPtr, "onAccountAlreadyExists");
+			}
+
+			public __c__DisplayClass119_0(IntPtr pointer)
+				: base(pointer)
+			{
+			}
 		}
 
 		[ObfuscatedName("PlayfabManager+<>c__DisplayClass120_0")]
@@ -264,6 +280,11 @@ namespace Il2Cpp
 				PlayfabManager.__c__DisplayClass121_0.NativeMethodInfoPtr__LinkAppleOAuth_b__0_Internal_Void_Boolean_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlayfabManager.__c__DisplayClass121_0>.NativeClassPtr, 100689974);
 				PlayfabManager.__c__DisplayClass121_0.NativeMethodInfoPtr__LinkAppleOAuth_b__1_Internal_Void_EmptyResult_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlayfabManager.__c__DisplayClass121_0>.NativeClassPtr, 100689975);
 				PlayfabManager.__c__DisplayClass121_0.NativeMethodInfoPtr__LinkAppleOAuth_b__2_Internal_Void_PlayFabError_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlayfabManager.__c__DisplayClass121_0>.NativeClassPtr, 100689976);
+			}
+
+			public __c__DisplayClass121_0(IntPtr pointer)
+				: base(pointer)
+			{
 			}
 
 			private static readonly IntPtr NativeFieldInfoPtr_onFail;

@@ -10,7 +10,7 @@ using Il2CppSystem.IO;
 using UnityEngine.Events;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
-using TMPro;
+using Il2CppTMPro;
 using UE = UnityEngine;
 using Il2Cpp;
 using Il2CppInterop.Runtime.Injection;
@@ -48,8 +48,8 @@ namespace Il2Cpp
 				{
 						get
 						{
-								IntPtr field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UI_LouiseNew.NativeFieldInfoPtr_back));
-								IntPtr ptr = *(IntPtr*)field;
+								IntPtr @field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UI_LouiseNew.NativeFieldInfoPtr_back));
+								IntPtr ptr = *(IntPtr*)@field;
 								CustomButton result;
 								if ((ptr == IntPtr.Zero) == true)
 								{
@@ -73,8 +73,8 @@ namespace Il2Cpp
 				{
 						get
 						{
-								IntPtr field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UI_LouiseNew.NativeFieldInfoPtr_characterSheet));
-								IntPtr ptr = *(IntPtr*)field;
+								IntPtr @field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UI_LouiseNew.NativeFieldInfoPtr_characterSheet));
+								IntPtr ptr = *(IntPtr*)@field;
 								UI_LouiseNew_UpgradeCharacterSheet result;
 								if ((ptr == IntPtr.Zero) == true)
 								{

@@ -52,7 +52,7 @@ public class WizardNormalAttack002 : WizardNormalAttack
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, ((IntPtr)intPtr + (IntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___9__2)).ToPointer(), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, ((IntPtr)intPtr + (IntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___9__2)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -85,7 +85,7 @@ public class WizardNormalAttack002 : WizardNormalAttack
 			IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr num = default(IntPtr);
 			void** ptr = stackalloc void*[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(x);
+			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(x);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Attack_b__0_Internal_Single_MonsterSkillTarget_0, obj, (void**)ptr, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -98,7 +98,7 @@ public class WizardNormalAttack002 : WizardNormalAttack
 			IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr num = default(IntPtr);
 			void** ptr = stackalloc void*[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(x);
+			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(x);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Attack_b__1_Internal_Single_IMonsterBody_0, obj, (void**)ptr, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -111,7 +111,7 @@ public class WizardNormalAttack002 : WizardNormalAttack
 			IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr num = default(IntPtr);
 			void** ptr = stackalloc void*[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(x);
+			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(x);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Attack_b__2_Internal_Single_MonsterSkillTarget_0, obj, (void**)ptr, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -153,7 +153,7 @@ public class WizardNormalAttack002 : WizardNormalAttack
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, ((IntPtr)intPtr + (IntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current)).ToPointer(), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, ((IntPtr)intPtr + (IntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -172,7 +172,7 @@ public class WizardNormalAttack002 : WizardNormalAttack
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, ((IntPtr)intPtr + (IntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)).ToPointer(), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, ((IntPtr)intPtr + (IntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -191,7 +191,7 @@ public class WizardNormalAttack002 : WizardNormalAttack
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, ((IntPtr)intPtr + (IntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___8__1)).ToPointer(), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, ((IntPtr)intPtr + (IntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___8__1)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -367,7 +367,7 @@ public class WizardNormalAttack002 : WizardNormalAttack
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, ((IntPtr)intPtr + (IntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_chainList)).ToPointer(), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, ((IntPtr)intPtr + (IntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_chainList)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -414,7 +414,7 @@ public class WizardNormalAttack002 : WizardNormalAttack
 		IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr num = default(IntPtr);
 		void** ptr = stackalloc void*[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(target);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(target);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetTarget_Public_Void_MonsterSkillTarget_0, obj, (void**)ptr, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}

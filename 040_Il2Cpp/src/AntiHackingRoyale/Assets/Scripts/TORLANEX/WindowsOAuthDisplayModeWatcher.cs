@@ -1,5 +1,5 @@
 using System;
-using Firebase.Auth;
+using Il2CppFirebase.Auth;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using UnityEngine;

@@ -221,6 +221,21 @@ public partial class E502Desperation : Action
 		private static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_BehaviorDesigner_Runtime_Tasks_E502Desperation_BranchStartPoint__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_BranchStartPoint_0;
 
 		private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+
+		static _GetBoundaryBranchStartPoints_d__99()
+		{
+			Il2CppClassPointerStore<_GetBoundaryBranchStartPoints_d__99>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<E502Desperation>.NativeClassPtr, "<GetBoundaryBranchStartPoints>d__99");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_GetBoundaryBranchStartPoints_d__99>.NativeClassPtr);
+			NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetBoundaryBranchStartPoints_d__99>.NativeClassPtr, "<>1__state");
+			NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetBoundaryBranchStartPoints_d__99>.NativeClassPtr, "<>2__current");
+			NativeFieldInfoPtr___l__initialThreadId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetBoundaryBranchStartPoints_d__99>.NativeClassPtr, "__l__initialThreadId");
+			NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetBoundaryBranchStartPoints_d__99>.NativeClassPtr, "<>4__this");
+			NativeFieldInfoPtr__xStep_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetBoundaryBranchStartPoints_d__99>.NativeClassPtr, "<xStep>5__2");
+			NativeFieldInfoPtr__yStep_5__3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetBoundaryBranchStartPoints_d__99>.NativeClassPtr, "<yStep>5__3");
+			NativeFieldInfoPtr__i_5__4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetBoundaryBranchStartPoints_d__99>.NativeClassPtr, "<i>5__4");
+			NativeFieldInfoPtr__x_5__5 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetBoundaryBranchStartPoints_d__99>.NativeClassPtr, "<x>5__5");
+			NativeFieldInfoPtr__y_5__6 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetBoundaryBranchStartPoints_d__99>.NativeClassPtr, "<y>5__6");
+		}
 	}
 
 	public unsafe bool isRunning

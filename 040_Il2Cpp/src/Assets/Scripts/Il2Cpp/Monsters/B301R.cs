@@ -14,6 +14,42 @@ namespace Il2Cpp
 	{
 		public sealed partial class _PatternStrikeGround_d__148 : global::Il2CppSystem.Object
 		{
+			private static readonly IntPtr NativeFieldInfoPtr___1__state;
+
+			private static readonly IntPtr NativeFieldInfoPtr___2__current;
+
+			private static readonly IntPtr NativeFieldInfoPtr_isAtEdge;
+
+			private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+			private static readonly IntPtr NativeFieldInfoPtr_wave;
+
+			private static readonly IntPtr NativeFieldInfoPtr__i_5__2;
+
+			private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
+			static _PatternStrikeGround_d__148()
+			{
+				Il2CppClassPointerStore<_PatternStrikeGround_d__148>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<B301R>.NativeClassPtr, "<PatternStrikeGround>d__148");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_PatternStrikeGround_d__148>.NativeClassPtr);
+				NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PatternStrikeGround_d__148>.NativeClassPtr, "<>1__state");
+				NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PatternStrikeGround_d__148>.NativeClassPtr, "<>2__current");
+				NativeFieldInfoPtr_isAtEdge = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PatternStrikeGround_d__148>.NativeClassPtr, "isAtEdge");
+				NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PatternStrikeGround_d__148>.NativeClassPtr, "<>4__this");
+				NativeFieldInfoPtr_wave = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PatternStrikeGround_d__148>.NativeClassPtr, "wave");
+				NativeFieldInfoPtr__i_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PatternStrikeGround_d__148>.NativeClassPtr, "<i>5__2");
+				NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_PatternStrikeGround_d__148>.NativeClassPtr, false, "MoveNext", "System.Boolean");
+				NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_PatternStrikeGround_d__148>.NativeClassPtr, false, "System.Collections.Generic.IEnumerator<System.Object>.get_Current", "System.Object");
+				NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_PatternStrikeGround_d__148>.NativeClassPtr, false, "System.Collections.IEnumerator.Reset", "System.Void");
+				NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_PatternStrikeGround_d__148>.NativeClassPtr, false, "System.Collections.IEnumerator.get_Current", "System.Object");
+			}
+
 			[CallerCount(0)]
 			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 135525, XrefRangeEnd = 135598, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			public unsafe bool MoveNext()

@@ -58,8 +58,8 @@ public class GunslingerAttackScript : MonoBehaviour
 	{
 		get
 		{
-			nint field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_p));
-			nint pointer = *(nint*)field;
+			nint @field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_p));
+			nint pointer = *(nint*)@field;
 			return (pointer == 0) ? null : Il2CppObjectPool.Get<PlayerMovement>(pointer);
 		}
 		set
@@ -73,8 +73,8 @@ public class GunslingerAttackScript : MonoBehaviour
 	{
 		get
 		{
-			nint field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__shotEffectName));
-			return IL2CPP.Il2CppStringToManaged(*(nint*)field);
+			nint @field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__shotEffectName));
+			return IL2CPP.Il2CppStringToManaged(*(nint*)@field);
 		}
 		set
 		{
@@ -87,8 +87,8 @@ public class GunslingerAttackScript : MonoBehaviour
 	{
 		get
 		{
-			nint field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__hitEffectName));
-			return IL2CPP.Il2CppStringToManaged(*(nint*)field);
+			nint @field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__hitEffectName));
+			return IL2CPP.Il2CppStringToManaged(*(nint*)@field);
 		}
 		set
 		{
@@ -101,8 +101,8 @@ public class GunslingerAttackScript : MonoBehaviour
 	{
 		get
 		{
-			nint field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__hitEffectName2));
-			return IL2CPP.Il2CppStringToManaged(*(nint*)field);
+			nint @field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__hitEffectName2));
+			return IL2CPP.Il2CppStringToManaged(*(nint*)@field);
 		}
 		set
 		{
@@ -115,8 +115,8 @@ public class GunslingerAttackScript : MonoBehaviour
 	{
 		get
 		{
-			nint field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_specialAttack));
-			nint pointer = *(nint*)field;
+			nint @field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_specialAttack));
+			nint pointer = *(nint*)@field;
 			return (pointer == 0) ? null : Il2CppObjectPool.Get<GunslingerAttackScript.SpecialWeaponAttack>(pointer);
 		}
 		set
@@ -130,8 +130,8 @@ public class GunslingerAttackScript : MonoBehaviour
 	{
 		get
 		{
-			nint field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_upgradeCount));
-			return *(int*)field;
+			nint @field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_upgradeCount));
+			return *(int*)@field;
 		}
 		set
 		{
@@ -325,8 +325,8 @@ public class GunslingerAttackScript : MonoBehaviour
 		{
 			get
 			{
-				nint field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
-				return *(int*)field;
+				nint @field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
+				return *(int*)@field;
 			}
 			set
 			{
@@ -404,8 +404,8 @@ public class GunslingerAttackScript : MonoBehaviour
 		{
 			get
 			{
-				nint field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
-				nint pointer = *(nint*)field;
+				nint @field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
+				nint pointer = *(nint*)@field;
 				return (pointer == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(pointer);
 			}
 			set
@@ -419,8 +419,8 @@ public class GunslingerAttackScript : MonoBehaviour
 		{
 			get
 			{
-				nint field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
-				nint pointer = *(nint*)field;
+				nint @field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
+				nint pointer = *(nint*)@field;
 				return (pointer == 0) ? null : Il2CppObjectPool.Get<GunslingerAttackScript>(pointer);
 			}
 			set
@@ -434,8 +434,8 @@ public class GunslingerAttackScript : MonoBehaviour
 		{
 			get
 			{
-				nint field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__p_5__2));
-				nint pointer = *(nint*)field;
+				nint @field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__p_5__2));
+				nint pointer = *(nint*)@field;
 				return (pointer == 0) ? null : Il2CppObjectPool.Get<PlayerMovement>(pointer);
 			}
 			set
@@ -449,8 +449,8 @@ public class GunslingerAttackScript : MonoBehaviour
 		{
 			get
 			{
-				nint field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__count_5__3));
-				return *(int*)field;
+				nint @field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__count_5__3));
+				return *(int*)@field;
 			}
 			set
 			{
@@ -462,8 +462,8 @@ public class GunslingerAttackScript : MonoBehaviour
 		{
 			get
 			{
-				nint field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__i_5__4));
-				return *(int*)field;
+				nint @field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__i_5__4));
+				return *(int*)@field;
 			}
 			set
 			{

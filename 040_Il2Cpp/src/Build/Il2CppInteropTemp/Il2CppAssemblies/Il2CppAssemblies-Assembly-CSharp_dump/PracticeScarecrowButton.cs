@@ -1,5 +1,6 @@
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
+using TORLANEX;
 
 namespace BraraRo;
 

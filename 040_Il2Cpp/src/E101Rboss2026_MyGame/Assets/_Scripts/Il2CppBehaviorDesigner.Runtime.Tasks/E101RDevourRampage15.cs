@@ -2,13 +2,13 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
-using BehaviorDesigner.Runtime.Tasks;
-using BehaviorDesigner.Runtime;
+using Il2CppBehaviorDesigner.Runtime.Tasks;
+using Il2CppBehaviorDesigner.Runtime;
 using UnityEngine.UIElements;
 using UnityEngine.EventSystems;
 using Random = UnityEngine.Random;
 using UnityEngine.UI;
-using TMPro;
+using Il2CppTMPro;
 
 namespace BehaviorDesigner.Runtime.Tasks
 {

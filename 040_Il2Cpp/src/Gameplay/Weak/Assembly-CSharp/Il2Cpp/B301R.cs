@@ -15,6 +15,33 @@ public partial class B301R : BossMonster
 {
     public sealed partial class _SwordsEmission_d__389 : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr___1__state;
+
+        private static readonly IntPtr NativeFieldInfoPtr___2__current;
+
+        private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+        private static readonly IntPtr NativeFieldInfoPtr_angleOffset;
+
+        private static readonly IntPtr NativeFieldInfoPtr__swords_5__2;
+
+        private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
+        static _SwordsEmission_d__389()
+        {
+            Il2CppClassPointerStore<_SwordsEmission_d__389>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<B301R>.NativeClassPtr, "<SwordsEmission>d__389");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_SwordsEmission_d__389>.NativeClassPtr);
+            NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_SwordsEmission_d__389>.NativeClassPtr, "<>1__state");
+            NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_SwordsEmission_d__389>.NativeClassPtr, "<>2__current");
+            NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_SwordsEmission_d__389>.NativeClassPtr, "<>4__this");
+            NativeFieldInfoPtr_angleOffset = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_SwordsEmission_d__389>.NativeClassPtr, "angleOffset");
+            NativeFieldInfoPtr__swords_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_SwordsEmission_d__389>.NativeClassPtr, "<swords>5__2");
+            NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_SwordsEmission_d__389>.NativeClassPtr, false, "System.Collections.IEnumerator.Reset", "System.Void");
+            NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_SwordsEmission_d__389>.NativeClassPtr, false, "System.Collections.IEnumerator.get_Current", "System.Object");
+        }
+
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 136832, XrefRangeEnd = 136837, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe void System_Collections_IEnumerator_Reset()

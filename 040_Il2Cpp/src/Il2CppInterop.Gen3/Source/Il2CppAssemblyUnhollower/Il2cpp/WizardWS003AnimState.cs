@@ -35,8 +35,8 @@ namespace Il2Cpp
         {
             get
             {
-                nint field = (nint)(((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_p));
-                nint value = *(nint*) field;
+                nint @field = (nint)(((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_p));
+                nint value = *(nint*) @field;
                 PlayerMovement returnValue;
                 if (value == 0)
                     returnValue = null!;

@@ -3,9 +3,9 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading;
 using UnityEngine;
-using DG.Tweening;
+using ObleRex.Tweening;
 using System.Runtime.CompilerServices;
-using Cysharp.Threading.Tasks;
+using Il2CppCysharp.Threading.Tasks;
 
 namespace TORLANEX
 {

@@ -70,8 +70,8 @@ public class Skill075 : MonoBehaviour
     }
     public unsafe int SuperArmorCount
     {
-		[Attributes.CallerCount(4)]
-		[Attributes.CachedScanResults(RefRangeStart = 199540, RefRangeEnd = 199544, XrefRangeStart = 199540, XrefRangeEnd = 199544, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
+		[Il2CppInterop.Common.Attributes.CallerCount(4)]
+		[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 199540, RefRangeEnd = 199544, XrefRangeStart = 199540, XrefRangeEnd = 199544, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         get
         {
             var ___cachedParams = stackalloc IntPtr[0];
@@ -82,8 +82,8 @@ public class Skill075 : MonoBehaviour
         }
     }
 
-	[Attributes.CallerCount(0)]
-	[Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 765908, XrefRangeEnd = 765932, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
+	[Il2CppInterop.Common.Attributes.CallerCount(0)]
+	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 765908, XrefRangeEnd = 765932, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe void OnEnable()
     {
         var ___cachedParams = stackalloc IntPtr[0];
@@ -92,8 +92,8 @@ public class Skill075 : MonoBehaviour
         Il2CppException.RaiseExceptionIfNecessary(obj);
     }
 
-	[Attributes.CallerCount(0)]
-	[Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 765932, XrefRangeEnd = 765949, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
+	[Il2CppInterop.Common.Attributes.CallerCount(0)]
+	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 765932, XrefRangeEnd = 765949, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe void OnDisable()
     {
         var ___cachedParams = stackalloc IntPtr[0];
@@ -102,8 +102,8 @@ public class Skill075 : MonoBehaviour
         Il2CppException.RaiseExceptionIfNecessary(obj);
     }
 
-	[Attributes.CallerCount(0)]
-	[Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 765985, XrefRangeEnd = 765993, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
+	[Il2CppInterop.Common.Attributes.CallerCount(0)]
+	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 765985, XrefRangeEnd = 765993, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe void ActiveShield()
     {
         var ___cachedParams = stackalloc IntPtr[0];
@@ -112,8 +112,8 @@ public class Skill075 : MonoBehaviour
         Il2CppException.RaiseExceptionIfNecessary(obj);
     }
 
-	[Attributes.CallerCount(0)]
-	[Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
+	[Il2CppInterop.Common.Attributes.CallerCount(0)]
+	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe void SetHitMonster(Monster monster)
     {
         var ___cachedParams = stackalloc IntPtr[1];
@@ -123,8 +123,8 @@ public class Skill075 : MonoBehaviour
         Il2CppException.RaiseExceptionIfNecessary(obj);
     }
 
-	[Attributes.CallerCount(1)]
-	[Attributes.CachedScanResults(RefRangeStart = 766048, RefRangeEnd = 766049, XrefRangeStart = 765994, XrefRangeEnd = 766048, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
+	[Il2CppInterop.Common.Attributes.CallerCount(1)]
+	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 766048, RefRangeEnd = 766049, XrefRangeStart = 765994, XrefRangeEnd = 766048, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe void BoundShield()
     {
         var ___cachedParams = stackalloc IntPtr[0];
@@ -133,8 +133,8 @@ public class Skill075 : MonoBehaviour
         Il2CppException.RaiseExceptionIfNecessary(obj);
     }
 
-	[Attributes.CallerCount(0)]
-	[Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 766049, XrefRangeEnd = 766057, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
+	[Il2CppInterop.Common.Attributes.CallerCount(0)]
+	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 766049, XrefRangeEnd = 766057, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe void StartEffect()
     {
         var ___cachedParams = stackalloc IntPtr[0];
@@ -143,8 +143,8 @@ public class Skill075 : MonoBehaviour
         Il2CppException.RaiseExceptionIfNecessary(obj);
     }
 
-	[Attributes.CallerCount(0)]
-	[Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 766057, XrefRangeEnd = 766060, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
+	[Il2CppInterop.Common.Attributes.CallerCount(0)]
+	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 766057, XrefRangeEnd = 766060, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe void EndEffect()
     {
         var ___cachedParams = stackalloc IntPtr[0];
@@ -153,8 +153,8 @@ public class Skill075 : MonoBehaviour
         Il2CppException.RaiseExceptionIfNecessary(obj);
     }
 
-	[Attributes.CallerCount(0)]
-	[Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 766060, XrefRangeEnd = 766065, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
+	[Il2CppInterop.Common.Attributes.CallerCount(0)]
+	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 766060, XrefRangeEnd = 766065, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe Skill075() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Skill075>.NativeClassPtr))
     {
         var ___cachedParams = stackalloc IntPtr[0];

@@ -167,6 +167,29 @@ namespace Il2Cpp
                     *(int*)(void*)ptr = value;
                 }
             }
+
+            private static readonly IntPtr NativeFieldInfoPtr___1__state;
+            private static readonly IntPtr NativeFieldInfoPtr___2__current;
+            private static readonly IntPtr NativeFieldInfoPtr_text;
+            private static readonly IntPtr NativeFieldInfoPtr_pint;
+            private static readonly IntPtr NativeFieldInfoPtr__count_5__2;
+            private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+            private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
+            static _textPrint_d__1106()
+            {
+                Il2CppClassPointerStore<_textPrint_d__1106>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Play_UI>.NativeClassPtr, "<textPrint>d__1106");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_textPrint_d__1106>.NativeClassPtr);
+                NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_textPrint_d__1106>.NativeClassPtr, "<>1__state");
+                NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_textPrint_d__1106>.NativeClassPtr, "<>2__current");
+                NativeFieldInfoPtr_text = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_textPrint_d__1106>.NativeClassPtr, "text");
+                NativeFieldInfoPtr_pint = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_textPrint_d__1106>.NativeClassPtr, "pint");
+                NativeFieldInfoPtr__count_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_textPrint_d__1106>.NativeClassPtr, "<count>5__2");
+                NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_textPrint_d__1106>.NativeClassPtr, false, "System.Collections.Generic.IEnumerator<System.Object>.get_Current", "System.Object");
+                NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_textPrint_d__1106>.NativeClassPtr, false, "System.Collections.IEnumerator.Reset", "System.Void");
+                NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_textPrint_d__1106>.NativeClassPtr, false, "System.Collections.IEnumerator.get_Current", "System.Object");
+            }
         }
 
         private unsafe sealed class MethodInfoStoreGeneric_OpenPopup_Public_T_String_String_0<T>

@@ -8,6 +8,30 @@ namespace BraraRo
         [Il2CppInterop.Common.Attributes.ObfuscatedName("TORLANEX.E301R+<DoDeathSequence>d__150")]
         public sealed partial class _DoDeathSequence_d__150 : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr___1__state;
+
+            private static readonly IntPtr NativeFieldInfoPtr___2__current;
+
+            private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+            private static readonly IntPtr NativeFieldInfoPtr_callback;
+
+            private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
+            static _DoDeathSequence_d__150()
+            {
+                Il2CppClassPointerStore<_DoDeathSequence_d__150>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<E301R>.NativeClassPtr, "<DoDeathSequence>d__150");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_DoDeathSequence_d__150>.NativeClassPtr);
+                NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_DoDeathSequence_d__150>.NativeClassPtr, "<>1__state");
+                NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_DoDeathSequence_d__150>.NativeClassPtr, "<>2__current");
+                NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_DoDeathSequence_d__150>.NativeClassPtr, "<>4__this");
+                NativeFieldInfoPtr_callback = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_DoDeathSequence_d__150>.NativeClassPtr, "callback");
+                NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_DoDeathSequence_d__150>.NativeClassPtr, false, "System.Collections.IEnumerator.Reset", "System.Void");
+                NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_DoDeathSequence_d__150>.NativeClassPtr, false, "System.Collections.IEnumerator.get_Current", "System.Object");
+            }
+
             [Il2CppInterop.Common.Attributes.CallerCount(0)]
             [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 739423, XrefRangeEnd = 739428, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             public unsafe void System_Collections_IEnumerator_Reset()
@@ -267,6 +291,20 @@ namespace BraraRo
             private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
             private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
             private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
+            static _DoShotSpray_d__145()
+            {
+                Il2CppClassPointerStore<_DoShotSpray_d__145>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<E301R>.NativeClassPtr, "<DoShotSpray>d__145");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_DoShotSpray_d__145>.NativeClassPtr);
+                NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_DoShotSpray_d__145>.NativeClassPtr, "<>1__state");
+                NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_DoShotSpray_d__145>.NativeClassPtr, "<>2__current");
+                NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_DoShotSpray_d__145>.NativeClassPtr, "<>4__this");
+                NativeFieldInfoPtr_allowShadowOrder = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_DoShotSpray_d__145>.NativeClassPtr, "allowShadowOrder");
+                NativeFieldInfoPtr__look_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_DoShotSpray_d__145>.NativeClassPtr, "<look>5__2");
+                NativeFieldInfoPtr__hight_5__3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_DoShotSpray_d__145>.NativeClassPtr, "<hight>5__3");
+                NativeFieldInfoPtr__angle_5__4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_DoShotSpray_d__145>.NativeClassPtr, "<angle>5__4");
+                NativeFieldInfoPtr__shotPos_5__5 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_DoShotSpray_d__145>.NativeClassPtr, "<shotPos>5__5");
+            }
         }
     }
 }

@@ -14,6 +14,7 @@ using BraraRo.SC;
 using BraraRo.UTIL;
 using Il2CppSystem.Collections.Generic;
 using Il2CppSystem.Diagnostics;
+using TORLANEX.DS;
 namespace BraraRo.DS.NetDatastructure
 {
 	public class NetUserGameDatebaseAccessor : Il2CppSystem.Object

@@ -49,12 +49,12 @@ public class B501DashAI : Action {
 
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 946661, XrefRangeEnd = 946665, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public override unsafe Il2CppBehaviorDesigner.Runtime.TaskStatus OnUpdate() {
+    public override unsafe Il2CppBehaviorDesigner.Runtime.Tasks.TaskStatus OnUpdate() {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
         var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnUpdate_Public_Virtual_TaskStatus_0),  IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(Il2CppBehaviorDesigner.Runtime.TaskStatus*)IL2CPP.il2cpp_object_unbox(ret);
+        return *(Il2CppBehaviorDesigner.Runtime.Tasks.TaskStatus*)IL2CPP.il2cpp_object_unbox(ret);
     }
 
     [Il2CppInterop.Common.Attributes.CallerCount(0)]

@@ -195,11 +195,11 @@ namespace Il2Cpp
         {
             get
             {
-                return Marshal.ReadSingle(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WeaponSkillDamage.NativeFieldInfoPtr_specialDamagePercent));
+                return BitConverter.Int32BitsToSingle(Marshal.ReadInt32(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WeaponSkillDamage.NativeFieldInfoPtr_specialDamagePercent)));
             }
             set
             {
-                Marshal.WriteSingle(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WeaponSkillDamage.NativeFieldInfoPtr_specialDamagePercent), value);
+                Marshal.WriteInt32(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WeaponSkillDamage.NativeFieldInfoPtr_specialDamagePercent), BitConverter.SingleToInt32Bits(value));
             }
         }
 
@@ -207,11 +207,11 @@ namespace Il2Cpp
         {
             get
             {
-                return Marshal.ReadSingle(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WeaponSkillDamage.NativeFieldInfoPtr_damagePercent));
+                return BitConverter.Int32BitsToSingle(Marshal.ReadInt32(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WeaponSkillDamage.NativeFieldInfoPtr_damagePercent)));
             }
             set
             {
-                Marshal.WriteSingle(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WeaponSkillDamage.NativeFieldInfoPtr_damagePercent), value);
+                Marshal.WriteInt32(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WeaponSkillDamage.NativeFieldInfoPtr_damagePercent), BitConverter.SingleToInt32Bits(value));
             }
         }
 
@@ -219,11 +219,11 @@ namespace Il2Cpp
         {
             get
             {
-                return Marshal.ReadSingle(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WeaponSkillDamage.NativeFieldInfoPtr_damageMag));
+                return BitConverter.Int32BitsToSingle(Marshal.ReadInt32(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WeaponSkillDamage.NativeFieldInfoPtr_damageMag)));
             }
             set
             {
-                Marshal.WriteSingle(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WeaponSkillDamage.NativeFieldInfoPtr_damageMag), value);
+                Marshal.WriteInt32(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WeaponSkillDamage.NativeFieldInfoPtr_damageMag), BitConverter.SingleToInt32Bits(value));
             }
         }
 
@@ -231,11 +231,11 @@ namespace Il2Cpp
         {
             get
             {
-                return Marshal.ReadSingle(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WeaponSkillDamage.NativeFieldInfoPtr_damageMagPlus));
+                return BitConverter.Int32BitsToSingle(Marshal.ReadInt32(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WeaponSkillDamage.NativeFieldInfoPtr_damageMagPlus)));
             }
             set
             {
-                Marshal.WriteSingle(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WeaponSkillDamage.NativeFieldInfoPtr_damageMagPlus), value);
+                Marshal.WriteInt32(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WeaponSkillDamage.NativeFieldInfoPtr_damageMagPlus), BitConverter.SingleToInt32Bits(value));
             }
         }
 
@@ -243,11 +243,11 @@ namespace Il2Cpp
         {
             get
             {
-                return Marshal.ReadSingle(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WeaponSkillDamage.NativeFieldInfoPtr_damageAmplification));
+                return BitConverter.Int32BitsToSingle(Marshal.ReadInt32(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WeaponSkillDamage.NativeFieldInfoPtr_damageAmplification)));
             }
             set
             {
-                Marshal.WriteSingle(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WeaponSkillDamage.NativeFieldInfoPtr_damageAmplification), value);
+                Marshal.WriteInt32(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WeaponSkillDamage.NativeFieldInfoPtr_damageAmplification), BitConverter.SingleToInt32Bits(value));
             }
         }
 
@@ -255,11 +255,11 @@ namespace Il2Cpp
         {
             get
             {
-                return Marshal.ReadSingle(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WeaponSkillDamage.NativeFieldInfoPtr_attackCoolTimeMag));
+                return BitConverter.Int32BitsToSingle(Marshal.ReadInt32(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WeaponSkillDamage.NativeFieldInfoPtr_attackCoolTimeMag)));
             }
             set
             {
-                Marshal.WriteSingle(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WeaponSkillDamage.NativeFieldInfoPtr_attackCoolTimeMag), value);
+                Marshal.WriteInt32(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WeaponSkillDamage.NativeFieldInfoPtr_attackCoolTimeMag), BitConverter.SingleToInt32Bits(value));
             }
         }
 
@@ -267,11 +267,11 @@ namespace Il2Cpp
         {
             get
             {
-                return Marshal.ReadSingle(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WeaponSkillDamage.NativeFieldInfoPtr_attackTagSkillDamageBonus));
+                return BitConverter.Int32BitsToSingle(Marshal.ReadInt32(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WeaponSkillDamage.NativeFieldInfoPtr_attackTagSkillDamageBonus)));
             }
             set
             {
-                Marshal.WriteSingle(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WeaponSkillDamage.NativeFieldInfoPtr_attackTagSkillDamageBonus), value);
+                Marshal.WriteInt32(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WeaponSkillDamage.NativeFieldInfoPtr_attackTagSkillDamageBonus), BitConverter.SingleToInt32Bits(value));
             }
         }
 
@@ -291,11 +291,11 @@ namespace Il2Cpp
         {
             get
             {
-                return Marshal.ReadSingle(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WeaponSkillDamage.NativeFieldInfoPtr_extraCriticalChance));
+                return BitConverter.Int32BitsToSingle(Marshal.ReadInt32(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WeaponSkillDamage.NativeFieldInfoPtr_extraCriticalChance)));
             }
             set
             {
-                Marshal.WriteSingle(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WeaponSkillDamage.NativeFieldInfoPtr_extraCriticalChance), value);
+                Marshal.WriteInt32(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WeaponSkillDamage.NativeFieldInfoPtr_extraCriticalChance), BitConverter.SingleToInt32Bits(value));
             }
         }
 
@@ -411,11 +411,11 @@ namespace Il2Cpp
         {
             get
             {
-                return Marshal.ReadSingle(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WeaponSkillDamage.NativeFieldInfoPtr_specIalMulitHitDelay));
+                return BitConverter.Int32BitsToSingle(Marshal.ReadInt32(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WeaponSkillDamage.NativeFieldInfoPtr_specIalMulitHitDelay)));
             }
             set
             {
-                Marshal.WriteSingle(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WeaponSkillDamage.NativeFieldInfoPtr_specIalMulitHitDelay), value);
+                Marshal.WriteInt32(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WeaponSkillDamage.NativeFieldInfoPtr_specIalMulitHitDelay), BitConverter.SingleToInt32Bits(value));
             }
         }
 

@@ -1,5 +1,5 @@
 using UnityEngine;
-using Newtonsoft.Json;
+using Il2CppNewtonsoft.Json;
 
 namespace Il2Cpp
 {

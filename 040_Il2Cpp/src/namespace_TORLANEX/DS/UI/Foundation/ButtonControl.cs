@@ -1,3 +1,5 @@
+using System;
+
 namespace BraraRo.DS.UI.Foundation;
 
 public class ButtonControl : UnityEngine.MonoBehaviour

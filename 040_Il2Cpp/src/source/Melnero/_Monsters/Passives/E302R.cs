@@ -1,17 +1,18 @@
 using Assets.Scripts.Particle;
-using BehaviorDesigner.Runtime;
-using DG.Tweening;
+using Il2CppBehaviorDesigner.Runtime;
+using ObleRex.Tweening;
 using Febucci.UI.Effects;
-using I2.Loc;
-using Newtonsoft.Json;
+using Il2CppI2.Loc;
+using Il2CppNewtonsoft.Json;
 using System.Collections.Generic;
-using Cysharp.Threading.Tasks;
+using Il2CppCysharp.Threading.Tasks;
 using UnityEngine;
 using UnityEngine.UI;
 using UnityEngine.Jobs;
 using Pathfinding;
+using Il2Cpp;
 
-namespace TORLANEX
+namespace BraraRo
 {
     public partial class E302R : BossMonster
     {
@@ -31,9 +32,6 @@ namespace TORLANEX
         private readonly HashSet<IE302RPatternTask> registeredPatternTasks = new();
 
         public Coroutine phase2TransitionRoutine; // 페이즈2 전환 연출을 한 번만 실행하는 핸들
-
-        // 보스 내부 상태는 단일 토글보다 흐름 설명이 쉬운 enum으로 관리한다.
-        public E302RPhaseState PhaseState { get; set; }
 
 
         [Header("컷씬 패턴 관련")]

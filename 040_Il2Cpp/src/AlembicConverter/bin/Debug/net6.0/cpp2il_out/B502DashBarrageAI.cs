@@ -1,7 +1,7 @@
 using System;
-using BehaviorDesigner.Runtime;
+using Il2CppBehaviorDesigner.Runtime;
 using BehaviorDesigner.Runtime.Tactical;
-using BehaviorDesigner.Runtime.Tasks;
+using Il2CppBehaviorDesigner.Runtime.Tasks;
 using BehaviorDesigner.Runtime.Tasks.ACTk;
 using BehaviorDesigner.Runtime.Tasks.ACTk.AreaMetadata;
 using BehaviorDesigner.Runtime.Tasks.ACTk.BossMetadata;
@@ -85,12 +85,12 @@ public class B502DashBarrageAI : Action
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				return *(int*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
+				return *(int*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
 			}
 			set
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				*(int*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)) = value;
+				*(int*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)) = value;
 			}
 		}
 
@@ -99,7 +99,7 @@ public class B502DashBarrageAI : Action
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				nint num = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder);
+				nint num = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder);
 				return new AsyncUniTaskVoidMethodBuilder(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<AsyncUniTaskVoidMethodBuilder>.NativeClassPtr, num));
 			}
 		}
@@ -109,7 +109,7 @@ public class B502DashBarrageAI : Action
 			get
 			{
 				nint value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				nint num = *(nint*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
+				nint num = *(nint*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
 				B502DashBarrageAI result;
 				if (num != 0)
 				{
@@ -123,7 +123,7 @@ public class B502DashBarrageAI : Action
 			{
 				nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint num = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(value2, num + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(value2, num + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -132,7 +132,7 @@ public class B502DashBarrageAI : Action
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				nint num = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_token);
+				nint num = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_token);
 				return new CancellationToken(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<CancellationToken>.NativeClassPtr, num));
 			}
 		}
@@ -142,7 +142,7 @@ public class B502DashBarrageAI : Action
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				nint num = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1);
+				nint num = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1);
 				return new UniTask.Awaiter(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<UniTask.Awaiter>.NativeClassPtr, num));
 			}
 		}
@@ -214,7 +214,7 @@ public class B502DashBarrageAI : Action
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint num = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_boss);
+			nint num = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_boss);
 			nint num2 = *(nint*)num;
 			BraraRo.B502 result;
 			if (num2 != 0)
@@ -229,7 +229,7 @@ public class B502DashBarrageAI : Action
 		{
 			nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint num = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(value2, num + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_boss), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(value2, num + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_boss), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -238,7 +238,7 @@ public class B502DashBarrageAI : Action
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint num = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dashBarrageSkill);
+			nint num = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dashBarrageSkill);
 			nint num2 = *(nint*)num;
 			BraraRo.B502SkillDashBarrage result;
 			if (num2 != 0)
@@ -253,7 +253,7 @@ public class B502DashBarrageAI : Action
 		{
 			nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint num = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(value2, num + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dashBarrageSkill), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(value2, num + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dashBarrageSkill), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -262,7 +262,7 @@ public class B502DashBarrageAI : Action
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint num = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cts);
+			nint num = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cts);
 			nint num2 = *(nint*)num;
 			CancellationTokenSource result;
 			if (num2 != 0)
@@ -277,7 +277,7 @@ public class B502DashBarrageAI : Action
 		{
 			nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint num = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(value2, num + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cts), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(value2, num + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cts), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -351,7 +351,7 @@ public class B502DashBarrageAI : Action
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-	public B502DashBarrageAI()
+	public unsafe B502DashBarrageAI()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<B502DashBarrageAI>.NativeClassPtr))
 	{
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);

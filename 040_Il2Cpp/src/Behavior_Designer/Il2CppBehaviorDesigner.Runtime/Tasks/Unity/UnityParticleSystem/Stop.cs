@@ -86,13 +86,13 @@ public class Stop : global::Il2CppBehaviorDesigner.Runtime.Tasks.Action
 
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 974211, XrefRangeEnd = 974218, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public unsafe override global::Il2CppBehaviorDesigner.Runtime.TaskStatus OnUpdate()
+    public unsafe override global::Il2CppBehaviorDesigner.Runtime.Tasks.TaskStatus OnUpdate()
     {
         global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint a;
         global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::Il2CppBehaviorDesigner.Runtime.Tasks.Unity.UnityParticleSystem.Stop.NativeMethodInfoPtr_OnUpdate_Public_Virtual_TaskStatus_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out a);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(a);
-        return *(global::Il2CppBehaviorDesigner.Runtime.TaskStatus*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
+        return *(global::Il2CppBehaviorDesigner.Runtime.Tasks.TaskStatus*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
     }
 
     [Il2CppInterop.Common.Attributes.CallerCount(0)]

@@ -1,4 +1,6 @@
 using UnityEngine;
+using Il2Cpp;
+using Il2CppBehaviorDesigner.Runtime.Tasks;
 
 namespace BehaviorDesigner.Runtime.Tasks
 {

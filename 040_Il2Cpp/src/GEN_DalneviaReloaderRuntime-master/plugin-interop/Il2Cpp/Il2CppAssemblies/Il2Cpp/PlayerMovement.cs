@@ -16,6 +16,27 @@ public partial class PlayerMovement : UnityEngine.MonoBehaviour
 {
     public sealed partial class ReviveInfo : Il2CppSystem.ValueType
     {
+        private static readonly nint NativeFieldInfoPtr_isVaild;
+        private static readonly nint NativeFieldInfoPtr_ID;
+        private static readonly nint NativeFieldInfoPtr_HpType;
+        private static readonly nint NativeFieldInfoPtr_Value;
+        private static readonly nint NativeFieldInfoPtr_Callback;
+
+        static ReviveInfo()
+        {
+            Il2CppClassPointerStore<ReviveInfo>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PlayerMovement>.NativeClassPtr, "ReviveInfo");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ReviveInfo>.NativeClassPtr);
+            NativeFieldInfoPtr_isVaild = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReviveInfo>.NativeClassPtr, "isVaild");
+            NativeFieldInfoPtr_ID = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReviveInfo>.NativeClassPtr, "ID");
+            NativeFieldInfoPtr_HpType = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReviveInfo>.NativeClassPtr, "HpType");
+            NativeFieldInfoPtr_Value = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReviveInfo>.NativeClassPtr, "Value");
+            NativeFieldInfoPtr_Callback = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReviveInfo>.NativeClassPtr, "Callback");
+        }
+
+        public ReviveInfo(nint pointer) : base(pointer)
+        {
+        }
+
         public unsafe bool isVaild
         {
             get

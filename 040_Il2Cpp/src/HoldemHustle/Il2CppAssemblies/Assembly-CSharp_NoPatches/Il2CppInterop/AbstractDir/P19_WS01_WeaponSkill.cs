@@ -9,7 +9,6 @@ namespace Il2Cpp;
 
 public partial class P19_WS01_WeaponSkill : P19_WeaponSkillBase
 {
-	[ObfuscatedName("P19_WS01_WeaponSkill+<ExecuteAttack>d__29")]
 	public sealed partial class _ExecuteAttack_d__29 : Il2CppSystem.Object
 	{
 		public unsafe int __1__state
@@ -242,6 +241,10 @@ public partial class P19_WS01_WeaponSkill : P19_WeaponSkillBase
 	[ObfuscatedName("P19_WS01_WeaponSkill+<ExecuteShowdown>d__41")]
 	public sealed partial class _ExecuteShowdown_d__41 : Il2CppSystem.Object
 	{
+		public _ExecuteShowdown_d__41(nint pointer) : base(pointer)
+		{
+		}
+
 		private static readonly nint NativeFieldInfoPtr___1__state;
 
 		private static readonly nint NativeFieldInfoPtr___2__current;

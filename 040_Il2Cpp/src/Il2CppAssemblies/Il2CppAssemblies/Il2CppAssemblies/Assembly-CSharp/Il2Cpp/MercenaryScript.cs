@@ -13,11 +13,22 @@ using UnityEngine;
 
 namespace Il2Cpp;
 
-public class MercenaryScript : CharacterScript
+public partial class MercenaryScript : CharacterScript
 {
     [ObfuscatedName("MercenaryScript+<WaitInGround>d__161")]
     public sealed class _WaitInGround_d__161 : Il2CppSystem.Object
     {
+        static _WaitInGround_d__161()
+        {
+            Il2CppClassPointerStore<_WaitInGround_d__161>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<MercenaryScript>.NativeClassPtr, "<WaitInGround>d__161");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_WaitInGround_d__161>.NativeClassPtr);
+            NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_WaitInGround_d__161>.NativeClassPtr, "<>1__state");
+            NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_WaitInGround_d__161>.NativeClassPtr, "<>2__current");
+            NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_WaitInGround_d__161>.NativeClassPtr, "<>4__this");
+            NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_WaitInGround_d__161>.NativeClassPtr, false, "System.Collections.IEnumerator.Reset", "System.Void");
+            NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_WaitInGround_d__161>.NativeClassPtr, false, "System.Collections.IEnumerator.get_Current", "System.Object");
+        }
+
         private static readonly IntPtr NativeFieldInfoPtr___1__state;
 
         private static readonly IntPtr NativeFieldInfoPtr___2__current;

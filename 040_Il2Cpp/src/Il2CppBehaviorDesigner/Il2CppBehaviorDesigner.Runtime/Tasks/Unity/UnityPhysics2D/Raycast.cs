@@ -33,14 +33,14 @@ namespace Il2CppBehaviorDesigner.Runtime.Tasks.Unity.UnityPhysics2D
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 973365, XrefRangeEnd = 973406, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe override Il2CppBehaviorDesigner.Runtime.TaskStatus OnUpdate()
+        public unsafe override Il2CppBehaviorDesigner.Runtime.Tasks.TaskStatus OnUpdate()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr;
             IntPtr* intPtr2 = null;
             IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Raycast.NativeMethodInfoPtr_OnUpdate_Public_Virtual_TaskStatus_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            return *(Il2CppBehaviorDesigner.Runtime.TaskStatus*)IL2CPP.il2cpp_object_unbox(intPtr3);
+            return *(Il2CppBehaviorDesigner.Runtime.Tasks.TaskStatus*)IL2CPP.il2cpp_object_unbox(intPtr3);
         }
 
         [CallerCount(0)]

@@ -77,12 +77,12 @@ public class StopPlayback : global::Il2CppBehaviorDesigner.Runtime.Tasks.Action
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 978195, XrefRangeEnd = 978202, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override unsafe global::Il2CppBehaviorDesigner.Runtime.TaskStatus OnUpdate()
+    public override unsafe global::Il2CppBehaviorDesigner.Runtime.Tasks.TaskStatus OnUpdate()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnUpdate_Public_Virtual_TaskStatus_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
-        return *(global::Il2CppBehaviorDesigner.Runtime.TaskStatus*)IL2CPP.il2cpp_object_unbox(ptr);
+        return *(global::Il2CppBehaviorDesigner.Runtime.Tasks.TaskStatus*)IL2CPP.il2cpp_object_unbox(ptr);
     }
 
     [CallerCount(0)]

@@ -39,7 +39,7 @@ public class IUserIngameMailBoxEntry : global::Il2CppInterop.Runtime.InteropType
 		}
 	}
 
-	public virtual unsafe global::BraraRo.DS.Datastructure.IngameMailboxDefIDs DefIDs
+	public virtual unsafe global::TORLANEX.DS.Datastructure.IngameMailboxDefIDs DefIDs
 	{
 		[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
 		get
@@ -48,7 +48,7 @@ public class IUserIngameMailBoxEntry : global::Il2CppInterop.Runtime.InteropType
 			global::System.IntPtr intPtr;
 			global::System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IUserIngameMailBoxEntry.NativeMethodInfoPtr_get_DefIDs_Public_Abstract_Virtual_New_get_IngameMailboxDefIDs_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(global::BraraRo.DS.Datastructure.IngameMailboxDefIDs*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(global::TORLANEX.DS.Datastructure.IngameMailboxDefIDs*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
 

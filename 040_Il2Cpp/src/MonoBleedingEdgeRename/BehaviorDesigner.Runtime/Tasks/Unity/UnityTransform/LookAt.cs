@@ -1,6 +1,6 @@
 using System;
-using BehaviorDesigner.Runtime;
-using BehaviorDesigner.Runtime.Tasks;
+using Il2CppBehaviorDesigner.Runtime;
+using Il2CppBehaviorDesigner.Runtime.Tasks;
 using UnityEngine;
 
 namespace BehaviorDesigner.Runtime.Tasks.Unity.UnityTransform

@@ -231,6 +231,10 @@ namespace Il2Cpp
         [ObfuscatedName("SkillManager+<>c")]
         public unsafe sealed partial class __c : Il2CppSystem.Object
         {
+            public __c(IntPtr pointer) : base(pointer)
+            {
+            }
+
             static __c()
             {
                 Il2CppInterop.Runtime.Il2CppClassPointerStore<SkillManager.__c>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkillManager>.NativeClassPtr, "<>c");

@@ -240,14 +240,14 @@ public class Lara2602 : NPC_Base
 			}
 		}
 
-		public unsafe Il2CppCom.LuisPedroFonseca.ProCamera2D.Room _room1_5__2
+		public unsafe Il2Cpp.Room _room1_5__2
 		{
 			get
 			{
 				nint value = *(nint*)(void*)(Pointer + (IntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__room1_5__2));
 				if (!(value == (nint)0))
 				{
-					return Il2CppObjectPool.Get<Il2CppCom.LuisPedroFonseca.ProCamera2D.Room>(value);
+					return Il2CppObjectPool.Get<Il2Cpp.Room>(value);
 				}
 				return null;
 			}
@@ -258,14 +258,14 @@ public class Lara2602 : NPC_Base
 			}
 		}
 
-		public unsafe Il2CppCom.LuisPedroFonseca.ProCamera2D.Room _room2_5__3
+		public unsafe Il2Cpp.Room _room2_5__3
 		{
 			get
 			{
 				nint value = *(nint*)(void*)(Pointer + (IntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__room2_5__3));
 				if (!(value == (nint)0))
 				{
-					return Il2CppObjectPool.Get<Il2CppCom.LuisPedroFonseca.ProCamera2D.Room>(value);
+					return Il2CppObjectPool.Get<Il2Cpp.Room>(value);
 				}
 				return null;
 			}

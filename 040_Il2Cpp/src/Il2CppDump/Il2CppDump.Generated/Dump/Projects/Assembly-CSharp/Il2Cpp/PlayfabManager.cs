@@ -92,6 +92,25 @@ public partial class PlayfabManager : SingletonBehaviour<PlayfabManager>
 				Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(___objPtr, (System.IntPtr) ((byte*) ___objPtr + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fallbackSummary)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
+
+		private static readonly IntPtr NativeFieldInfoPtr___4__this;
+		private static readonly IntPtr NativeFieldInfoPtr_client;
+		private static readonly IntPtr NativeFieldInfoPtr_onComplete;
+		private static readonly IntPtr NativeFieldInfoPtr_fallbackSummary;
+		private static readonly IntPtr NativeMethodInfoPtr__CreateDuplicateLinkedSteamAccountSummary_b__0_Internal_Void_LoginResult_0;
+		private static readonly IntPtr NativeMethodInfoPtr__CreateDuplicateLinkedSteamAccountSummary_b__1_Internal_Void_PlayFabError_0;
+
+		static __c__DisplayClass135_0()
+		{
+			Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass135_0>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayfabManager>.NativeClassPtr, "<>c__DisplayClass135_0");
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass135_0>.NativeClassPtr);
+			NativeFieldInfoPtr___4__this = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass135_0>.NativeClassPtr, "<>4__this");
+			NativeFieldInfoPtr_client = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass135_0>.NativeClassPtr, "client");
+			NativeFieldInfoPtr_onComplete = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass135_0>.NativeClassPtr, "onComplete");
+			NativeFieldInfoPtr_fallbackSummary = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass135_0>.NativeClassPtr, "fallbackSummary");
+			NativeMethodInfoPtr__CreateDuplicateLinkedSteamAccountSummary_b__0_Internal_Void_LoginResult_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass135_0>.NativeClassPtr, false, "<CreateDuplicateLinkedSteamAccountSummary>b__0", "System.Void", "Il2CppPlayFab.ClientModels.LoginResult");
+			NativeMethodInfoPtr__CreateDuplicateLinkedSteamAccountSummary_b__1_Internal_Void_PlayFabError_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass135_0>.NativeClassPtr, false, "<CreateDuplicateLinkedSteamAccountSummary>b__1", "System.Void", "Il2CppPlayFab.PlayFabError");
+		}
 	}
 	
 	[Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("PlayfabManager+<>c__DisplayClass135_1")]

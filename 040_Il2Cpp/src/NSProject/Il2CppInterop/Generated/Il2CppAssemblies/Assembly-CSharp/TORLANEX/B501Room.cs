@@ -13,6 +13,20 @@ namespace BraraRo
     {
         public sealed partial class _WaitPlayerEntryAsync_d__58 : Il2CppSystem.ValueType
         {
+            private static readonly IntPtr NativeFieldInfoPtr___1__state;
+
+            private static readonly IntPtr NativeFieldInfoPtr___t__builder;
+
+            private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+            private static readonly IntPtr NativeFieldInfoPtr_token;
+
+            private static readonly IntPtr NativeFieldInfoPtr___u__1;
+
+            private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+
             static _WaitPlayerEntryAsync_d__58()
             {
                 Il2CppClassPointerStore<_WaitPlayerEntryAsync_d__58>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<B501Room>.NativeClassPtr, "<WaitPlayerEntryAsync>d__58");

@@ -32,14 +32,14 @@ namespace Il2CppBehaviorDesigner.Runtime.Tasks.Unity.UnityTime
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 970857, XrefRangeEnd = 970861, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public unsafe override Il2CppBehaviorDesigner.Runtime.TaskStatus OnUpdate()
+        public unsafe override Il2CppBehaviorDesigner.Runtime.Tasks.TaskStatus OnUpdate()
         {
           IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
           IntPtr exc = (IntPtr) 0;
           IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), GetTime.NativeMethodInfoPtr_OnUpdate_Public_Virtual_TaskStatus_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
 
           Il2CppException.RaiseExceptionIfNecessary(exc);
-          return *(Il2CppBehaviorDesigner.Runtime.TaskStatus*) IL2CPP.il2cpp_object_unbox(result);
+          return *(Il2CppBehaviorDesigner.Runtime.Tasks.TaskStatus*) IL2CPP.il2cpp_object_unbox(result);
         }
 
         [CallerCount(0)]

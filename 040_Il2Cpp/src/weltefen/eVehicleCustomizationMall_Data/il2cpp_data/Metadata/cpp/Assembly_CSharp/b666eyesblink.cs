@@ -98,7 +98,7 @@ namespace Il2CppBehaviorDesigner.Runtime.Tasks
 			void** ptr = (void**)(void*)null;
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnUpdate_Public_Virtual_TaskStatus_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(IntPtr*)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(global::Il2CppBehaviorDesigner.Runtime.TaskStatus*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(global::Il2CppBehaviorDesigner.Runtime.Tasks.TaskStatus*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 		
 		[CallerCount(0)]

@@ -10,7 +10,7 @@ using UnhollowerBaseLib = Il2CppInterop.Runtime;
 #region Usings
 using UnityEngine;
 using UnityEngine.UI;
-using Types;
+using static Il2Cpp.Types;
 #endregion
 
 namespace Il2Cpp
@@ -61,7 +61,7 @@ namespace Il2Cpp
             }
         }
         private static readonly System.IntPtr NativeFieldInfoPtr__type;
-        public unsafe ItemType _type
+        public unsafe Types.ItemType _type
         {
             get
             {

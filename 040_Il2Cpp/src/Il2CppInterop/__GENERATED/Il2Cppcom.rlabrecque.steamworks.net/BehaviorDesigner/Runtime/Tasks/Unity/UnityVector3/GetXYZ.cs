@@ -96,13 +96,13 @@ public class GetXYZ : Action
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 969443, XrefRangeEnd = 969457, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override unsafe Il2CppBehaviorDesigner.Runtime.TaskStatus OnUpdate()
+    public override unsafe Il2CppBehaviorDesigner.Runtime.Tasks.TaskStatus OnUpdate()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnUpdate_Public_Virtual_TaskStatus_0);
         var __result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
-        return *(Il2CppBehaviorDesigner.Runtime.TaskStatus*) IL2CPP.il2cpp_object_unbox(__result);
+        return *(Il2CppBehaviorDesigner.Runtime.Tasks.TaskStatus*) IL2CPP.il2cpp_object_unbox(__result);
     }
     
     [CallerCount(0)]

@@ -10,6 +10,36 @@ public partial class E301R : Il2Cpp.BossMonster
 {
 	public sealed partial class _DoSkySpin_d__148 : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr___1__state;
+
+		private static readonly IntPtr NativeFieldInfoPtr___2__current;
+
+		private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+		private static readonly IntPtr NativeFieldInfoPtr__pathTime_5__2;
+
+		private static readonly IntPtr NativeFieldInfoPtr__tween_5__3;
+
+		private static readonly IntPtr NativeFieldInfoPtr__timer_5__4;
+
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
+		static _DoSkySpin_d__148()
+		{
+			Il2CppClassPointerStore<_DoSkySpin_d__148>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<E301R>.NativeClassPtr, "<DoSkySpin>d__148");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_DoSkySpin_d__148>.NativeClassPtr);
+			NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_DoSkySpin_d__148>.NativeClassPtr, "<>1__state");
+			NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_DoSkySpin_d__148>.NativeClassPtr, "<>2__current");
+			NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_DoSkySpin_d__148>.NativeClassPtr, "<>4__this");
+			NativeFieldInfoPtr__pathTime_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_DoSkySpin_d__148>.NativeClassPtr, "<pathTime>5__2");
+			NativeFieldInfoPtr__tween_5__3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_DoSkySpin_d__148>.NativeClassPtr, "<tween>5__3");
+			NativeFieldInfoPtr__timer_5__4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_DoSkySpin_d__148>.NativeClassPtr, "<timer>5__4");
+			NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_DoSkySpin_d__148>.NativeClassPtr, false, "System.Collections.IEnumerator.Reset", "System.Void");
+			NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_DoSkySpin_d__148>.NativeClassPtr, false, "System.Collections.IEnumerator.get_Current", "System.Object");
+		}
+
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 739545, XrefRangeEnd = 739550)]
 		[CallerCount(0)]
 		public unsafe void System_Collections_IEnumerator_Reset()
@@ -319,5 +349,14 @@ public partial class E301R : Il2Cpp.BossMonster
 		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
+		static _EgoMakeAni_d__128()
+		{
+			Il2CppClassPointerStore<_EgoMakeAni_d__128>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<E301R>.NativeClassPtr, "<EgoMakeAni>d__128");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_EgoMakeAni_d__128>.NativeClassPtr);
+			NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_EgoMakeAni_d__128>.NativeClassPtr, "<>1__state");
+			NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_EgoMakeAni_d__128>.NativeClassPtr, "<>2__current");
+			NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_EgoMakeAni_d__128>.NativeClassPtr, "<>4__this");
+		}
 	}
 }

@@ -1,0 +1,35 @@
+using System;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Runtime;
+using UnityEngine;
+
+namespace Il2Cpp;
+
+public partial class B302SpaceCut : MonoBehaviour
+{
+	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+
+	static B302SpaceCut()
+	{
+		Il2CppClassPointerStore<B302SpaceCut>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "B302SpaceCut");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<B302SpaceCut>.NativeClassPtr);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<B302SpaceCut>.NativeClassPtr, false, ".ctor", "System.Void");
+	}
+
+	[CallerCount(0)]
+	public unsafe B302SpaceCut()
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<B302SpaceCut>.NativeClassPtr))
+	{
+		nint exc = default(nint);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public B302SpaceCut(nint pointer)
+		: base(pointer)
+	{
+	}
+}
