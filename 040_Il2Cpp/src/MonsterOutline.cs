@@ -7,7 +7,7 @@ using UnityEngine;
 
 namespace Il2Cpp
 {
-	public class MonsterOutline : MonoBehaviour
+	public unsafe class MonsterOutline : MonoBehaviour
 	{
 		[OriginalName("Assembly-CSharp.dll", "", "Outline")]
 		public enum Outline

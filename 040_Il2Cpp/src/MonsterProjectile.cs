@@ -8,7 +8,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 
 namespace Il2Cpp;
 
-public class MonsterProjectile : Projectile
+public unsafe class MonsterProjectile : Projectile
 {
 	public unsafe MonsterAttack MonsterAttack
 	{

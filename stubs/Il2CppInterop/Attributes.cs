@@ -9,19 +9,22 @@ namespace Il2CppInterop.Common.Attributes
 	{
 		public CallerCountAttribute(int count) => Count = count;
 
+		// Some files name a second, empty argument.
+		public CallerCountAttribute(int count, string unused) => Count = count;
+
 		public int Count { get; }
 	}
 
 	[AttributeUsage(AttributeTargets.All, Inherited = false)]
 	public sealed class CachedScanResultsAttribute : Attribute
 	{
-		// ulong takes every literal the files write here: int, uint, long and ulong.
-		public ulong RefRangeStart;
-		public ulong RefRangeEnd;
-		public ulong XrefRangeStart;
-		public ulong XrefRangeEnd;
-		public ulong MetadataInitTokenRva;
-		public ulong MetadataInitFlagRva;
+		// The files write these as int, uint, long and ulong literals, negative ones too; object takes them all.
+		public object RefRangeStart;
+		public object RefRangeEnd;
+		public object XrefRangeStart;
+		public object XrefRangeEnd;
+		public object MetadataInitTokenRva;
+		public object MetadataInitFlagRva;
 	}
 
 	[AttributeUsage(AttributeTargets.All, Inherited = false)]

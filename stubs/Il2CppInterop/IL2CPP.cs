@@ -21,6 +21,8 @@ namespace Il2CppInterop.Runtime
 		// Some files write the token as a uint literal.
 		public static IntPtr GetIl2CppMethodByToken(IntPtr clazz, uint token) => GetIl2CppMethodByToken(clazz, (int)token);
 
+		public static IntPtr GetIl2CppMethodByToken(IntPtr clazz, long token) => GetIl2CppMethodByToken(clazz, (int)token);
+
 		public static IntPtr GetIl2CppMethod(IntPtr clazz, bool isGeneric, string methodName, string returnTypeName, params string[] argTypes) => clazz == IntPtr.Zero ? IntPtr.Zero : NativeRuntime.GetMethodByName(clazz, methodName, argTypes).Handle;
 
 		public static IntPtr Il2CppObjectBaseToPtr(Il2CppObjectBase obj) => obj?.Pointer ?? IntPtr.Zero;

@@ -93,12 +93,14 @@ namespace Il2CppInterop.Runtime
 
 		public IntPtr Il2CppExceptionPointer { get; }
 
-		public static void RaiseExceptionIfNecessary(IntPtr returnedException)
+		// Some files keep what it returns: nothing, as it throws where there is an exception.
+		public static Il2CppException RaiseExceptionIfNecessary(IntPtr returnedException)
 		{
 			if (returnedException != IntPtr.Zero)
 			{
 				throw new Il2CppException(returnedException);
 			}
+			return null;
 		}
 	}
 }

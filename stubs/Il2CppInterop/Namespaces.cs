@@ -36,6 +36,10 @@ namespace Il2CppInterop.Runtime.CompilerServices
 {
 }
 
+namespace Il2CppInterop.Runtime.Il2CppDataStructures
+{
+}
+
 namespace Il2CppInterop.Runtime.InteropTypes.Fields
 {
 }

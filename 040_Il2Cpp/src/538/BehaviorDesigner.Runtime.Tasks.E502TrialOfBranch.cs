@@ -13,8 +13,8 @@ namespace Il2CppBehaviorDesigner.Runtime.Tasks
 			{
 				get
 				{
-					IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(E502TrialOfBranch._FinishPatternWithBranchShrink_d__86.NativeFieldInfoPtr___4__this);
-					IntPtr target = *(IntPtr*)@field.ToPointer();
+					IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(E502TrialOfBranch._FinishPatternWithBranchShrink_d__86.NativeFieldInfoPtr___4__this);
+					IntPtr target = *(IntPtr*)field.ToPointer();
 					return target == IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<E502TrialOfBranch>(target);
 				}
 				set
@@ -156,8 +156,8 @@ namespace Il2CppBehaviorDesigner.Runtime.Tasks
 			{
 				get
 				{
-					IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(E502TrialOfBranch._MoveBossToCenter_d__95.NativeFieldInfoPtr___2__current);
-					IntPtr target = *(IntPtr*)@field.ToPointer();
+					IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(E502TrialOfBranch._MoveBossToCenter_d__95.NativeFieldInfoPtr___2__current);
+					IntPtr target = *(IntPtr*)field.ToPointer();
 					return target == IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>(target);
 				}
 				set
@@ -171,8 +171,8 @@ namespace Il2CppBehaviorDesigner.Runtime.Tasks
 			{
 				get
 				{
-					IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(E502TrialOfBranch._MoveBossToCenter_d__95.NativeFieldInfoPtr___4__this);
-					IntPtr target = *(IntPtr*)@field.ToPointer();
+					IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(E502TrialOfBranch._MoveBossToCenter_d__95.NativeFieldInfoPtr___4__this);
+					IntPtr target = *(IntPtr*)field.ToPointer();
 					return target == IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<E502TrialOfBranch>(target);
 				}
 				set
@@ -198,8 +198,8 @@ namespace Il2CppBehaviorDesigner.Runtime.Tasks
 			{
 				get
 				{
-					IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(E502TrialOfBranch._MoveBossToCenter_d__95.NativeFieldInfoPtr__moveTween_5__3);
-					IntPtr target = *(IntPtr*)@field.ToPointer();
+					IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(E502TrialOfBranch._MoveBossToCenter_d__95.NativeFieldInfoPtr__moveTween_5__3);
+					IntPtr target = *(IntPtr*)field.ToPointer();
 					return target == IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Tween>(target);
 				}
 				set

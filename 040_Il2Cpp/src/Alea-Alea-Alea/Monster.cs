@@ -8,7 +8,7 @@ namespace Il2Cpp;
 public partial class Monster : MonoBehaviour
 {
 
-    public Outline outline;
+    public MonsterOutline outline;
 
     public bool canMove;
 
@@ -36,7 +36,7 @@ public partial class Monster : MonoBehaviour
 
     public Vector2 hudPos;
 
-    public AttackType hitSFX;
+    public Hit_SFX hitSFX;
 
     public float monsterX;
 

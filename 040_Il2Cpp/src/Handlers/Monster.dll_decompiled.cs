@@ -122,8 +122,8 @@ namespace Il2Cpp
 				get
 				{
 					byte* self = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					nint @field = (nint)(self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_damageInfo));
-					return new TakeDamageInfo(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<TakeDamageInfo>.NativeClassPtr, @field));
+					nint field = (nint)(self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_damageInfo));
+					return new TakeDamageInfo(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<TakeDamageInfo>.NativeClassPtr, field));
 				}
 			}
 

@@ -12,7 +12,6 @@ namespace Il2Cpp
 {
     public partial class B301R : BossMonster
     {
-        [ObfuscatedName("B301R+<Make360DegreesMeteor>d__379")]
         public sealed unsafe partial class _Make360DegreesMeteor_d__379 : Il2CppSystem.Object
         {
             public _Make360DegreesMeteor_d__379(IntPtr pointer) : base(pointer)

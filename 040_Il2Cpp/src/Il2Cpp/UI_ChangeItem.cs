@@ -166,8 +166,8 @@ namespace Il2Cpp
 		{
 			get
 			{
-				nint @field = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UI_ChangeItem.NativeFieldInfoPtr_traLeftParent));
-				return @field == 0 ? null : Il2CppObjectPool.Get<Transform>(@field);
+				nint field = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UI_ChangeItem.NativeFieldInfoPtr_traLeftParent));
+				return field == 0 ? null : Il2CppObjectPool.Get<Transform>(field);
 			}
 			set
 			{
@@ -180,8 +180,8 @@ namespace Il2Cpp
 		{
 			get
 			{
-				nint @field = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UI_ChangeItem.NativeFieldInfoPtr_traRightParent));
-				return @field == 0 ? null : Il2CppObjectPool.Get<Transform>(@field);
+				nint field = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UI_ChangeItem.NativeFieldInfoPtr_traRightParent));
+				return field == 0 ? null : Il2CppObjectPool.Get<Transform>(field);
 			}
 			set
 			{
@@ -194,8 +194,8 @@ namespace Il2Cpp
 		{
 			get
 			{
-				nint @field = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UI_ChangeItem.NativeFieldInfoPtr_listLeft));
-				return @field == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<UI_ChangeItem_Cell>>(@field);
+				nint field = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UI_ChangeItem.NativeFieldInfoPtr_listLeft));
+				return field == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<UI_ChangeItem_Cell>>(field);
 			}
 			set
 			{
@@ -208,8 +208,8 @@ namespace Il2Cpp
 		{
 			get
 			{
-				nint @field = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UI_ChangeItem.NativeFieldInfoPtr_listRight));
-				return @field == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<UI_ChangeItem_Cell>>(@field);
+				nint field = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UI_ChangeItem.NativeFieldInfoPtr_listRight));
+				return field == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<UI_ChangeItem_Cell>>(field);
 			}
 			set
 			{
@@ -222,8 +222,8 @@ namespace Il2Cpp
 		{
 			get
 			{
-				nint @field = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UI_ChangeItem.NativeFieldInfoPtr_btnYes));
-				return @field == 0 ? null : Il2CppObjectPool.Get<CustomButton>(@field);
+				nint field = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UI_ChangeItem.NativeFieldInfoPtr_btnYes));
+				return field == 0 ? null : Il2CppObjectPool.Get<CustomButton>(field);
 			}
 			set
 			{
@@ -236,8 +236,8 @@ namespace Il2Cpp
 		{
 			get
 			{
-				nint @field = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UI_ChangeItem.NativeFieldInfoPtr_btnNo));
-				return @field == 0 ? null : Il2CppObjectPool.Get<CustomButton>(@field);
+				nint field = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UI_ChangeItem.NativeFieldInfoPtr_btnNo));
+				return field == 0 ? null : Il2CppObjectPool.Get<CustomButton>(field);
 			}
 			set
 			{
@@ -250,8 +250,8 @@ namespace Il2Cpp
 		{
 			get
 			{
-				nint @field = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UI_ChangeItem.NativeFieldInfoPtr_yesCallback));
-				return @field == 0 ? null : Il2CppObjectPool.Get<UI_ChangeItem.ClickButton>(@field);
+				nint field = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UI_ChangeItem.NativeFieldInfoPtr_yesCallback));
+				return field == 0 ? null : Il2CppObjectPool.Get<UI_ChangeItem.ClickButton>(field);
 			}
 			set
 			{
@@ -264,8 +264,8 @@ namespace Il2Cpp
 		{
 			get
 			{
-				nint @field = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UI_ChangeItem.NativeFieldInfoPtr_noCallback));
-				return @field == 0 ? null : Il2CppObjectPool.Get<UI_ChangeItem.ClickButton>(@field);
+				nint field = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UI_ChangeItem.NativeFieldInfoPtr_noCallback));
+				return field == 0 ? null : Il2CppObjectPool.Get<UI_ChangeItem.ClickButton>(field);
 			}
 			set
 			{
@@ -445,8 +445,8 @@ namespace Il2Cpp
 			{
 				get
 				{
-					nint @field = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UI_ChangeItem.CellInfo.NativeFieldInfoPtr_ButtonCallback));
-					return @field == 0 ? null : Il2CppObjectPool.Get<UnityAction>(@field);
+					nint field = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UI_ChangeItem.CellInfo.NativeFieldInfoPtr_ButtonCallback));
+					return field == 0 ? null : Il2CppObjectPool.Get<UnityAction>(field);
 				}
 				set
 				{
@@ -459,8 +459,8 @@ namespace Il2Cpp
 			{
 				get
 				{
-					nint @field = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UI_ChangeItem.CellInfo.NativeFieldInfoPtr_Icon));
-					return @field == 0 ? null : Il2CppObjectPool.Get<Sprite>(@field);
+					nint field = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UI_ChangeItem.CellInfo.NativeFieldInfoPtr_Icon));
+					return field == 0 ? null : Il2CppObjectPool.Get<Sprite>(field);
 				}
 				set
 				{
@@ -473,8 +473,8 @@ namespace Il2Cpp
 			{
 				get
 				{
-					nint @field = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UI_ChangeItem.CellInfo.NativeFieldInfoPtr_Star));
-					return @field == 0 ? null : Il2CppObjectPool.Get<Sprite>(@field);
+					nint field = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UI_ChangeItem.CellInfo.NativeFieldInfoPtr_Star));
+					return field == 0 ? null : Il2CppObjectPool.Get<Sprite>(field);
 				}
 				set
 				{
@@ -525,8 +525,8 @@ namespace Il2Cpp
 			{
 				get
 				{
-					nint @field = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UI_ChangeItem.CellInfo.NativeFieldInfoPtr_ChangeIcon));
-					return @field == 0 ? null : Il2CppObjectPool.Get<Sprite>(@field);
+					nint field = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UI_ChangeItem.CellInfo.NativeFieldInfoPtr_ChangeIcon));
+					return field == 0 ? null : Il2CppObjectPool.Get<Sprite>(field);
 				}
 				set
 				{

@@ -130,8 +130,8 @@ public class E002RAimedLaserVolley : E002RPatternActionBase
 	{
 		get
 		{
-			nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_warningTimes);
-			nint value = *(nint*)@field;
+			nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_warningTimes);
+			nint value = *(nint*)field;
 			return value == 0 ? null : Il2CppObjectPool.Get<Il2CppStructArray<float>>(value);
 		}
 		set
@@ -145,8 +145,8 @@ public class E002RAimedLaserVolley : E002RPatternActionBase
 	{
 		get
 		{
-			nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_laserTimes);
-			nint value = *(nint*)@field;
+			nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_laserTimes);
+			nint value = *(nint*)field;
 			return value == 0 ? null : Il2CppObjectPool.Get<Il2CppStructArray<float>>(value);
 		}
 		set
@@ -160,8 +160,8 @@ public class E002RAimedLaserVolley : E002RPatternActionBase
 	{
 		get
 		{
-			nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_warningTime);
-			return *(float*)@field;
+			nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_warningTime);
+			return *(float*)field;
 		}
 		set
 		{
@@ -173,8 +173,8 @@ public class E002RAimedLaserVolley : E002RPatternActionBase
 	{
 		get
 		{
-			nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_laserTime);
-			return *(float*)@field;
+			nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_laserTime);
+			return *(float*)field;
 		}
 		set
 		{
@@ -186,8 +186,8 @@ public class E002RAimedLaserVolley : E002RPatternActionBase
 	{
 		get
 		{
-			nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_receivedAnimLaser);
-			return *(bool*)@field;
+			nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_receivedAnimLaser);
+			return *(bool*)field;
 		}
 		set
 		{
@@ -298,8 +298,8 @@ public class E002RAimedLaserVolley : E002RPatternActionBase
 		{
 			get
 			{
-				nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_State);
-				return *(int*)@field;
+				nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_State);
+				return *(int*)field;
 			}
 			set
 			{
@@ -311,8 +311,8 @@ public class E002RAimedLaserVolley : E002RPatternActionBase
 		{
 			get
 			{
-				nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentValue);
-				nint value = *(nint*)@field;
+				nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentValue);
+				nint value = *(nint*)field;
 				return value == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(value);
 			}
 			set
@@ -326,8 +326,8 @@ public class E002RAimedLaserVolley : E002RPatternActionBase
 		{
 			get
 			{
-				nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner);
-				nint value = *(nint*)@field;
+				nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner);
+				nint value = *(nint*)field;
 				return value == 0 ? null : Il2CppObjectPool.Get<E002RAimedLaserVolley>(value);
 			}
 			set
@@ -341,8 +341,8 @@ public class E002RAimedLaserVolley : E002RPatternActionBase
 		{
 			get
 			{
-				nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LoopIndex);
-				return *(int*)@field;
+				nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LoopIndex);
+				return *(int*)field;
 			}
 			set
 			{
@@ -460,8 +460,8 @@ public class E002RAimedLaserVolley : E002RPatternActionBase
 		{
 			get
 			{
-				nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_State);
-				return *(int*)@field;
+				nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_State);
+				return *(int*)field;
 			}
 			set
 			{
@@ -473,8 +473,8 @@ public class E002RAimedLaserVolley : E002RPatternActionBase
 		{
 			get
 			{
-				nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentValue);
-				nint value = *(nint*)@field;
+				nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentValue);
+				nint value = *(nint*)field;
 				return value == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(value);
 			}
 			set
@@ -488,8 +488,8 @@ public class E002RAimedLaserVolley : E002RPatternActionBase
 		{
 			get
 			{
-				nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner);
-				nint value = *(nint*)@field;
+				nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner);
+				nint value = *(nint*)field;
 				return value == 0 ? null : Il2CppObjectPool.Get<E002RAimedLaserVolley>(value);
 			}
 			set
@@ -503,8 +503,8 @@ public class E002RAimedLaserVolley : E002RPatternActionBase
 		{
 			get
 			{
-				nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_index);
-				return *(int*)@field;
+				nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_index);
+				return *(int*)field;
 			}
 			set
 			{
@@ -516,8 +516,8 @@ public class E002RAimedLaserVolley : E002RPatternActionBase
 		{
 			get
 			{
-				nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Start);
-				return *(Vector3*)@field;
+				nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Start);
+				return *(Vector3*)field;
 			}
 			set
 			{
@@ -529,8 +529,8 @@ public class E002RAimedLaserVolley : E002RPatternActionBase
 		{
 			get
 			{
-				nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Angle);
-				return *(float*)@field;
+				nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Angle);
+				return *(float*)field;
 			}
 			set
 			{

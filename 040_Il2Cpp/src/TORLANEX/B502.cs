@@ -225,8 +225,8 @@ namespace BraraRo {
 
         public unsafe string explosionFXPoolName {
             get {
-                byte* @field = (byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_explosionFXPoolName);
-                return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*(IntPtr*)@field);
+                byte* field = (byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_explosionFXPoolName);
+                return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*(IntPtr*)field);
             }
             set {
                 var objPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -246,8 +246,8 @@ namespace BraraRo {
 
         public unsafe string explosionWarningPoolName {
             get {
-                byte* @field = (byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_explosionWarningPoolName);
-                return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*(IntPtr*)@field);
+                byte* field = (byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_explosionWarningPoolName);
+                return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*(IntPtr*)field);
             }
             set {
                 var objPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

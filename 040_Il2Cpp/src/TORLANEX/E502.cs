@@ -44,6 +44,11 @@ public partial class E502 : BossMonster
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr3);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr3);
 		}
+
+		public __c__DisplayClass241_0(IntPtr pointer)
+			: base(pointer)
+		{
+		}
 	}
 
 	public unsafe Tween groggyMoveTween

@@ -15,7 +15,6 @@ namespace BraraRo;
 
 public partial class E202R : Il2Cpp.BossMonster
 {
-	[ObfuscatedName("TORLANEX.E202R+<PlayThornRainPattern>d__92")]
 	public sealed partial class _PlayThornRainPattern_d__92 : Il2CppSystem.Object
 	{
 		[Il2CppInterop.Common.Attributes.CallerCount(26881)]

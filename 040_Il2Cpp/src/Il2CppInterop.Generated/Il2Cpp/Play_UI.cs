@@ -181,7 +181,7 @@ public partial class Play_UI : MonoBehaviour
 		*(nint*)((byte*)intPtr + (nint)1 * (nint)sizeof(nint)) = IL2CPP.ManagedStringToIl2Cpp(name);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_OpenPopup_Public_T_String_String_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return IL2CPP.PointerToValueGeneric<T>(intPtr2, isWeakRef: false, returnNewWeakRefObject: true);
+		return IL2CPP.PointerToValueGeneric<T>(intPtr2, false, true);
 	}
 
 	[CallerCount(0)]

@@ -69,7 +69,7 @@ public class M213 : NormalMonster
 		set
 		{
 			nint num = Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_objAttack), Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_objAttack), Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -92,7 +92,7 @@ public class M213 : NormalMonster
 		set
 		{
 			nint num = Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_atkpos), Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_atkpos), Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -139,7 +139,7 @@ public class M213 : NormalMonster
 		set
 		{
 			nint num = Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ai), Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ai), Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -317,7 +317,7 @@ public class M213 : NormalMonster
 			set
 			{
 				nint num = Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current), Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current), Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -340,7 +340,7 @@ public class M213 : NormalMonster
 			set
 			{
 				nint num = Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this), Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this), Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -486,7 +486,7 @@ public class M213 : NormalMonster
 			set
 			{
 				nint num = Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current), Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current), Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -509,7 +509,7 @@ public class M213 : NormalMonster
 			set
 			{
 				nint num = Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this), Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this), Il2CppObjectBaseToPtr(value));
 			}
 		}
 

@@ -15,8 +15,8 @@ public partial class AutoSaveDataContainer : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bomberAssaultInGameData);
-			IntPtr value = *(IntPtr*)(void*)@field;
+			IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bomberAssaultInGameData);
+			IntPtr value = *(IntPtr*)(void*)field;
 			return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<QuestManager.BomberAssaultInGameData>(value);
 		}
 		set
@@ -30,8 +30,8 @@ public partial class AutoSaveDataContainer : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bomberAssaultNewlyClearedBomberMissions);
-			IntPtr value = *(IntPtr*)(void*)@field;
+			IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bomberAssaultNewlyClearedBomberMissions);
+			IntPtr value = *(IntPtr*)(void*)field;
 			return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<QuestManager.BomberAssaultMission>>(value);
 		}
 		set
@@ -45,8 +45,8 @@ public partial class AutoSaveDataContainer : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bossSettlementPassEncounterTimeTicks);
-			IntPtr value = *(IntPtr*)(void*)@field;
+			IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bossSettlementPassEncounterTimeTicks);
+			IntPtr value = *(IntPtr*)(void*)field;
 			return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<string, long>>(value);
 		}
 		set
@@ -60,8 +60,8 @@ public partial class AutoSaveDataContainer : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bossSettlementPassMissionData);
-			IntPtr value = *(IntPtr*)(void*)@field;
+			IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bossSettlementPassMissionData);
+			IntPtr value = *(IntPtr*)(void*)field;
 			return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<QuestManager.BossSettlementPassMissionData>(value);
 		}
 		set
@@ -75,8 +75,8 @@ public partial class AutoSaveDataContainer : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bossSettlementPassNewlyClearedMissions);
-			IntPtr value = *(IntPtr*)(void*)@field;
+			IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bossSettlementPassNewlyClearedMissions);
+			IntPtr value = *(IntPtr*)(void*)field;
 			return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<QuestManager.BossSettlementPassClearInfo>>(value);
 		}
 		set

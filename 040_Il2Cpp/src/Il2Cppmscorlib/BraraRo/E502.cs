@@ -56,8 +56,8 @@ public partial class E502 : BossMonster
         {
             get
             {
-                IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(_E502Die_d__243.NativeFieldInfoPtr___1__state);
-                return *(int*)@field;
+                IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(_E502Die_d__243.NativeFieldInfoPtr___1__state);
+                return *(int*)field;
             }
             set
             {
@@ -69,8 +69,8 @@ public partial class E502 : BossMonster
         {
             get
             {
-                IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(_E502Die_d__243.NativeFieldInfoPtr___2__current);
-                IntPtr intPtr = *(IntPtr*)(void*)@field;
+                IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(_E502Die_d__243.NativeFieldInfoPtr___2__current);
+                IntPtr intPtr = *(IntPtr*)(void*)field;
                 return (intPtr == IntPtr.Zero) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr);
             }
             set
@@ -84,8 +84,8 @@ public partial class E502 : BossMonster
         {
             get
             {
-                IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(_E502Die_d__243.NativeFieldInfoPtr___4__this);
-                IntPtr intPtr = *(IntPtr*)(void*)@field;
+                IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(_E502Die_d__243.NativeFieldInfoPtr___4__this);
+                IntPtr intPtr = *(IntPtr*)(void*)field;
                 return (intPtr == IntPtr.Zero) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<E502>(intPtr);
             }
             set
@@ -99,8 +99,8 @@ public partial class E502 : BossMonster
         {
             get
             {
-                IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(_E502Die_d__243.NativeFieldInfoPtr_callback);
-                IntPtr intPtr = *(IntPtr*)(void*)@field;
+                IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(_E502Die_d__243.NativeFieldInfoPtr_callback);
+                IntPtr intPtr = *(IntPtr*)(void*)field;
                 return (intPtr == IntPtr.Zero) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<UnityEngine.Events.UnityAction>(intPtr);
             }
             set
@@ -206,8 +206,8 @@ public partial class E502 : BossMonster
         {
             get
             {
-                IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(_Intro_d__174.NativeFieldInfoPtr___1__state);
-                return *(int*)@field;
+                IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(_Intro_d__174.NativeFieldInfoPtr___1__state);
+                return *(int*)field;
             }
             set
             {
@@ -219,8 +219,8 @@ public partial class E502 : BossMonster
         {
             get
             {
-                IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(_Intro_d__174.NativeFieldInfoPtr___2__current);
-                IntPtr intPtr = *(IntPtr*)(void*)@field;
+                IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(_Intro_d__174.NativeFieldInfoPtr___2__current);
+                IntPtr intPtr = *(IntPtr*)(void*)field;
                 return (intPtr == IntPtr.Zero) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr);
             }
             set
@@ -234,8 +234,8 @@ public partial class E502 : BossMonster
         {
             get
             {
-                IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(_Intro_d__174.NativeFieldInfoPtr___4__this);
-                IntPtr intPtr = *(IntPtr*)(void*)@field;
+                IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(_Intro_d__174.NativeFieldInfoPtr___4__this);
+                IntPtr intPtr = *(IntPtr*)(void*)field;
                 return (intPtr == IntPtr.Zero) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<E502>(intPtr);
             }
             set

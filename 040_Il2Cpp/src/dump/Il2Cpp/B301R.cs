@@ -156,6 +156,10 @@ public partial class B301R : BossMonster
         
     }
 
+    public B301R(IntPtr pointer) : base(pointer)
+    {
+    }
+
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 138208,
          XrefRangeEnd = 138217, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]

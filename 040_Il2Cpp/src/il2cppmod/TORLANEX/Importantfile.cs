@@ -464,6 +464,11 @@ namespace BraraRo
                 IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
+
+            public __c(nint pointer)
+                : base(pointer)
+            {
+            }
         }
     }
 }

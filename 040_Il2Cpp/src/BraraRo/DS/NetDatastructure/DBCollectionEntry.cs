@@ -193,7 +193,7 @@ public class DBCollectionEntry<_INDEX, _CLASS> : Il2CppSystem.Object where _CLAS
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), DBCollectionEntry<_INDEX, _CLASS>.NativeMethodInfoPtr_Exclude_Public_Virtual_New__CLASS_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return IL2CPP.PointerToValueGeneric<_CLASS>(intPtr, isWeakRef: false, returnNewInstanceIfValueTypeEmpty: true);
+		return IL2CPP.PointerToValueGeneric<_CLASS>(intPtr, false, true);
 	}
 
 	[CallerCount(0)]

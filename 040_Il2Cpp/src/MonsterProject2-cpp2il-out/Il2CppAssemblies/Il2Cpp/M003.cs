@@ -161,7 +161,7 @@ public class M003 : NormalMonster
 			set
 			{
 				IntPtr collectedPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(b: IL2CPP.Il2CppObjectBaseToPtr(value), obj: collectedPtr, targetAddress: (IntPtr)((byte*)(void*)collectedPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current)));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(gcObj: IL2CPP.Il2CppObjectBaseToPtr(value), obj: collectedPtr, targetAddress: (IntPtr)((byte*)(void*)collectedPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current)));
 			}
 		}
 
@@ -175,7 +175,7 @@ public class M003 : NormalMonster
 			set
 			{
 				IntPtr collectedPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(b: IL2CPP.Il2CppObjectBaseToPtr(value), obj: collectedPtr, targetAddress: (IntPtr)((byte*)(void*)collectedPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(gcObj: IL2CPP.Il2CppObjectBaseToPtr(value), obj: collectedPtr, targetAddress: (IntPtr)((byte*)(void*)collectedPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)));
 			}
 		}
 	}
@@ -331,7 +331,7 @@ public class M003 : NormalMonster
 			set
 			{
 				IntPtr collectedPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(b: IL2CPP.Il2CppObjectBaseToPtr(value), obj: collectedPtr, targetAddress: (IntPtr)((byte*)(void*)collectedPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current)));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(gcObj: IL2CPP.Il2CppObjectBaseToPtr(value), obj: collectedPtr, targetAddress: (IntPtr)((byte*)(void*)collectedPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current)));
 			}
 		}
 
@@ -345,7 +345,7 @@ public class M003 : NormalMonster
 			set
 			{
 				IntPtr collectedPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(b: IL2CPP.Il2CppObjectBaseToPtr(value), obj: collectedPtr, targetAddress: (IntPtr)((byte*)(void*)collectedPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(gcObj: IL2CPP.Il2CppObjectBaseToPtr(value), obj: collectedPtr, targetAddress: (IntPtr)((byte*)(void*)collectedPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)));
 			}
 		}
 	}
@@ -392,7 +392,7 @@ public class M003 : NormalMonster
 		set
 		{
 			IntPtr collectedPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(b: IL2CPP.Il2CppObjectBaseToPtr(value), obj: collectedPtr, targetAddress: (IntPtr)((byte*)(void*)collectedPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_atkpos)));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(gcObj: IL2CPP.Il2CppObjectBaseToPtr(value), obj: collectedPtr, targetAddress: (IntPtr)((byte*)(void*)collectedPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_atkpos)));
 		}
 	}
 
@@ -406,7 +406,7 @@ public class M003 : NormalMonster
 		set
 		{
 			IntPtr collectedPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(b: IL2CPP.Il2CppObjectBaseToPtr(value), obj: collectedPtr, targetAddress: (IntPtr)((byte*)(void*)collectedPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_objAttack)));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(gcObj: IL2CPP.Il2CppObjectBaseToPtr(value), obj: collectedPtr, targetAddress: (IntPtr)((byte*)(void*)collectedPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_objAttack)));
 		}
 	}
 
@@ -448,7 +448,7 @@ public class M003 : NormalMonster
 		set
 		{
 			IntPtr collectedPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(b: IL2CPP.Il2CppObjectBaseToPtr(value), obj: collectedPtr, targetAddress: (IntPtr)((byte*)(void*)collectedPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ai)));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(gcObj: IL2CPP.Il2CppObjectBaseToPtr(value), obj: collectedPtr, targetAddress: (IntPtr)((byte*)(void*)collectedPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ai)));
 		}
 	}
 

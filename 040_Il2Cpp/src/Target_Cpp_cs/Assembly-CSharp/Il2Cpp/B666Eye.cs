@@ -76,7 +76,7 @@ public class B666Eye : MonsterSplitBody
 			if (!(intPtr2 == IntPtr.Zero))
 			{
 				IntPtr intPtr3 = intPtr2;
-				result = ((intPtr3 == (IntPtr)0) ? null : Runtime.Il2CppObjectPool.Get<B666>(intPtr3));
+				result = ((intPtr3 == (IntPtr)0) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<B666>(intPtr3));
 			}
 			else
 			{
@@ -101,7 +101,7 @@ public class B666Eye : MonsterSplitBody
 			if (!(intPtr2 == IntPtr.Zero))
 			{
 				IntPtr intPtr3 = intPtr2;
-				result = ((intPtr3 == (IntPtr)0) ? null : Runtime.Il2CppObjectPool.Get<GameObject>(intPtr3));
+				result = ((intPtr3 == (IntPtr)0) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<GameObject>(intPtr3));
 			}
 			else
 			{
@@ -126,7 +126,7 @@ public class B666Eye : MonsterSplitBody
 			if (!(intPtr2 == IntPtr.Zero))
 			{
 				IntPtr intPtr3 = intPtr2;
-				result = ((intPtr3 == (IntPtr)0) ? null : Runtime.Il2CppObjectPool.Get<GameObject>(intPtr3));
+				result = ((intPtr3 == (IntPtr)0) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<GameObject>(intPtr3));
 			}
 			else
 			{
@@ -151,7 +151,7 @@ public class B666Eye : MonsterSplitBody
 			if (!(intPtr2 == IntPtr.Zero))
 			{
 				IntPtr intPtr3 = intPtr2;
-				result = ((intPtr3 == (IntPtr)0) ? null : Runtime.Il2CppObjectPool.Get<GameObject>(intPtr3));
+				result = ((intPtr3 == (IntPtr)0) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<GameObject>(intPtr3));
 			}
 			else
 			{
@@ -176,7 +176,7 @@ public class B666Eye : MonsterSplitBody
 			if (!(intPtr2 == IntPtr.Zero))
 			{
 				IntPtr intPtr3 = intPtr2;
-				result = ((intPtr3 == (IntPtr)0) ? null : Runtime.Il2CppObjectPool.Get<GameObject>(intPtr3));
+				result = ((intPtr3 == (IntPtr)0) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<GameObject>(intPtr3));
 			}
 			else
 			{
@@ -201,7 +201,7 @@ public class B666Eye : MonsterSplitBody
 			if (!(intPtr2 == IntPtr.Zero))
 			{
 				IntPtr intPtr3 = intPtr2;
-				result = ((intPtr3 == (IntPtr)0) ? null : Runtime.Il2CppObjectPool.Get<B666EyesController>(intPtr3));
+				result = ((intPtr3 == (IntPtr)0) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<B666EyesController>(intPtr3));
 			}
 			else
 			{
@@ -226,7 +226,7 @@ public class B666Eye : MonsterSplitBody
 			if (!(intPtr2 == IntPtr.Zero))
 			{
 				IntPtr intPtr3 = intPtr2;
-				result = ((intPtr3 == (IntPtr)0) ? null : Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<SpriteRenderer>>(intPtr3));
+				result = ((intPtr3 == (IntPtr)0) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<SpriteRenderer>>(intPtr3));
 			}
 			else
 			{
@@ -251,7 +251,7 @@ public class B666Eye : MonsterSplitBody
 			if (!(intPtr2 == IntPtr.Zero))
 			{
 				IntPtr intPtr3 = intPtr2;
-				result = ((intPtr3 == (IntPtr)0) ? null : Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Sprite>>(intPtr3));
+				result = ((intPtr3 == (IntPtr)0) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Sprite>>(intPtr3));
 			}
 			else
 			{
@@ -376,7 +376,7 @@ public class B666Eye : MonsterSplitBody
 				if (!(intPtr2 == IntPtr.Zero))
 				{
 					IntPtr intPtr3 = intPtr2;
-					result = ((intPtr3 == (IntPtr)0) ? null : Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr3));
+					result = ((intPtr3 == (IntPtr)0) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr3));
 				}
 				else
 				{
@@ -401,7 +401,7 @@ public class B666Eye : MonsterSplitBody
 				if (!(intPtr2 == IntPtr.Zero))
 				{
 					IntPtr intPtr3 = intPtr2;
-					result = ((intPtr3 == (IntPtr)0) ? null : Runtime.Il2CppObjectPool.Get<B666Eye>(intPtr3));
+					result = ((intPtr3 == (IntPtr)0) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<B666Eye>(intPtr3));
 				}
 				else
 				{
@@ -465,7 +465,7 @@ public class B666Eye : MonsterSplitBody
 				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				IntPtr intPtr3 = intPtr2;
-				return (intPtr3 == (IntPtr)0) ? null : Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr3);
+				return (intPtr3 == (IntPtr)0) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr3);
 			}
 		}
 
@@ -488,7 +488,7 @@ public class B666Eye : MonsterSplitBody
 				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				IntPtr intPtr3 = intPtr2;
-				return (intPtr3 == (IntPtr)0) ? null : Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr3);
+				return (intPtr3 == (IntPtr)0) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr3);
 			}
 		}
 	}
@@ -633,7 +633,7 @@ public class B666Eye : MonsterSplitBody
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReviveEye_Public_IEnumerator_0, Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		IntPtr intPtr3 = intPtr2;
-		return (intPtr3 == (IntPtr)0) ? null : Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr3);
+		return (intPtr3 == (IntPtr)0) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr3);
 	}
 
 	[CallerCount(1)]

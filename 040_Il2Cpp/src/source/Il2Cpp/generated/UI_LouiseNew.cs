@@ -48,8 +48,8 @@ namespace Il2Cpp
 				{
 						get
 						{
-								IntPtr @field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UI_LouiseNew.NativeFieldInfoPtr_back));
-								IntPtr ptr = *(IntPtr*)@field;
+								IntPtr field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UI_LouiseNew.NativeFieldInfoPtr_back));
+								IntPtr ptr = *(IntPtr*)field;
 								CustomButton result;
 								if ((ptr == IntPtr.Zero) == true)
 								{
@@ -73,8 +73,8 @@ namespace Il2Cpp
 				{
 						get
 						{
-								IntPtr @field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UI_LouiseNew.NativeFieldInfoPtr_characterSheet));
-								IntPtr ptr = *(IntPtr*)@field;
+								IntPtr field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UI_LouiseNew.NativeFieldInfoPtr_characterSheet));
+								IntPtr ptr = *(IntPtr*)field;
 								UI_LouiseNew_UpgradeCharacterSheet result;
 								if ((ptr == IntPtr.Zero) == true)
 								{

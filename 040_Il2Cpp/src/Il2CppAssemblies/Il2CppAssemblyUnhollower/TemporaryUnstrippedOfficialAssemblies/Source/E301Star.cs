@@ -32,8 +32,8 @@ namespace Il2Cpp
 		{
 			get
 			{
-				nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_star);
-				nint intPtr = *(nint*)@field;
+				nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_star);
+				nint intPtr = *(nint*)field;
 				return (intPtr == 0) ? null : Il2CppObjectPool.Get<SpriteRenderer>(intPtr);
 			}
 			set
@@ -47,8 +47,8 @@ namespace Il2Cpp
 		{
 			get
 			{
-				nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_light);
-				nint intPtr = *(nint*)@field;
+				nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_light);
+				nint intPtr = *(nint*)field;
 				return (intPtr == 0) ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<Light2D>>(intPtr);
 			}
 			set
@@ -62,13 +62,13 @@ namespace Il2Cpp
 		{
 			get
 			{
-				nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nomalStar);
-				return *(bool*)@field;
+				nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nomalStar);
+				return *(bool*)field;
 			}
 			set
 			{
-				nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nomalStar);
-				*(bool*)@field = value;
+				nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nomalStar);
+				*(bool*)field = value;
 			}
 		}
 
@@ -76,13 +76,13 @@ namespace Il2Cpp
 		{
 			get
 			{
-				nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nomalStarTime);
-				return *(float*)@field;
+				nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nomalStarTime);
+				return *(float*)field;
 			}
 			set
 			{
-				nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nomalStarTime);
-				*(float*)@field = value;
+				nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nomalStarTime);
+				*(float*)field = value;
 			}
 		}
 
@@ -205,13 +205,13 @@ namespace Il2Cpp
 			{
 				get
 				{
-					nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
-					return *(int*)@field;
+					nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
+					return *(int*)field;
 				}
 				set
 				{
-					nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
-					*(int*)@field = value;
+					nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
+					*(int*)field = value;
 				}
 			}
 
@@ -219,8 +219,8 @@ namespace Il2Cpp
 			{
 				get
 				{
-					nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
-					nint intPtr = *(nint*)@field;
+					nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
+					nint intPtr = *(nint*)field;
 					return (intPtr == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr);
 				}
 				set
@@ -234,8 +234,8 @@ namespace Il2Cpp
 			{
 				get
 				{
-					nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
-					nint intPtr = *(nint*)@field;
+					nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
+					nint intPtr = *(nint*)field;
 					return (intPtr == 0) ? null : Il2CppObjectPool.Get<E301Star>(intPtr);
 				}
 				set
@@ -249,13 +249,13 @@ namespace Il2Cpp
 			{
 				get
 				{
-					nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__i_5__2);
-					return *(int*)@field;
+					nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__i_5__2);
+					return *(int*)field;
 				}
 				set
 				{
-					nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__i_5__2);
-					*(int*)@field = value;
+					nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__i_5__2);
+					*(int*)field = value;
 				}
 			}
 
@@ -356,13 +356,13 @@ namespace Il2Cpp
 			{
 				get
 				{
-					nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
-					return *(int*)@field;
+					nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
+					return *(int*)field;
 				}
 				set
 				{
-					nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
-					*(int*)@field = value;
+					nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
+					*(int*)field = value;
 				}
 			}
 
@@ -370,8 +370,8 @@ namespace Il2Cpp
 			{
 				get
 				{
-					nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
-					nint intPtr = *(nint*)@field;
+					nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
+					nint intPtr = *(nint*)field;
 					return (intPtr == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr);
 				}
 				set
@@ -385,8 +385,8 @@ namespace Il2Cpp
 			{
 				get
 				{
-					nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
-					nint intPtr = *(nint*)@field;
+					nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
+					nint intPtr = *(nint*)field;
 					return (intPtr == 0) ? null : Il2CppObjectPool.Get<E301Star>(intPtr);
 				}
 				set
@@ -400,13 +400,13 @@ namespace Il2Cpp
 			{
 				get
 				{
-					nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__i_5__2);
-					return *(int*)@field;
+					nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__i_5__2);
+					return *(int*)field;
 				}
 				set
 				{
-					nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__i_5__2);
-					*(int*)@field = value;
+					nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__i_5__2);
+					*(int*)field = value;
 				}
 			}
 
@@ -506,13 +506,13 @@ namespace Il2Cpp
 			{
 				get
 				{
-					nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
-					return *(int*)@field;
+					nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
+					return *(int*)field;
 				}
 				set
 				{
-					nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
-					*(int*)@field = value;
+					nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
+					*(int*)field = value;
 				}
 			}
 
@@ -520,8 +520,8 @@ namespace Il2Cpp
 			{
 				get
 				{
-					nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
-					nint intPtr = *(nint*)@field;
+					nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
+					nint intPtr = *(nint*)field;
 					return (intPtr == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr);
 				}
 				set
@@ -535,8 +535,8 @@ namespace Il2Cpp
 			{
 				get
 				{
-					nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
-					nint intPtr = *(nint*)@field;
+					nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
+					nint intPtr = *(nint*)field;
 					return (intPtr == 0) ? null : Il2CppObjectPool.Get<E301Star>(intPtr);
 				}
 				set
@@ -640,13 +640,13 @@ namespace Il2Cpp
 			{
 				get
 				{
-					nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
-					return *(int*)@field;
+					nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
+					return *(int*)field;
 				}
 				set
 				{
-					nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
-					*(int*)@field = value;
+					nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
+					*(int*)field = value;
 				}
 			}
 
@@ -654,8 +654,8 @@ namespace Il2Cpp
 			{
 				get
 				{
-					nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
-					nint intPtr = *(nint*)@field;
+					nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
+					nint intPtr = *(nint*)field;
 					return (intPtr == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr);
 				}
 				set
@@ -669,8 +669,8 @@ namespace Il2Cpp
 			{
 				get
 				{
-					nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
-					nint intPtr = *(nint*)@field;
+					nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
+					nint intPtr = *(nint*)field;
 					return (intPtr == 0) ? null : Il2CppObjectPool.Get<E301Star>(intPtr);
 				}
 				set

@@ -74,8 +74,8 @@ public class E302RSlash02 : E302RPatternActionBase
 			set
 			{
 				IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr @field = value2 + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(value2, @field, IL2CPP.Il2CppObjectBaseToPtr(value));
+				IntPtr field = value2 + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(value2, field, IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -90,8 +90,8 @@ public class E302RSlash02 : E302RPatternActionBase
 			set
 			{
 				IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr @field = value2 + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(value2, @field, IL2CPP.Il2CppObjectBaseToPtr(value));
+				IntPtr field = value2 + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(value2, field, IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 

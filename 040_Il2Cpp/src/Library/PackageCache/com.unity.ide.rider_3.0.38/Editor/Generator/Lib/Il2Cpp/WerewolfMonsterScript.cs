@@ -62,8 +62,8 @@ namespace Il2Cpp
             set
             {
                 var __this = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var @field = (IntPtr) ((byte*) __this + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mark));
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(__this, @field, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+                var field = (IntPtr) ((byte*) __this + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mark));
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(__this, field, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
         public unsafe System.Single w001Time
