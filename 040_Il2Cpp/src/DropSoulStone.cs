@@ -1,4 +1,4 @@
-using AOT;
+using AOT = Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;

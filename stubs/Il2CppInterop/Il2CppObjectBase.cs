@@ -7,6 +7,7 @@ using System.Reflection;
 using System.Runtime.CompilerServices;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime.Host;
+using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
 
@@ -153,7 +154,13 @@ namespace Il2CppInterop.Runtime.Runtime
 				}
 				ConstructorInfo ctor = typeof(T).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, new[] { typeof(IntPtr) })
 					?? throw new InvalidOperationException(typeof(T) + " has no constructor that takes a pointer");
-				return (T)ctor.Invoke(new object[] { ptr });
+				var made = (T)ctor.Invoke(new object[] { ptr });
+				// The managed object of an injected class is the host object's for as long as the host keeps it.
+				if (ClassInjector.IsInjected(NativeRuntime.ClassOfObject(ptr).Handle))
+				{
+					Injected[ptr] = (Il2CppObjectBase)(object)made;
+				}
+				return made;
 			}
 		}
 	}

@@ -27,6 +27,10 @@ namespace Il2CppSystem.Collections.Generic
 
 		private static readonly IntPtr NativeMethodInfoPtr_RemoveAll_Public_Int32_Predicate_1_T_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr_Engine, false, "RemoveAll", "System.Int32", "System.Predicate`1<T>");
 
+		private static readonly IntPtr NativeMethodInfoPtr_get_Item_Public_T_Int32_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr_Engine, false, "get_Item", "T", "System.Int32");
+
+		private static readonly IntPtr NativeMethodInfoPtr_GetEnumerator_Public_Enumerator_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr_Engine, false, "GetEnumerator", "Enumerator");
+
 		public unsafe List()
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<List<T>>.NativeClassPtr))
 		{
@@ -97,6 +101,73 @@ namespace Il2CppSystem.Collections.Generic
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveAll_Public_Int32_Predicate_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
+		}
+
+		public unsafe T this[int index]
+		{
+			get
+			{
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr* ptr = stackalloc IntPtr[1];
+				*ptr = (IntPtr)(&index);
+				IntPtr ex = default(IntPtr);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Item_Public_T_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
+				Il2CppException.RaiseExceptionIfNecessary(ex);
+				return IL2CPP.PointerToValueGeneric<T>(intPtr, false, true);
+			}
+		}
+
+		public unsafe Enumerator GetEnumerator()
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr* ptr = null;
+			IntPtr ex = default(IntPtr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetEnumerator_Public_Enumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
+			Il2CppException.RaiseExceptionIfNecessary(ex);
+			return new Enumerator((intPtr != IntPtr.Zero) ? intPtr : IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Enumerator>.NativeClassPtr));
+		}
+
+		public sealed partial class Enumerator : Il2CppSystem.ValueType
+		{
+			private static readonly IntPtr NativeMethodInfoPtr_get_Current_Public_T_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Public_Boolean_0;
+
+			static Enumerator()
+			{
+				Il2CppClassPointerStore<List<T>.Enumerator>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Collections.Generic", "List`1"), "Enumerator"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) })).TypeHandle.value);
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<List<T>.Enumerator>.NativeClassPtr);
+				NativeMethodInfoPtr_get_Current_Public_T_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<List<T>.Enumerator>.NativeClassPtr, false, "get_Current", "T");
+				NativeMethodInfoPtr_MoveNext_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<List<T>.Enumerator>.NativeClassPtr, false, "MoveNext", "System.Boolean");
+			}
+
+			public Enumerator(IntPtr pointer)
+				: base(pointer)
+			{
+			}
+
+			public unsafe T Current
+			{
+				get
+				{
+					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+					IntPtr* ptr = null;
+					IntPtr ex = default(IntPtr);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Current_Public_T_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out ex);
+					Il2CppException.RaiseExceptionIfNecessary(ex);
+					return IL2CPP.PointerToValueGeneric<T>(intPtr, false, true);
+				}
+			}
+
+			public unsafe bool MoveNext()
+			{
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr* ptr = null;
+				IntPtr ex = default(IntPtr);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Public_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out ex);
+				Il2CppException.RaiseExceptionIfNecessary(ex);
+				return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
+			}
 		}
 	}
 

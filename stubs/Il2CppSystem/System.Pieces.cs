@@ -122,6 +122,88 @@ namespace Il2CppSystem
 			return *(DateTime*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 	}
+
+	public partial class Exception
+	{
+		private static readonly IntPtr NativeMethodInfoPtr_get_StackTrace_Public_Virtual_String_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Exception"), false, "get_StackTrace", "System.String");
+
+		public virtual unsafe string StackTrace
+		{
+			get
+			{
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr* ptr = null;
+				IntPtr ex = default(IntPtr);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_StackTrace_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
+				Il2CppException.RaiseExceptionIfNecessary(ex);
+				return IL2CPP.Il2CppStringToManaged(intPtr);
+			}
+		}
+	}
+
+	public sealed partial class Predicate<T>
+	{
+		private static readonly IntPtr NativeClassPtr_Engine = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Predicate`1"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) })).TypeHandle.value);
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr_Engine, false, ".ctor", "System.Void", "System.Object", "System.IntPtr");
+
+		private static readonly IntPtr NativeMethodInfoPtr_Invoke_Public_Virtual_Boolean_T_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr_Engine, false, "Invoke", "System.Boolean", "T");
+
+		public unsafe Predicate(Il2CppSystem.Object @object, IntPtr method)
+			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Predicate<T>>.NativeClassPtr))
+		{
+			IntPtr* ptr = stackalloc IntPtr[2];
+			*ptr = IL2CPP.Il2CppObjectBaseToPtr(@object);
+			ptr[1] = (IntPtr)(&method);
+			IntPtr ex = default(IntPtr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
+			Il2CppException.RaiseExceptionIfNecessary(ex);
+		}
+
+		public unsafe bool Invoke(T obj)
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr* ptr = stackalloc IntPtr[1];
+			*ptr = typeof(T).IsValueType ? (IntPtr)(&obj) : typeof(T) == typeof(string) ? IL2CPP.ManagedStringToIl2Cpp((string)(object)obj) : IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)obj);
+			IntPtr ex = default(IntPtr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_Boolean_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
+			Il2CppException.RaiseExceptionIfNecessary(ex);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
+		}
+
+		public static implicit operator Predicate<T>(System.Func<T, bool> p0)
+		{
+			return DelegateSupport.ConvertDelegate<Predicate<T>>(p0);
+		}
+	}
+
+	public partial class DateTimeParse : Il2CppSystem.Object
+	{
+		static DateTimeParse()
+		{
+			Il2CppClassPointerStore<DateTimeParse>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "DateTimeParse");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<DateTimeParse>.NativeClassPtr);
+		}
+
+		public DateTimeParse(IntPtr pointer)
+			: base(pointer)
+		{
+		}
+	}
+
+	public sealed partial class Buffer : Il2CppSystem.Object
+	{
+		static Buffer()
+		{
+			Il2CppClassPointerStore<Buffer>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Buffer");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Buffer>.NativeClassPtr);
+		}
+
+		public Buffer(IntPtr pointer)
+			: base(pointer)
+		{
+		}
+	}
 }
 
 namespace Il2CppSystem.Threading

@@ -24,8 +24,7 @@ namespace Il2CppSteamworks
 		}
 	}
 
-	[StructLayout(LayoutKind.Explicit)]
-	public partial struct GetTicketForWebApiResponse_t
+	public sealed partial class GetTicketForWebApiResponse_t : Il2CppSystem.ValueType
 	{
 		static GetTicketForWebApiResponse_t()
 		{
@@ -33,14 +32,23 @@ namespace Il2CppSteamworks
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<GetTicketForWebApiResponse_t>.NativeClassPtr);
 		}
 
+		public GetTicketForWebApiResponse_t(IntPtr pointer)
+			: base(pointer)
+		{
+		}
+	}
+
+	[StructLayout(LayoutKind.Explicit)]
+	public partial struct HAuthTicket
+	{
+		static HAuthTicket()
+		{
+			Il2CppClassPointerStore<HAuthTicket>.NativeClassPtr = IL2CPP.GetIl2CppClass("com.rlabrecque.steamworks.net.dll", "Steamworks", "HAuthTicket");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<HAuthTicket>.NativeClassPtr);
+		}
+
 		[FieldOffset(0)]
-		public uint m_hAuthTicket;
-
-		[FieldOffset(4)]
-		public int m_eResult;
-
-		[FieldOffset(8)]
-		public int m_cubTicket;
+		public uint m_HAuthTicket;
 	}
 
 	[StructLayout(LayoutKind.Explicit)]

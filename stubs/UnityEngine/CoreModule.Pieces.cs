@@ -251,6 +251,11 @@ namespace UnityEngine
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StopCoroutine_Public_Void_Coroutine_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 		}
+
+		public Coroutine StartCoroutine(System.Collections.IEnumerator routine)
+		{
+			return StartCoroutine(Il2CppSystem.Collections.IEnumerator.FromManaged(routine));
+		}
 	}
 
 	public partial class Transform

@@ -898,7 +898,7 @@ namespace UnityEngine
 		}
 	}
 
-	public sealed partial class AndroidJavaObject : Il2CppSystem.Object
+	public partial class AndroidJavaObject : Il2CppSystem.Object
 	{
 		static AndroidJavaObject()
 		{
@@ -1254,6 +1254,15 @@ namespace UnityEngine
 					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_arc_Public_Void_Single_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out ex);
 					Il2CppException.RaiseExceptionIfNecessary(ex);
 				}
+			}
+		}
+
+		public partial struct Particle
+		{
+			static Particle()
+			{
+				Il2CppClassPointerStore<ParticleSystem.Particle>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("UnityEngine.ParticleSystemModule.dll", "UnityEngine", "ParticleSystem"), "Particle");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ParticleSystem.Particle>.NativeClassPtr);
 			}
 		}
 	}

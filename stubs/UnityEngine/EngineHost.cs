@@ -64,6 +64,16 @@ namespace UnityEngine
 			}
 		}
 
+		/// <summary>The live behaviours of the live game objects, in the order they were added: the player loop's list.</summary>
+		public static List<IntPtr> Behaviours()
+		{
+			lock (Sync)
+			{
+				NativeClass behaviour = NativeRuntime.ClassOf(typeof(MonoBehaviour));
+				return Components.Keys.Where(IsAlive).SelectMany(g => Components[g]).Where(c => Is(c, behaviour)).ToList();
+			}
+		}
+
 		public static bool IsAlive(IntPtr obj)
 		{
 			lock (Sync)

@@ -256,6 +256,37 @@ namespace UnityEngine.ResourceManagement.AsyncOperations
 		{
 		}
 	}
+
+	public sealed partial class AsyncOperationHandle : Il2CppSystem.ValueType
+	{
+		static AsyncOperationHandle()
+		{
+			Il2CppClassPointerStore<AsyncOperationHandle>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.ResourceManager.dll", "UnityEngine.ResourceManagement.AsyncOperations", "AsyncOperationHandle");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<AsyncOperationHandle>.NativeClassPtr);
+		}
+
+		public AsyncOperationHandle(IntPtr pointer)
+			: base(pointer)
+		{
+		}
+	}
+}
+
+namespace UnityEngine.ResourceManagement.ResourceProviders
+{
+	public sealed partial class SceneInstance : Il2CppSystem.ValueType
+	{
+		static SceneInstance()
+		{
+			Il2CppClassPointerStore<SceneInstance>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.ResourceManager.dll", "UnityEngine.ResourceManagement.ResourceProviders", "SceneInstance");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SceneInstance>.NativeClassPtr);
+		}
+
+		public SceneInstance(IntPtr pointer)
+			: base(pointer)
+		{
+		}
+	}
 }
 
 namespace UnityEngine.EventSystems

@@ -64,9 +64,6 @@ namespace ACTk.Runtime
 {
 }
 
-namespace AOT
-{
-}
 
 namespace DG.Tweening.Core.Enums
 {
@@ -341,5 +338,9 @@ namespace UnityEngine.SocialPlatforms
 }
 
 namespace UnityEngine.XR
+{
+}
+
+namespace UnityEngine.ResourceManagement.ResourceLocations
 {
 }

@@ -121,6 +121,8 @@ namespace UnityEngine.UI
 
 		private static readonly IntPtr NativeMethodInfoPtr_set_material_Public_Virtual_Void_Material_0;
 
+		private static readonly IntPtr NativeMethodInfoPtr_get_materialForRendering_Public_Virtual_Material_0;
+
 		static Graphic()
 		{
 			Il2CppClassPointerStore<Graphic>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.UI.dll", "UnityEngine.UI", "Graphic");
@@ -129,6 +131,7 @@ namespace UnityEngine.UI
 			NativeMethodInfoPtr_set_color_Public_Virtual_Void_Color_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Graphic>.NativeClassPtr, false, "set_color", "System.Void", "UnityEngine.Color");
 			NativeMethodInfoPtr_get_material_Public_Virtual_Material_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Graphic>.NativeClassPtr, false, "get_material", "UnityEngine.Material");
 			NativeMethodInfoPtr_set_material_Public_Virtual_Void_Material_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Graphic>.NativeClassPtr, false, "set_material", "System.Void", "UnityEngine.Material");
+			NativeMethodInfoPtr_get_materialForRendering_Public_Virtual_Material_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Graphic>.NativeClassPtr, false, "get_materialForRendering", "UnityEngine.Material");
 		}
 
 		public Graphic(IntPtr pointer)
@@ -177,6 +180,19 @@ namespace UnityEngine.UI
 				IntPtr ex = default(IntPtr);
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_set_material_Public_Virtual_Void_Material_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
 				Il2CppException.RaiseExceptionIfNecessary(ex);
+			}
+		}
+
+		public virtual unsafe Material materialForRendering
+		{
+			get
+			{
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr* ptr = null;
+				IntPtr ex = default(IntPtr);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_materialForRendering_Public_Virtual_Material_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
+				Il2CppException.RaiseExceptionIfNecessary(ex);
+				return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<Material>(intPtr) : null;
 			}
 		}
 	}
@@ -271,12 +287,18 @@ namespace UnityEngine.UI
 
 		private static readonly IntPtr NativeMethodInfoPtr_set_interactable_Public_Void_Boolean_0;
 
+		private static readonly IntPtr NativeMethodInfoPtr_FindSelectableOnDown_Public_Virtual_Selectable_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_FindSelectableOnUp_Public_Virtual_Selectable_0;
+
 		static Selectable()
 		{
 			Il2CppClassPointerStore<Selectable>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.UI.dll", "UnityEngine.UI", "Selectable");
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Selectable>.NativeClassPtr);
 			NativeMethodInfoPtr_get_interactable_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Selectable>.NativeClassPtr, false, "get_interactable", "System.Boolean");
 			NativeMethodInfoPtr_set_interactable_Public_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Selectable>.NativeClassPtr, false, "set_interactable", "System.Void", "System.Boolean");
+			NativeMethodInfoPtr_FindSelectableOnDown_Public_Virtual_Selectable_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Selectable>.NativeClassPtr, false, "FindSelectableOnDown", "UnityEngine.UI.Selectable");
+			NativeMethodInfoPtr_FindSelectableOnUp_Public_Virtual_Selectable_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Selectable>.NativeClassPtr, false, "FindSelectableOnUp", "UnityEngine.UI.Selectable");
 		}
 
 		public Selectable(IntPtr pointer)
@@ -304,6 +326,26 @@ namespace UnityEngine.UI
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_interactable_Public_Void_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
 				Il2CppException.RaiseExceptionIfNecessary(ex);
 			}
+		}
+
+		public virtual unsafe Selectable FindSelectableOnDown()
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr* ptr = null;
+			IntPtr ex = default(IntPtr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_FindSelectableOnDown_Public_Virtual_Selectable_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
+			Il2CppException.RaiseExceptionIfNecessary(ex);
+			return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<Selectable>(intPtr) : null;
+		}
+
+		public virtual unsafe Selectable FindSelectableOnUp()
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr* ptr = null;
+			IntPtr ex = default(IntPtr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_FindSelectableOnUp_Public_Virtual_Selectable_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
+			Il2CppException.RaiseExceptionIfNecessary(ex);
+			return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<Selectable>(intPtr) : null;
 		}
 	}
 
@@ -402,6 +444,13 @@ namespace UnityEngine.UI
 		public ScrollRect(IntPtr pointer)
 			: base(pointer)
 		{
+		}
+
+		public enum MovementType
+		{
+			Unrestricted = 0,
+			Elastic = 1,
+			Clamped = 2
 		}
 	}
 
@@ -542,6 +591,12 @@ namespace UnityEngine.UI
 		public GridLayoutGroup(IntPtr pointer)
 			: base(pointer)
 		{
+		}
+
+		public enum Axis
+		{
+			Horizontal = 0,
+			Vertical = 1
 		}
 	}
 

@@ -9,7 +9,7 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using AOT;
+using AOT = Il2CppInterop.Common.Attributes;
 using Il2CppTMPro;
 using UnityEngine;
 using UnityEngine.Rendering.Universal;

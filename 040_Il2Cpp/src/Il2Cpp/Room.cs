@@ -14,6 +14,7 @@ public unsafe partial class Room : MonoBehaviour
 	private static readonly nint NativeMethodInfoPtr_SetStart_Protected_Virtual_New_Void_0;
 	private static readonly nint NativeMethodInfoPtr_StartMethod_Protected_Virtual_New_Void_0;
 	private static readonly nint NativeMethodInfoPtr_DoRoomLogic_Public_Virtual_New_Void_0;
+	private static readonly nint NativeMethodInfoPtr_SetOnDestroy_Protected_Virtual_New_Void_0;
 
 	static Room()
 	{
@@ -23,6 +24,7 @@ public unsafe partial class Room : MonoBehaviour
 		NativeMethodInfoPtr_SetStart_Protected_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Room>.NativeClassPtr, false, "SetStart", "System.Void");
 		NativeMethodInfoPtr_StartMethod_Protected_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Room>.NativeClassPtr, false, "StartMethod", "System.Void");
 		NativeMethodInfoPtr_DoRoomLogic_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Room>.NativeClassPtr, false, "DoRoomLogic", "System.Void");
+		NativeMethodInfoPtr_SetOnDestroy_Protected_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Room>.NativeClassPtr, false, "SetOnDestroy", "System.Void");
 	}
 
 	[CallerCount(0)]
@@ -43,6 +45,13 @@ public unsafe partial class Room : MonoBehaviour
 	public virtual unsafe void SetStart()
 	{
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetStart_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	[CallerCount(0)]
+	public virtual unsafe void SetOnDestroy()
+	{
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetOnDestroy_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

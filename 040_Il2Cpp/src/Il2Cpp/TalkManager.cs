@@ -11,10 +11,6 @@ namespace Il2Cpp;
 
 public class TalkManager : UnityEngine.MonoBehaviour
 {
-	public TalkManager(global::System.IntPtr pointer) : base(pointer)
-	{
-	}
-
 	[CallerCount(339)]
 	[CachedScanResults(RefRangeStart = 3686, RefRangeEnd = 4025, XrefRangeStart = 3686, XrefRangeEnd = 4025, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe TalkManager() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TalkManager>.NativeClassPtr))
@@ -202,6 +198,10 @@ public class TalkManager : UnityEngine.MonoBehaviour
 	private static readonly global::System.IntPtr NativeMethodInfoPtr_Talk_Private_Void_Int32_Boolean_0;
 	private static readonly global::System.IntPtr NativeMethodInfoPtr_GenerataData_Private_Void_0;
 	private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+	public TalkManager(global::System.IntPtr pointer) : base(pointer)
+	{
+	}
+
 	static TalkManager()
 	{
 		Il2CppClassPointerStore<TalkManager>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "TalkManager");

@@ -571,10 +571,6 @@ namespace BraraRo
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         }
 
-        public LobbySkinManager(global::System.IntPtr pointer) : base(pointer)
-        {
-        }
-
         public global::UnityEngine.GameObject currentLobby
         {
             get
@@ -712,6 +708,10 @@ namespace BraraRo
             {
                 *(int*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::BraraRo.LobbySkinManager.NativeFieldInfoPtr_testID)) = value;
             }
+        }
+
+        public LobbySkinManager(global::System.IntPtr pointer) : base(pointer)
+        {
         }
 
         static LobbySkinManager()

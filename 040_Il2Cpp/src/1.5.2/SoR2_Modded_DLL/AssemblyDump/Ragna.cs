@@ -1,5 +1,5 @@
 using System;
-using AOT;
+using AOT = Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Common.XrefScans;

@@ -13,6 +13,9 @@ namespace TORLANEX.UTIL {
 
         public bool IsAvailable { get; protected set; } = true;
 
+        public MainThreadDispatcher(IntPtr pointer) : base(pointer) {
+        }
+
         private static void ResetDomain() {
             lock (Instance.Queued) {
                 Instance.Queued.Clear();

@@ -1,6 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
-using AOT;
+using AOT = Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;

@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using AOT;
+using AOT = Il2CppInterop.Common.Attributes;
 using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.Video;

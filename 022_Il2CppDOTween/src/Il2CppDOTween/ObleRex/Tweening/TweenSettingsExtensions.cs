@@ -1,0 +1,31 @@
+using System;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.Runtime;
+
+namespace ObleRex.Tweening
+{
+	public static class TweenSettingsExtensions
+	{
+		private static readonly IntPtr NativeMethodInfoPtr_Insert_Public_Static_Sequence_Sequence_Single_Tween_0;
+
+		static TweenSettingsExtensions()
+		{
+			IntPtr classPtr = IL2CPP.GetIl2CppClass("DOTween.dll", "DG.Tweening", "TweenSettingsExtensions");
+			IL2CPP.il2cpp_runtime_class_init(classPtr);
+			NativeMethodInfoPtr_Insert_Public_Static_Sequence_Sequence_Single_Tween_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Insert", "DG.Tweening.Sequence", "DG.Tweening.Sequence", "System.Single", "DG.Tweening.Tween");
+		}
+
+		public static unsafe Sequence Insert(this Sequence s, float atPosition, Tween t)
+		{
+			IntPtr* ptr = stackalloc IntPtr[3];
+			*ptr = IL2CPP.Il2CppObjectBaseToPtr(s);
+			ptr[1] = (IntPtr)(&atPosition);
+			ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(t);
+			IntPtr ex = default(IntPtr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Insert_Public_Static_Sequence_Sequence_Single_Tween_0, IntPtr.Zero, (void**)ptr, out ex);
+			Il2CppException.RaiseExceptionIfNecessary(ex);
+			return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<Sequence>(intPtr) : null;
+		}
+	}
+}

@@ -1,0 +1,63 @@
+using Il2Cpp;
+using Il2CppInterop.Runtime.Injection;
+using TORLANEX.UTIL;
+using UnityEngine;
+
+namespace BraraRo
+{
+    /// <summary>
+    /// The game's start: the host calls Load as the game loads, before the first frame. It makes the managers that
+    /// the first scene holds, on one object that lives for the whole game, and sets them going.
+    /// </summary>
+    public static class GameStart
+    {
+        public static GameObject Load()
+        {
+            ClassInjector.RegisterTypeInIl2Cpp<MainThreadDispatcher>();
+
+            var managers = new GameObject("Managers");
+            Object.DontDestroyOnLoad(managers);
+
+            managers.AddComponent<GameManager>();
+            managers.AddComponent<DataController>();
+            managers.AddComponent<QuestManager>();
+            managers.AddComponent<UnlockManager>();
+            managers.AddComponent<PlayfabManager>();
+            managers.AddComponent<IAPManager>();
+            managers.AddComponent<PurchaseManager>();
+            managers.AddComponent<AutoSaveDataController>();
+            managers.AddComponent<DamageMeter>();
+            managers.AddComponent<DebugManager>();
+            managers.AddComponent<InitizationManager>();
+            managers.AddComponent<LogManager>();
+            managers.AddComponent<RuneManager>();
+            managers.AddComponent<SingletonManager>();
+            managers.AddComponent<EventManager>();
+            managers.AddComponent<LoadingSceneManager>();
+            managers.AddComponent<ObjectPoolManager>();
+            managers.AddComponent<SpawnManager>();
+            managers.AddComponent<StageManager>();
+            managers.AddComponent<StoryManager>();
+            managers.AddComponent<TalkManager>();
+            managers.AddComponent<TrapManager>();
+            managers.AddComponent<SynergyManager>();
+            managers.AddComponent<SkillManager>();
+            managers.AddComponent<ArenaModeManager>();
+            managers.AddComponent<ChallengeModeManager>();
+            managers.AddComponent<EvvetiaModeManager>();
+            managers.AddComponent<MaterialManager>();
+            managers.AddComponent<ImageManager>();
+            managers.AddComponent<AnimationCurveManager>();
+            managers.AddComponent<UIGamepadCursorManager>();
+            managers.AddComponent<UIGamepadFocusManager>();
+            managers.AddComponent<UnlockableManager>();
+            managers.AddComponent<LobbySkinManager>();
+            managers.AddComponent<GooglePCManager>();
+            managers.AddComponent<ADXGDPRManager>();
+            managers.AddComponent<NPCObjectPoolManager>();
+            managers.AddComponent<ArtifactManager>();
+            managers.AddComponent<MainThreadDispatcher>().CheckInit();
+            return managers;
+        }
+    }
+}
