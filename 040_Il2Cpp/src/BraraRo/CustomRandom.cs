@@ -142,6 +142,78 @@ public static partial class CustomRandom
 
 	private static readonly nint NativeMethodInfoPtr_GetRandomDirectionalValue_Public_Static_Single_Single_0;
 
+	static CustomRandom()
+	{
+		IntPtr classPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "TORLANEX", "CustomRandom");
+		IL2CPP.il2cpp_runtime_class_init(classPtr);
+		NativeFieldInfoPtr__globalRandom = IL2CPP.GetIl2CppField(classPtr, "_globalRandom");
+		NativeFieldInfoPtr__threadRandom = IL2CPP.GetIl2CppField(classPtr, "_threadRandom");
+		NativeFieldInfoPtr_EnumCache = IL2CPP.GetIl2CppField(classPtr, "EnumCache");
+		NativeMethodInfoPtr_SetGlobalSeed_Public_Static_Void_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "SetGlobalSeed", "Void", "Int32");
+		NativeMethodInfoPtr_ResetGlobalSeed_Public_Static_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "ResetGlobalSeed", "Void");
+		NativeMethodInfoPtr_Random_Private_Static_Single_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Random", "Single");
+		NativeMethodInfoPtr_RandomNegative_Public_Static_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "RandomNegative", "Int32");
+		NativeMethodInfoPtr_Random_Public_Static_Single_Single_Single_Boolean_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Random", "Single", "Single", "Single", "Boolean", "Int32");
+		NativeMethodInfoPtr_Random_Public_Static_Single_Vector2_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Random", "Single", "Vector2", "Boolean");
+		NativeMethodInfoPtr_RandomInt_Public_Static_Int32_Vector2Int_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "RandomInt", "Int32", "Vector2Int", "Boolean");
+		NativeMethodInfoPtr_RandomInt_Public_Static_Int32_Int32_Int32_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "RandomInt", "Int32", "Int32", "Int32", "Boolean");
+		NativeMethodInfoPtr_RandomInt_Public_Static_Int32_Vector2_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "RandomInt", "Int32", "Vector2", "Boolean");
+		NativeMethodInfoPtr_GetRandomAngle_Public_Static_Single_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetRandomAngle", "Single");
+		NativeMethodInfoPtr_GetRandomAngle_Public_Static_Single_Single_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetRandomAngle", "Single", "Single");
+		NativeMethodInfoPtr_GetRandomAngle_Public_Static_Single_Single_Single_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetRandomAngle", "Single", "Single", "Single");
+		NativeMethodInfoPtr_GetRandomHalfAngle_Public_Static_Single_Single_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetRandomHalfAngle", "Single", "Single");
+		NativeMethodInfoPtr_get_ThreadRandom_Private_Static_get_Random_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_ThreadRandom", "Random");
+		NativeMethodInfoPtr_GetRandomText_Public_Static_String_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetRandomText", "String", "Int32");
+		NativeMethodInfoPtr_Random_Public_Static_Boolean_Single_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Random", "Boolean", "Single");
+		NativeMethodInfoPtr_Random_Public_Static_Boolean_Double_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Random", "Boolean", "Double");
+		NativeMethodInfoPtr_Random100_Public_Static_Boolean_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Random100", "Boolean", "Int32");
+		NativeMethodInfoPtr_Random100_Public_Static_Boolean_Single_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Random100", "Boolean", "Single");
+		NativeMethodInfoPtr_Random100_Public_Static_Boolean_Double_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Random100", "Boolean", "Double");
+		NativeMethodInfoPtr_RandomBoolean_Public_Static_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "RandomBoolean", "Boolean");
+		NativeMethodInfoPtr_Random2_Public_Static_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Random2", "Boolean");
+		NativeMethodInfoPtr_Random_Public_Static_T_IList_1_T_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "Random", "T", "IList<T>");
+		NativeMethodInfoPtr_Random_Public_Static_T_List_1_T_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "Random", "T", "List<T>");
+		NativeMethodInfoPtr_Random_Public_Static_List_1_T_List_1_T_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Random", "List<T>", "List<T>", "Int32");
+		NativeMethodInfoPtr_Random_Public_Static_List_1_T_Il2CppArrayBase_1_T_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Random", "List<T>", "Il2CppArrayBase<T>", "Int32");
+		NativeMethodInfoPtr_Random_Public_Static_List_1_T_List_1_T_List_1_Single_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Random", "List<T>", "List<T>", "List<Single>", "Int32");
+		NativeMethodInfoPtr_Random_Public_Static_List_1_T_List_1_T_Il2CppStructArray_1_Single_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Random", "List<T>", "List<T>", "Il2CppStructArray<Single>", "Int32");
+		NativeMethodInfoPtr_Random_Public_Static_List_1_T_Il2CppArrayBase_1_T_List_1_Single_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Random", "List<T>", "Il2CppArrayBase<T>", "List<Single>", "Int32");
+		NativeMethodInfoPtr_RandomOne_Public_Static_T_List_1_T_List_1_Single_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "RandomOne", "T", "List<T>", "List<Single>");
+		NativeMethodInfoPtr_RandomOne_Public_Static_T_List_1_T_Il2CppStructArray_1_Single_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "RandomOne", "T", "List<T>", "Il2CppStructArray<Single>");
+		NativeMethodInfoPtr_RandomAndRemove_Public_Static_T_List_1_T_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "RandomAndRemove", "T", "List<T>");
+		NativeMethodInfoPtr_Random_Public_Static_T_Il2CppArrayBase_1_T_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "Random", "T", "Il2CppArrayBase<T>");
+		NativeMethodInfoPtr_Shuffle_Public_Static_List_1_T_List_1_T_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "Shuffle", "List<T>", "List<T>");
+		NativeMethodInfoPtr_RandomWeightChoose_Public_Static_List_1_Int32_Il2CppStructArray_1_Single_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "RandomWeightChoose", "List<Int32>", "Il2CppStructArray<Single>", "Int32");
+		NativeMethodInfoPtr_RandomWeightChoose_Public_Static_List_1_Int32_List_1_Single_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "RandomWeightChoose", "List<Int32>", "List<Single>", "Int32");
+		NativeMethodInfoPtr_RandomWeightChoose_Public_Static_Int32_List_1_Single_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "RandomWeightChoose", "Int32", "List<Single>");
+		NativeMethodInfoPtr_RandomWeightChoose_Public_Static_Int32_Il2CppStructArray_1_Single_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "RandomWeightChoose", "Int32", "Il2CppStructArray<Single>");
+		NativeMethodInfoPtr_RandomWeightChoose_Public_Static_T_List_1_WeightList_1_T_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "RandomWeightChoose", "T", "List<WeightList<T>>");
+		NativeMethodInfoPtr_RandomWeightChoose_Public_Static_T_Dictionary_2_T_Single_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "RandomWeightChoose", "T", "Dictionary<T,Single>");
+		NativeMethodInfoPtr_RandomWeightChoose_Public_Static_List_1_T_List_1_WeightList_1_T_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "RandomWeightChoose", "List<T>", "List<WeightList<T>>", "Int32");
+		NativeMethodInfoPtr_GetMaxValue_Public_Static_Single_Il2CppStructArray_1_Single_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetMaxValue", "Single", "Il2CppStructArray<Single>");
+		NativeMethodInfoPtr_GetMaxValue_Public_Static_Single_List_1_Single_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetMaxValue", "Single", "List<Single>");
+		NativeMethodInfoPtr_GetRandomEnum_Public_Static_T_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "GetRandomEnum", "T");
+		NativeMethodInfoPtr_GetRandomEnumExcluding_Public_Static_T_Il2CppArrayBase_1_T_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "GetRandomEnumExcluding", "T", "Il2CppArrayBase<T>");
+		NativeMethodInfoPtr_RandomPositionSquare_Public_Static_Vector3_Vector3_Single_Single_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "RandomPositionSquare", "Vector3", "Vector3", "Single", "Single");
+		NativeMethodInfoPtr_RandomPositionCircle_Public_Static_Vector3_Vector3_Single_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "RandomPositionCircle", "Vector3", "Vector3", "Single");
+		NativeMethodInfoPtr_RandomPositionAnnulus_Public_Static_Vector3_Vector3_Single_Single_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "RandomPositionAnnulus", "Vector3", "Vector3", "Single", "Single");
+		NativeMethodInfoPtr_TriangulatePolygon_Private_Static_List_1_Triangle_Vector3_List_1_Vector3_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "TriangulatePolygon", "List<Triangle>", "Vector3", "List<Vector3>");
+		NativeMethodInfoPtr_RandomPointInPolygon_Private_Static_Vector3_List_1_Triangle_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "RandomPointInPolygon", "Vector3", "List<Triangle>");
+		NativeMethodInfoPtr_RandomPointInTriangle_Private_Static_Vector3_Triangle_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "RandomPointInTriangle", "Vector3", "Triangle");
+		NativeMethodInfoPtr_RandomPointSquare_Public_Static_Vector3_Single_Single_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "RandomPointSquare", "Vector3", "Single", "Single");
+		NativeMethodInfoPtr_RandomPointSquare_Public_Static_Vector3_Vector3_Single_Single_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "RandomPointSquare", "Vector3", "Vector3", "Single", "Single");
+		NativeMethodInfoPtr_RandomPointCircle_Public_Static_Vector3_Single_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "RandomPointCircle", "Vector3", "Single");
+		NativeMethodInfoPtr_RandomPointAnnulus_Public_Static_Vector3_Single_Single_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "RandomPointAnnulus", "Vector3", "Single", "Single");
+		NativeMethodInfoPtr_RandomPosition_Public_Static_Vector2_Vector2_Vector2_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "RandomPosition", "Vector2", "Vector2", "Vector2");
+		NativeMethodInfoPtr_RandomPosition_Public_Static_Vector2_Vector2_Single_Single_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "RandomPosition", "Vector2", "Vector2", "Single", "Single");
+		NativeMethodInfoPtr_RandomPoint_Public_Static_Vector2_Vector2_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "RandomPoint", "Vector2", "Vector2");
+		NativeMethodInfoPtr_RandomPoint_Public_Static_Vector2_Single_Single_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "RandomPoint", "Vector2", "Single", "Single");
+		NativeMethodInfoPtr_RandomInt_Public_Static_Int32_Int32_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "RandomInt", "Int32", "Int32", "Boolean");
+		NativeMethodInfoPtr_Random_Public_Static_T_Queue_1_T_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "Random", "T", "Queue<T>");
+		NativeMethodInfoPtr_GetRandomDirectionalValue_Public_Static_Single_Single_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetRandomDirectionalValue", "Single", "Single");
+	}
+
+
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 909450, XrefRangeEnd = 909460, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 	public unsafe static void ResetGlobalSeed()

@@ -42,90 +42,180 @@ public static partial class CustomRandom
 	private sealed class MethodInfoStoreGeneric_Random_Public_Static_T_IList_1_T_0<T>
 	{
 		internal static nint Pointer;
+
+		static MethodInfoStoreGeneric_Random_Public_Static_T_IList_1_T_0()
+		{
+			Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Random_Public_Static_T_IList_1_T_0, IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "TORLANEX", "CustomRandom"))).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+		}
 	}
 
 	private sealed class MethodInfoStoreGeneric_Random_Public_Static_T_List_1_T_0<T>
 	{
 		internal static nint Pointer;
+
+		static MethodInfoStoreGeneric_Random_Public_Static_T_List_1_T_0()
+		{
+			Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Random_Public_Static_T_List_1_T_0, IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "TORLANEX", "CustomRandom"))).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+		}
 	}
 
 	private sealed class MethodInfoStoreGeneric_Random_Public_Static_List_1_T_List_1_T_Int32_0<T>
 	{
 		internal static nint Pointer;
+
+		static MethodInfoStoreGeneric_Random_Public_Static_List_1_T_List_1_T_Int32_0()
+		{
+			Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Random_Public_Static_List_1_T_List_1_T_Int32_0, IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "TORLANEX", "CustomRandom"))).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+		}
 	}
 
 	private sealed class MethodInfoStoreGeneric_Random_Public_Static_List_1_T_Il2CppArrayBase_1_T_Int32_0<T>
 	{
 		internal static nint Pointer;
+
+		static MethodInfoStoreGeneric_Random_Public_Static_List_1_T_Il2CppArrayBase_1_T_Int32_0()
+		{
+			Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Random_Public_Static_List_1_T_Il2CppArrayBase_1_T_Int32_0, IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "TORLANEX", "CustomRandom"))).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+		}
 	}
 
 	private sealed class MethodInfoStoreGeneric_Random_Public_Static_List_1_T_List_1_T_List_1_Single_Int32_0<T>
 	{
 		internal static nint Pointer;
+
+		static MethodInfoStoreGeneric_Random_Public_Static_List_1_T_List_1_T_List_1_Single_Int32_0()
+		{
+			Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Random_Public_Static_List_1_T_List_1_T_List_1_Single_Int32_0, IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "TORLANEX", "CustomRandom"))).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+		}
 	}
 
 	private sealed class MethodInfoStoreGeneric_Random_Public_Static_List_1_T_List_1_T_Il2CppStructArray_1_Single_Int32_0<T>
 	{
 		internal static nint Pointer;
+
+		static MethodInfoStoreGeneric_Random_Public_Static_List_1_T_List_1_T_Il2CppStructArray_1_Single_Int32_0()
+		{
+			Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Random_Public_Static_List_1_T_List_1_T_Il2CppStructArray_1_Single_Int32_0, IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "TORLANEX", "CustomRandom"))).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+		}
 	}
 
 	private sealed class MethodInfoStoreGeneric_Random_Public_Static_List_1_T_Il2CppArrayBase_1_T_List_1_Single_Int32_0<T>
 	{
 		internal static nint Pointer;
+
+		static MethodInfoStoreGeneric_Random_Public_Static_List_1_T_Il2CppArrayBase_1_T_List_1_Single_Int32_0()
+		{
+			Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Random_Public_Static_List_1_T_Il2CppArrayBase_1_T_List_1_Single_Int32_0, IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "TORLANEX", "CustomRandom"))).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+		}
 	}
 
 	private sealed class MethodInfoStoreGeneric_RandomOne_Public_Static_T_List_1_T_List_1_Single_0<T>
 	{
 		internal static nint Pointer;
+
+		static MethodInfoStoreGeneric_RandomOne_Public_Static_T_List_1_T_List_1_Single_0()
+		{
+			Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_RandomOne_Public_Static_T_List_1_T_List_1_Single_0, IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "TORLANEX", "CustomRandom"))).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+		}
 	}
 
 	private sealed class MethodInfoStoreGeneric_RandomOne_Public_Static_T_List_1_T_Il2CppStructArray_1_Single_0<T>
 	{
 		internal static nint Pointer;
+
+		static MethodInfoStoreGeneric_RandomOne_Public_Static_T_List_1_T_Il2CppStructArray_1_Single_0()
+		{
+			Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_RandomOne_Public_Static_T_List_1_T_Il2CppStructArray_1_Single_0, IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "TORLANEX", "CustomRandom"))).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+		}
 	}
 
 	private sealed class MethodInfoStoreGeneric_RandomAndRemove_Public_Static_T_List_1_T_0<T>
 	{
 		internal static nint Pointer;
+
+		static MethodInfoStoreGeneric_RandomAndRemove_Public_Static_T_List_1_T_0()
+		{
+			Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_RandomAndRemove_Public_Static_T_List_1_T_0, IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "TORLANEX", "CustomRandom"))).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+		}
 	}
 
 	private sealed class MethodInfoStoreGeneric_Random_Public_Static_T_Il2CppArrayBase_1_T_0<T>
 	{
 		internal static nint Pointer;
+
+		static MethodInfoStoreGeneric_Random_Public_Static_T_Il2CppArrayBase_1_T_0()
+		{
+			Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Random_Public_Static_T_Il2CppArrayBase_1_T_0, IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "TORLANEX", "CustomRandom"))).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+		}
 	}
 
 	private sealed class MethodInfoStoreGeneric_Shuffle_Public_Static_List_1_T_List_1_T_0<T>
 	{
 		internal static nint Pointer;
+
+		static MethodInfoStoreGeneric_Shuffle_Public_Static_List_1_T_List_1_T_0()
+		{
+			Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Shuffle_Public_Static_List_1_T_List_1_T_0, IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "TORLANEX", "CustomRandom"))).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+		}
 	}
 
 	private sealed class MethodInfoStoreGeneric_RandomWeightChoose_Public_Static_T_List_1_WeightList_1_T_0<T>
 	{
 		internal static nint Pointer;
+
+		static MethodInfoStoreGeneric_RandomWeightChoose_Public_Static_T_List_1_WeightList_1_T_0()
+		{
+			Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_RandomWeightChoose_Public_Static_T_List_1_WeightList_1_T_0, IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "TORLANEX", "CustomRandom"))).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+		}
 	}
 
 	private sealed class MethodInfoStoreGeneric_RandomWeightChoose_Public_Static_T_Dictionary_2_T_Single_0<T>
 	{
 		internal static nint Pointer;
+
+		static MethodInfoStoreGeneric_RandomWeightChoose_Public_Static_T_Dictionary_2_T_Single_0()
+		{
+			Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_RandomWeightChoose_Public_Static_T_Dictionary_2_T_Single_0, IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "TORLANEX", "CustomRandom"))).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+		}
 	}
 
 	private sealed class MethodInfoStoreGeneric_RandomWeightChoose_Public_Static_List_1_T_List_1_WeightList_1_T_Int32_0<T>
 	{
 		internal static nint Pointer;
+
+		static MethodInfoStoreGeneric_RandomWeightChoose_Public_Static_List_1_T_List_1_WeightList_1_T_Int32_0()
+		{
+			Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_RandomWeightChoose_Public_Static_List_1_T_List_1_WeightList_1_T_Int32_0, IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "TORLANEX", "CustomRandom"))).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+		}
 	}
 
 	private sealed class MethodInfoStoreGeneric_GetRandomEnum_Public_Static_T_0<T>
 	{
 		internal static nint Pointer;
+
+		static MethodInfoStoreGeneric_GetRandomEnum_Public_Static_T_0()
+		{
+			Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_GetRandomEnum_Public_Static_T_0, IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "TORLANEX", "CustomRandom"))).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+		}
 	}
 
 	private sealed class MethodInfoStoreGeneric_GetRandomEnumExcluding_Public_Static_T_Il2CppArrayBase_1_T_0<T>
 	{
 		internal static nint Pointer;
+
+		static MethodInfoStoreGeneric_GetRandomEnumExcluding_Public_Static_T_Il2CppArrayBase_1_T_0()
+		{
+			Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_GetRandomEnumExcluding_Public_Static_T_Il2CppArrayBase_1_T_0, IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "TORLANEX", "CustomRandom"))).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+		}
 	}
 
 	private sealed class MethodInfoStoreGeneric_Random_Public_Static_T_Queue_1_T_0<T>
 	{
 		internal static nint Pointer;
+
+		static MethodInfoStoreGeneric_Random_Public_Static_T_Queue_1_T_0()
+		{
+			Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Random_Public_Static_T_Queue_1_T_0, IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "TORLANEX", "CustomRandom"))).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+		}
 	}
 }
