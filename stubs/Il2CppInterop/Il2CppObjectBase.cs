@@ -152,16 +152,21 @@ namespace Il2CppInterop.Runtime.Runtime
 				{
 					return same;
 				}
-				ConstructorInfo ctor = typeof(T).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, new[] { typeof(IntPtr) })
-					?? throw new InvalidOperationException(typeof(T) + " has no constructor that takes a pointer");
-				var made = (T)ctor.Invoke(new object[] { ptr });
-				// The managed object of an injected class is the host object's for as long as the host keeps it.
-				if (ClassInjector.IsInjected(NativeRuntime.ClassOfObject(ptr).Handle))
+			}
+			// Made outside the lock: a proxy's static constructor may ask the pool for objects of its own.
+			ConstructorInfo ctor = typeof(T).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, new[] { typeof(IntPtr) })
+				?? throw new InvalidOperationException(typeof(T) + " has no constructor that takes a pointer");
+			var made = (T)ctor.Invoke(new object[] { ptr });
+			// The managed object of an injected class is the host object's for as long as the host keeps it.
+			if (ClassInjector.IsInjected(NativeRuntime.ClassOfObject(ptr).Handle))
+			{
+				lock (Sync)
 				{
 					Injected[ptr] = (Il2CppObjectBase)(object)made;
 				}
-				return made;
 			}
+			return made;
 		}
+
 	}
 }

@@ -256,25 +256,35 @@ namespace Il2CppInterop.Runtime.Host
 			_ = c.Parent;
 			lock (Sync)
 			{
-				if (c.FieldsByName.TryGetValue(name, out NativeField f))
+				if (c.FieldsByName.TryGetValue(name, out NativeField known))
 				{
-					return f;
+					return known;
 				}
-				f = new NativeField { Class = c, Name = name, Handle = Allocate(8) };
-				// The proxy's property has the field's name, with what C# can't take (as in <Name>k__BackingField) made '_'.
-				string proxyName = new string(name.Select(ch => char.IsLetterOrDigit(ch) ? ch : '_').ToArray());
-				PropertyInfo property = c.ManagedType?.GetProperty(proxyName, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Instance | BindingFlags.DeclaredOnly);
-				Type type = property?.PropertyType;
-				if (type == null || type == typeof(string) || type.IsPointer || (!type.IsValueType && !IsProxiedValueType(type)))
+			}
+			// The field's shape comes from the proxy's property, which has the field's name with what C# can't take (as
+			// in <Name>k__BackingField) made '_'. It is read outside the lock: a value type's class may run its static
+			// constructor.
+			var f = new NativeField { Class = c, Name = name, Handle = Allocate(8) };
+			string proxyName = new string(name.Select(ch => char.IsLetterOrDigit(ch) ? ch : '_').ToArray());
+			PropertyInfo property = c.ManagedType?.GetProperty(proxyName, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Instance | BindingFlags.DeclaredOnly);
+			Type type = property?.PropertyType;
+			if (type == null || type == typeof(string) || type.IsPointer || (!type.IsValueType && !IsProxiedValueType(type)))
+			{
+				f.Size = IntPtr.Size;
+				f.IsReference = type == null || !type.IsPointer;
+			}
+			else
+			{
+				f.Size = type.IsValueType ? SizeOf(type) : ClassOf(type)?.ValueSize ?? IntPtr.Size;
+			}
+			bool isStatic = property != null && (property.GetMethod ?? property.SetMethod).IsStatic;
+			lock (Sync)
+			{
+				if (c.FieldsByName.TryGetValue(name, out NativeField known))
 				{
-					f.Size = IntPtr.Size;
-					f.IsReference = type == null || !type.IsPointer;
+					return known;
 				}
-				else
-				{
-					f.Size = type.IsValueType ? SizeOf(type) : ClassOf(type)?.ValueSize ?? IntPtr.Size;
-				}
-				if (property != null && (property.GetMethod ?? property.SetMethod).IsStatic)
+				if (isStatic)
 				{
 					f.StaticData = Allocate(f.Size);
 				}
