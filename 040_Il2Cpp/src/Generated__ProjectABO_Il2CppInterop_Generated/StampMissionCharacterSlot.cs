@@ -11,7 +11,6 @@ using Il2CppInterop.Runtime.Runtime;
 
 namespace Il2Cpp;
 
-[global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
 public class StampMissionCharacterSlot : global::UnityEngine.MonoBehaviour
 {
     private static readonly global::System.IntPtr NativeFieldInfoPtr_charName;
