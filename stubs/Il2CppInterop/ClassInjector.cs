@@ -21,8 +21,6 @@ namespace Il2CppInterop.Runtime.Injection
 			}
 		}
 
-		public static bool IsTypeRegisteredInIl2Cpp<T>() where T : class => Il2CppClassPointerStore<T>.NativeClassPtr != IntPtr.Zero;
-
 		public static void RegisterTypeInIl2Cpp<T>() where T : class
 		{
 			if (Il2CppClassPointerStore<T>.NativeClassPtr == IntPtr.Zero)

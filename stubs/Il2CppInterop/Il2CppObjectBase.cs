@@ -25,8 +25,6 @@ namespace Il2CppInterop.Runtime.InteropTypes
 
 		public IntPtr Pointer => pointer != IntPtr.Zero ? pointer : throw new ObjectCollectedException("the object was collected, or never had a host object");
 
-		public IntPtr ObjectClass => NativeRuntime.ClassOfObject(Pointer).Handle;
-
 		public bool WasCollected => pointer == IntPtr.Zero;
 
 		public T TryCast<T>() where T : Il2CppObjectBase
