@@ -28,6 +28,7 @@ namespace Game.Tests
 			Assert.Contains(calls, c => c.Method.Name == "Awake");
 			Assert.Contains(calls, c => c.Method.Name == "Update");
 			Assert.True(behaviours.OfType<MainThreadDispatcher>().Last().IsRun);
+			Assert.Contains(NativeRuntime.Recorded(), c => c.Method.Name == "BEFORE_SCENE_LOAD_PROC");
 			Assert.Contains("frame 1:", log.ToString());
 		}
 	}

@@ -1,3 +1,4 @@
+using BraraRo.DS.EXTRA;
 using Il2Cpp;
 using Il2CppInterop.Runtime.Injection;
 using TORLANEX.UTIL;
@@ -13,6 +14,7 @@ namespace BraraRo
     {
         public static GameObject Load()
         {
+            UnityGamingService.BEFORE_SCENE_LOAD_PROC();
             ClassInjector.RegisterTypeInIl2Cpp<MainThreadDispatcher>();
 
             var managers = new GameObject("Managers");
