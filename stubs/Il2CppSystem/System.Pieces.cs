@@ -56,6 +56,21 @@ namespace Il2CppSystem
 		}
 	}
 
+	public partial struct TimeSpan
+	{
+		private static readonly IntPtr NativeMethodInfoPtr_FromSeconds_Public_Static_TimeSpan_Double_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "TimeSpan"), false, "FromSeconds", "System.TimeSpan", "System.Double");
+
+		public unsafe static TimeSpan FromSeconds(double value)
+		{
+			IntPtr* ptr = stackalloc IntPtr[1];
+			*ptr = (IntPtr)(&value);
+			IntPtr ex = default(IntPtr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FromSeconds_Public_Static_TimeSpan_Double_0, IntPtr.Zero, (void**)ptr, out ex);
+			Il2CppException.RaiseExceptionIfNecessary(ex);
+			return *(TimeSpan*)IL2CPP.il2cpp_object_unbox(intPtr);
+		}
+	}
+
 	public partial struct DateTime
 	{
 		private static readonly IntPtr NativeFieldInfoPtr_MinValue;
