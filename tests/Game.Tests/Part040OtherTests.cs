@@ -44,6 +44,25 @@ namespace Game.Tests
 			Assert.NotNull(LastCall(challenge.Pointer, "GetPlayerSight"));
 		}
 
+		// Status effects: one class of four pieces; its stacks and flags live in the host's object, its rules in the host.
+		[Fact]
+		public void StatusEffectsKeepTheirStacksAndAskTheHostForTheirLimits()
+		{
+			var effects = new StatusEffects();
+			effects.PoisonStack = 3;
+			effects.isBurn = true;
+			effects.ShockStack = 2;
+			Assert.Equal(3, new StatusEffects(effects.Pointer).PoisonStack);
+			Assert.True(effects.isBurn);
+			Assert.Equal(2, effects.ShockStack);
+
+			var max = NativeRuntime.Method((IntPtr)typeof(StatusEffects).GetField("NativeMethodInfoPtr_GetMaxPoisonStack_Public_Int32_0", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null));
+			max.Handler = c => c.Instance == effects.Pointer ? Int(5) : IntPtr.Zero;
+			Assert.Equal(5, effects.GetMaxPoisonStack());
+			Assert.False(effects.CheckPoisonMaxStack());
+			Assert.NotNull(LastCall(effects.Pointer, "CheckPoisonMaxStack"));
+		}
+
 		[Fact]
 		public void MainThreadDispatcherRunsQueuedActionsOnlyOnceStarted()
 		{
