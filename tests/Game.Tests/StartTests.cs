@@ -23,6 +23,7 @@ namespace Game.Tests
 			Assert.Contains(behaviours, b => b is UnlockManager);
 			Assert.Contains(behaviours, b => b is PlayfabManager);
 			Assert.Contains(behaviours, b => b is BraraRo.IAPManager);
+			Assert.Contains(behaviours, b => b is InputManager);
 			DataController data = behaviours.OfType<DataController>().Last();
 			Invocation[] calls = NativeRuntime.Recorded().Where(c => c.Instance == data.Pointer).ToArray();
 			Assert.Contains(calls, c => c.Method.Name == "Awake");

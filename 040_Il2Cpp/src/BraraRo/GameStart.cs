@@ -58,6 +58,7 @@ namespace BraraRo
             managers.AddComponent<ADXGDPRManager>();
             managers.AddComponent<NPCObjectPoolManager>();
             managers.AddComponent<ArtifactManager>();
+            managers.AddComponent<InputManager>();
             managers.AddComponent<MainThreadDispatcher>().CheckInit();
             return managers;
         }

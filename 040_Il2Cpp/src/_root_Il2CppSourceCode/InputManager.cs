@@ -389,4 +389,9 @@ public partial class InputManager : MonoBehaviour
         NativeMethodInfoPtr_SampleMoveNavigation_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputManager>.NativeClassPtr, 100692932);
         NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputManager>.NativeClassPtr, 100692933);
     }
+
+    public InputManager(IntPtr pointer)
+        : base(pointer)
+    {
+    }
 }
