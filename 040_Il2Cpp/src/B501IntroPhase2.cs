@@ -1,10 +1,11 @@
 using System;
 using System.Threading;
 using UnityEngine;
+using Il2Cpp;
 
 namespace BraraRo;
 
-public class B501IntroPhase2 : MonoBehaviour
+public partial class B501IntroPhase2 : MonoBehaviour
 {
 	public B501 bossOpal;
 
@@ -44,8 +45,8 @@ public class B501IntroPhase2 : MonoBehaviour
 
 	private void Awake()
 	{
-		bossOpal = FightManager.Instance.B501;
-		bossOnyx = FightManager.Instance.B502;
+		bossOpal = B501Room.Instance.bossOpal;
+		bossOnyx = B501Room.Instance.booOnyx;
 		chat = FindObjectOfType<ChatbubbleObject>();
 	}
 

@@ -2,7 +2,7 @@ using Il2CppInterop.Runtime;
 
 namespace Il2Cpp;
 
-public class CameraShake : UnityEngine.MonoBehaviour
+public partial class CameraShake : UnityEngine.MonoBehaviour
 {
 	private static readonly nint NativeMethodInfoPtr_AnimShakePlayerHit_Private_Void_0;
 

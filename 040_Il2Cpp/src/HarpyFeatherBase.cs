@@ -1,14 +1,15 @@
 using System;
-using System.Threading;
+using Il2CppSystem.Threading;
 
-using Cysharp.Threading.Tasks;
+using Il2CppCysharp.Threading.Tasks;
 
-using DG.Tweening;
+using ObleRex.Tweening;
 
 using UnityEngine;
 using UnityEngine.UI;
+using TimeSpan = Il2CppSystem.TimeSpan;
 
-namespace TORLANEX
+namespace BraraRo
 {
     public partial class HarpyFeatherBase : MonoBehaviour
     {

@@ -1,5 +1,7 @@
 using System;
-using System.Threading;
+using Il2CppSystem.Threading;
+using BraraRo;
+using TimeSpan = Il2CppSystem.TimeSpan;
 using Il2CppCysharp.Threading.Tasks;
 using UnityEngine;
 
@@ -7,6 +9,10 @@ namespace TORLANEX
 {
 	public class B301MeteorWarning_Dog : MonoBehaviour
 	{
+		public B301MeteorWarning_Dog(IntPtr pointer) : base(pointer)
+		{
+		}
+
 		private void OnEnable()
 		{
 		}

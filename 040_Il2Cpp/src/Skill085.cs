@@ -37,6 +37,10 @@ namespace BraraRo
 
 		public static string effectAudioName { get; set; }
 
+		public Skill085(IntPtr pointer) : base(pointer)
+		{
+		}
+
 		public int ModID2Count
 		{
 			get
@@ -142,11 +146,11 @@ namespace BraraRo
 
 		private void TargetMonsterDead(Monster monster)
 		{
-			bool flag = Player.Instance == null || this == null || base.gameObject == null;
+			bool flag = PlayerMovement.Instance == null || this == null || base.gameObject == null;
 			if (!flag)
 			{
 				bool remainingAttacks = this.CheckRemainingAttacks();
-				bool flag2 = !remainingAttacks && !this.IsDestroyed();
+				bool flag2 = !remainingAttacks && !Unity.VisualScripting.UnityObjectUtility.IsDestroyed(this);
 				if (flag2)
 				{
 					this.ChainEnd();
@@ -160,16 +164,16 @@ namespace BraraRo
 
 		private bool CheckRemainingAttacks()
 		{
-			bool flag = Player.Instance == null;
+			bool flag = PlayerMovement.Instance == null;
 			return !flag && MonsterManager.Instance.Monsters.Count > 0;
 		}
 
 		private void TryReattachToNewTarget()
 		{
-			bool flag = Player.Instance.searchTarget == null || Player.Instance.searchTarget.Count == 0;
+			bool flag = PlayerMovement.Instance.searchTarget == null || PlayerMovement.Instance.searchTarget.Count == 0;
 			if (!flag)
 			{
-				foreach (MonsterSkillTarget monsterSkillTarget in Player.Instance.searchTarget)
+				foreach (MonsterSkillTarget monsterSkillTarget in PlayerMovement.Instance.searchTarget)
 				{
 					bool flag2 = monsterSkillTarget.skillObject == this.skillInformation.id && !monsterSkillTarget.AttackComplete;
 					if (flag2)

@@ -1,10 +1,12 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using TMPro;
+using Il2CppTMPro;
 using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
+using Il2Cpp;
+using BraraRo;
 namespace TORLANEX
 {
     public class UI_LobbyBannerAlways : MonoBehaviour, IBeginDragHandler, IEndDragHandler
@@ -30,6 +32,10 @@ namespace TORLANEX
         public bool isDragging = false;
 
         public List<Sprite> typeImageResources;
+
+        public UI_LobbyBannerAlways(IntPtr pointer) : base(pointer)
+        {
+        }
 
         private void Awake()
         {

@@ -1,9 +1,11 @@
 using System;
 using System.Linq;
+using System.Reflection;
 using BraraRo;
 using Il2Cpp;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Host;
+using Il2CppInterop.Runtime.Injection;
 using UnityEngine;
 using Xunit;
 
@@ -23,6 +25,175 @@ namespace Game.Tests
 
 		private static NativeMethod HostMethod<T>(string name, params string[] parameters) =>
 			NativeRuntime.GetMethodByName(Il2CppClassPointerStore<T>.NativeClassPtr, name, parameters);
+
+		// The player loop's messages (Awake, Update, ...) of an injected script, called by name whatever their access.
+		private static void Send(object script, string message) =>
+			script.GetType().GetMethod(message, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly).Invoke(script, null);
+
+		private static GameObject Child(GameObject parent, string name)
+		{
+			var child = new GameObject(name);
+			child.transform.parent = parent.transform;
+			return child;
+		}
+
+		private static int Awaits() => NativeRuntime.Recorded().Count(c => c.Method.Name == "OnCompleted");
+
+		// The host finishes the awaits that began after `mark` and those they lead to, at most `rounds` times.
+		private static void Resume(int mark, int rounds = 20)
+		{
+			for (int i = 0; i < rounds; i++)
+			{
+				Invocation[] pending = NativeRuntime.Recorded().Where(c => c.Method.Name == "OnCompleted").Skip(mark).ToArray();
+				if (pending.Length == 0)
+				{
+					return;
+				}
+				mark += pending.Length;
+				foreach (Invocation call in pending)
+				{
+					((System.Action)NativeRuntime.BoundDelegate(call.Arguments[0]))();
+				}
+			}
+		}
+
+		private static string Said(IntPtr instance, string method) =>
+			string.Join(",", NativeRuntime.Recorded().Where(c => c.Instance == instance && c.Method.Name == method).Select(c => IL2CPP.Il2CppStringToManaged(c.Arguments[0])));
+
+		// An M506 as the stage spawns it: eyes (the first with its laser's particles), a body with its animator and the
+		// warning sign, its FlyAI, the player it looks for, its sound and camera shake.
+		private static TORLANEX.M506 SpawnM506(out GameObject[] eye, out GameObject warning)
+		{
+			ClassInjector.RegisterTypeInIl2Cpp<TORLANEX.M506>();
+			var go = new GameObject("M506");
+			GameObject eyes = Child(go, "Eyes");
+			eye = new[] { Child(eyes, "Eye0"), Child(eyes, "Eye1") };
+			eye[0].AddComponent<ParticleSystem>();
+			Child(go, "Shadow");
+			GameObject body = Child(go, "Body");
+			Child(body, "Sprite").AddComponent<Animator>();
+			warning = Child(body, "Warning");
+			go.AddComponent<FlyAI>();
+			TORLANEX.M506 m506 = go.AddComponent<TORLANEX.M506>();
+			m506.player = new GameObject("Player");
+			m506.soundCore = Spawn<SoundCore>("SoundCore");
+			m506.cameraShake = Spawn<CameraShake>("Main Camera");
+			m506.isAlive = true;
+			Send(m506, "Awake");
+			return m506;
+		}
+
+		// The job: an M506 that sees the player counts down, warns, fires its laser and gets ready again.
+		[Fact]
+		public void M506SeesThePlayerAndFiresItsLaser()
+		{
+			TORLANEX.M506 m506 = SpawnM506(out GameObject[] eye, out GameObject warning);
+			NativeRuntime.GetMethodByName(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "CustomExtension"), "IsCancelledOrNegatived", new[] { "System.Single" }).Handler = c => Box(*(float*)c.Arguments[0] < 0f);
+			int mark = Awaits();
+			Send(m506, "Update");
+			FlyAI ai = m506.GetComponent<FlyAI>();
+			Assert.NotNull(LastCall(ai.Pointer, "OffAttention"));
+			Assert.Equal(mark + 1, Awaits());
+			Resume(mark);
+
+			Assert.Equal("M101Warning,M101Laser", Said(m506.soundCore.Pointer, "PlaySE"));
+			Assert.Equal("M101Warning", Said(m506.soundCore.Pointer, "StopSound"));
+			Invocation shake = LastCall(m506.cameraShake.Pointer, "Shake");
+			Assert.Equal((3f, 0.2f), (*(float*)shake.Arguments[0], *(float*)shake.Arguments[1]));
+			Assert.NotNull(LastCall(eye[0].GetComponent<ParticleSystem>().Pointer, "Play"));
+			Assert.Equal(new Vector3(0f, 0f, -30f), *(Vector3*)LastCall(eye[0].transform.Pointer, "Rotate").Arguments[0]);
+			Assert.False(eye[1].activeSelf);
+			Assert.False(warning.activeSelf);
+			Assert.Equal(mark + 5, Awaits());
+		}
+
+		[Fact]
+		public void M506AttacksOnlyWhenItMayAndSoundsHitsWhileAttacking()
+		{
+			TORLANEX.M506 m506 = SpawnM506(out _, out _);
+			FlyAI ai = m506.GetComponent<FlyAI>();
+			m506.PlayHitAnimation();
+			Assert.Equal("", Said(m506.soundCore.Pointer, "PlayOneShot"));
+			Assert.NotNull(LastCall(m506.Pointer, "PlayHitAnimation"));
+
+			PauseMenu.isGamePaused = true;
+			Send(m506, "Update");
+			PauseMenu.isGamePaused = false;
+			HostMethod<NormalMonster>("IsBodyPlayingHit").Handler = c => Box(c.Instance == m506.Pointer);
+			Send(m506, "Update");
+			HostMethod<NormalMonster>("IsBodyPlayingHit").Handler = null;
+			Assert.DoesNotContain(NativeRuntime.Recorded(), c => c.Instance == ai.Pointer && c.Method.Name == "OffAttention");
+
+			Send(m506, "Update");
+			m506.PlayHitAnimation();
+			Assert.Equal("M101Hit", Said(m506.soundCore.Pointer, "PlayOneShot"));
+			Send(m506, "OnDisable");
+			Assert.Equal("Cancel", NativeRuntime.Recorded().Last().Method.Name);
+		}
+
+		// An M501 of the corpse boss's room, as the stage spawns it beside its boss.
+		private static TORLANEX.M501 SpawnM501(out HardBoss boss)
+		{
+			ClassInjector.RegisterTypeInIl2Cpp<TORLANEX.M501>();
+			M_MapMove.instance ??= New<M_MapMove>();
+			var go = new GameObject("M501");
+			SpriteRenderer sprite = Child(go, "Sprite").AddComponent<SpriteRenderer>();
+			TORLANEX.M501 m501 = go.AddComponent<TORLANEX.M501>();
+			HostMethod<Component>("GetComponentInChildren", "System.Type").Handler = c => c.Instance == m501.Pointer ? sprite.Pointer : IntPtr.Zero;
+			m501.stateMachine = New<MonsterStateMachine>();
+			m501.Rigid = go.AddComponent<Rigidbody2D>();
+			m501.HardBoss = boss = Spawn<HardBoss>("B501");
+			boss.anim1 = boss.gameObject.AddComponent<Animator>();
+			m501.p = new GameObject("Player").transform;
+			m501.bossPos = new GameObject("BossPos").transform;
+			Send(m501, "Awake");
+			return m501;
+		}
+
+		[Fact]
+		public void M501FacesThePlayerMovesTheBossAndStopsOnZ()
+		{
+			TORLANEX.M501 m501 = SpawnM501(out HardBoss boss);
+			Assert.NotNull(LastCall(m501.Pointer, "Init"));
+			Assert.Equal(M_MapMove.instance.Pointer, LastCall(m501.stateMachine.Pointer, "ChangeState").Arguments[0]);
+
+			HostMethod<HardBoss>("IsAlive").Handler = c => Box(c.Instance == boss.Pointer);
+			UIManager.TileMoveData = new Vector2(2f, 4f);
+			m501.p.position = new Vector3(5f, 0f, 0f);
+			m501.bossSpawn = true;
+			int mark = Awaits();
+			Send(m501, "Update");
+			Assert.True(m501.GetComponentInChildren<SpriteRenderer>().flipX);
+			Resume(mark, 1);
+			Assert.Equal(new Vector3(-1f, -2f, 0f), m501.bossPos.position);
+
+			Il2CppSystem.Threading.CancellationTokenSource cts = m501.bossCts;
+			HostMethod<Input>("GetKeyDown", "UnityEngine.KeyCode").Handler = c => Box(*(KeyCode*)c.Arguments[0] == KeyCode.Z);
+			Send(m501, "Update");
+			HostMethod<Input>("GetKeyDown", "UnityEngine.KeyCode").Handler = null;
+			Assert.NotNull(LastCall(cts.Pointer, "Cancel"));
+			Assert.NotNull(LastCall(cts.Pointer, "Dispose"));
+			Assert.Null(m501.bossCts);
+		}
+
+		[Fact]
+		public void M501LeavesWithItsBoss()
+		{
+			TORLANEX.M501 m501 = SpawnM501(out HardBoss boss);
+			m501.bossSpawn = true;
+			Send(m501, "Update");
+			Assert.False(m501.gameObject.activeSelf);
+			Assert.True(boss == null);
+			Assert.True(m501.bossSpawn);
+
+			m501 = SpawnM501(out boss);
+			m501.bossSpawn = true;
+			boss.anim1.enabled = false;
+			Send(m501, "Update");
+			Assert.False(m501.gameObject.activeSelf);
+			Assert.False(m501.bossSpawn);
+			Assert.False(boss == null);
+		}
 
 		[Fact]
 		public void MonsterIsOneClassOfItsManyPieces()

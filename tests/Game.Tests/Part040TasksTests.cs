@@ -6,6 +6,8 @@ using Il2Cpp;
 using Il2CppBehaviorDesigner.Runtime;
 using Il2CppBehaviorDesigner.Runtime.Tasks;
 using Il2CppBehaviorDesigner.Runtime.Tasks.Unity.UnityTime;
+using Il2CppCysharp.Threading.Tasks;
+using Il2CppSystem.Threading;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Host;
 using UnityEngine;
@@ -31,6 +33,92 @@ namespace Game.Tests
 			NativeMethod onUpdate = LastCall(task.Pointer, "OnUpdate").Method;
 			Func<Invocation, IntPtr> before = onUpdate.Handler;
 			onUpdate.Handler = c => c.Instance == task.Pointer ? Box((int)status) : before?.Invoke(c) ?? IntPtr.Zero;
+		}
+
+		// The host answers a method for one instance only.
+		private static void Answer(IntPtr klass, string method, string[] parameters, IntPtr instance, Func<IntPtr> answer)
+		{
+			NativeMethod m = NativeRuntime.GetMethodByName(klass, method, parameters);
+			Func<Invocation, IntPtr> before = m.Handler;
+			m.Handler = c => c.Instance == instance ? answer() : before?.Invoke(c) ?? IntPtr.Zero;
+		}
+
+		// The host finishes the last thing an async pattern awaits.
+		private static void Resume() =>
+			((System.Action)NativeRuntime.BoundDelegate(NativeRuntime.Recorded().Last(c => c.Method.Name == "OnCompleted").Arguments[0]))();
+
+		private static (E401HardTailAttackAI, E401, NodeData) HardTail(Func<float> normalizedTime)
+		{
+			var bossObject = new GameObject("E401");
+			E401 boss = bossObject.AddComponent<E401>();
+			boss.anim = bossObject.AddComponent<Animator>();
+			Transform tail = new GameObject("Tail").transform;
+			tail.gameObject.AddComponent<PolygonCollider2D>();
+			tail.localScale = new Vector3(-1f, 1f, 1f);
+			var task = new E401HardTailAttackAI { boss = boss, cts = new CancellationTokenSource(), p = tail };
+			NodeData node = New<NodeData>();
+			Answer(Il2CppClassPointerStore<Task>.NativeClassPtr, "get_NodeData", new string[0], task.Pointer, () => node.Pointer);
+			Answer(Il2CppClassPointerStore<Animator>.NativeClassPtr, "GetCurrentAnimatorStateInfo", new[] { "System.Int32" }, boss.anim.Pointer,
+				() => Box(new AnimatorStateInfo { m_NormalizedTime = normalizedTime(), m_Length = 10f }));
+			Answer(Il2CppClassPointerStore<E401HardTailAttackAI>.NativeClassPtr, "GetTargetX", new string[0], task.Pointer, () => Box(5f));
+			return (task, boss, node);
+		}
+
+		// E401's hard tail attack: a failed node starts the pattern (wind-up, a 500 ms wait, then the swing that poisons
+		// the tail toward the target, flipping with the tail's facing); ending the task cancels it.
+		[Fact]
+		public void E401HardTailTaskRunsItsPatternAndPoisonsTheTail()
+		{
+			float normalizedTime = 0f;
+			(E401HardTailAttackAI task, E401 boss, NodeData node) = HardTail(() => normalizedTime);
+			node.status = TaskStatus.Failure;
+
+			Assert.Equal(TaskStatus.Failure, task.OnUpdate());
+			Assert.Equal("Attack4_0", IL2CPP.Il2CppStringToManaged(LastCall(boss.anim.Pointer, "Play").Arguments[0]));
+			normalizedTime = 1f;
+			Resume();
+			Invocation delay = NativeRuntime.Recorded().Last(c => c.Method.Name == "Delay");
+			Assert.Equal(500, *(int*)delay.Arguments[0]);
+			Assert.Equal(PlayerLoopTiming.Initialization, *(PlayerLoopTiming*)delay.Arguments[2]);
+			normalizedTime = 0.9f;
+			Resume();
+			Assert.Equal("Attack4_1", IL2CPP.Il2CppStringToManaged(LastCall(boss.anim.Pointer, "Play").Arguments[0]));
+			Assert.Equal(-15f, *(float*)LastCall(boss.Pointer, "ActivateTailPoison").Arguments[0]);
+			Assert.Equal(15f, task.p.localScale.x);
+
+			task.OnEnd();
+			Assert.NotNull(LastCall(task.cts.Pointer, "Cancel"));
+		}
+
+		[Fact]
+		public void E401HardTailTaskFailsWhenCancelledDeadOrHitAndDefersToItsTreeOnSuccess()
+		{
+			(E401HardTailAttackAI task, E401 boss, NodeData node) = HardTail(() => 0f);
+			node.status = TaskStatus.Failure;
+			Answer(Il2CppClassPointerStore<CancellationTokenSource>.NativeClassPtr, "get_IsCancellationRequested", new string[0], task.cts.Pointer, () => Box(true));
+			Assert.Equal(TaskStatus.Failure, task.OnUpdate());
+			Answer(Il2CppClassPointerStore<CancellationTokenSource>.NativeClassPtr, "get_IsCancellationRequested", new string[0], task.cts.Pointer, () => Box(false));
+			boss.isDie = true;
+			Assert.Equal(TaskStatus.Failure, task.OnUpdate());
+			boss.isDie = false;
+			boss.isHit = true;
+			Assert.Equal(TaskStatus.Failure, task.OnUpdate());
+			Assert.DoesNotContain(NativeRuntime.Recorded(), c => c.Instance == boss.anim.Pointer && c.Method.Name == "Play");
+			boss.isHit = false;
+
+			node.status = TaskStatus.Success;
+			Answer(task, TaskStatus.Running);
+			Assert.Equal(TaskStatus.Running, task.OnUpdate());
+
+			// A cancelled token stops the pattern at its first check, before any wait.
+			NativeMethod tokenCancelled = NativeRuntime.GetMethodByName(IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Threading", "CancellationToken"), "get_IsCancellationRequested", new string[0]);
+			tokenCancelled.Handler = c => Box(true);
+			int yields = NativeRuntime.Recorded().Count(c => c.Method.Name == "Yield");
+			node.status = TaskStatus.Failure;
+			Assert.Equal(TaskStatus.Failure, task.OnUpdate());
+			tokenCancelled.Handler = null;
+			Assert.Equal("Attack4_0", IL2CPP.Il2CppStringToManaged(LastCall(boss.anim.Pointer, "Play").Arguments[0]));
+			Assert.Equal(yields, NativeRuntime.Recorded().Count(c => c.Method.Name == "Yield"));
 		}
 
 		[Fact]

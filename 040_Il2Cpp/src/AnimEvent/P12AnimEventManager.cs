@@ -7,7 +7,7 @@ using Random = UnityEngine.Random;
 
 namespace Il2Cpp
 {
-    public class P12AnimEventManager : MonoBehaviour
+    public partial class P12AnimEventManager : MonoBehaviour
     {
         protected void OnEnable()
         {

@@ -1,11 +1,13 @@
 using Il2CppCysharp.Threading.Tasks;
-using TORLANEX;
+using BraraRo;
 using System;
-using System.Threading;
+using Il2CppSystem.Threading;
+using Il2CppBehaviorDesigner.Runtime.Tasks;
+using Action = Il2CppBehaviorDesigner.Runtime.Tasks.Action;
 
 namespace BehaviorDesigner.Runtime.Tasks
 {
-    public class E401MakeCloneAI : Action
+    public partial class E401MakeCloneAI : Action
     {
         public override void OnAwake()
         {

@@ -26,33 +26,38 @@ public class KeyRebindManager : MonoBehaviour
 
 	public List<KeyRebindManager.ConflictClearRecord> conflictClearRecords;
 
-	private event UnityAction<RebindActionInfo, RebindSlotType> onRebindStarted;
+	public KeyRebindManager(IntPtr pointer)
+		: base(pointer)
+	{
+	}
 
-	private event UnityAction<RebindActionInfo, RebindSlotType> onRebindCompleted;
+	private UnityAction<RebindActionInfo, RebindSlotType> onRebindStarted;
 
-	private event UnityAction onRebindCanceled;
+	private UnityAction<RebindActionInfo, RebindSlotType> onRebindCompleted;
 
-	private event UnityAction<RebindActionInfo, RebindSlotType> onConflictResolved;
+	private UnityAction onRebindCanceled;
 
-	public event UnityAction<RebindActionInfo, RebindSlotType> OnRebindStarted
+	private UnityAction<RebindActionInfo, RebindSlotType> onConflictResolved;
+
+	public event Action<RebindActionInfo, RebindSlotType> OnRebindStarted
 	{
 		add { onRebindStarted += value; }
 		remove { onRebindStarted -= value; }
 	}
 
-	public event UnityAction<RebindActionInfo, RebindSlotType> OnRebindCompleted
+	public event Action<RebindActionInfo, RebindSlotType> OnRebindCompleted
 	{
 		add { onRebindCompleted += value; }
 		remove { onRebindCompleted -= value; }
 	}
 
-	public event UnityAction OnRebindCanceled
+	public event Action OnRebindCanceled
 	{
 		add { onRebindCanceled += value; }
 		remove { onRebindCanceled -= value; }
 	}
 
-	public event UnityAction<RebindActionInfo, RebindSlotType> OnConflictResolved
+	public event Action<RebindActionInfo, RebindSlotType> OnConflictResolved
 	{
 		add { onConflictResolved += value; }
 		remove { onConflictResolved -= value; }

@@ -48,16 +48,6 @@ public partial class Play_UI : UnityEngine.MonoBehaviour
     
     private static readonly nint NativeMethodInfoPtr__NoticeBarSet_b__1091_0_Private_Void_0;
     
-    public unsafe UnityEngine.Canvas Canvas
-    {
-        get;
-    }
-    
-    public unsafe UnityEngine.RectTransform RectTransform
-    {
-        get;
-    }
-    
     [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
     [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 322259, XrefRangeEnd = 322260, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe void _SetOverBlackScreenOff_b__1088_0()

@@ -764,6 +764,7 @@ public unsafe partial class PlayerMovement : UnityEngine.MonoBehaviour
         NativeFieldInfoPtr_particle_SpecialIdle2 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerMovement>.NativeClassPtr, "particle_SpecialIdle2");
         NativeFieldInfoPtr_bShieldThresholdTimeChange = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerMovement>.NativeClassPtr, "bShieldThresholdTimeChange");
         NativeFieldInfoPtr_timeStayed = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerMovement>.NativeClassPtr, "timeStayed");
+        NativeFieldInfoPtr_searchTarget = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerMovement>.NativeClassPtr, "searchTarget");
     }
 
     // static readonly fields

@@ -905,6 +905,34 @@ public class SkillInformation : Skill
 		}
 	}
 
+	public unsafe string atkAnimationName
+	{
+		get
+		{
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SkillInformation.NativeFieldInfoPtr_atkAnimationName);
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)intPtr);
+		}
+		set
+		{
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(SkillInformation.NativeFieldInfoPtr_atkAnimationName), IL2CPP.ManagedStringToIl2Cpp(value));
+		}
+	}
+
+	public unsafe string disappearAnimationName
+	{
+		get
+		{
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SkillInformation.NativeFieldInfoPtr_disappearAnimationName);
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)intPtr);
+		}
+		set
+		{
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(SkillInformation.NativeFieldInfoPtr_disappearAnimationName), IL2CPP.ManagedStringToIl2Cpp(value));
+		}
+	}
+
 	private static readonly IntPtr NativeFieldInfoPtr_skillType;
 
 	private static readonly IntPtr NativeFieldInfoPtr_id;
@@ -938,6 +966,10 @@ public class SkillInformation : Skill
 	private static readonly IntPtr NativeFieldInfoPtr_eventGameObjectActiveOff;
 
 	private static readonly IntPtr NativeFieldInfoPtr_CheckUseInfo;
+
+	private static readonly IntPtr NativeFieldInfoPtr_atkAnimationName;
+
+	private static readonly IntPtr NativeFieldInfoPtr_disappearAnimationName;
 
 	private static readonly IntPtr NativeMethodInfoPtr_get_SkillType_Public_get_SkillType_0;
 
@@ -1064,6 +1096,8 @@ public class SkillInformation : Skill
         SkillInformation.NativeFieldInfoPtr_eventSetCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SkillInformation>.NativeClassPtr, "eventSetCount");
         SkillInformation.NativeFieldInfoPtr_eventGameObjectActiveOff = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SkillInformation>.NativeClassPtr, "eventGameObjectActiveOff");
         SkillInformation.NativeFieldInfoPtr_CheckUseInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SkillInformation>.NativeClassPtr, "CheckUseInfo");
+        SkillInformation.NativeFieldInfoPtr_atkAnimationName = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SkillInformation>.NativeClassPtr, "atkAnimationName");
+        SkillInformation.NativeFieldInfoPtr_disappearAnimationName = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SkillInformation>.NativeClassPtr, "disappearAnimationName");
         SkillInformation.NativeMethodInfoPtr_get_SkillType_Public_get_SkillType_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SkillInformation>.NativeClassPtr, (uint)100672872U);
         SkillInformation.NativeMethodInfoPtr_get_isSkill_Private_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SkillInformation>.NativeClassPtr, (uint)100672873U);
         SkillInformation.NativeMethodInfoPtr_get_SkillDamage_Public_get_SkillDamage_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SkillInformation>.NativeClassPtr, (uint)100672874U);

@@ -710,6 +710,38 @@ public class NormalMonster : Monster
 
 	private static readonly nint NativeMethodInfoPtr__RestartLogicSet_b__25_0_Private_Boolean_0;
 
+	private static readonly nint NativeFieldInfoPtr_player;
+
+	private static readonly nint NativeFieldInfoPtr_soundCore;
+
+	private static readonly nint NativeFieldInfoPtr_cameraShake;
+
+	private static readonly nint NativeFieldInfoPtr_Rigid;
+
+	private static readonly nint NativeFieldInfoPtr_stateMachine;
+
+	private static readonly nint NativeFieldInfoPtr_HardBoss;
+
+	private static readonly nint NativeFieldInfoPtr_hardBossMap;
+
+	private static readonly nint NativeFieldInfoPtr_HP;
+
+	private static readonly nint NativeFieldInfoPtr_initialHP;
+
+	private static readonly nint NativeFieldInfoPtr_hp;
+
+	private static readonly nint NativeFieldInfoPtr_initHp;
+
+	private static readonly nint NativeFieldInfoPtr_isAlive;
+
+	private static readonly nint NativeFieldInfoPtr_isContact;
+
+	private static readonly nint NativeMethodInfoPtr_Init_Public_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_IsBodyPlayingHit_Public_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_SetPhysicsMovementAnimation_Public_Void_Single_0;
+
 	[ObfuscatedName("NormalMonster+<RestartLogicSet>d__25")]
 	public sealed class _RestartLogicSet_d__25 : Il2CppSystem.Object
 	{
@@ -1238,6 +1270,270 @@ public class NormalMonster : Monster
 		}
 	}
 
+	public unsafe GameObject player
+	{
+		get
+		{
+			nint num = (nint)((byte*)Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_player));
+			nint value = *(nint*)num;
+			GameObject result;
+			if (value == 0)
+			{
+				result = null;
+			}
+			else
+			{
+				result = Il2CppObjectPool.Get<GameObject>(value);
+			}
+			return result;
+		}
+		set
+		{
+			nint intPtr = Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_player)), Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe SoundCore soundCore
+	{
+		get
+		{
+			nint num = (nint)((byte*)Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_soundCore));
+			nint value = *(nint*)num;
+			SoundCore result;
+			if (value == 0)
+			{
+				result = null;
+			}
+			else
+			{
+				result = Il2CppObjectPool.Get<SoundCore>(value);
+			}
+			return result;
+		}
+		set
+		{
+			nint intPtr = Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_soundCore)), Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe CameraShake cameraShake
+	{
+		get
+		{
+			nint num = (nint)((byte*)Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cameraShake));
+			nint value = *(nint*)num;
+			CameraShake result;
+			if (value == 0)
+			{
+				result = null;
+			}
+			else
+			{
+				result = Il2CppObjectPool.Get<CameraShake>(value);
+			}
+			return result;
+		}
+		set
+		{
+			nint intPtr = Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cameraShake)), Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe Rigidbody2D Rigid
+	{
+		get
+		{
+			nint num = (nint)((byte*)Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Rigid));
+			nint value = *(nint*)num;
+			Rigidbody2D result;
+			if (value == 0)
+			{
+				result = null;
+			}
+			else
+			{
+				result = Il2CppObjectPool.Get<Rigidbody2D>(value);
+			}
+			return result;
+		}
+		set
+		{
+			nint intPtr = Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Rigid)), Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe MonsterStateMachine stateMachine
+	{
+		get
+		{
+			nint num = (nint)((byte*)Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_stateMachine));
+			nint value = *(nint*)num;
+			MonsterStateMachine result;
+			if (value == 0)
+			{
+				result = null;
+			}
+			else
+			{
+				result = Il2CppObjectPool.Get<MonsterStateMachine>(value);
+			}
+			return result;
+		}
+		set
+		{
+			nint intPtr = Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_stateMachine)), Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe HardBoss HardBoss
+	{
+		get
+		{
+			nint num = (nint)((byte*)Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HardBoss));
+			nint value = *(nint*)num;
+			HardBoss result;
+			if (value == 0)
+			{
+				result = null;
+			}
+			else
+			{
+				result = Il2CppObjectPool.Get<HardBoss>(value);
+			}
+			return result;
+		}
+		set
+		{
+			nint intPtr = Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HardBoss)), Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe HardBossMap hardBossMap
+	{
+		get
+		{
+			nint num = (nint)((byte*)Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hardBossMap));
+			nint value = *(nint*)num;
+			HardBossMap result;
+			if (value == 0)
+			{
+				result = null;
+			}
+			else
+			{
+				result = Il2CppObjectPool.Get<HardBossMap>(value);
+			}
+			return result;
+		}
+		set
+		{
+			nint intPtr = Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hardBossMap)), Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe float HP
+	{
+		get
+		{
+			nint num = (nint)((byte*)Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HP));
+
+			return *(float*)num;
+		}
+		set
+		{
+			nint num = (nint)((byte*)Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HP));
+
+			*(float*)num = value;
+		}
+	}
+
+	public unsafe float initialHP
+	{
+		get
+		{
+			nint num = (nint)((byte*)Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_initialHP));
+
+			return *(float*)num;
+		}
+		set
+		{
+			nint num = (nint)((byte*)Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_initialHP));
+
+			*(float*)num = value;
+		}
+	}
+
+	public unsafe float hp
+	{
+		get
+		{
+			nint num = (nint)((byte*)Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hp));
+
+			return *(float*)num;
+		}
+		set
+		{
+			nint num = (nint)((byte*)Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hp));
+
+			*(float*)num = value;
+		}
+	}
+
+	public unsafe float initHp
+	{
+		get
+		{
+			nint num = (nint)((byte*)Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_initHp));
+
+			return *(float*)num;
+		}
+		set
+		{
+			nint num = (nint)((byte*)Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_initHp));
+
+			*(float*)num = value;
+		}
+	}
+
+	public unsafe bool isAlive
+	{
+		get
+		{
+			nint num = (nint)((byte*)Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isAlive));
+
+			return *(bool*)num;
+		}
+		set
+		{
+			nint num = (nint)((byte*)Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isAlive));
+
+			*(bool*)num = value;
+		}
+	}
+
+	public unsafe bool isContact
+	{
+		get
+		{
+			nint num = (nint)((byte*)Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isContact));
+
+			return *(bool*)num;
+		}
+		set
+		{
+			nint num = (nint)((byte*)Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isContact));
+
+			*(bool*)num = value;
+		}
+	}
+
 	public NormalMonster(nint pointer)
 		: base(pointer)
 	{
@@ -1482,6 +1778,35 @@ public class NormalMonster : Monster
 		return *(bool*)IL2CPP.il2cpp_object_unbox(num);
 	}
 
+	public unsafe void Init()
+	{
+		Il2CppObjectBaseToPtrNotNull(this);
+		nint exc;
+		nint* intPtr = null;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Init_Public_Void_0, Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public unsafe bool IsBodyPlayingHit()
+	{
+		Il2CppObjectBaseToPtrNotNull(this);
+		nint exc;
+		nint* intPtr = null;
+		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsBodyPlayingHit_Public_Boolean_0, Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(num);
+	}
+
+	public unsafe void SetPhysicsMovementAnimation(float speed)
+	{
+		Il2CppObjectBaseToPtrNotNull(this);
+		nint exc;
+		nint* intPtr = stackalloc nint[1];
+		intPtr[0] = (nint)(&speed);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPhysicsMovementAnimation_Public_Void_Single_0, Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
 	static NormalMonster()
 	{
 		Il2CppClassPointerStore<NormalMonster>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "NormalMonster");
@@ -1519,5 +1844,21 @@ public class NormalMonster : Monster
 		NativeMethodInfoPtr_ResetAttackCoolTime_Protected_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NormalMonster>.NativeClassPtr, 100668444);
 		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NormalMonster>.NativeClassPtr, 100668445);
 		NativeMethodInfoPtr__RestartLogicSet_b__25_0_Private_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NormalMonster>.NativeClassPtr, 100668446);
+		NativeFieldInfoPtr_player = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NormalMonster>.NativeClassPtr, "player");
+		NativeFieldInfoPtr_soundCore = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NormalMonster>.NativeClassPtr, "soundCore");
+		NativeFieldInfoPtr_cameraShake = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NormalMonster>.NativeClassPtr, "cameraShake");
+		NativeFieldInfoPtr_Rigid = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NormalMonster>.NativeClassPtr, "Rigid");
+		NativeFieldInfoPtr_stateMachine = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NormalMonster>.NativeClassPtr, "stateMachine");
+		NativeFieldInfoPtr_HardBoss = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NormalMonster>.NativeClassPtr, "HardBoss");
+		NativeFieldInfoPtr_hardBossMap = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NormalMonster>.NativeClassPtr, "hardBossMap");
+		NativeFieldInfoPtr_HP = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NormalMonster>.NativeClassPtr, "HP");
+		NativeFieldInfoPtr_initialHP = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NormalMonster>.NativeClassPtr, "initialHP");
+		NativeFieldInfoPtr_hp = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NormalMonster>.NativeClassPtr, "hp");
+		NativeFieldInfoPtr_initHp = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NormalMonster>.NativeClassPtr, "initHp");
+		NativeFieldInfoPtr_isAlive = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NormalMonster>.NativeClassPtr, "isAlive");
+		NativeFieldInfoPtr_isContact = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NormalMonster>.NativeClassPtr, "isContact");
+		NativeMethodInfoPtr_Init_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NormalMonster>.NativeClassPtr, false, "Init", "System.Void");
+		NativeMethodInfoPtr_IsBodyPlayingHit_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NormalMonster>.NativeClassPtr, false, "IsBodyPlayingHit", "System.Boolean");
+		NativeMethodInfoPtr_SetPhysicsMovementAnimation_Public_Void_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NormalMonster>.NativeClassPtr, false, "SetPhysicsMovementAnimation", "System.Void", "System.Single");
 	}
 }

@@ -26,6 +26,8 @@ namespace Il2Cpp
             NativeFieldInfoPtr_sprWhite = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UI_SeasonPass_Dot>.NativeClassPtr, "sprWhite");
             NativeFieldInfoPtr_sprBlack = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UI_SeasonPass_Dot>.NativeClassPtr, "sprBlack");
             NativeMethodInfoPtr_Select_Public_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UI_SeasonPass_Dot>.NativeClassPtr, 100676970);
+            NativeMethodInfoPtr_UIOn_Public_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UI_SeasonPass_Dot>.NativeClassPtr, false, "UIOn", "System.Void", "System.Boolean");
+            NativeMethodInfoPtr_UIOff_Public_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UI_SeasonPass_Dot>.NativeClassPtr, false, "UIOff", "System.Void", "System.Boolean");
             NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UI_SeasonPass_Dot>.NativeClassPtr, 100676971);
         }
 
@@ -116,6 +118,24 @@ namespace Il2Cpp
             }
         }
 
+        public unsafe void UIOn(bool immediate)
+        {
+            var args = stackalloc IntPtr[1];
+            args[0] = (IntPtr) (&immediate);
+            IntPtr exc;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UIOn_Public_Void_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        public unsafe void UIOff(bool immediate)
+        {
+            var args = stackalloc IntPtr[1];
+            args[0] = (IntPtr) (&immediate);
+            IntPtr exc;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UIOff_Public_Void_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
         private static readonly IntPtr NativeFieldInfoPtr_imgDot;
 
         private static readonly IntPtr NativeFieldInfoPtr_sprWhite;
@@ -123,6 +143,10 @@ namespace Il2Cpp
         private static readonly IntPtr NativeFieldInfoPtr_sprBlack;
 
         private static readonly IntPtr NativeMethodInfoPtr_Select_Public_Void_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_UIOn_Public_Void_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_UIOff_Public_Void_Boolean_0;
 
         private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     }

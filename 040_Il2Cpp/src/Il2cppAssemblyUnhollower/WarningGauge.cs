@@ -9,7 +9,7 @@ using UnityEngine;
 
 namespace BraraRo;
 
-public class WarningGauge : MonoBehaviour
+public partial class WarningGauge : MonoBehaviour
 {
     private static readonly IntPtr NativeFieldInfoPtr_DefaultFlashTime;
 

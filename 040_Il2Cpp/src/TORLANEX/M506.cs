@@ -1,6 +1,8 @@
 using System;
 using UnityEngine;
-using System.Threading;
+using Il2CppSystem.Threading;
+using Il2Cpp;
+using TimeSpan = Il2CppSystem.TimeSpan;
 using Il2CppCysharp.Threading.Tasks;
 
 namespace TORLANEX
@@ -47,6 +49,10 @@ namespace TORLANEX
         private bool doATK = true;
         private static string atkT;
         private static string sound;
+
+        public M506(IntPtr pointer) : base(pointer)
+        {
+        }
 
         private void Awake()
         {
@@ -183,9 +189,9 @@ namespace TORLANEX
             {
                 var mod = child.localScale.x;
                 v.ResetMRC();
-                await UniTask.WaitUntil(()
+                await UniTask.WaitUntil((System.Func<bool>)(()
 
-                    => ai.targetMoveSpeed.ApproximatelyMoreOrLess(0.0f, 0.1f) && cts.IsCancellationRequested || v.mRC >= v.chindren - 1 && !ai.isMove && (mod < 0 && player.transform.position.x < child.position.x || mod > 0 && player.transform.position.x > child.position.x) || token.IsCancellationRequested, cancellationToken: token);
+                    => ai.targetMoveSpeed.ApproximatelyMoreOrLess(0.0f, 0.1f) && cts.IsCancellationRequested || v.mRC >= v.chindren - 1 && !ai.isMove && (mod < 0 && player.transform.position.x < child.position.x || mod > 0 && player.transform.position.x > child.position.x) || token.IsCancellationRequested), cancellationToken: token);
 
                 if (ai.enabled && (mod < 0 && player.transform.position.x < child.position.x || mod > 0 && player.transform.position.x > child.position.x))
                 {
@@ -194,9 +200,9 @@ namespace TORLANEX
                 }
 
                 v.ResetMRC();
-                await UniTask.WaitUntil(()
+                await UniTask.WaitUntil((System.Func<bool>)(()
 
-                    => ai.targetMoveSpeed.ApproximatelyMoreOrLess(0.0f, 0.1f) && cts.IsCancellationRequested || v.mRC >= v.chindren - 1 && player != null && !ai.isMove || token.IsCancellationRequested, cancellationToken: token);
+                    => ai.targetMoveSpeed.ApproximatelyMoreOrLess(0.0f, 0.1f) && cts.IsCancellationRequested || v.mRC >= v.chindren - 1 && player != null && !ai.isMove || token.IsCancellationRequested), cancellationToken: token);
 
                 if (ai.enabled && player != null)
                 {

@@ -19,6 +19,10 @@ namespace BraraRo
         private float currentAlpha = 0f;
         private bool isFadingOut = false;
 
+        public PlayerParticleFadeInController(System.IntPtr pointer) : base(pointer)
+        {
+        }
+
         private void Awake()
         {
             CacheRenderers();
@@ -33,8 +37,8 @@ namespace BraraRo
             SetAlpha(0f);
             
             fadeTween = DOTween.To(
-                () => currentAlpha,
-                val => SetAlpha(val),
+                (System.Func<float>)(() => currentAlpha),
+                (System.Action<float>)(val => SetAlpha(val)),
                 1f,
                 fadeInDuration
             ).SetEase(Ease.InOutQuad);
@@ -60,15 +64,15 @@ namespace BraraRo
             KillFadeTween();
             
             fadeTween = DOTween.To(
-                () => currentAlpha,
-                val => SetAlpha(val),
+                (System.Func<float>)(() => currentAlpha),
+                (System.Action<float>)(val => SetAlpha(val)),
                 0f,
                 fadeOutDuration
             ).SetEase(Ease.InOutQuad)
-            .OnComplete(() => {
+            .OnComplete((System.Action)(() => {
                  gameObject.SetActive(false);
                  isFadingOut = false;
-            });
+            }));
         }
 
         private void CacheRenderers()

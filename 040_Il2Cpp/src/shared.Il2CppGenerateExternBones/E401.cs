@@ -14,7 +14,7 @@ using UnityEngine.Events;
 
 namespace BraraRo;
 
-public class E401 : BossMonster
+public partial class E401 : BossMonster
 {
 	static E401()
 	{
@@ -43,6 +43,8 @@ public class E401 : BossMonster
 		E401.NativeFieldInfoPtr_sandGround = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<E401>.NativeClassPtr, "sandGround");
 		E401.NativeFieldInfoPtr_canDie = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<E401>.NativeClassPtr, "canDie");
 		E401.NativeFieldInfoPtr_isLastStand = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<E401>.NativeClassPtr, "isLastStand");
+		E401.NativeFieldInfoPtr_isDie = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<E401>.NativeClassPtr, "isDie");
+		E401.NativeFieldInfoPtr_isHit = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<E401>.NativeClassPtr, "isHit");
 		E401.NativeMethodInfoPtr_Awake_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<E401>.NativeClassPtr, 100709644);
 		E401.NativeMethodInfoPtr_Start_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<E401>.NativeClassPtr, 100709645);
 		E401.NativeMethodInfoPtr_OnDestroy_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<E401>.NativeClassPtr, 100709646);
@@ -66,6 +68,7 @@ public class E401 : BossMonster
 		E401.NativeMethodInfoPtr_GroundMoveTailATKOn_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<E401>.NativeClassPtr, 100709664);
 		E401.NativeMethodInfoPtr_CheckArtifact296_Private_Void_TakeDamageInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<E401>.NativeClassPtr, 100709665);
 		E401.NativeMethodInfoPtr_CheckArtifact369_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<E401>.NativeClassPtr, 100709666);
+		E401.NativeMethodInfoPtr_ActivateTailPoison_Public_Void_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<E401>.NativeClassPtr, false, "ActivateTailPoison", "System.Void", "System.Single");
 		E401.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<E401>.NativeClassPtr, 100709667);
 		E401.NativeMethodInfoPtr___n__0_Private_Void_TakeDamageInfo_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<E401>.NativeClassPtr, 100709668);
 	}
@@ -285,6 +288,16 @@ public class E401 : BossMonster
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr;
 		IL2CPP.il2cpp_runtime_invoke(E401.NativeMethodInfoPtr_CheckArtifact369_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+	}
+
+	public unsafe void ActivateTailPoison(float scale)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr intPtr;
+		IntPtr* ptr = stackalloc IntPtr[1];
+		*ptr = (IntPtr)(&scale);
+		IL2CPP.il2cpp_runtime_invoke(E401.NativeMethodInfoPtr_ActivateTailPoison_Public_Void_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -640,6 +653,34 @@ public class E401 : BossMonster
 		}
 	}
 
+	public unsafe bool isDie
+	{
+		get
+		{
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(E401.NativeFieldInfoPtr_isDie);
+			return *(bool*)intPtr;
+		}
+		set
+		{
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(E401.NativeFieldInfoPtr_isDie);
+			*(bool*)intPtr = value;
+		}
+	}
+
+	public unsafe bool isHit
+	{
+		get
+		{
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(E401.NativeFieldInfoPtr_isHit);
+			return *(bool*)intPtr;
+		}
+		set
+		{
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(E401.NativeFieldInfoPtr_isHit);
+			*(bool*)intPtr = value;
+		}
+	}
+
 	private static readonly IntPtr NativeFieldInfoPtr_isPlayingPattern;
 
 	private static readonly IntPtr NativeFieldInfoPtr_playerPos;
@@ -686,6 +727,10 @@ public class E401 : BossMonster
 
 	private static readonly IntPtr NativeFieldInfoPtr_isLastStand;
 
+	private static readonly IntPtr NativeFieldInfoPtr_isDie;
+
+	private static readonly IntPtr NativeFieldInfoPtr_isHit;
+
 	private static readonly IntPtr NativeMethodInfoPtr_Awake_Private_Void_0;
 
 	private static readonly IntPtr NativeMethodInfoPtr_Start_Private_Void_0;
@@ -731,6 +776,8 @@ public class E401 : BossMonster
 	private static readonly IntPtr NativeMethodInfoPtr_CheckArtifact296_Private_Void_TakeDamageInfo_0;
 
 	private static readonly IntPtr NativeMethodInfoPtr_CheckArtifact369_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_ActivateTailPoison_Public_Void_Single_0;
 
 	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 

@@ -72,6 +72,18 @@ namespace BraraRo
             set => *(EBannerType*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bannerTypeIndex)) = value;
         }
 
+        public unsafe int typeIndex
+        {
+            get => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_typeIndex));
+            set => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_typeIndex)) = value;
+        }
+
+        public unsafe int remainingTime
+        {
+            get => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_remainingTime));
+            set => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_remainingTime)) = value;
+        }
+
         public unsafe bool IsSoltOut
         {
             [CallerCount(0)]
@@ -147,6 +159,8 @@ namespace BraraRo
         private static readonly IntPtr NativeFieldInfoPtr_isNewBanner;
         private static readonly IntPtr NativeFieldInfoPtr_newBanner;
         private static readonly IntPtr NativeFieldInfoPtr_bannerTypeIndex;
+        private static readonly IntPtr NativeFieldInfoPtr_typeIndex;
+        private static readonly IntPtr NativeFieldInfoPtr_remainingTime;
         private static readonly IntPtr NativeMethodInfoPtr_get_IsSoltOut_Public_get_Boolean_0;
         private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Void_0;
         private static readonly IntPtr NativeMethodInfoPtr_OnEnable_Protected_Virtual_New_Void_0;
@@ -165,6 +179,8 @@ namespace BraraRo
             NativeFieldInfoPtr_isNewBanner = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UI_LobbyBannerElement>.NativeClassPtr, "isNewBanner");
             NativeFieldInfoPtr_newBanner = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UI_LobbyBannerElement>.NativeClassPtr, "newBanner");
             NativeFieldInfoPtr_bannerTypeIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UI_LobbyBannerElement>.NativeClassPtr, "bannerTypeIndex");
+            NativeFieldInfoPtr_typeIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UI_LobbyBannerElement>.NativeClassPtr, "typeIndex");
+            NativeFieldInfoPtr_remainingTime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UI_LobbyBannerElement>.NativeClassPtr, "remainingTime");
             NativeMethodInfoPtr_get_IsSoltOut_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UI_LobbyBannerElement>.NativeClassPtr, 100715832);
             NativeMethodInfoPtr_Awake_Protected_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UI_LobbyBannerElement>.NativeClassPtr, 100715833);
             NativeMethodInfoPtr_OnEnable_Protected_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UI_LobbyBannerElement>.NativeClassPtr, 100715834);

@@ -9,7 +9,7 @@ using System;
 
 namespace BraraRo;
 
-public unsafe class P15AscensionManager : global::UnityEngine.MonoBehaviour
+public unsafe partial class P15AscensionManager : global::UnityEngine.MonoBehaviour
 {
 	public global::Il2Cpp.PlayerMovement p
 	{

@@ -182,6 +182,11 @@ namespace BraraRo
             get => GetObjectField<UnityEngine.GameObject>(NativeFieldInfoPtr_particleObject);
             set => SetReferenceField(NativeFieldInfoPtr_particleObject, IL2CPP.Il2CppObjectBaseToPtr(value));
         }
+        public unsafe UnityEngine.GameObject warningText
+        {
+            get => GetObjectField<UnityEngine.GameObject>(NativeFieldInfoPtr_warningText);
+            set => SetReferenceField(NativeFieldInfoPtr_warningText, IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
         public unsafe UnityEngine.SpriteRenderer spriteRenderer
         {
             get => GetObjectField<UnityEngine.SpriteRenderer>(NativeFieldInfoPtr_spriteRenderer);

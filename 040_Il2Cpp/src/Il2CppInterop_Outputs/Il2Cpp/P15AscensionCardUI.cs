@@ -29,6 +29,8 @@ public class P15AscensionCardUI : Card
 
 	private static readonly nint NativeFieldInfoPtr_txtStack;
 
+	private static readonly nint NativeFieldInfoPtr_button;
+
 	private static readonly nint NativeMethodInfoPtr_OnEnable_Protected_Void_0;
 
 	private static readonly nint NativeMethodInfoPtr_OnDisable_Protected_Void_0;
@@ -100,6 +102,29 @@ public class P15AscensionCardUI : Card
 		{
 			nint value2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(value2, value2 + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_popup), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe Button button
+	{
+		get
+		{
+			nint value = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_button);
+			Il2CppObjectBase result;
+			if (!(*(nint*)value == IntPtr.Zero))
+			{
+				result = Il2CppObjectPool.Get<Button>(*(nint*)value);
+			}
+			else
+			{
+				result = null;
+			}
+			return result as Button;
+		}
+		set
+		{
+			nint value2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(value2, value2 + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_button), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -401,6 +426,7 @@ public class P15AscensionCardUI : Card
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<P15AscensionCardUI>.NativeClassPtr);
 		NativeFieldInfoPtr_ascensionCardData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<P15AscensionCardUI>.NativeClassPtr, "ascensionCardData");
 		NativeFieldInfoPtr_popup = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<P15AscensionCardUI>.NativeClassPtr, "popup");
+		NativeFieldInfoPtr_button = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<P15AscensionCardUI>.NativeClassPtr, "button");
 		NativeFieldInfoPtr_onCardClicked = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<P15AscensionCardUI>.NativeClassPtr, "onCardClicked");
 		NativeFieldInfoPtr_onMoveFinished = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<P15AscensionCardUI>.NativeClassPtr, "onMoveFinished");
 		NativeFieldInfoPtr_img_background = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<P15AscensionCardUI>.NativeClassPtr, "img_background");

@@ -59,6 +59,7 @@ public partial class HarpyFeatherBase : UnityEngine.MonoBehaviour
 	private static readonly System.IntPtr NativeFieldInfoPtr_travelDelay;
 	private static readonly System.IntPtr NativeFieldInfoPtr_warningPoolName;
 	private static readonly System.IntPtr NativeFieldInfoPtr_warningWidthScale;
+	private static readonly System.IntPtr NativeFieldInfoPtr_warningText;
 	private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Protected_Void_0;
 	private static readonly System.IntPtr NativeMethodInfoPtr__LaunchSkyward_b__106_0_Private_Void_0;
 	private static readonly System.IntPtr NativeMethodInfoPtr_AddToStuckList_Protected_Abstract_Virtual_New_Void_0;
@@ -136,6 +137,7 @@ public partial class HarpyFeatherBase : UnityEngine.MonoBehaviour
 		HarpyFeatherBase.NativeFieldInfoPtr_flySoundName = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HarpyFeatherBase>.NativeClassPtr, "flySoundName");
 		HarpyFeatherBase.NativeFieldInfoPtr_stickSoundName = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HarpyFeatherBase>.NativeClassPtr, "stickSoundName");
 		HarpyFeatherBase.NativeFieldInfoPtr_particleObject = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HarpyFeatherBase>.NativeClassPtr, "particleObject");
+		HarpyFeatherBase.NativeFieldInfoPtr_warningText = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HarpyFeatherBase>.NativeClassPtr, "warningText");
 		HarpyFeatherBase.NativeFieldInfoPtr_spriteRenderer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HarpyFeatherBase>.NativeClassPtr, "spriteRenderer");
 		HarpyFeatherBase.NativeFieldInfoPtr_stuckEffectPoolName = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HarpyFeatherBase>.NativeClassPtr, "stuckEffectPoolName");
 		HarpyFeatherBase.NativeFieldInfoPtr_travelDelay = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HarpyFeatherBase>.NativeClassPtr, "travelDelay");

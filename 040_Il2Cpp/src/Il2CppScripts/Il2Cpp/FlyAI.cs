@@ -4,7 +4,7 @@ using Il2CppInterop.Runtime.Runtime;
 
 namespace Il2Cpp;
 
-public unsafe class FlyAI : UnityEngine.MonoBehaviour
+public unsafe partial class FlyAI : UnityEngine.MonoBehaviour
 {
 	private static readonly IntPtr NativeFieldInfoPtr_seeker;
 	private static readonly IntPtr NativeFieldInfoPtr_rb;

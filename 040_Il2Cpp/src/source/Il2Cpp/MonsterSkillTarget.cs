@@ -16,6 +16,10 @@ public unsafe class MonsterSkillTarget : UnityEngine.MonoBehaviour
 
     private static readonly nint NativeFieldInfoPtr_checkHitTarget;
 
+    private static readonly nint NativeFieldInfoPtr_targetMonster;
+
+    private static readonly nint NativeFieldInfoPtr_skillObject;
+
     private static readonly nint NativeMethodInfoPtr_get_Monster_Public_get_Monster_0;
 
     private static readonly nint NativeMethodInfoPtr_get__MonsterSplitBody_Public_get_MonsterSplitBody_0;
@@ -48,6 +52,14 @@ public unsafe class MonsterSkillTarget : UnityEngine.MonoBehaviour
 
     private static readonly nint NativeMethodInfoPtr_CheckIsHitTarget_Public_Boolean_0;
 
+    private static readonly nint NativeMethodInfoPtr_get_AttackComplete_Public_get_Boolean_0;
+
+    private static readonly nint NativeMethodInfoPtr_set_AttackComplete_Public_set_Void_Boolean_0;
+
+    private static readonly nint NativeMethodInfoPtr_get_Target_Public_get_Boolean_0;
+
+    private static readonly nint NativeMethodInfoPtr_set_Target_Public_set_Void_Boolean_0;
+
     private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 
     static MonsterSkillTarget()
@@ -62,6 +74,8 @@ public unsafe class MonsterSkillTarget : UnityEngine.MonoBehaviour
         NativeFieldInfoPtr_hitTargetObject = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "hitTargetObject");
         NativeFieldInfoPtr_hitTarget = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "hitTarget");
         NativeFieldInfoPtr_checkHitTarget = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "checkHitTarget");
+        NativeFieldInfoPtr_targetMonster = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "targetMonster");
+        NativeFieldInfoPtr_skillObject = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "skillObject");
         NativeMethodInfoPtr_get_Monster_Public_get_Monster_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(classPtr, 100668166);
         NativeMethodInfoPtr_get__MonsterSplitBody_Public_get_MonsterSplitBody_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(classPtr, 100668167);
         NativeMethodInfoPtr_Awake_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(classPtr, 100668168);
@@ -78,7 +92,81 @@ public unsafe class MonsterSkillTarget : UnityEngine.MonoBehaviour
         NativeMethodInfoPtr_CheckIsMonster_Public_Virtual_New_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(classPtr, 100668179);
         NativeMethodInfoPtr_CheckIsMonsterS041MakerOnly_Public_Virtual_New_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(classPtr, 100668180);
         NativeMethodInfoPtr_CheckIsHitTarget_Public_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(classPtr, 100668181);
+        NativeMethodInfoPtr_get_AttackComplete_Public_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "get_AttackComplete", "System.Boolean");
+        NativeMethodInfoPtr_set_AttackComplete_Public_set_Void_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "set_AttackComplete", "System.Void", "System.Boolean");
+        NativeMethodInfoPtr_get_Target_Public_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "get_Target", "System.Boolean");
+        NativeMethodInfoPtr_set_Target_Public_set_Void_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "set_Target", "System.Void", "System.Boolean");
         NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(classPtr, 100668182);
+    }
+
+    public bool AttackComplete
+    {
+        [Il2CppInterop.Common.Attributes.CallerCount(0)]
+        get
+        {
+            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AttackComplete_Public_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+            return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ret);
+        }
+        [Il2CppInterop.Common.Attributes.CallerCount(0)]
+        set
+        {
+            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            nint* voidPtr = stackalloc nint[1];
+            *voidPtr = (nint)(&value);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_AttackComplete_Public_set_Void_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)voidPtr, out var exc);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+    }
+
+    public bool Target
+    {
+        [Il2CppInterop.Common.Attributes.CallerCount(0)]
+        get
+        {
+            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Target_Public_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+            return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ret);
+        }
+        [Il2CppInterop.Common.Attributes.CallerCount(0)]
+        set
+        {
+            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            nint* voidPtr = stackalloc nint[1];
+            *voidPtr = (nint)(&value);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Target_Public_set_Void_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)voidPtr, out var exc);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+    }
+
+    public int targetMonster
+    {
+        get
+        {
+            void* ptr = (void*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_targetMonster));
+            return *(int*)ptr;
+        }
+        set
+        {
+            void* ptr = (void*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_targetMonster));
+            *(int*)ptr = value;
+        }
+    }
+
+    public int skillObject
+    {
+        get
+        {
+            void* ptr = (void*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_skillObject));
+            return *(int*)ptr;
+        }
+        set
+        {
+            void* ptr = (void*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_skillObject));
+            *(int*)ptr = value;
+        }
     }
 
     public Monster Monster

@@ -14,5 +14,10 @@ namespace ObleRex.Tweening
 		public TweenCallback(IntPtr pointer) : base(pointer)
 		{
 		}
+
+		public static implicit operator TweenCallback(System.Action p0)
+		{
+			return DelegateSupport.ConvertDelegate<TweenCallback>(p0);
+		}
 	}
 }

@@ -9,11 +9,17 @@ namespace ObleRex.Tweening
 	{
 		private static readonly IntPtr NativeMethodInfoPtr_Insert_Public_Static_Sequence_Sequence_Single_Tween_0;
 
+		private static readonly IntPtr NativeMethodInfoPtr_OnComplete_Public_Static_T_T_TweenCallback_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_SetEase_Public_Static_T_T_Ease_0;
+
 		static TweenSettingsExtensions()
 		{
 			IntPtr classPtr = IL2CPP.GetIl2CppClass("DOTween.dll", "DG.Tweening", "TweenSettingsExtensions");
 			IL2CPP.il2cpp_runtime_class_init(classPtr);
 			NativeMethodInfoPtr_Insert_Public_Static_Sequence_Sequence_Single_Tween_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Insert", "DG.Tweening.Sequence", "DG.Tweening.Sequence", "System.Single", "DG.Tweening.Tween");
+			NativeMethodInfoPtr_OnComplete_Public_Static_T_T_TweenCallback_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "OnComplete", "T", "T", "DG.Tweening.TweenCallback");
+			NativeMethodInfoPtr_SetEase_Public_Static_T_T_Ease_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "SetEase", "T", "T", "DG.Tweening.Ease");
 		}
 
 		public static unsafe Sequence Insert(this Sequence s, float atPosition, Tween t)
@@ -26,6 +32,28 @@ namespace ObleRex.Tweening
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Insert_Public_Static_Sequence_Sequence_Single_Tween_0, IntPtr.Zero, (void**)ptr, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<Sequence>(intPtr) : null;
+		}
+
+		public static unsafe T OnComplete<T>(this T t, TweenCallback action) where T : Tween
+		{
+			IntPtr* ptr = stackalloc IntPtr[2];
+			*ptr = IL2CPP.Il2CppObjectBaseToPtr(t);
+			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(action);
+			IntPtr ex = default(IntPtr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnComplete_Public_Static_T_T_TweenCallback_0, IntPtr.Zero, (void**)ptr, out ex);
+			Il2CppException.RaiseExceptionIfNecessary(ex);
+			return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<T>(intPtr) : null;
+		}
+
+		public static unsafe T SetEase<T>(this T t, Ease ease) where T : Tween
+		{
+			IntPtr* ptr = stackalloc IntPtr[2];
+			*ptr = IL2CPP.Il2CppObjectBaseToPtr(t);
+			ptr[1] = (IntPtr)(&ease);
+			IntPtr ex = default(IntPtr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetEase_Public_Static_T_T_Ease_0, IntPtr.Zero, (void**)ptr, out ex);
+			Il2CppException.RaiseExceptionIfNecessary(ex);
+			return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<T>(intPtr) : null;
 		}
 	}
 }

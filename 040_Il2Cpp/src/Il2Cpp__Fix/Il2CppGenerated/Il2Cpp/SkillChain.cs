@@ -49,6 +49,14 @@ public unsafe class SkillChain : UnityEngine.MonoBehaviour
 
     private static readonly IntPtr NativeFieldInfoPtr_chain_SFX_Name;
 
+    private static readonly IntPtr NativeFieldInfoPtr_parent;
+
+    private static readonly IntPtr NativeFieldInfoPtr_startSprite;
+
+    private static readonly IntPtr NativeFieldInfoPtr_startAnimator;
+
+    private static readonly IntPtr NativeFieldInfoPtr_startDamageScript;
+
     private static readonly IntPtr NativeMethodInfoPtr_get_ChainType_Public_get_ChainMode_0;
 
     private static readonly IntPtr NativeMethodInfoPtr_set_ChainType_Public_set_Void_ChainMode_0;
@@ -108,6 +116,8 @@ public unsafe class SkillChain : UnityEngine.MonoBehaviour
     private static readonly IntPtr NativeMethodInfoPtr_ChainingTime_Private_Single_Vector2_Vector2_0;
 
     private static readonly IntPtr NativeMethodInfoPtr_GetChainEffectLength_Private_Single_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Chain_Public_Void_Monster_0;
 
     private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
@@ -330,6 +340,15 @@ public unsafe class SkillChain : UnityEngine.MonoBehaviour
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
+    [CallerCount(0)]
+    public void Chain(Monster monster)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        var intPtr = IL2CPP.Il2CppObjectBaseToPtr(monster);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Chain_Public_Void_Monster_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr), out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
     [CallerCount(1)]
     [CachedScanResults(RefRangeStart = 211132, RefRangeEnd = 211133, XrefRangeStart = 211128, XrefRangeEnd = 211132, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public void ResetChain()
@@ -379,6 +398,10 @@ public unsafe class SkillChain : UnityEngine.MonoBehaviour
         NativeFieldInfoPtr_eventSingleChainDamage = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SkillChain>.NativeClassPtr, "eventSingleChainDamage");
         NativeFieldInfoPtr_eventSingleChainEnd = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SkillChain>.NativeClassPtr, "eventSingleChainEnd");
         NativeFieldInfoPtr_chain_SFX_Name = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SkillChain>.NativeClassPtr, "chain_SFX_Name");
+        NativeFieldInfoPtr_parent = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SkillChain>.NativeClassPtr, "parent");
+        NativeFieldInfoPtr_startSprite = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SkillChain>.NativeClassPtr, "startSprite");
+        NativeFieldInfoPtr_startAnimator = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SkillChain>.NativeClassPtr, "startAnimator");
+        NativeFieldInfoPtr_startDamageScript = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SkillChain>.NativeClassPtr, "startDamageScript");
         NativeMethodInfoPtr_get_ChainType_Public_get_ChainMode_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SkillChain>.NativeClassPtr, 100672726);
         NativeMethodInfoPtr_set_ChainType_Public_set_Void_ChainMode_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SkillChain>.NativeClassPtr, 100672727);
         NativeMethodInfoPtr_get_ListChained_Public_get_IReadOnlyCollection_1_MonsterSkillTarget_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SkillChain>.NativeClassPtr, 100672728);
@@ -409,6 +432,7 @@ public unsafe class SkillChain : UnityEngine.MonoBehaviour
         NativeMethodInfoPtr_DoChainEffect_Private_Void_MonsterSkillTarget_Vector2_Single_ChainMode_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SkillChain>.NativeClassPtr, 100672753);
         NativeMethodInfoPtr_ChainingTime_Private_Single_Vector2_Vector2_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SkillChain>.NativeClassPtr, 100672754);
         NativeMethodInfoPtr_GetChainEffectLength_Private_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SkillChain>.NativeClassPtr, 100672755);
+        NativeMethodInfoPtr_Chain_Public_Void_Monster_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SkillChain>.NativeClassPtr, false, "Chain", "System.Void", "Monster");
         NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SkillChain>.NativeClassPtr, 100672756);
     }
 
@@ -643,6 +667,66 @@ public unsafe class SkillChain : UnityEngine.MonoBehaviour
         {
             var value2 = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_chain_SFX_Name));
             IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, value2, IL2CPP.ManagedStringToIl2Cpp(value));
+        }
+    }
+
+    public BraraRo.Skill085 parent
+    {
+        get
+        {
+            var value = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_parent));
+            var intPtr = *(IntPtr*)value;
+            return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<BraraRo.Skill085>(intPtr) : null;
+        }
+        set
+        {
+            var value2 = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_parent));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, value2, IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public UnityEngine.SpriteRenderer startSprite
+    {
+        get
+        {
+            var value = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_startSprite));
+            var intPtr = *(IntPtr*)value;
+            return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<UnityEngine.SpriteRenderer>(intPtr) : null;
+        }
+        set
+        {
+            var value2 = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_startSprite));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, value2, IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public UnityEngine.Animator startAnimator
+    {
+        get
+        {
+            var value = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_startAnimator));
+            var intPtr = *(IntPtr*)value;
+            return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<UnityEngine.Animator>(intPtr) : null;
+        }
+        set
+        {
+            var value2 = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_startAnimator));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, value2, IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public SkillDamage startDamageScript
+    {
+        get
+        {
+            var value = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_startDamageScript));
+            var intPtr = *(IntPtr*)value;
+            return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<SkillDamage>(intPtr) : null;
+        }
+        set
+        {
+            var value2 = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_startDamageScript));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, value2, IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 

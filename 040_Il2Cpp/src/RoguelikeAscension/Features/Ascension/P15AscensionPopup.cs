@@ -5,6 +5,7 @@ using Il2CppSystem.Collections.Generic;
 using Il2CppTMPro;
 using UnityEngine;
 using UnityEngine.InputSystem;
+using TORLANEX;
 
 namespace Il2Cpp;
 
@@ -193,9 +194,9 @@ public partial class P15AscensionPopup : Popup
         if (inputHelper is null)
             return;
 
-        inputHelper.onNumberSelect = OnInputNumberSelect;
-        inputHelper.onNavigate = OnInputNavigate;
-        inputHelper.onInteract = OnInputConfirm;
+        inputHelper.onNumberSelect = (Action<int>)OnInputNumberSelect;
+        inputHelper.onNavigate = (Action<int>)OnInputNavigate;
+        inputHelper.onInteract = (Action)OnInputConfirm;
     }
 
     private void UnsubscribeInputHelper()

@@ -1,5 +1,6 @@
 using System;
-using System.Threading;
+using Il2CppSystem.Threading;
+using BraraRo;
 using UnityEngine;
 #if UNITY_EDITOR
 using UnityEditor;
@@ -20,6 +21,10 @@ namespace TORLANEX
         [HideInInspector]
         public bool shot;
         public CancellationTokenSource cts;
+
+        public E202HardThornSkill(IntPtr pointer) : base(pointer)
+        {
+        }
 
         public void OnEnable()
         {
@@ -52,7 +57,7 @@ namespace TORLANEX
             float tMax = 1.00f;
             while (tim < tMax)
             {
-                await UniTask.Delay(System.TimeSpan.FromSeconds(0.05 * 0.9));
+                await UniTask.Delay(Il2CppSystem.TimeSpan.FromSeconds(0.05 * 0.9));
 
                 //キャンセルトークン済 強制終了
                 token.ThrowIfCancellationRequested();
@@ -68,7 +73,7 @@ namespace TORLANEX
             //通常表示への変更
             spr.sprite = sp[1];
 
-            await UniTask.Delay(System.TimeSpan.FromSeconds(0.05f));
+            await UniTask.Delay(Il2CppSystem.TimeSpan.FromSeconds(0.05f));
 
             //チェック
             token.ThrowIfCancellationRequested();
@@ -86,7 +91,7 @@ namespace TORLANEX
             tim = 0f;
             while (tim < tMax * 1.15f)
             {
-                await UniTask.Delay(System.TimeSpan.FromSeconds(0.05f));
+                await UniTask.Delay(Il2CppSystem.TimeSpan.FromSeconds(0.05f));
 
                 //キャンセルトークン済 強制終了
                 token.ThrowIfCancellationRequested();

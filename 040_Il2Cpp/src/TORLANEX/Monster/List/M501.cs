@@ -2,7 +2,8 @@ using UnityEngine;
 using UnityEngine.UI;
 using UnityEngine.SceneManagement;
 using Il2CppCysharp.Threading.Tasks;
-using System.Threading;
+using Il2CppSystem.Threading;
+using Il2Cpp;
 
 namespace TORLANEX
 {
@@ -35,6 +36,10 @@ namespace TORLANEX
         public Transform bossPos;
 
         SpriteRenderer spr;
+
+        public M501(System.IntPtr pointer) : base(pointer)
+        {
+        }
 
         void Awake()
         {
@@ -110,9 +115,9 @@ namespace TORLANEX
                 // 랜덤한 위치에 가시 생성 및 경고 표시
                 int rand = Random.Range(0, atk.Length);
 
-                await UniTask.Delay(System.TimeSpan.FromSeconds(2), cancellationToken: token);
+                await UniTask.Delay(Il2CppSystem.TimeSpan.FromSeconds(2), cancellationToken: token);
                 Event_ATK_On(rand);
-                await UniTask.Delay(System.TimeSpan.FromSeconds(4), cancellationToken: token);
+                await UniTask.Delay(Il2CppSystem.TimeSpan.FromSeconds(4), cancellationToken: token);
 
 
                 // 가시 비활성화

@@ -11,7 +11,7 @@ using Verse_2;
 
 namespace BehaviorDesigner.Runtime.Tasks
 {
-	public class B001RGreedsThorn : B001RPatternActionBase
+	public partial class B001RGreedsThorn : B001RPatternActionBase
 	{
 		private float[] 경고시간;
 		private float[] 대기시간;
@@ -24,7 +24,7 @@ namespace BehaviorDesigner.Runtime.Tasks
 			base.OnAwake();
 		}
 
-		protected override void OnForceStop()
+		public override void OnForceStop()
 		{
 			base.OnForceStop();
 		}

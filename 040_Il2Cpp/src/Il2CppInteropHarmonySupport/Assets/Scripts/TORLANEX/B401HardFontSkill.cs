@@ -1,11 +1,12 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Threading;
+using Il2CppSystem.Threading;
 using UnityEngine;
 using ObleRex.Tweening;
 using System.Runtime.CompilerServices;
 using Il2CppCysharp.Threading.Tasks;
+using BraraRo;
 
 namespace TORLANEX
 {
@@ -32,6 +33,10 @@ namespace TORLANEX
 
 		[SerializeField]
 		private CancellationTokenSource cts;
+
+		public B401HardFontSkill(IntPtr pointer) : base(pointer)
+		{
+		}
 
 		private void Awake()
 		{
@@ -78,7 +83,7 @@ namespace TORLANEX
 			//デフォの最大スピード
 			float maxSpeed = 25f;
 
-			bool goLeft = base.transform.position.x < Player.Instance.transform.position.x;
+			bool goLeft = base.transform.position.x < Il2Cpp.PlayerMovement.Instance.transform.position.x;
 			try
 			{
 				while (time < workTime)
@@ -144,16 +149,16 @@ namespace TORLANEX
 			for (int i = 0; i < this.spr.Count; i++)
 			{
 				int index = i;
-				this.spr[i].DOFade(0f, 0.28f).OnComplete(delegate
+				this.spr[i].DOFade(0f, 0.28f).OnComplete((System.Action)(delegate
 				{
 					this.spr[index].enabled = false;
-				});
+				}));
 			}
-			this.spr.Last<SpriteRenderer>().DOFade(0f, 0.28f).OnComplete(delegate
+			this.spr.Last<SpriteRenderer>().DOFade(0f, 0.28f).OnComplete((System.Action)(delegate
 			{
 				this.spr.Last<SpriteRenderer>().enabled = false;
 				this.spr.Last<SpriteRenderer>().GetComponent<FlashingObj>().SetFlash(true);
-			});
+			}));
 		}
 	}
 }

@@ -2,13 +2,14 @@ using System;
 using Il2CppBehaviorDesigner.Runtime;
 using Il2CppBehaviorDesigner.Runtime.Tasks;
 using UnityEngine;
+using Action = Il2CppBehaviorDesigner.Runtime.Tasks.Action;
 
 namespace BehaviorDesigner.Runtime.Tasks.Unity.UnityTransform
 {
 	[TaskDescription("Rotates the transform so the right vector is pointing at the target position.")]
 	[TaskCategory("Unity/Transform")]
 	[TaskIcon("{SkinColor}RotateTowardsIcon.png")]
-	public class LookAt : Action
+	public partial class LookAt : Action
 	{
 		public override void OnStart()
 		{

@@ -1,6 +1,8 @@
 using System.Collections;
 using UnityEngine;
 
+namespace Il2Cpp;
+
 [RequireComponent(typeof(SpriteRenderer))]
 [RequireComponent(typeof(Rigidbody2D))]
 public partial class M403Projectile : MonoBehaviour

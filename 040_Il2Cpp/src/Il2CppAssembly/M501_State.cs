@@ -1,0 +1,6 @@
+namespace Il2Cpp;
+
+public enum M501_State
+{
+	FirstPattenTry
+}
