@@ -55,6 +55,7 @@ namespace Il2CppSystem.Collections
 		{
 			Il2CppObjectBase obj => obj.Pointer,
 			string text => IL2CPP.ManagedStringToIl2Cpp(text),
+			System.Collections.IEnumerator nested => FromManaged(nested).Pointer,
 			_ => IntPtr.Zero,
 		};
 	}

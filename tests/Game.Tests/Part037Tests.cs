@@ -77,6 +77,7 @@ namespace Game.Tests
 			var time = NativeRuntime.GetMethodByName(IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "Time"), "get_time", new string[0]);
 			float late = 601f;
 			IntPtr lateBox = IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<float>.NativeClassPtr, (IntPtr)(&late));
+			var before = time.Handler;
 			time.Handler = _ => lateBox;
 			try
 			{
@@ -84,7 +85,7 @@ namespace Game.Tests
 			}
 			finally
 			{
-				time.Handler = null;
+				time.Handler = before;
 			}
 			Assert.Equal(1, done);
 		}

@@ -1,11 +1,18 @@
 using System;
+using System.Collections;
+using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using BraraRo;
 using Il2Cpp;
 using Il2Cppecho17.EnhancedUI.EnhancedGrid;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Host;
+using Il2CppInterop.Runtime.Injection;
+using Il2CppTMPro;
 using UnityEngine;
+using UnityEngine.EventSystems;
+using UnityEngine.Events;
 using Xunit;
 
 namespace Game.Tests
@@ -23,6 +30,81 @@ namespace Game.Tests
 
 		private static bool Called(Il2CppSystem.Object target, string method) =>
 			NativeRuntime.Recorded().Any(c => c.Instance == target.Pointer && c.Method.Name == method);
+
+		private static int Calls(Il2CppSystem.Object target, string method) =>
+			NativeRuntime.Recorded().Count(c => c.Instance == target.Pointer && c.Method.Name == method);
+
+		// A message, handler or field of a script, reached by name as the player or a button reaches it.
+		private static object Send(object target, string method, params object[] args) =>
+			target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).Invoke(target, args);
+
+		private static object Field(object target, string name) =>
+			target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(target);
+
+		// Runs a coroutine as Unity's loop does (a routine it yields runs inside it), Time.time going on a second a step.
+		private static void Play(IEnumerator routine, int steps)
+		{
+			var time = NativeRuntime.GetMethodByName(IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "Time"), "get_time", new string[0]);
+			var (before, now) = (time.Handler, 0f);
+			time.Handler = _ => { float t = now; return IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<float>.NativeClassPtr, (IntPtr)(&t)); };
+			try
+			{
+				for (var stack = new Stack<IEnumerator>(new[] { routine }); steps-- > 0 && stack.Count > 0; now++)
+				{
+					if (!stack.Peek().MoveNext())
+						stack.Pop();
+					else if (stack.Peek().Current is IEnumerator inner)
+						stack.Push(inner);
+				}
+			}
+			finally
+			{
+				time.Handler = before;
+			}
+		}
+
+		private static bool LastDotOn(UI_SeasonPass_Dot dot, bool immediate) =>
+			NativeRuntime.Recorded().Last(c => c.Instance == dot.Pointer && c.Method.Name.StartsWith("UIO")) is var c && c.Method.Name == "UIOn" && *(bool*)c.Arguments[0] == immediate;
+
+		// The source's lobby banner with three live banners and their dots; the day count's text comes from the host.
+		private static TORLANEX.UI_LobbyBannerAlways Banner()
+		{
+			ClassInjector.RegisterTypeInIl2Cpp<TORLANEX.UI_LobbyBannerAlways>();
+			var banner = OnObject<TORLANEX.UI_LobbyBannerAlways>("LobbyBannerAlways");
+			banner.elementList = Enumerable.Range(0, 3).Select(i => OnObject<UI_LobbyBannerElement>("Element" + i)).ToList();
+			banner.elementList.ForEach(e => e.remainingTime = 7 + banner.elementList.IndexOf(e));
+			banner.listDot = Enumerable.Range(0, 3).Select(i => OnObject<UI_SeasonPass_Dot>("Dot" + i)).ToList();
+			banner.activeElements = new List<int> { 0, 1, 2 };
+			banner.bannerDots = OnObject<RectTransform>("Dots");
+			banner.remainingTimeText = OnObject<TextMeshProUGUI>("RemainingTime");
+			banner.canvasGroup = OnObject<CanvasGroup>("BannerGroup");
+			LocalizationHelper.GetLocalization("ACTIVE_SEASON_DAY_COUNT");
+			NativeRuntime.Recorded().Last(c => c.Method.Name == "GetLocalization").Method.Handler = c => IL2CPP.ManagedStringToIl2Cpp("{0} days");
+			Send(banner, "Awake");
+			return banner;
+		}
+
+		// A drag over the banner; the page turn it starts runs as the host runs the routine it was handed.
+		private static bool Drag(TORLANEX.UI_LobbyBannerAlways banner, float from, float to)
+		{
+			int started = Calls(banner, "StartCoroutine");
+			var data = New<PointerEventData>();
+			data.position = new Vector2(from, 0f);
+			banner.OnBeginDrag(data);
+			data.position = new Vector2(to, 0f);
+			banner.OnEndDrag(data);
+			if (Calls(banner, "StartCoroutine") == started)
+				return false;
+			var routine = new Il2CppSystem.Collections.IEnumerator(LastCall(banner.Pointer, "StartCoroutine").Arguments[0]);
+			return routine.MoveNext() && routine.MoveNext();
+		}
+
+		private static P15AscensionPopup AscensionPopup()
+		{
+			var popup = OnObject<P15AscensionPopup>("AscensionPopup");
+			(popup.ascensionManager, popup.rerollButton, popup.rerollCountText) = (OnObject<P15AscensionManager>("AscensionManager"), OnObject<CustomButton>("Reroll"), OnObject<TextMeshProUGUI>("RerollCount"));
+			return popup;
+		}
 
 		// Play_UI's pieces make one class: a field of one file, a static of another, methods of two more.
 		[Fact]
@@ -103,6 +185,123 @@ namespace Game.Tests
 			LastCall(item.Pointer, "ShouldRefreshAfterPurchase").Method.Handler = c => c.Instance == item.Pointer && c.Arguments[0] == bought.Pointer ? boxed : IntPtr.Zero;
 			Assert.True(item.ShouldRefreshAfterPurchase(bought));
 			Assert.False(item.ShouldRefreshAfterPurchase(other));
+		}
+
+		// The lobby's banner: Start shows the first banner and its dot and starts the rotation, which fades to the next
+		// banner; a drag to the left turns to the next page.
+		[Fact]
+		public void LobbyBannerRotatesItsDotsFollowAndADragTurnsThePage()
+		{
+			var banner = Banner();
+			Send(banner, "Start");
+			Assert.Equal((0, 3, "7 days"), (banner.currentIndex, banner.maxIndex, banner.remainingTimeText.text));
+			Assert.True(LastDotOn(banner.listDot[0], true) && !LastDotOn(banner.listDot[1], true));
+			Assert.True(Called(banner, "StartCoroutine"));
+
+			Play((IEnumerator)Send(banner, "AutoFadeLoop"), 10);
+			Assert.Equal((1, "8 days", 1f), (banner.currentIndex, banner.remainingTimeText.text, banner.canvasGroup.alpha));
+			Assert.True(LastDotOn(banner.listDot[1], false) && !LastDotOn(banner.listDot[0], false));
+
+			Assert.True(Drag(banner, 300f, 100f));
+			Assert.Equal(2, banner.currentIndex);
+			Assert.True(LastDotOn(banner.listDot[2], false));
+		}
+
+		// A drag turns a page only past 50 pixels and after it began; to the right it turns back, from the first page
+		// round to the last. The type image falls back to the first one for a type out of range.
+		[Fact]
+		public void LobbyBannerDragNeedsDistanceAndWrapsAndTheTypeImageFallsBack()
+		{
+			var banner = Banner();
+			int started = Calls(banner, "StartCoroutine");
+			banner.OnEndDrag(New<PointerEventData>());
+			Assert.Equal(started, Calls(banner, "StartCoroutine"));
+			Assert.False(Drag(banner, 100f, 140f));
+			Assert.True(Drag(banner, 100f, 200f));
+			Assert.Equal(2, banner.currentIndex);
+
+			banner.bannerTypeImage = OnObject<UnityEngine.UI.Image>("BannerType");
+			banner.typeImageResources = new List<Sprite> { New<Sprite>(), New<Sprite>() };
+			foreach (var (type, shown) in new[] { (1, 1), (5, 0), (-1, 0) })
+			{
+				banner.SetTypeImage(type);
+				Assert.Equal(banner.typeImageResources[shown].Pointer, banner.bannerTypeImage.sprite.Pointer);
+			}
+		}
+
+		// The key rebind manager's events gather their listeners in its UnityActions and let them go again.
+		[Fact]
+		public void KeyRebindEventsReachTheirListenersUntilRemoved()
+		{
+			ClassInjector.RegisterTypeInIl2Cpp<KeyRebindManager>();
+			var rebind = OnObject<KeyRebindManager>("Managers");
+			var seen = new List<string>();
+			Action<RebindActionInfo, RebindSlotType> started = (info, slot) => seen.Add("started " + slot);
+			rebind.OnRebindStarted += started;
+			rebind.OnRebindStarted += (info, slot) => seen.Add("again " + slot);
+			rebind.OnRebindCanceled += () => seen.Add("canceled");
+			var action = New<RebindActionInfo>();
+			((UnityAction<RebindActionInfo, RebindSlotType>)Field(rebind, "onRebindStarted")).Invoke(action, RebindSlotType.Gamepad);
+			((UnityAction)Field(rebind, "onRebindCanceled")).Invoke();
+			Assert.Equal(new[] { "started Gamepad", "again Gamepad", "canceled" }, seen);
+
+			rebind.OnRebindStarted -= started;
+			((UnityAction<RebindActionInfo, RebindSlotType>)Field(rebind, "onRebindStarted")).Invoke(action, RebindSlotType.KeyboardAlt);
+			Assert.Equal("again KeyboardAlt", seen.Last());
+			Assert.Null(Field(rebind, "onRebindCompleted"));
+		}
+
+		// The ascension popup's cards answer the input helper it subscribes to: a number picks that card, navigating
+		// wraps round the spawned cards, a number past them does nothing; closing lets the helper go.
+		[Fact]
+		public void AscensionPopupPicksTheCardTheInputNames()
+		{
+			var popup = AscensionPopup();
+			var input = popup.inputHelper = OnObject<UISelectInputHelper>("Input");
+			popup.spawnedCards = new Il2CppSystem.Collections.Generic.List<P15AscensionCardUI>();
+			var (cards, three, _) = (popup.spawnedCards.Pointer, 3, popup.spawnedCards.Count);
+			var count = LastCall(cards, "get_Count").Method;
+			var (answer, boxed) = (count.Handler, IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<int>.NativeClassPtr, (IntPtr)(&three)));
+			count.Handler = c => c.Instance == cards ? boxed : answer?.Invoke(c) ?? IntPtr.Zero;
+
+			popup.DoOnEnableAfter();
+			input.onNumberSelect.Invoke(2);
+			Assert.Equal(1, *(int*)LastCall(popup.Pointer, "OnCardSelected").Arguments[0]);
+			input.onNumberSelect.Invoke(4);
+			input.onNumberSelect.Invoke(0);
+			Assert.Equal(1, Calls(popup, "OnCardSelected"));
+			input.onNavigate.Invoke(1);
+			input.onNavigate.Invoke(-1);
+			Assert.Equal(2, popup.selectedIndex);
+			popup.OnSelectButtonClicked();
+			Assert.False(Called(popup.ascensionManager, "AcquireCard"));
+
+			popup.DoOnDisableAfter();
+			Assert.True(popup.selectedIndex == -1 && input.onNumberSelect == null);
+		}
+
+		// A reroll spends one of the run's rerolls and deals new cards; the last one turns the button off, and with
+		// none left nothing is dealt. A reroll before the run starts the run first.
+		[Fact]
+		public void AscensionRerollSpendsTheRunsRerollsAndStartsTheRun()
+		{
+			var popup = AscensionPopup();
+			var manager = popup.ascensionManager;
+			(manager.isRunning, manager.rerollCount) = (true, 2);
+			Send(popup, "OnRerollButtonClicked");
+			Assert.Equal(("1", 1), (popup.rerollCountText.text, manager.rerollCount));
+			Assert.False(*(bool*)LastCall(popup.Pointer, "PopulateCards").Arguments[0]);
+			Assert.True(*(bool*)LastCall(popup.rerollButton.Pointer, "set_isInteractable").Arguments[0]);
+			Send(popup, "OnRerollButtonClicked");
+			Assert.False(*(bool*)LastCall(popup.rerollButton.Pointer, "set_isInteractable").Arguments[0]);
+			Send(popup, "OnRerollButtonClicked");
+			Assert.Equal((2, 0), (Calls(popup, "PopulateCards"), manager.rerollCount));
+
+			manager.isRunning = false;
+			Send(popup, "OnRerollButtonClicked");
+			Assert.True(*(bool*)LastCall(manager.Pointer, "InitRun").Arguments[0]);
+			Send(popup, "RefreshRerollUI");
+			Assert.Equal("", popup.rerollCountText.text);
 		}
 	}
 }
