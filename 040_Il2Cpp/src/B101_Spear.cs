@@ -2,7 +2,9 @@ using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
 
-public class B101Spear : MonoBehaviour
+namespace Il2Cpp;
+
+public partial class B101Spear : MonoBehaviour
 {
     public Collider2D coll;
     public SpriteRenderer sr;

@@ -3,7 +3,7 @@ using UnityEngine;
 using DG.Tweening;
 using Random = UnityEngine.Random;
 
-namespace TORLANEX
+namespace BraraRo
 {
     public partial class MoveCurve : MonoBehaviour
     {

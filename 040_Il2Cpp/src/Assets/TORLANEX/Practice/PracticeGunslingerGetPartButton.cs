@@ -17,7 +17,7 @@ namespace BraraRo
 		// Token: 0x06002FFB RID: 12283 RVA: 0x00201978 File Offset: 0x001FFB78
 		private void Awake()
         {
-            this.customButton.OnLeftClickDown = DelegateSupport.ConvertDelegate<Action>(new Action(this.GetPart));
+            this.customButton.OnLeftClickDown = DelegateSupport.ConvertDelegate<Il2CppSystem.Action>(new Action(this.GetPart));
         }
 
         // Token: 0x06002FFC RID: 12284 RVA: 0x00201998 File Offset: 0x001FFB98
@@ -31,5 +31,9 @@ namespace BraraRo
 
         // Token: 0x04002C7D RID: 11389
         public CustomButton customButton;
+
+        public PracticeGunslingerGetPartButton(IntPtr pointer) : base(pointer)
+        {
+        }
 	}
 }

@@ -16,16 +16,16 @@ namespace BraraRo
 		// Token: 0x06003001 RID: 12289 RVA: 0x00201A20 File Offset: 0x001FFC20
 		private void Awake()
 		{
-			this.customButton.OnLeftClickDown = DelegateSupport.ConvertDelegate<Action>(new Action(this.ExpGetAction));
+			this.customButton.OnLeftClickDown = DelegateSupport.ConvertDelegate<Il2CppSystem.Action>(new Action(this.ExpGetAction));
 		}
 
 		// Token: 0x06003002 RID: 12290 RVA: 0x00201A40 File Offset: 0x001FFC40
 		private void ExpGetAction()
 		{
-			foreach (SouleaterWeapon souleaterWeapon in UnityEngine.Object.FindObjectsOfType<SouleaterWeapon>())
+			foreach (SoulEaterScript souleaterWeapon in UnityEngine.Object.FindObjectsOfType<SoulEaterScript>())
 			{
 				souleaterWeapon.exp += this.expAmount;
-				PlayerManager.instance.SetUpSouleaterGhost(souleaterWeapon, false);
+				PlayerMovement.Instance.SetUpSouleaterGhost(souleaterWeapon, false);
 			}
 		}
 
@@ -34,5 +34,9 @@ namespace BraraRo
 
 		// Token: 0x04002C80 RID: 11392
 		public CustomButton customButton;
+
+		public PracticeSouleaterExpButton(IntPtr pointer) : base(pointer)
+		{
+		}
 	}
 }

@@ -1,3 +1,5 @@
+using System;
+using Il2Cpp;
 using UnityEngine;
 
 namespace TORLANEX
@@ -8,6 +10,10 @@ namespace TORLANEX
         public float slowGravity;
         public float gravity;
         public PlayerMovement p;
+
+        public SlowZone(IntPtr pointer) : base(pointer)
+        {
+        }
 
         public void Awake()
         {
