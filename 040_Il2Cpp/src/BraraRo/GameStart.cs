@@ -16,6 +16,19 @@ namespace BraraRo
         {
             UnityGamingService.BEFORE_SCENE_LOAD_PROC();
             ClassInjector.RegisterTypeInIl2Cpp<MainThreadDispatcher>();
+            // The scenes' and prefabs' components whose classes this assembly holds: the host makes them by class.
+            ClassInjector.RegisterTypeInIl2Cpp<TORLANEX.M501>();
+            ClassInjector.RegisterTypeInIl2Cpp<TORLANEX.M506>();
+            ClassInjector.RegisterTypeInIl2Cpp<TORLANEX.B301MeteorWarning_Dog>();
+            ClassInjector.RegisterTypeInIl2Cpp<TORLANEX.E202HardThornSkill>();
+            ClassInjector.RegisterTypeInIl2Cpp<TORLANEX.B401HardFontSkill>();
+            ClassInjector.RegisterTypeInIl2Cpp<TORLANEX.SlowZone>();
+            ClassInjector.RegisterTypeInIl2Cpp<TORLANEX.UI_LobbyBannerAlways>();
+            ClassInjector.RegisterTypeInIl2Cpp<Skill085>();
+            ClassInjector.RegisterTypeInIl2Cpp<PlayerParticleFadeInController>();
+            ClassInjector.RegisterTypeInIl2Cpp<PracticeGunslingerGetPartButton>();
+            ClassInjector.RegisterTypeInIl2Cpp<PracticeSouleaterExpButton>();
+            ClassInjector.RegisterTypeInIl2Cpp<KeyRebindManager>();
 
             var managers = new GameObject("Managers");
             Object.DontDestroyOnLoad(managers);
