@@ -146,7 +146,7 @@ namespace BraraRo
 
 		private void TargetMonsterDead(Monster monster)
 		{
-			bool flag = PlayerMovement.Instance == null || this == null || base.gameObject == null;
+			bool flag = PlayerMovement._instance == null || this == null || base.gameObject == null;
 			if (!flag)
 			{
 				bool remainingAttacks = this.CheckRemainingAttacks();
@@ -164,16 +164,16 @@ namespace BraraRo
 
 		private bool CheckRemainingAttacks()
 		{
-			bool flag = PlayerMovement.Instance == null;
+			bool flag = PlayerMovement._instance == null;
 			return !flag && MonsterManager.Instance.Monsters.Count > 0;
 		}
 
 		private void TryReattachToNewTarget()
 		{
-			bool flag = PlayerMovement.Instance.searchTarget == null || PlayerMovement.Instance.searchTarget.Count == 0;
+			bool flag = PlayerMovement._instance.searchTarget == null || PlayerMovement._instance.searchTarget.Count == 0;
 			if (!flag)
 			{
-				foreach (MonsterSkillTarget monsterSkillTarget in PlayerMovement.Instance.searchTarget)
+				foreach (MonsterSkillTarget monsterSkillTarget in PlayerMovement._instance.searchTarget)
 				{
 					bool flag2 = monsterSkillTarget.skillObject == this.skillInformation.id && !monsterSkillTarget.AttackComplete;
 					if (flag2)

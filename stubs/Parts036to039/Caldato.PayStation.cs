@@ -31,11 +31,8 @@ namespace Il2CppCaldato.Core
 		public CheckOrderStatusTask(int orderId, bool webhookFromLogs)
 		{
 			OrderId = orderId;
-			WebhookFromLogs = webhookFromLogs;
 		}
 
 		public int OrderId { get; }
-
-		public bool WebhookFromLogs { get; }
 	}
 }

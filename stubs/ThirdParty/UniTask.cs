@@ -26,8 +26,6 @@ namespace Il2CppCysharp.Threading.Tasks
 
 		private static readonly IntPtr NativeMethodInfoPtr_WaitUntil_Public_Static_UniTask_Func_1_Boolean_PlayerLoopTiming_CancellationToken_0;
 
-		private static readonly IntPtr NativeMethodInfoPtr_WaitForSeconds_Public_Static_UniTask_Single_Boolean_PlayerLoopTiming_CancellationToken_0;
-
 		private static readonly IntPtr NativeMethodInfoPtr_GetAwaiter_Public_Awaiter_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr_Delay_Public_Static_UniTask_Int32_Boolean_PlayerLoopTiming_CancellationToken_0;
@@ -42,7 +40,6 @@ namespace Il2CppCysharp.Threading.Tasks
 			NativeMethodInfoPtr_Delay_Public_Static_UniTask_TimeSpan_Boolean_PlayerLoopTiming_CancellationToken_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UniTask>.NativeClassPtr, false, "Delay", "Cysharp.Threading.Tasks.UniTask", "System.TimeSpan", "System.Boolean", "Cysharp.Threading.Tasks.PlayerLoopTiming", "System.Threading.CancellationToken");
 			NativeMethodInfoPtr_DelayFrame_Public_Static_UniTask_Int32_PlayerLoopTiming_CancellationToken_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UniTask>.NativeClassPtr, false, "DelayFrame", "Cysharp.Threading.Tasks.UniTask", "System.Int32", "Cysharp.Threading.Tasks.PlayerLoopTiming", "System.Threading.CancellationToken");
 			NativeMethodInfoPtr_WaitUntil_Public_Static_UniTask_Func_1_Boolean_PlayerLoopTiming_CancellationToken_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UniTask>.NativeClassPtr, false, "WaitUntil", "Cysharp.Threading.Tasks.UniTask", "System.Func<System.Boolean>", "Cysharp.Threading.Tasks.PlayerLoopTiming", "System.Threading.CancellationToken");
-			NativeMethodInfoPtr_WaitForSeconds_Public_Static_UniTask_Single_Boolean_PlayerLoopTiming_CancellationToken_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UniTask>.NativeClassPtr, false, "WaitForSeconds", "Cysharp.Threading.Tasks.UniTask", "System.Single", "System.Boolean", "Cysharp.Threading.Tasks.PlayerLoopTiming", "System.Threading.CancellationToken");
 			NativeMethodInfoPtr_GetAwaiter_Public_Awaiter_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UniTask>.NativeClassPtr, false, "GetAwaiter", "Cysharp.Threading.Tasks.UniTask/Awaiter");
 		}
 
@@ -103,16 +100,6 @@ namespace Il2CppCysharp.Threading.Tasks
 			ptr[1] = (IntPtr)(&timing);
 			ptr[2] = Token(cancellationToken);
 			return Invoke(NativeMethodInfoPtr_WaitUntil_Public_Static_UniTask_Func_1_Boolean_PlayerLoopTiming_CancellationToken_0, ptr);
-		}
-
-		public static unsafe UniTask WaitForSeconds(float duration, bool ignoreTimeScale = false, PlayerLoopTiming delayTiming = PlayerLoopTiming.Update, Il2CppSystem.Threading.CancellationToken cancellationToken = null)
-		{
-			IntPtr* ptr = stackalloc IntPtr[4];
-			*ptr = (IntPtr)(&duration);
-			ptr[1] = (IntPtr)(&ignoreTimeScale);
-			ptr[2] = (IntPtr)(&delayTiming);
-			ptr[3] = Token(cancellationToken);
-			return Invoke(NativeMethodInfoPtr_WaitForSeconds_Public_Static_UniTask_Single_Boolean_PlayerLoopTiming_CancellationToken_0, ptr);
 		}
 
 		public unsafe Awaiter GetAwaiter()
@@ -338,25 +325,6 @@ namespace Il2CppCysharp.Threading.Tasks
 	{
 		Initialization = 0,
 		Update
-	}
-
-	public static partial class UniTaskExtensions
-	{
-		private static readonly IntPtr NativeMethodInfoPtr_Forget_Public_Static_Void_UniTask_0;
-
-		static UniTaskExtensions()
-		{
-			NativeMethodInfoPtr_Forget_Public_Static_Void_UniTask_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("UniTask.dll", "Cysharp.Threading.Tasks", "UniTaskExtensions"), false, "Forget", "System.Void", "Cysharp.Threading.Tasks.UniTask");
-		}
-
-		public static unsafe void Forget(this UniTask task)
-		{
-			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(task));
-			IntPtr ex = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Forget_Public_Static_Void_UniTask_0, IntPtr.Zero, (void**)ptr, out ex);
-			Il2CppException.RaiseExceptionIfNecessary(ex);
-		}
 	}
 }
 

@@ -157,7 +157,7 @@ namespace Game.Tests
 
 			var player = new GameObject("Player").AddComponent<PlayerMovement>();
 			player.transform.position = new Vector3(10f, 0f, 0f);
-			HostMethod<PlayerMovement>("get_Instance").Handler = c => player.Pointer;
+			PlayerMovement._instance = player;
 			typeof(TORLANEX.B401HardFontSkill).GetField("cts", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(font, new Il2CppSystem.Threading.CancellationTokenSource());
 			font.transform.position = new Vector3(0f, 100f, 0f);
 			EngineHost.Advance(0.1f);
@@ -170,7 +170,7 @@ namespace Game.Tests
 			int mark = Awaits();
 			Send(font, "Work", 0.15f, new Il2CppSystem.Threading.CancellationToken(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Threading.CancellationToken>.NativeClassPtr)));
 			Resume(mark);
-			HostMethod<PlayerMovement>("get_Instance").Handler = null;
+			PlayerMovement._instance = null;
 			Assert.True(font.col.transform.position.x < 0f);
 			Assert.False(body.enabled);
 			Assert.Equal(3, tweens.Count);

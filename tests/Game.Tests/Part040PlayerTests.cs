@@ -196,11 +196,11 @@ namespace Game.Tests
 			Skill085 skill = StartedSkill085(out SkillChain chain);
 			Message(skill, "OnEnable");
 			var died = (Action<Monster>)NativeRuntime.BoundDelegate(LastCall(monsters.Pointer, "add_OnMonsterDie").Arguments[0]);
-			HostMethod<PlayerMovement>("get_Instance").Handler = _ => IntPtr.Zero;
+			PlayerMovement._instance = null;
 			died(monster);
 			Assert.True(skill.sprite.enabled);
 
-			PlayerMovement player = Instance<PlayerMovement>();
+			PlayerMovement player = PlayerMovement._instance = new GameObject("Player").AddComponent<PlayerMovement>();
 			var left = New<Il2CppSystem.Collections.Generic.List<Monster>>();
 			HostMethod<MonsterManager>("get_Monsters").Handler = _ => left.Pointer;
 			int count = 2;

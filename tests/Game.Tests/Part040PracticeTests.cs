@@ -60,9 +60,7 @@ namespace Game.Tests
 			SoulEaterScript[] souleaters = Weapons<SoulEaterScript>(2);
 			souleaters[0].exp = 5;
 			PlayerMovement player = new GameObject("Player").AddComponent<PlayerMovement>();
-			NativeMethod instance = NativeRuntime.GetMethodByName(Il2CppClassPointerStore<PlayerMovement>.NativeClassPtr, "get_Instance", new string[0]);
-			var before = instance.Handler;
-			instance.Handler = _ => player.Pointer;
+			PlayerMovement._instance = player;
 			NativeMethod ghost = NativeRuntime.GetMethodByName(Il2CppClassPointerStore<PlayerMovement>.NativeClassPtr, "SetUpSouleaterGhost", new[] { "TORLANEX.SoulEaterScript", "System.Boolean" });
 			var seen = new System.Collections.Generic.List<int>();
 			ghost.Handler = c => { seen.Add(new SoulEaterScript(c.Arguments[0]).exp); return IntPtr.Zero; };
@@ -80,7 +78,7 @@ namespace Game.Tests
 			}
 			finally
 			{
-				instance.Handler = before;
+				PlayerMovement._instance = null;
 				ghost.Handler = null;
 				Gone(souleaters);
 			}
@@ -94,7 +92,7 @@ namespace Game.Tests
 			int from = NativeRuntime.Recorded().Length;
 			Click(souleater);
 			Click(gunslinger);
-			Assert.DoesNotContain(NativeRuntime.Recorded().Skip(from), c => c.Method.Name is "get_Instance" or "SetUpSouleaterGhost" or "UpgradeSpecial");
+			Assert.DoesNotContain(NativeRuntime.Recorded().Skip(from), c => c.Method.Name is "SetUpSouleaterGhost" or "UpgradeSpecial");
 		}
 	}
 }

@@ -765,6 +765,8 @@ public unsafe partial class PlayerMovement : UnityEngine.MonoBehaviour
         NativeFieldInfoPtr_bShieldThresholdTimeChange = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerMovement>.NativeClassPtr, "bShieldThresholdTimeChange");
         NativeFieldInfoPtr_timeStayed = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerMovement>.NativeClassPtr, "timeStayed");
         NativeFieldInfoPtr_searchTarget = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerMovement>.NativeClassPtr, "searchTarget");
+        NativeFieldInfoPtr_upForce = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerMovement>.NativeClassPtr, "upForce");
+        NativeFieldInfoPtr_isInSlowZone = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerMovement>.NativeClassPtr, "isInSlowZone");
     }
 
     // static readonly fields

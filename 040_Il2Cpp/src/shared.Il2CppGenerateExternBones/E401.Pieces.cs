@@ -7,13 +7,13 @@ namespace BraraRo;
 
 public partial class E401
 {
-	private static readonly IntPtr NativeFieldInfoPtr_on_return_object_pool = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "TORLANEX", "E401"), "on_return_object_pool");
+	private static readonly IntPtr NativeFieldInfoPtr_on_return_object_pool;
 
-	private static readonly IntPtr NativeFieldInfoPtr_on_stop_attack = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "TORLANEX", "E401"), "on_stop_attack");
+	private static readonly IntPtr NativeFieldInfoPtr_on_stop_attack;
 
-	private static readonly IntPtr NativeFieldInfoPtr_on_Attack_SE1 = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "TORLANEX", "E401"), "on_Attack_SE1");
+	private static readonly IntPtr NativeFieldInfoPtr_on_Attack_SE1;
 
-	private static readonly IntPtr NativeFieldInfoPtr_on_Attack_FanfareSE = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "TORLANEX", "E401"), "on_Attack_FanfareSE");
+	private static readonly IntPtr NativeFieldInfoPtr_on_Attack_FanfareSE;
 
 	public unsafe UnityEvent on_return_object_pool
 	{

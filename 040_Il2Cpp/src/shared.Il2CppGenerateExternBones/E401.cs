@@ -71,6 +71,10 @@ public partial class E401 : BossMonster
 		E401.NativeMethodInfoPtr_ActivateTailPoison_Public_Void_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<E401>.NativeClassPtr, false, "ActivateTailPoison", "System.Void", "System.Single");
 		E401.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<E401>.NativeClassPtr, 100709667);
 		E401.NativeMethodInfoPtr___n__0_Private_Void_TakeDamageInfo_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<E401>.NativeClassPtr, 100709668);
+		NativeFieldInfoPtr_on_return_object_pool = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<E401>.NativeClassPtr, "on_return_object_pool");
+		NativeFieldInfoPtr_on_stop_attack = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<E401>.NativeClassPtr, "on_stop_attack");
+		NativeFieldInfoPtr_on_Attack_SE1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<E401>.NativeClassPtr, "on_Attack_SE1");
+		NativeFieldInfoPtr_on_Attack_FanfareSE = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<E401>.NativeClassPtr, "on_Attack_FanfareSE");
 	}
 
 	[CallerCount(0)]

@@ -7,11 +7,11 @@ namespace BraraRo;
 // The run members of P15AscensionManager that the popup's source calls, looked up as the class's other piece does.
 public unsafe partial class P15AscensionManager
 {
-	private static readonly System.IntPtr NativeFieldInfoPtr_instance = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "TORLANEX", "P15AscensionManager"), "instance");
-	private static readonly System.IntPtr NativeFieldInfoPtr_isRunning = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "TORLANEX", "P15AscensionManager"), "isRunning");
-	private static readonly System.IntPtr NativeFieldInfoPtr_isInBonusFloor = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "TORLANEX", "P15AscensionManager"), "isInBonusFloor");
-	private static readonly System.IntPtr NativeFieldInfoPtr_rerollCount = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "TORLANEX", "P15AscensionManager"), "rerollCount");
-	private static readonly System.IntPtr NativeFieldInfoPtr_card2 = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "TORLANEX", "P15AscensionManager"), "card2");
+	private static readonly System.IntPtr NativeFieldInfoPtr_instance;
+	private static readonly System.IntPtr NativeFieldInfoPtr_isRunning;
+	private static readonly System.IntPtr NativeFieldInfoPtr_isInBonusFloor;
+	private static readonly System.IntPtr NativeFieldInfoPtr_rerollCount;
+	private static readonly System.IntPtr NativeFieldInfoPtr_card2;
 	private static readonly System.IntPtr NativeMethodInfoPtr_InitRun_Public_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "TORLANEX", "P15AscensionManager"), false, "InitRun", "System.Void", "System.Boolean");
 	private static readonly System.IntPtr NativeMethodInfoPtr_EnsureChoices_Public_Void_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "TORLANEX", "P15AscensionManager"), false, "EnsureChoices", "System.Void");
 	private static readonly System.IntPtr NativeMethodInfoPtr_NewCard_Public_AscensionCard_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "TORLANEX", "P15AscensionManager"), false, "NewCard", "TORLANEX.AscensionCard");

@@ -285,6 +285,11 @@ public unsafe partial class P15AscensionManager : global::UnityEngine.MonoBehavi
 		NativeMethodInfoPtr_DebugAcquireAscensionCard_Public_Void_AscensionCardID_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<P15AscensionManager>.NativeClassPtr, 100717759);
 		NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<P15AscensionManager>.NativeClassPtr, 100717760);
 		NativeMethodInfoPtr__GetAvailableCards_b__57_0_Private_Boolean_AscensionCard_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<P15AscensionManager>.NativeClassPtr, 100717761);
+		NativeFieldInfoPtr_instance = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<P15AscensionManager>.NativeClassPtr, "instance");
+		NativeFieldInfoPtr_isRunning = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<P15AscensionManager>.NativeClassPtr, "isRunning");
+		NativeFieldInfoPtr_isInBonusFloor = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<P15AscensionManager>.NativeClassPtr, "isInBonusFloor");
+		NativeFieldInfoPtr_rerollCount = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<P15AscensionManager>.NativeClassPtr, "rerollCount");
+		NativeFieldInfoPtr_card2 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<P15AscensionManager>.NativeClassPtr, "card2");
 	}
 
 	public unsafe int AscensionCount

@@ -6,8 +6,8 @@ namespace Il2Cpp;
 
 public unsafe partial class FlyAI
 {
-	private static readonly IntPtr NativeFieldInfoPtr_targetMoveSpeed = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "FlyAI"), "targetMoveSpeed");
-	private static readonly IntPtr NativeFieldInfoPtr_isMove = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "FlyAI"), "isMove");
+	private static readonly IntPtr NativeFieldInfoPtr_targetMoveSpeed;
+	private static readonly IntPtr NativeFieldInfoPtr_isMove;
 	private static readonly IntPtr NativeMethodInfoPtr_OffAttention_Public_Void_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "FlyAI"), false, "OffAttention", "System.Void");
 
 	public float targetMoveSpeed

@@ -46,6 +46,8 @@ public unsafe partial class FlyAI : UnityEngine.MonoBehaviour
 		NativeMethodInfoPtr_UpdatePath_Private_IEnumerator_0 = IL2CPP.GetIl2CppMethodByToken(__class, 100667479);
 		NativeMethodInfoPtr_Move_Private_IEnumerator_0 = IL2CPP.GetIl2CppMethodByToken(__class, 100667480);
 		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(__class, 100667481);
+		NativeFieldInfoPtr_targetMoveSpeed = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlyAI>.NativeClassPtr, "targetMoveSpeed");
+		NativeFieldInfoPtr_isMove = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlyAI>.NativeClassPtr, "isMove");
 	}
 
 	public Il2CppPathfinding.Seeker seeker

@@ -25,7 +25,7 @@ namespace BraraRo
 			foreach (SoulEaterScript souleaterWeapon in UnityEngine.Object.FindObjectsOfType<SoulEaterScript>())
 			{
 				souleaterWeapon.exp += this.expAmount;
-				PlayerMovement.Instance.SetUpSouleaterGhost(souleaterWeapon, false);
+				PlayerMovement._instance.SetUpSouleaterGhost(souleaterWeapon, false);
 			}
 		}
 

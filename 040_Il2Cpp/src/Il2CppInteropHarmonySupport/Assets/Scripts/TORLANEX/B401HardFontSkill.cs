@@ -83,7 +83,7 @@ namespace TORLANEX
 			//デフォの最大スピード
 			float maxSpeed = 25f;
 
-			bool goLeft = base.transform.position.x < Il2Cpp.PlayerMovement.Instance.transform.position.x;
+			bool goLeft = base.transform.position.x < Il2Cpp.PlayerMovement._instance.transform.position.x;
 			try
 			{
 				while (time < workTime)

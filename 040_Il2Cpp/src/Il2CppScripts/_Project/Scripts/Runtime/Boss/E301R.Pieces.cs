@@ -4,23 +4,23 @@ using Il2CppInterop.Runtime.Runtime;
 
 namespace BraraRo
 {
-    // Members that E301R's original-source piece reads and no proxy piece declared, looked up in field initializers
-    // (the class's static constructor stands in another piece).
+    // Members that E301R's original-source piece reads and no proxy piece declared: the fields are looked up in the
+    // class's static constructor, in another piece, the methods in field initializers.
     public partial class E301R
     {
         private static readonly IntPtr NativeClassPtr_E301R = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "TORLANEX", "E301R");
 
-        private static readonly IntPtr NativeFieldInfoPtr_mainBoss = IL2CPP.GetIl2CppField(NativeClassPtr_E301R, "mainBoss");
+        private static readonly IntPtr NativeFieldInfoPtr_mainBoss;
 
-        private static readonly IntPtr NativeFieldInfoPtr_shadowEgos = IL2CPP.GetIl2CppField(NativeClassPtr_E301R, "shadowEgos");
+        private static readonly IntPtr NativeFieldInfoPtr_shadowEgos;
 
-        private static readonly IntPtr NativeFieldInfoPtr_pendingExternalAttackRequests = IL2CPP.GetIl2CppField(NativeClassPtr_E301R, "pendingExternalAttackRequests");
+        private static readonly IntPtr NativeFieldInfoPtr_pendingExternalAttackRequests;
 
-        private static readonly IntPtr NativeFieldInfoPtr_stars = IL2CPP.GetIl2CppField(NativeClassPtr_E301R, "stars");
+        private static readonly IntPtr NativeFieldInfoPtr_stars;
 
-        private static readonly IntPtr NativeFieldInfoPtr_registeredStarParseHooks = IL2CPP.GetIl2CppField(NativeClassPtr_E301R, "registeredStarParseHooks");
+        private static readonly IntPtr NativeFieldInfoPtr_registeredStarParseHooks;
 
-        private static readonly IntPtr NativeFieldInfoPtr_shadowStarParseHooks = IL2CPP.GetIl2CppField(NativeClassPtr_E301R, "shadowStarParseHooks");
+        private static readonly IntPtr NativeFieldInfoPtr_shadowStarParseHooks;
 
         private static readonly IntPtr NativeMethodInfoPtr_get_IsMainBoss_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr_E301R, false, "get_IsMainBoss", "System.Boolean");
 

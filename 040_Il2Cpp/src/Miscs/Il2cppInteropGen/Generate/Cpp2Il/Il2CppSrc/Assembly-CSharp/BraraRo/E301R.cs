@@ -299,6 +299,12 @@ namespace BraraRo
             NativeMethodInfoPtr_EgoDel_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<E301R>.NativeClassPtr, false, "EgoDel", "System.Void");
             NativeMethodInfoPtr__RunStunPattern_b__137_0_Private_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<E301R>.NativeClassPtr, false, "<RunStunPattern>b__137_0", "System.Boolean");
             NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<E301R>.NativeClassPtr, false, ".ctor", "System.Void");
+            NativeFieldInfoPtr_mainBoss = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<E301R>.NativeClassPtr, "mainBoss");
+            NativeFieldInfoPtr_shadowEgos = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<E301R>.NativeClassPtr, "shadowEgos");
+            NativeFieldInfoPtr_pendingExternalAttackRequests = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<E301R>.NativeClassPtr, "pendingExternalAttackRequests");
+            NativeFieldInfoPtr_stars = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<E301R>.NativeClassPtr, "stars");
+            NativeFieldInfoPtr_registeredStarParseHooks = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<E301R>.NativeClassPtr, "registeredStarParseHooks");
+            NativeFieldInfoPtr_shadowStarParseHooks = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<E301R>.NativeClassPtr, "shadowStarParseHooks");
         }
 
         // Metadata: System.String WarpIn

@@ -9,24 +9,11 @@ public partial class PlayerMovement
 {
 	private static readonly IntPtr NativeFieldInfoPtr_searchTarget;
 
-	private static readonly IntPtr NativeFieldInfoPtr_upForce = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "PlayerMovement"), "upForce");
+	private static readonly IntPtr NativeFieldInfoPtr_upForce;
 
-	private static readonly IntPtr NativeFieldInfoPtr_isInSlowZone = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "PlayerMovement"), "isInSlowZone");
-
-	private static readonly IntPtr NativeMethodInfoPtr_get_Instance_Public_Static_get_PlayerMovement_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "PlayerMovement"), false, "get_Instance", "PlayerMovement");
+	private static readonly IntPtr NativeFieldInfoPtr_isInSlowZone;
 
 	private static readonly IntPtr NativeMethodInfoPtr_SetUpSouleaterGhost_Public_Void_SoulEaterScript_Boolean_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "PlayerMovement"), false, "SetUpSouleaterGhost", "System.Void", "TORLANEX.SoulEaterScript", "System.Boolean");
-
-	public static unsafe PlayerMovement Instance
-	{
-		get
-		{
-			IntPtr ex = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Instance_Public_Static_get_PlayerMovement_0, IntPtr.Zero, (void**)null, out ex);
-			Il2CppException.RaiseExceptionIfNecessary(ex);
-			return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<PlayerMovement>(intPtr) : null;
-		}
-	}
 
 	public unsafe void SetUpSouleaterGhost(BraraRo.SoulEaterScript souleaterWeapon, bool isInit)
 	{
