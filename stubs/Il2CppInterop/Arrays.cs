@@ -50,6 +50,8 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
 
 		protected static IntPtr AllocateArray(IntPtr elementClass, long length) => NativeRuntime.NewArray(elementClass, length);
 
+		protected static IntPtr ArrayClass(IntPtr elementClass) => elementClass == IntPtr.Zero ? IntPtr.Zero : NativeRuntime.ArrayClass(elementClass).Handle;
+
 		public IEnumerator<T> GetEnumerator()
 		{
 			for (int i = 0; i < Length; i++)
@@ -106,6 +108,12 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
 
 	public unsafe class Il2CppStructArray<T> : Il2CppArrayBase<T> where T : unmanaged
 	{
+		// The host's class of an array of T, as the interop's array proxies look it up.
+		static Il2CppStructArray()
+		{
+			Il2CppClassPointerStore<Il2CppStructArray<T>>.NativeClassPtr = ArrayClass(Il2CppClassPointerStore<T>.NativeClassPtr);
+		}
+
 		public Il2CppStructArray(IntPtr pointer) : base(pointer)
 		{
 		}
@@ -141,6 +149,11 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
 
 	public unsafe class Il2CppReferenceArray<T> : Il2CppArrayBase<T> where T : Il2CppObjectBase
 	{
+		static Il2CppReferenceArray()
+		{
+			Il2CppClassPointerStore<Il2CppReferenceArray<T>>.NativeClassPtr = ArrayClass(Il2CppClassPointerStore<T>.NativeClassPtr);
+		}
+
 		public Il2CppReferenceArray(IntPtr pointer) : base(pointer)
 		{
 		}
@@ -177,6 +190,11 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
 
 	public unsafe class Il2CppStringArray : Il2CppArrayBase<string>
 	{
+		static Il2CppStringArray()
+		{
+			Il2CppClassPointerStore<Il2CppStringArray>.NativeClassPtr = ArrayClass(Il2CppClassPointerStore<string>.NativeClassPtr);
+		}
+
 		public Il2CppStringArray(IntPtr pointer) : base(pointer)
 		{
 		}
