@@ -132,7 +132,7 @@ namespace TORLANEX
 
         private IEnumerator AutoFadeLoop()
         {
-            yield return new WaitForSeconds(5);//初期停留時間
+            yield return new WaitForSeconds(5f);//初期停留時間
             while (true)
             {
                 yield return new WaitForSeconds(stayDuration); // 停留時間

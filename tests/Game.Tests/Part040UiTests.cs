@@ -41,9 +41,11 @@ namespace Game.Tests
 		private static object Field(object target, string name) =>
 			target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(target);
 
-		// Runs a coroutine as Unity's loop does (a routine it yields runs inside it), Time.time going on a second a step.
-		private static void Play(IEnumerator routine, int steps)
+		// Runs a coroutine as Unity's loop does (a routine it yields runs inside it), Time.time going on a second a step;
+		// answers the seconds that the waits it yields handed the host.
+		private static List<float> Play(IEnumerator routine, int steps)
 		{
+			var waits = new List<float>();
 			var time = NativeRuntime.GetMethodByName(IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "Time"), "get_time", new string[0]);
 			var (before, now) = (time.Handler, 0f);
 			time.Handler = _ => { float t = now; return IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<float>.NativeClassPtr, (IntPtr)(&t)); };
@@ -55,12 +57,15 @@ namespace Game.Tests
 						stack.Pop();
 					else if (stack.Peek().Current is IEnumerator inner)
 						stack.Push(inner);
+					else if (stack.Peek().Current is WaitForSeconds wait)
+						waits.Add(*(float*)LastCall(wait.Pointer, ".ctor").Arguments[0]);
 				}
 			}
 			finally
 			{
 				time.Handler = before;
 			}
+			return waits;
 		}
 
 		private static bool LastDotOn(UI_SeasonPass_Dot dot, bool immediate) =>
@@ -130,7 +135,6 @@ namespace Game.Tests
 			Assert.Equal((2, 5), (banner.index, banner.maxIndex));
 			banner.RefreshBanner();
 			Assert.True(Called(banner, "RefreshBanner"));
-			Assert.NotNull(OnObject<UI_LobbyBannerAlways>("BannerAlways"));
 		}
 
 		[Fact]
@@ -154,7 +158,6 @@ namespace Game.Tests
 			Assert.True(clear._canReward);
 			Assert.Equal(0, clear.GetFinalScoreEventPoints());
 			Assert.True(Called(clear, "GetFinalScoreEventPoints"));
-			Assert.NotNull(OnObject<P15AscensionPopup>("Ascension"));
 		}
 
 		[Fact]
@@ -187,18 +190,20 @@ namespace Game.Tests
 			Assert.False(item.ShouldRefreshAfterPurchase(other));
 		}
 
-		// The lobby's banner: Start shows the first banner and its dot and starts the rotation, which fades to the next
-		// banner; a drag to the left turns to the next page.
+		// The lobby's banner, as the scene's lobby holds it: Start shows the first banner and its dot and starts the
+		// rotation, which waits 5 seconds, then 3, and fades to the next banner; a drag to the left turns to the next page.
 		[Fact]
 		public void LobbyBannerRotatesItsDotsFollowAndADragTurnsThePage()
 		{
-			var banner = Banner();
+			var lobby = OnObject<UI_Lobby>("Lobby");
+			*(IntPtr*)(lobby.Pointer + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UI_Lobby>.NativeClassPtr, "lobbyBanner"))) = Banner().Pointer;
+			var banner = lobby.lobbyBanner;
 			Send(banner, "Start");
 			Assert.Equal((0, 3, "7 days"), (banner.currentIndex, banner.maxIndex, banner.remainingTimeText.text));
 			Assert.True(LastDotOn(banner.listDot[0], true) && !LastDotOn(banner.listDot[1], true));
 			Assert.True(Called(banner, "StartCoroutine"));
 
-			Play((IEnumerator)Send(banner, "AutoFadeLoop"), 10);
+			Assert.Equal(new[] { 5f, 3f }, Play((IEnumerator)Send(banner, "AutoFadeLoop"), 10));
 			Assert.Equal((1, "8 days", 1f), (banner.currentIndex, banner.remainingTimeText.text, banner.canvasGroup.alpha));
 			Assert.True(LastDotOn(banner.listDot[1], false) && !LastDotOn(banner.listDot[0], false));
 

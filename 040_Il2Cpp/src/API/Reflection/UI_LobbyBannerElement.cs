@@ -52,12 +52,12 @@ namespace BraraRo
             set => *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isNewBanner)) = value;
         }
 
-        public unsafe UI_LobbyBannerAlways newBanner
+        public unsafe TORLANEX.UI_LobbyBannerAlways newBanner
         {
             get
             {
                 IntPtr fieldPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_newBanner));
-                return fieldPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<UI_LobbyBannerAlways>(fieldPtr);
+                return fieldPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<TORLANEX.UI_LobbyBannerAlways>(fieldPtr);
             }
             set
             {

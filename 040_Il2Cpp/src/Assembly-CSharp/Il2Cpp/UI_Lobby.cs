@@ -109,12 +109,12 @@ namespace Il2Cpp
             }
         }
 
-        public unsafe UI_LobbyBannerAlways lobbyBanner
+        public unsafe TORLANEX.UI_LobbyBannerAlways lobbyBanner
         {
             get
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UI_Lobby.NativeFieldInfoPtr_lobbyBanner);
-                return (*(IntPtr*)intPtr != (IntPtr)0) ? Il2CppObjectPool.Get<UI_LobbyBannerAlways>(*(IntPtr*)intPtr) : null;
+                return (*(IntPtr*)intPtr != (IntPtr)0) ? Il2CppObjectPool.Get<TORLANEX.UI_LobbyBannerAlways>(*(IntPtr*)intPtr) : null;
             }
             set
             {
