@@ -1,5 +1,5 @@
 // Stand-in for Behavior Designer's runtime library (BehaviorDesigner.Runtime.dll, as Il2CppBehaviorDesigner.*),
-// which no part holds: Task, Action, Conditional, TaskStatus, the shared variables and BehaviorTree, as
+// which no part holds: the shared variables and BehaviorTree, as
 // Il2CppInterop proxies them; only the members that part 040 calls or overrides.
 using System;
 using Il2CppInterop.Runtime;
@@ -8,23 +8,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 using Il2CppBehaviorDesigner.Runtime.Tasks;
-
-namespace Il2CppBehaviorDesigner.Runtime.Tasks
-{
-	public abstract partial class Task
-	{
-		private static readonly IntPtr NativeMethodInfoPtr_OnForceStop_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("BehaviorDesigner.Runtime.dll", "BehaviorDesigner.Runtime.Tasks", "Task"), false, "OnForceStop", "System.Void");
-
-		public virtual unsafe void OnForceStop()
-		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* ptr = null;
-			IntPtr ex = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnForceStop_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
-			Il2CppException.RaiseExceptionIfNecessary(ex);
-		}
-	}
-}
 
 namespace Il2CppBehaviorDesigner.Runtime
 {

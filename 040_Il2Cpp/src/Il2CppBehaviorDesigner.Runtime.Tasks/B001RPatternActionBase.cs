@@ -11,6 +11,7 @@ public partial class B001RPatternActionBase : Action
 {
 	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 	private static readonly nint NativeMethodInfoPtr_ExecutePattern_Protected_Virtual_New_IEnumerator_0;
+	private static readonly nint NativeMethodInfoPtr_OnForceStop_Protected_Virtual_New_Void_0;
 
 	static B001RPatternActionBase()
 	{
@@ -18,6 +19,7 @@ public partial class B001RPatternActionBase : Action
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<B001RPatternActionBase>.NativeClassPtr);
 		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<B001RPatternActionBase>.NativeClassPtr, false, ".ctor", "System.Void");
 		NativeMethodInfoPtr_ExecutePattern_Protected_Virtual_New_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<B001RPatternActionBase>.NativeClassPtr, false, "ExecutePattern", "System.Collections.IEnumerator");
+		NativeMethodInfoPtr_OnForceStop_Protected_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<B001RPatternActionBase>.NativeClassPtr, false, "OnForceStop", "System.Void");
 	}
 
 	[CallerCount(0)]
@@ -43,5 +45,12 @@ public partial class B001RPatternActionBase : Action
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		IntPtr intPtr3 = intPtr2;
 		return (intPtr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr3);
+	}
+
+	[CallerCount(0)]
+	public unsafe virtual void OnForceStop()
+	{
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnForceStop_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out nint exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 }

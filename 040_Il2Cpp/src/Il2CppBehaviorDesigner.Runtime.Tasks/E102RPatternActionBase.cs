@@ -14,6 +14,7 @@ public partial class E102RPatternActionBase : Action
 	private static readonly nint NativeMethodInfoPtr_ExecutePattern_Protected_Virtual_New_IEnumerator_0;
 	private static readonly nint NativeMethodInfoPtr_RegisterCurrentTask_Protected_Virtual_New_Void_0;
 	private static readonly nint NativeMethodInfoPtr_ClearCurrentTask_Protected_Virtual_New_Void_0;
+	private static readonly nint NativeMethodInfoPtr_OnForceStop_Protected_Virtual_New_Void_0;
 
 	static E102RPatternActionBase()
 	{
@@ -23,6 +24,7 @@ public partial class E102RPatternActionBase : Action
 		NativeMethodInfoPtr_ExecutePattern_Protected_Virtual_New_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<E102RPatternActionBase>.NativeClassPtr, false, "ExecutePattern", "System.Collections.IEnumerator");
 		NativeMethodInfoPtr_RegisterCurrentTask_Protected_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<E102RPatternActionBase>.NativeClassPtr, false, "RegisterCurrentTask", "System.Void");
 		NativeMethodInfoPtr_ClearCurrentTask_Protected_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<E102RPatternActionBase>.NativeClassPtr, false, "ClearCurrentTask", "System.Void");
+		NativeMethodInfoPtr_OnForceStop_Protected_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<E102RPatternActionBase>.NativeClassPtr, false, "OnForceStop", "System.Void");
 	}
 
 	[CallerCount(0)]
@@ -61,6 +63,13 @@ public partial class E102RPatternActionBase : Action
 	public virtual unsafe void ClearCurrentTask()
 	{
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ClearCurrentTask_Protected_Virtual_New_Void_0), Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	[CallerCount(0)]
+	public virtual unsafe void OnForceStop()
+	{
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnForceStop_Protected_Virtual_New_Void_0), Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 }
