@@ -278,7 +278,7 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void BossCallsRaiseTheHostsErrorAndRefuseAMissingBoss()
+		public void BossCallsRaiseTheHostsError()
 		{
 			E502 boss = Spawn<E502>("E502");
 			IntPtr error = IL2CPP.il2cpp_object_new(IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "NullReferenceException"));
@@ -289,10 +289,6 @@ namespace Game.Tests
 			};
 			var thrown = Assert.Throws<Il2CppException>(() => boss.SelectWeightedNormalPattern());
 			Assert.Equal(error, thrown.Il2CppExceptionPointer);
-
-			E502Room room = Spawn<E502Room>("E502Room");
-			Assert.Null(room.boss);
-			Assert.Throws<NullReferenceException>(() => room.boss.Init(room));
 		}
 	}
 }

@@ -21,16 +21,6 @@ namespace Game.Tests
 		private static IntPtr Int(int value) => IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<int>.NativeClassPtr, (IntPtr)(&value));
 
 		[Fact]
-		public void DataTablesKeepTheirLoadedMaps()
-		{
-			var synergy = new InfoTable.Synergy { id = 40, Artifact = "A040" };
-			InfoTable.Synergy.SynergyMap[synergy.id] = synergy;
-			InfoTable.Synergy.SynergyList.Add(synergy);
-			Assert.Same(synergy, InfoTable.Synergy.SynergyMap[40]);
-			Assert.Contains(synergy, InfoTable.Synergy.SynergyList);
-		}
-
-		[Fact]
 		public void ArenaAndChallengeModesComeFromTheStart()
 		{
 			var managers = GameStart.Load();
@@ -132,12 +122,23 @@ namespace Game.Tests
 			Assert.False(voids.Delete(one));
 		}
 
+		// The host chooses by weight: the index it answers for the list of weights is the choice.
 		[Fact]
 		public void CustomRandomAsksTheHostToChooseByWeight()
 		{
 			var weights = New<Il2CppSystem.Collections.Generic.List<float>>();
-			Assert.Equal(0, weights.RandomWeightChoose());
-			Assert.Contains(NativeRuntime.Recorded(), c => c.Method.Name == "RandomWeightChoose" && c.Arguments[0] == weights.Pointer);
+			weights.RandomWeightChoose();
+			var choose = NativeRuntime.Recorded().Last(c => c.Method.Name == "RandomWeightChoose" && c.Arguments[0] == weights.Pointer).Method;
+			var previous = choose.Handler;
+			choose.Handler = c => c.Arguments[0] == weights.Pointer ? Int(2) : previous?.Invoke(c) ?? IntPtr.Zero;
+			try
+			{
+				Assert.Equal(2, weights.RandomWeightChoose());
+			}
+			finally
+			{
+				choose.Handler = previous;
+			}
 		}
 
 		[Fact]

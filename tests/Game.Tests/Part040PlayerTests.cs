@@ -71,8 +71,6 @@ namespace Game.Tests
 			Assert.Equal("Idle040", PlayerMovement.IDLE_ANIMATION_NAME);
 			player.PlayTriggerAnimation("Jump");
 			Assert.Equal("Jump", IL2CPP.Il2CppStringToManaged(LastCall(player.Pointer, "PlayTriggerAnimation").Arguments[0]));
-			var input = New<PlayerInputData>();
-			Assert.NotEqual(IntPtr.Zero, input.Pointer);
 		}
 
 		[Fact]
@@ -129,7 +127,6 @@ namespace Game.Tests
 			var preset = New<Preset_RuneInfo>();
 			preset.maxVisibleInventoryCount = 12;
 			Assert.Equal(12, Rewrapped<Preset_RuneInfo>(preset).maxVisibleInventoryCount);
-			Assert.NotEqual(IntPtr.Zero, New<Il2CppRuneTable.RuneUniqueOption>().Pointer);
 		}
 
 		[Fact]

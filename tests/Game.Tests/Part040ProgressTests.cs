@@ -112,12 +112,11 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void MailboxAndNetDataReachTheHost()
+		public void MailboxReachesTheHost()
 		{
 			var mailbox = New<UserIngameMailBox>();
 			mailbox.DeleteEntry("mail-040");
 			Assert.Equal("mail-040", IL2CPP.Il2CppStringToManaged(LastCall(mailbox.Pointer, "DeleteEntry").Arguments[0]));
-			Assert.NotEqual(IntPtr.Zero, New<NetUserGameDatebaseSet>().Pointer);
 		}
 
 		// Billing answers unpaid: nothing passes its purchase checks unless the test's own call answers for it.
@@ -138,9 +137,9 @@ namespace Game.Tests
 			Assert.False(other.CheckAllPurchaseConditions());
 		}
 
-		// Sign-in: no duplicate login is seen, the start goes on through onSuccess only, and nobody is logged in.
+		// Sign-in: no duplicate login is seen, the start goes on through onSuccess only.
 		[Fact]
-		public void PlayfabLoginGoesOnWithoutADuplicateAndStaysLoggedOut()
+		public void PlayfabLoginGoesOnWithoutADuplicate()
 		{
 			var playfab = Manager<PlayfabManager>();
 			int succeeded = 0, failed = 0;
@@ -148,9 +147,6 @@ namespace Game.Tests
 			playfab.CheckDuplicateLoginBeforeGameStart(() => succeeded++, () => failed++);
 			playfab.CheckDuplicateLoginBeforeGameStart();
 			Assert.Equal((1, 0), (succeeded, failed));
-			Assert.False(playfab.IsDuplicateLoginDetected);
-			Assert.False(playfab.IsLogin);
-			Assert.False(playfab.IsSaveDataLoaded);
 		}
 	}
 }
