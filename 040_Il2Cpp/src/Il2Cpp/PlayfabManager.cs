@@ -1,3 +1,5 @@
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Runtime;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -10,13 +12,11 @@ namespace Il2Cpp
 {
     public partial class PlayfabManager : SingletonBehaviour<PlayfabManager>
     {
-        public bool IsLogin { get; private set; } = false;
+        public bool IsLogin { get => _IsLogin_k__BackingField; private set => _IsLogin_k__BackingField = value; }
 
-        private static string _userID = string.Empty;
         public string UserID { get => _userID; private set { _userID = value; } }
-        public event Action<string> onUserIDChanged = null;
 
-        public UserAccountInfo AccountInfo { get; private set; } = null;
+        public UserAccountInfo AccountInfo { get => _AccountInfo_k__BackingField; private set => _AccountInfo_k__BackingField = value; }
 
         private static bool hasShownDeviceBoundLoginWarning = false;
         private static string cachedGoogleLinkEmail = null;
@@ -30,11 +30,24 @@ namespace Il2Cpp
             remove => onAccountLinkStateChanged -= value;
         }
 
-        public bool VersionCheck { get; private set; }
-        public bool IsSaveDataLoaded { get; private set; } = false;
-        public bool IsAutoSaveDataLoaded { get; private set; } = false;
-        private bool _callLoadingSaveData = false;
-        private bool _isLoadingSaveData = false;
+        public bool VersionCheck { get => _VersionCheck_k__BackingField; private set => _VersionCheck_k__BackingField = value; }
+        public bool IsSaveDataLoaded { get => _IsSaveDataLoaded_k__BackingField; private set => _IsSaveDataLoaded_k__BackingField = value; }
+        public bool IsAutoSaveDataLoaded { get => _IsAutoSaveDataLoaded_k__BackingField; private set => _IsAutoSaveDataLoaded_k__BackingField = value; }
+        private static readonly nint NativeFieldInfoPtr__callLoadingSaveData;
+
+        private unsafe bool _callLoadingSaveData
+        {
+            get { return *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__callLoadingSaveData)); }
+            set { *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__callLoadingSaveData)) = value; }
+        }
+
+        private static readonly nint NativeFieldInfoPtr__isLoadingSaveData;
+
+        private unsafe bool _isLoadingSaveData
+        {
+            get { return *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__isLoadingSaveData)); }
+            set { *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__isLoadingSaveData)) = value; }
+        }
 
         public const string KeySaveData = "SaveData";
         public const string KeyAutoSaveData = "AutoSaveData";
@@ -47,39 +60,71 @@ namespace Il2Cpp
         private const string STEAM_ACK_TXN_FUNCTION = "AcknowledgeSteamMicroTxn";
         public const string IAPSaveDataName = "IAPSaveData";
 
-        public const string ACCOUNT_LINK_GOOGLE_EMAIL_KEY = "AccountLinkGoogleEmail";
-        public const string ACCOUNT_LINK_APPLE_EMAIL_KEY = "AccountLinkAppleEmail";
-        public const string UPDATE_CHECKER_TITLE_DATA_KEY = "UpdateChecker";
-        public const string CLOSE_VERSION_TITLE_DATA_KEY = "CloseVersion";
 
-        public const string UPDATE_PLATFORM_AOS = "AOS";
-        public const string UPDATE_PLATFORM_IOS = "IOS";
-        public const string UPDATE_PLATFORM_STEAM = "Steam";
-        public const string UPDATE_PLATFORM_CALDATO = "Caldato";
 
         private static bool _isNewlyCreatedAccount = false;
 
-        private const string APPID = "YOUR_APP_ID";
-        private const string CATALOG_VERSION = "TMIndiaV1";
 
-        private bool cachedGuestAccountValidity = false;
-        private bool isGuestAccountValidityCheckInProgress = false;
-        private List<Action<bool>> guestAccountValidityCallbacks = new List<Action<bool>>();
+        private static readonly nint NativeFieldInfoPtr_cachedGuestAccountValidity;
 
-        public bool IsInitialized { get; protected set; } = false;
+        private unsafe bool cachedGuestAccountValidity
+        {
+            get { return *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cachedGuestAccountValidity)); }
+            set { *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cachedGuestAccountValidity)) = value; }
+        }
 
-        [System.NonSerializedAttribute()]
-        float loginTimer = 0;
+        private static readonly nint NativeFieldInfoPtr_isGuestAccountValidityCheckInProgress;
 
-        [System.NonSerializedAttribute()]
-        bool isSteamLoginInProgress = false;
+        private unsafe bool isGuestAccountValidityCheckInProgress
+        {
+            get { return *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isGuestAccountValidityCheckInProgress)); }
+            set { *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isGuestAccountValidityCheckInProgress)) = value; }
+        }
 
-        [System.NonSerializedAttribute()]
-        bool isSteamLoginFailurePopupOpen = false;
+        private static readonly nint NativeFieldInfoPtr_guestAccountValidityCallbacks;
+
+        private unsafe Il2CppSystem.Collections.Generic.List<Il2CppSystem.Action<bool>> guestAccountValidityCallbacks
+        {
+            get { nint ptr = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_guestAccountValidityCallbacks)); return ptr == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Il2CppSystem.Action<bool>>>(ptr); }
+            set { nint obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_guestAccountValidityCallbacks), IL2CPP.Il2CppObjectBaseToPtr(value)); }
+        }
+
+        public bool IsInitialized { get => _IsInitialized_k__BackingField; protected set => _IsInitialized_k__BackingField = value; }
+
+        private static readonly nint NativeFieldInfoPtr_loginTimer;
+
+        unsafe float loginTimer
+        {
+            get { return *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_loginTimer)); }
+            set { *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_loginTimer)) = value; }
+        }
+
+        private static readonly nint NativeFieldInfoPtr_isSteamLoginInProgress;
+
+        unsafe bool isSteamLoginInProgress
+        {
+            get { return *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isSteamLoginInProgress)); }
+            set { *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isSteamLoginInProgress)) = value; }
+        }
+
+        private static readonly nint NativeFieldInfoPtr_isSteamLoginFailurePopupOpen;
+
+        unsafe bool isSteamLoginFailurePopupOpen
+        {
+            get { return *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isSteamLoginFailurePopupOpen)); }
+            set { *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isSteamLoginFailurePopupOpen)) = value; }
+        }
 
         public static readonly string ErrorKey = "Error";
         private static readonly string KEY_BAN_INFO = "BanInfo";
-        private AccountLinkCredential pendingSourceAccountLinkCredential = null;
+        private static readonly nint NativeFieldInfoPtr_pendingSourceAccountLinkCredential;
+
+        private unsafe AccountLinkCredential pendingSourceAccountLinkCredential
+        {
+            get { nint ptr = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pendingSourceAccountLinkCredential)); return ptr == 0 ? null : Il2CppObjectPool.Get<AccountLinkCredential>(ptr); }
+            set { nint obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pendingSourceAccountLinkCredential), IL2CPP.Il2CppObjectBaseToPtr(value)); }
+        }
+
         public static readonly string KeyLoginToken = "LoginToken";
 
         private static string _loginToken = null;
@@ -133,12 +178,12 @@ namespace Il2Cpp
 
         private static int _retryCount = 0;
 
-        public PatchNote patchNote { get; private set; }
+        public PatchNote patchNote { get => _patchNote_k__BackingField; private set => _patchNote_k__BackingField = value; }
 
         private static Queue<CurrencyRequest> currencyQueue = new Queue<CurrencyRequest>();
         private static bool isProcessingCurrencyQueue = false;
 
-        public IAPPurchaseRestorationContainer PurchaseRestoration { get; private set; }
+        public IAPPurchaseRestorationContainer PurchaseRestoration { get => _PurchaseRestoration_k__BackingField; private set => _PurchaseRestoration_k__BackingField = value; }
 
         private static string Coupon = "testcoupon";
         public const string Goods = "testgoods";

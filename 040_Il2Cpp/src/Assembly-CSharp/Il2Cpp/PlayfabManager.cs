@@ -18,6 +18,146 @@ public partial class PlayfabManager : SingletonBehaviour<PlayfabManager>
     {
     }
 
+    public static unsafe string ACCOUNT_LINK_GOOGLE_EMAIL_KEY
+    {
+        get
+        {
+            System.IntPtr intPtr;
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ACCOUNT_LINK_GOOGLE_EMAIL_KEY, (void*)(&intPtr));
+            return IL2CPP.Il2CppStringToManaged(intPtr);
+        }
+        set
+        {
+            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_ACCOUNT_LINK_GOOGLE_EMAIL_KEY, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
+        }
+    }
+
+    public static unsafe string ACCOUNT_LINK_APPLE_EMAIL_KEY
+    {
+        get
+        {
+            System.IntPtr intPtr;
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ACCOUNT_LINK_APPLE_EMAIL_KEY, (void*)(&intPtr));
+            return IL2CPP.Il2CppStringToManaged(intPtr);
+        }
+        set
+        {
+            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_ACCOUNT_LINK_APPLE_EMAIL_KEY, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
+        }
+    }
+
+    public static unsafe string UPDATE_CHECKER_TITLE_DATA_KEY
+    {
+        get
+        {
+            System.IntPtr intPtr;
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_UPDATE_CHECKER_TITLE_DATA_KEY, (void*)(&intPtr));
+            return IL2CPP.Il2CppStringToManaged(intPtr);
+        }
+        set
+        {
+            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_UPDATE_CHECKER_TITLE_DATA_KEY, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
+        }
+    }
+
+    public static unsafe string CLOSE_VERSION_TITLE_DATA_KEY
+    {
+        get
+        {
+            System.IntPtr intPtr;
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_CLOSE_VERSION_TITLE_DATA_KEY, (void*)(&intPtr));
+            return IL2CPP.Il2CppStringToManaged(intPtr);
+        }
+        set
+        {
+            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_CLOSE_VERSION_TITLE_DATA_KEY, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
+        }
+    }
+
+    public static unsafe string UPDATE_PLATFORM_AOS
+    {
+        get
+        {
+            System.IntPtr intPtr;
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_UPDATE_PLATFORM_AOS, (void*)(&intPtr));
+            return IL2CPP.Il2CppStringToManaged(intPtr);
+        }
+        set
+        {
+            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_UPDATE_PLATFORM_AOS, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
+        }
+    }
+
+    public static unsafe string UPDATE_PLATFORM_IOS
+    {
+        get
+        {
+            System.IntPtr intPtr;
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_UPDATE_PLATFORM_IOS, (void*)(&intPtr));
+            return IL2CPP.Il2CppStringToManaged(intPtr);
+        }
+        set
+        {
+            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_UPDATE_PLATFORM_IOS, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
+        }
+    }
+
+    public static unsafe string UPDATE_PLATFORM_STEAM
+    {
+        get
+        {
+            System.IntPtr intPtr;
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_UPDATE_PLATFORM_STEAM, (void*)(&intPtr));
+            return IL2CPP.Il2CppStringToManaged(intPtr);
+        }
+        set
+        {
+            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_UPDATE_PLATFORM_STEAM, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
+        }
+    }
+
+    public static unsafe string UPDATE_PLATFORM_CALDATO
+    {
+        get
+        {
+            System.IntPtr intPtr;
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_UPDATE_PLATFORM_CALDATO, (void*)(&intPtr));
+            return IL2CPP.Il2CppStringToManaged(intPtr);
+        }
+        set
+        {
+            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_UPDATE_PLATFORM_CALDATO, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
+        }
+    }
+
+    public static unsafe string APPID
+    {
+        get
+        {
+            System.IntPtr intPtr;
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_APPID, (void*)(&intPtr));
+            return IL2CPP.Il2CppStringToManaged(intPtr);
+        }
+        set
+        {
+            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_APPID, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
+        }
+    }
+
+    public static unsafe string CATALOG_VERSION
+    {
+        get
+        {
+            System.IntPtr intPtr;
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_CATALOG_VERSION, (void*)(&intPtr));
+            return IL2CPP.Il2CppStringToManaged(intPtr);
+        }
+        set
+        {
+            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_CATALOG_VERSION, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
+        }
+    }
+
     public unsafe bool _IsLogin_k__BackingField
     {
         get
@@ -28,6 +168,44 @@ public partial class PlayfabManager : SingletonBehaviour<PlayfabManager>
         set
         {
             *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__IsLogin_k__BackingField)) = value;
+        }
+    }
+
+    public unsafe string _userID
+    {
+        get
+        {
+            System.IntPtr intPtr = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__userID));
+            return IL2CPP.Il2CppStringToManaged(*(System.IntPtr*)(void*)intPtr);
+        }
+        set
+        {
+            System.IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (System.IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__userID)), IL2CPP.ManagedStringToIl2Cpp(value));
+        }
+    }
+
+    public unsafe Il2CppSystem.Action<string> onUserIDChanged
+    {
+        get
+        {
+            System.IntPtr intPtr = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_onUserIDChanged));
+            System.IntPtr intPtr2 = *(System.IntPtr*)(void*)intPtr;
+            Il2CppSystem.Action<string> result;
+            if (intPtr2 == System.IntPtr.Zero)
+            {
+                result = null;
+            }
+            else
+            {
+                result = Il2CppObjectPool.Get<Il2CppSystem.Action<string>>(intPtr2);
+            }
+            return result;
+        }
+        set
+        {
+            System.IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (System.IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_onUserIDChanged)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
