@@ -1,3 +1,4 @@
+using Il2CppInterop.Runtime.Runtime;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
@@ -10,104 +11,164 @@ namespace Il2Cpp
 {
     public partial class GameManager : MonoBehaviour
     {
-        public bool lasKill
+        private static readonly nint NativeFieldInfoPtr_lasKill;
+
+        public unsafe bool lasKill
         {
-            get; set;
+            get { return *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lasKill)); }
+            set { *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lasKill)) = value; }
         }
 
-        public bool nickellaKill
+        private static readonly nint NativeFieldInfoPtr_nickellaKill;
+
+        public unsafe bool nickellaKill
         {
-            get; set;
+            get { return *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nickellaKill)); }
+            set { *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nickellaKill)) = value; }
         }
 
-        public int B102TryCount
+        private static readonly nint NativeFieldInfoPtr_B102TryCount;
+
+        public unsafe int B102TryCount
         {
-            get; set;
+            get { return *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_B102TryCount)); }
+            set { *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_B102TryCount)) = value; }
         }
         
-        public bool notDie
+        private static readonly nint NativeFieldInfoPtr_notDie;
+
+        public unsafe bool notDie
         {
-            get; set;
+            get { return *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_notDie)); }
+            set { *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_notDie)) = value; }
         }
 
-        public bool nowDie
+        private static readonly nint NativeFieldInfoPtr_nowDie;
+
+        public unsafe bool nowDie
         {
-            get; set;
+            get { return *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nowDie)); }
+            set { *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nowDie)) = value; }
         }
         
-        public bool testMonster
+        private static readonly nint NativeFieldInfoPtr_testMonster;
+
+        public unsafe bool testMonster
         {
-            get; set;
+            get { return *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_testMonster)); }
+            set { *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_testMonster)) = value; }
         }
         
-        public int npc46MeetCount
+        private static readonly nint NativeFieldInfoPtr_npc46MeetCount;
+
+        public unsafe int npc46MeetCount
         {
-            get; set;
+            get { return *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_npc46MeetCount)); }
+            set { *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_npc46MeetCount)) = value; }
         }
         
-        public int npc47MeetCount
+        private static readonly nint NativeFieldInfoPtr_npc47MeetCount;
+
+        public unsafe int npc47MeetCount
         {
-            get; set;
+            get { return *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_npc47MeetCount)); }
+            set { *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_npc47MeetCount)) = value; }
         }
         
-        public int npc52MeetCount
+        private static readonly nint NativeFieldInfoPtr_npc52MeetCount;
+
+        public unsafe int npc52MeetCount
         {
-            get; set;
+            get { return *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_npc52MeetCount)); }
+            set { *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_npc52MeetCount)) = value; }
         }
         
-        public BraraRo.BossRushTeleporter.Type bossRushType
+        private static readonly nint NativeFieldInfoPtr_bossRushType;
+
+        public unsafe BraraRo.BossRushTeleporter.Type bossRushType
         {
-            get; set;
+            get { return *(BraraRo.BossRushTeleporter.Type*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bossRushType)); }
+            set { *(BraraRo.BossRushTeleporter.Type*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bossRushType)) = value; }
         }
         
-        public int bossRushLv
+        private static readonly nint NativeFieldInfoPtr_bossRushLv;
+
+        public unsafe int bossRushLv
         {
-            get; set;
+            get { return *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bossRushLv)); }
+            set { *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bossRushLv)) = value; }
         }
 
-        public Il2CppSystem.Collections.Generic.List<string> bossRushBossList
+        private static readonly nint NativeFieldInfoPtr_bossRushBossList;
+
+        public unsafe Il2CppSystem.Collections.Generic.List<string> bossRushBossList
         {
-            get; set;
+            get { nint ptr = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bossRushBossList)); return ptr == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<string>>(ptr); }
+            set { nint obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bossRushBossList), IL2CPP.Il2CppObjectBaseToPtr(value)); }
         }
         
-        public int bossRushTheme
+        private static readonly nint NativeFieldInfoPtr_bossRushTheme;
+
+        public unsafe int bossRushTheme
         {
-            get; set;
+            get { return *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bossRushTheme)); }
+            set { *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bossRushTheme)) = value; }
         }
         
-        public string bossRushBossName
+        private static readonly nint NativeFieldInfoPtr_bossRushBossName;
+
+        public unsafe string bossRushBossName
         {
-            get; set;
+            get { return IL2CPP.Il2CppStringToManaged(*(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bossRushBossName))); }
+            set { nint obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bossRushBossName), IL2CPP.ManagedStringToIl2Cpp(value)); }
         }
 
-        public float bossRushTimer
+        private static readonly nint NativeFieldInfoPtr_bossRushTimer;
+
+        public unsafe float bossRushTimer
         {
-            get; set;
+            get { return *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bossRushTimer)); }
+            set { *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bossRushTimer)) = value; }
         }
         
-        public Il2CppSystem.Threading.CancellationTokenSource bossRushTimerToken
+        private static readonly nint NativeFieldInfoPtr_bossRushTimerToken;
+
+        public unsafe Il2CppSystem.Threading.CancellationTokenSource bossRushTimerToken
         {
-            get; set;
+            get { nint ptr = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bossRushTimerToken)); return ptr == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Threading.CancellationTokenSource>(ptr); }
+            set { nint obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bossRushTimerToken), IL2CPP.Il2CppObjectBaseToPtr(value)); }
         }
 
-        public bool noExitWall
+        private static readonly nint NativeFieldInfoPtr_noExitWall;
+
+        public unsafe bool noExitWall
         {
-            get; set;
+            get { return *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_noExitWall)); }
+            set { *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_noExitWall)) = value; }
         }
 
-        public bool canSpawnCurseDoor
+        private static readonly nint NativeFieldInfoPtr_canSpawnCurseDoor;
+
+        public unsafe bool canSpawnCurseDoor
         {
-            get; set;
+            get { return *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_canSpawnCurseDoor)); }
+            set { *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_canSpawnCurseDoor)) = value; }
         }
 
-        public static string loginKey
+        private static readonly nint NativeFieldInfoPtr_loginKey;
+
+        public static unsafe string loginKey
         {
-            get; set;
+            get { nint ptr; IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_loginKey, &ptr); return IL2CPP.Il2CppStringToManaged(ptr); }
+            set { IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_loginKey, (void*)IL2CPP.ManagedStringToIl2Cpp(value)); }
         }
 
-        public static string LAST_LOGIN_KEY
+        private static readonly nint NativeFieldInfoPtr_LAST_LOGIN_KEY;
+
+        public static unsafe string LAST_LOGIN_KEY
         {
-            get; set;
+            get { nint ptr; IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_LAST_LOGIN_KEY, &ptr); return IL2CPP.Il2CppStringToManaged(ptr); }
+            set { IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_LAST_LOGIN_KEY, (void*)IL2CPP.ManagedStringToIl2Cpp(value)); }
         }
 
         [Serializable]
