@@ -33,6 +33,7 @@ namespace Il2Cpp
                 Il2CppClassPointerStore<BomberAssaultInGameData>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<QuestManager>.NativeClassPtr, "BomberAssaultInGameData");
                 IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BomberAssaultInGameData>.NativeClassPtr);
                 NativeFieldInfoPtr_hasCompleted_UseGold = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BomberAssaultInGameData>.NativeClassPtr, "hasCompleted_UseGold");
+                NativeFieldInfoPtr_hasCompleted_TriggerMines = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BomberAssaultInGameData>.NativeClassPtr, "hasCompleted_TriggerMines");
             }
 
             public BomberAssaultInGameData(IntPtr pointer)
