@@ -1,3 +1,4 @@
+using Il2CppInterop.Runtime.Runtime;
 using System;
 using AirFireworks;
 using ArabyAbuSalah;
@@ -21,8 +22,17 @@ namespace Il2Cpp
     {
         public partial class UnlockItemInfo : Il2CppSystem.Object
         {
-            public UnlockItems _item;
-            public int _id;
+            public unsafe UnlockItems _item
+            {
+                get { return *(UnlockItems*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__item)); }
+                set { *(UnlockItems*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__item)) = value; }
+            }
+
+            public unsafe int _id
+            {
+                get { return *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__id)); }
+                set { *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__id)) = value; }
+            }
         }
     }
 }
