@@ -11,15 +11,14 @@ namespace Game.Tests
 	{
 		private static T New<T>() => (T)Activator.CreateInstance(typeof(T), IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr));
 
-		private static IntPtr Int(int value) => IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<int>.NativeClassPtr, (IntPtr)(&value));
-
 		private static IntPtr Bool(bool value) => IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<bool>.NativeClassPtr, (IntPtr)(&value));
 
 		private static NativeMethod Method(string field) =>
 			NativeRuntime.Method((IntPtr)typeof(E301R).GetField(field, BindingFlags.Static | BindingFlags.NonPublic).GetValue(null));
 
 		// E301R's original-source piece: a shadow ego answers through its main boss; the main boss may start an attack
-		// only while its shadow egos and pending requests stay under the burst limit the host gives.
+		// only while its shadow egos and pending requests stay under the burst limits the host gives (a value of the host's
+		// class of burst limits).
 		[Fact]
 		public void E301RShadowEgosAnswerThroughTheMainBossAndTheBurstLimitHoldsAttacks()
 		{
@@ -31,7 +30,9 @@ namespace Game.Tests
 			main.pendingStarPhase = true;
 			shadow.mainBoss = main;
 			Method("NativeMethodInfoPtr_get_IsMainBoss_Public_get_Boolean_0").Handler = c => Bool(c.Instance == main.Pointer);
-			Method("NativeMethodInfoPtr_get_CurrentAttackBurstLimits_Public_get_AttackBurstLimits_0").Handler = _ => Int(2);
+			var limits = new E301R.AttackBurstLimits { maxActiveShadowEgos = 2 };
+			IntPtr boxed = IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<E301R.AttackBurstLimits>.NativeClassPtr, (IntPtr)(&limits));
+			Method("NativeMethodInfoPtr_get_CurrentAttackBurstLimits_Public_get_AttackBurstLimits_0").Handler = _ => boxed;
 
 			Assert.True(shadow.IsShadowEgo);
 			Assert.Equal(main.Pointer, shadow.MainBoss.Pointer);

@@ -133,6 +133,11 @@ namespace BraraRo
         // The burst limits the boss reads (a blittable value type, as Il2CppInterop generates those).
         public struct AttackBurstLimits
         {
+            static AttackBurstLimits()
+            {
+                Il2CppClassPointerStore<AttackBurstLimits>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<E301R>.NativeClassPtr, "AttackBurstLimits");
+            }
+
             public int maxActiveShadowEgos;
         }
     }

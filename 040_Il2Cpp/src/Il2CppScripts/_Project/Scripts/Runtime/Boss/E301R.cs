@@ -64,6 +64,6 @@ namespace BraraRo
         public E301RPhaseState PhaseState => MainBoss != null ? MainBoss.phaseState : phaseState;
         public E301RRoom Room => room;
 
-        public int starCount { get; private set; }
+        public int starCount { get => _starCount_k__BackingField; private set => _starCount_k__BackingField = value; }
     }
 }
