@@ -1,4 +1,7 @@
+using System;
 using System.Collections.Generic;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 using UnityEngine.Events;
 
@@ -6,5 +9,17 @@ namespace Il2Cpp;
 
 public partial class Monster : MonoBehaviour
 {
-    public MonsterType monsterType { get; set; }
+    private static readonly IntPtr NativeFieldInfoPtr__monsterType_k__BackingField;
+
+    public unsafe MonsterType monsterType
+    {
+        get
+        {
+            return *(MonsterType*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__monsterType_k__BackingField));
+        }
+        set
+        {
+            *(MonsterType*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__monsterType_k__BackingField)) = value;
+        }
+    }
 }
