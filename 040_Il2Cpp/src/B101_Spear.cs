@@ -6,18 +6,6 @@ namespace Il2Cpp;
 
 public partial class B101Spear : MonoBehaviour
 {
-    public Collider2D coll;
-    public SpriteRenderer sr;
-
-    public LayerMask layerWallNGround;
-
-    public bool isMove;
-    public bool isStraight;
-
-    public bool isAimLocked = false;
-    public Vector2 dir;
-    public float speed;
-
     private void Awake()
     {
     }

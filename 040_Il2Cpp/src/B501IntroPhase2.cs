@@ -7,41 +7,7 @@ namespace BraraRo;
 
 public partial class B501IntroPhase2 : MonoBehaviour
 {
-	public B501 bossOpal;
-
-	public B502 bossOnyx;
-
-	public ChatbubbleObject chat;
-
-	public float speechDuration;
-
-	public Transform opalChatPos;
-
-	public String opalSpeechKey1;
-
-	public String opalSpeechKey2;
-
-	public Transform onyxChatPos;
-
-	public String onyxSpeechKey1;
-
-	public String onyxSpeechKey2;
-
-	public float jumpDuration;
-
-	public float landDuration;
-
-	public GameObject deadBodyParticlePrefab;
-
-	public float opalLandingXOffset;
-
-	public float onyxLandingXOffset;
-
-	public float chatPosNullYOffset;
-
 	public CancellationTokenSource playCts;
-
-	private GameObject tempChatPositionTracker;
 
 	private void Awake()
 	{

@@ -257,6 +257,7 @@ namespace Game.Tests
 		public void AscensionPopupPicksTheCardTheInputNames()
 		{
 			var popup = AscensionPopup();
+			popup.selectedIndex = -1; // the host's popup starts with its field's initial value
 			var input = popup.inputHelper = OnObject<UISelectInputHelper>("Input");
 			popup.spawnedCards = new Il2CppSystem.Collections.Generic.List<P15AscensionCardUI>();
 			var (cards, three, _) = (popup.spawnedCards.Pointer, 3, popup.spawnedCards.Count);

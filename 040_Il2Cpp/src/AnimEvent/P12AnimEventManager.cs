@@ -96,16 +96,5 @@ namespace Il2Cpp
         private void AnimMakeE01SpecialEffect()
         {
         }
-
-        [FormerlySerializedAs("controller")]
-        public PlayerMovement p;
-
-        private bool isHitJavelin;
-
-        public static readonly float PoisonExplosionInterval;
-
-        public static readonly int PoisonSpreadCount;
-
-        public static string PoisonSpreadEffectId = "";
     }
 }

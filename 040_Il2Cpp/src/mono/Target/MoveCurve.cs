@@ -7,29 +7,6 @@ namespace BraraRo
 {
     public partial class MoveCurve : MonoBehaviour
     {
-        public Transform target;
-
-        public float posA;
-        public float posB;
-
-        public float startAngleMin;
-        public float startAngleMax;
-
-        public float endAngleMin;
-        public float endAngleMax;
-
-        public float t;
-        public float settingTime;
-
-        public float timeScalePer;
-        public float timeScaleBoforeSpeed;
-        public float timeScaleAfterSpeed;
-        
-        public Vector2[] point;
-        public bool canGet;
-
-        public bool end;
-
         void OnEnable()
         {
             timeScalePer /= 1f / Time.timeScale;

@@ -18,33 +18,6 @@ public partial class P15AscensionPopup : Popup
         Back
     }
 
-    public static string popupKey;
-
-    public PlayerMovement p;
-
-    public List<RectTransform> movePoint;
-    public P15AscensionCardUI cardPrefab;
-    public CustomButton selectButton;
-    public CustomButton backButton;
-    public CustomButton rerollButton;
-    public TextMeshProUGUI rerollCountText;
-
-    public UISelectInputHelper inputHelper;
-
-    public List<P15AscensionCardUI> spawnedCards;
-
-    public int selectedIndex = -1;
-
-    public int baseCardCount = 3;
-
-    public P15AscensionManager? ascensionManager;
-
-    private bool cardsAnimationComplete;
-    private int finishedCount;
-    private bool hasSelectedCard;
-    private bool hasInitializedChoicesOnce;
-    private PopupCloseReason lastCloseReason;
-
     public PopupCloseReason LastCloseReason => lastCloseReason;
 
     public override void DoOnEnableAfter()

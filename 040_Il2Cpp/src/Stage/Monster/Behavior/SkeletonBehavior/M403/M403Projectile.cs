@@ -7,34 +7,6 @@ namespace Il2Cpp;
 [RequireComponent(typeof(Rigidbody2D))]
 public partial class M403Projectile : MonoBehaviour
 {
-    public SpriteRenderer sr;
-    public Rigidbody2D rb;
-    public float spawnTime;
-    public float fallSpeed = 0f;
-    public float elapsedTime = 0f;
-    public LayerMask groundLayer;
-    public float crashDis = 1.6f;
-    public float crashPosOffsetY = -0.6f;
-    public GameObject atkObj;
-    public GameObject warningEffect = null;
-    public bool onATK = false;
-    public Coroutine checkDurationCor = null;
-    public Coroutine strikeDownCor = null;
-    public Coroutine warningCor = null;
-
-    public float checkDurationInterval = 0.1f;
-    public float fadeOutTime = 0.2f;
-    public float attackDelay = 1.3f;
-    public float attackDuration = 1.67f;
-    public float gravity = -50f;
-    public float maxVelocity = 50f;
-    public float warningStartScaleX = 0.5f;
-    public float warningEndScaleX = 3.0f;
-    public float warningPhase1Time = 0.5f;
-    public float warningPhase2Time = 0.4f;
-    public float warningPhase3Time = 0.1f;
-    public float warningPhase4Time = 0.5f;
-
     private void OnEnable()
     {
         if (sr == null) sr = GetComponent<SpriteRenderer>();
