@@ -24,6 +24,8 @@ namespace Game.Tests
 		private static object Send(object script, string method) =>
 			script.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly).Invoke(script, null);
 
+		// B101Spear: straightening a spear sets its aim and speed in the host's object; a spear the host set moving flies
+		// along the host's direction at the host's speed.
 		[Fact]
 		public void SpearsBodyLeavesItsAimAndSpeedInTheHostsObject()
 		{
@@ -46,6 +48,7 @@ namespace Game.Tests
 			Assert.Equal(new Vector3(4f * Time.deltaTime, 0f, 0f), *(Vector3*)translate.Arguments[0]);
 		}
 
+		// P12AnimEventManager: enabling clears the host's javelin hit; the weapon skill turns with the player the host holds.
 		[Fact]
 		public void P12AnimEventsClearTheHostsJavelinHitWhenEnabled()
 		{
@@ -65,6 +68,7 @@ namespace Game.Tests
 			Assert.Equal(Quaternion.Euler(0f, -180f, 0f), (Quaternion)Send(manager, "AcquisitionWeaponSkillTarget"));
 		}
 
+		// P15AscensionPopup: hiding drops the selection in the host's object.
 		[Fact]
 		public void AscensionPopupLeavesItsSelectionInTheHostsObject()
 		{
