@@ -2,6 +2,7 @@ using System.Linq;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Host;
 using Il2CppPuppeteerSharp;
+using Il2CppPuppeteerSharp.Helpers;
 using Il2CppPuppeteerSharp.Transport;
 using Xunit;
 
@@ -22,6 +23,22 @@ namespace Game.Tests
 			var call = NativeRuntime.Recorded().Last(c => c.Instance == connection.Pointer);
 			Assert.Equal("Close", call.Method.Name);
 			Assert.Equal("gone", IL2CPP.Il2CppStringToManaged(call.Arguments[0]));
+		}
+
+		[Fact]
+		public void QuoteBringsBackTheHostsQuotedString()
+		{
+			var quote = NativeRuntime.GetMethodByName(IL2CPP.GetIl2CppClass("PuppeteerSharp.dll", "PuppeteerSharp.Helpers", "StringExtensions"), "Quote", new[] { "System.String" });
+			var before = quote.Handler;
+			quote.Handler = call => IL2CPP.ManagedStringToIl2Cpp("\"" + IL2CPP.Il2CppStringToManaged(call.Arguments[0]) + "\"");
+			try
+			{
+				Assert.Equal("\"#main\"", "#main".Quote());
+			}
+			finally
+			{
+				quote.Handler = before;
+			}
 		}
 	}
 }

@@ -6,6 +6,14 @@ public static unsafe class StringExtensions
     
     private static readonly System.IntPtr NativeMethodInfoPtr_IsQuoted_Private_Static_Boolean_String_0;
     
+    static StringExtensions()
+    {
+        System.IntPtr nativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("PuppeteerSharp.dll", "PuppeteerSharp.Helpers", "StringExtensions");
+        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(nativeClassPtr);
+        NativeMethodInfoPtr_Quote_Public_Static_String_String_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Quote", "System.String", "System.String");
+        NativeMethodInfoPtr_IsQuoted_Private_Static_Boolean_String_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "IsQuoted", "System.Boolean", "System.String");
+    }
+    
     [Il2CppInterop.Common.Attributes.CallerCount(4)]
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 1437608, RefRangeEnd = 1437612, XrefRangeStart = 1437600, XrefRangeEnd = 1437608, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public static unsafe string Quote(this string value)

@@ -6,7 +6,7 @@ using Il2CppInterop.Runtime.Runtime;
 
 namespace Il2CppPuppeteerSharp.Helpers;
 
-public static class TaskHelper
+public static partial class TaskHelper
 {
     private static readonly nint NativeFieldInfoPtr_DefaultExceptionFactory;
 
@@ -42,7 +42,7 @@ public static class TaskHelper
 
     [global::System.Serializable]
     [ObfuscatedName("PuppeteerSharp.Helpers.TaskHelper+<>c")]
-    public sealed class __c : global::Il2CppSystem.Object
+    public sealed partial class __c : global::Il2CppSystem.Object
     {
         private static readonly nint NativeFieldInfoPtr___9;
 
@@ -111,7 +111,7 @@ public static class TaskHelper
     }
 
     [ObfuscatedName("PuppeteerSharp.Helpers.TaskHelper+<>c__DisplayClass2_0")]
-    public sealed class __c__DisplayClass2_0 : global::Il2CppSystem.Object
+    public sealed partial class __c__DisplayClass2_0 : global::Il2CppSystem.Object
     {
         private static readonly nint NativeFieldInfoPtr_exceptionFactory;
 
@@ -177,7 +177,7 @@ public static class TaskHelper
     }
 
     [ObfuscatedName("PuppeteerSharp.Helpers.TaskHelper+<TimeoutTask>d__9")]
-    public sealed class _TimeoutTask_d__9 : global::Il2CppSystem.ValueType
+    public sealed partial class _TimeoutTask_d__9 : global::Il2CppSystem.ValueType
     {
         private static readonly nint NativeFieldInfoPtr___1__state;
 
@@ -342,7 +342,7 @@ public static class TaskHelper
     }
 
     [ObfuscatedName("PuppeteerSharp.Helpers.TaskHelper+<WithTimeout>d__4")]
-    public sealed class _WithTimeout_d__4 : global::Il2CppSystem.ValueType
+    public sealed partial class _WithTimeout_d__4 : global::Il2CppSystem.ValueType
     {
         private static readonly nint NativeFieldInfoPtr___1__state;
 
@@ -490,7 +490,7 @@ public static class TaskHelper
     }
 
     [ObfuscatedName("PuppeteerSharp.Helpers.TaskHelper+<WithTimeout>d__6`1")]
-    public sealed class _WithTimeout_d__6<T> : global::Il2CppSystem.ValueType
+    public sealed partial class _WithTimeout_d__6<T> : global::Il2CppSystem.ValueType
     {
         private static readonly nint NativeFieldInfoPtr___1__state;
 
@@ -627,7 +627,7 @@ public static class TaskHelper
     }
 
     [ObfuscatedName("PuppeteerSharp.Helpers.TaskHelper+<WithTimeout>d__8`1")]
-    public sealed class _WithTimeout_d__8<T> : global::Il2CppSystem.ValueType
+    public sealed partial class _WithTimeout_d__8<T> : global::Il2CppSystem.ValueType
     {
         private static readonly nint NativeFieldInfoPtr___1__state;
 

@@ -2,13 +2,13 @@ using System;
 
 namespace Il2CppPuppeteerSharp.Helpers;
 
-public static class DictionaryExtensions
+public static partial class DictionaryExtensions
 {
     private static readonly nint NativeMethodInfoPtr_Clone_Internal_Static_Dictionary_2_TKey_TValue_Dictionary_2_TKey_TValue_0;
 
     private static readonly nint NativeMethodInfoPtr_GetValueOrDefault_Internal_Static_TValue_IDictionary_2_TKey_TValue_TKey_0;
 
-    private sealed class MethodInfoStoreGeneric_Clone_Internal_Static_Dictionary_2_TKey_TValue_Dictionary_2_TKey_TValue_0<TKey, TValue>
+    private sealed partial class MethodInfoStoreGeneric_Clone_Internal_Static_Dictionary_2_TKey_TValue_Dictionary_2_TKey_TValue_0<TKey, TValue>
     {
         internal static IntPtr Pointer;
     }
@@ -31,7 +31,7 @@ public static class DictionaryExtensions
 
     [System.Serializable]
     [Il2CppInterop.Common.Attributes.ObfuscatedName("PuppeteerSharp.Helpers.DictionaryExtensions+<>c__0`2")]
-    public sealed class __c__0<TKey, TValue> : Il2CppSystem.Object
+    public sealed partial class __c__0<TKey, TValue> : Il2CppSystem.Object
     {
         public __c__0(nint pointer)
             : base(pointer)
