@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using Caldato.Core;
+using Il2CppCaldato.Auth;
 using Il2CppCaldato.Core;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Host;
@@ -24,6 +25,24 @@ namespace Game.Tests
 			var call = NativeRuntime.Recorded().Last(c => c.Instance == executor.Pointer);
 			Assert.Equal("Enqueue", call.Method.Name);
 			Assert.Equal(action.Pointer, call.Arguments[0]);
+		}
+
+		[Fact]
+		public void SafeDeviceIdIsTheHostsAnswerForTheDevice()
+		{
+			var device = new DeviceInfo(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DeviceInfo>.NativeClassPtr));
+			device.DeviceId = "pc-37";
+			var safeId = NativeRuntime.GetMethodByName(IL2CPP.GetIl2CppClass("Caldato.dll", "Caldato.Auth", "DeviceInfoExtensions"), "GetSafeDeviceId", new[] { "Caldato.Auth.DeviceInfo" });
+			var before = safeId.Handler;
+			safeId.Handler = call => IL2CPP.ManagedStringToIl2Cpp("safe:" + new DeviceInfo(call.Arguments[0]).DeviceId);
+			try
+			{
+				Assert.Equal("safe:pc-37", device.GetSafeDeviceId());
+			}
+			finally
+			{
+				safeId.Handler = before;
+			}
 		}
 
 		private static NativeMethod HostMethod(string type, string name, params string[] parameters) => NativeRuntime.GetMethodByName(IL2CPP.GetIl2CppClass("Caldato.dll", "Caldato.Core", type), name, parameters);

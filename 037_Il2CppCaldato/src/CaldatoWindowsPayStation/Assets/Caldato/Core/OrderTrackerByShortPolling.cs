@@ -1,12 +1,22 @@
 using System.Collections;
 using UnityEngine;
 using Il2CppCaldato.Core;
+using Il2CppInterop.Runtime.Injection;
 
 namespace Caldato.Core
 {
     public class OrderTrackerByShortPolling : OrderTracker
     {
         public Coroutine checkStatusCoroutine = null;
+
+        static OrderTrackerByShortPolling()
+        {
+            ClassInjector.RegisterTypeInIl2Cpp<OrderTrackerByShortPolling>();
+        }
+
+        public OrderTrackerByShortPolling(System.IntPtr pointer) : base(pointer)
+        {
+        }
 
         public OrderTrackerByShortPolling(OrderTrackingData trackingData) : base(trackingData)
         {
