@@ -12,7 +12,7 @@ using Il2CppSystem.Collections.Generic;
 using Il2CppSystem.Text;
 using Il2CppCaldato.Auth;
 using Il2CppCaldato.Core;
-using Il2CppCaldato.Core;
+using Il2CppCaldato.Core.Processor;
 using UnityEngine;
 using UnityEngine.Networking;
 
