@@ -14,8 +14,8 @@ namespace Il2CppES3Types
 		static ES3CollectionType()
 		{
 			Il2CppClassPointerStore<ES3CollectionType>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp-firstpass.dll", "ES3Types", "ES3CollectionType");
-			NativeMethodInfoPtr_Read_Public_Virtual_New_Object_ES3Reader_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ES3CollectionType>.NativeClassPtr, false, "Read", "System.Object", "Il2Cpp.ES3Reader");
-			NativeMethodInfoPtr_ReadInto_Public_Virtual_New_Void_ES3Reader_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ES3CollectionType>.NativeClassPtr, false, "ReadInto", "System.Void", "Il2Cpp.ES3Reader", "System.Object");
+			NativeMethodInfoPtr_Read_Public_Virtual_New_Object_ES3Reader_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ES3CollectionType>.NativeClassPtr, false, "Read", "System.Object", "ES3Reader");
+			NativeMethodInfoPtr_ReadInto_Public_Virtual_New_Void_ES3Reader_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ES3CollectionType>.NativeClassPtr, false, "ReadInto", "System.Void", "ES3Reader", "System.Object");
 		}
 
 		public ES3CollectionType(IntPtr pointer) : base(pointer)
