@@ -44,6 +44,10 @@ namespace Il2CppDorbeNia.IngameLogsViewer
 
 		public bool moveNewLogsToTop;
 
+		public LogsCatcher(System.IntPtr pointer) : base(pointer)
+		{
+		}
+
 		public class Log
 		{
 			public Sprite warningLogSprite;

@@ -11,7 +11,7 @@ namespace ObleRex.Tweening;
 public static partial class DOTweenModuleUI
 {
 	[ObfuscatedName("DG.Tweening.DOTweenModuleUI+<>c__DisplayClass2_0")]
-	public sealed class __c__DisplayClass2_0 : Il2CppSystem.Object
+	public sealed partial class __c__DisplayClass2_0 : Il2CppSystem.Object
 	{
 		private static readonly IntPtr NativeFieldInfoPtr_target;
 
@@ -41,7 +41,7 @@ public static partial class DOTweenModuleUI
 	}
 
 	[ObfuscatedName("DG.Tweening.DOTweenModuleUI+<>c__DisplayClass30_0")]
-	public sealed class __c__DisplayClass30_0 : Il2CppSystem.Object
+	public sealed partial class __c__DisplayClass30_0 : Il2CppSystem.Object
 	{
 		private static readonly IntPtr NativeFieldInfoPtr_target;
 
@@ -105,7 +105,7 @@ public static partial class DOTweenModuleUI
 	}
 
 	[ObfuscatedName("DG.Tweening.DOTweenModuleUI+<>c__DisplayClass31_0")]
-	public sealed class __c__DisplayClass31_0 : Il2CppSystem.Object
+	public sealed partial class __c__DisplayClass31_0 : Il2CppSystem.Object
 	{
 		private static readonly IntPtr NativeFieldInfoPtr_target;
 
@@ -169,7 +169,7 @@ public static partial class DOTweenModuleUI
 	}
 
 	[ObfuscatedName("DG.Tweening.DOTweenModuleUI+<>c__DisplayClass32_0")]
-	public sealed class __c__DisplayClass32_0 : Il2CppSystem.Object
+	public sealed partial class __c__DisplayClass32_0 : Il2CppSystem.Object
 	{
 		private static readonly IntPtr NativeFieldInfoPtr_target;
 
@@ -233,7 +233,7 @@ public static partial class DOTweenModuleUI
 	}
 
 	[ObfuscatedName("DG.Tweening.DOTweenModuleUI+<>c__DisplayClass33_0")]
-	public sealed class __c__DisplayClass33_0 : Il2CppSystem.Object
+	public sealed partial class __c__DisplayClass33_0 : Il2CppSystem.Object
 	{
 		private static readonly IntPtr NativeFieldInfoPtr_target;
 
@@ -297,7 +297,7 @@ public static partial class DOTweenModuleUI
 	}
 
 	[ObfuscatedName("DG.Tweening.DOTweenModuleUI+<>c__DisplayClass34_0")]
-	public sealed class __c__DisplayClass34_0 : Il2CppSystem.Object
+	public sealed partial class __c__DisplayClass34_0 : Il2CppSystem.Object
 	{
 		private static readonly IntPtr NativeFieldInfoPtr_target;
 

@@ -93,7 +93,7 @@ public static partial class DOTweenModuleUI
 
     private static readonly IntPtr NativeMethodInfoPtr_DOShapeCircle_Public_Static_TweenerCore_3_Vector2_Vector2_CircleOptions_RectTransform_Vector2_Single_Single_Boolean_Boolean_0;
 
-    public abstract class Utils : Il2CppSystem.Object
+    public abstract partial class Utils : Il2CppSystem.Object
     {
         private static readonly IntPtr NativeMethodInfoPtr_SwitchToRectTransform_Public_Static_Vector2_RectTransform_RectTransform_0;
         
@@ -115,7 +115,7 @@ public static partial class DOTweenModuleUI
     }
 
     [ObfuscatedName("DG.Tweening.DOTweenModuleUI+<>c__DisplayClass0_0")]
-    public sealed class __c__DisplayClass0_0 : Il2CppSystem.Object
+    public sealed partial class __c__DisplayClass0_0 : Il2CppSystem.Object
     {
         // Fields
         private static readonly IntPtr NativeFieldInfoPtr_target;
@@ -175,7 +175,7 @@ public static partial class DOTweenModuleUI
     }
 
     [ObfuscatedName("DG.Tweening.DOTweenModuleUI+<>c__DisplayClass10_0")]
-    public sealed class __c__DisplayClass10_0 : Il2CppSystem.Object
+    public sealed partial class __c__DisplayClass10_0 : Il2CppSystem.Object
     {
         // Fields
         private static readonly IntPtr NativeFieldInfoPtr_target;
@@ -234,7 +234,7 @@ public static partial class DOTweenModuleUI
     }
 
     [ObfuscatedName("DG.Tweening.DOTweenModuleUI+<>c__DisplayClass11_0")]
-    public sealed class __c__DisplayClass11_0 : Il2CppSystem.Object
+    public sealed partial class __c__DisplayClass11_0 : Il2CppSystem.Object
     {
         // Fields
         private static readonly IntPtr NativeFieldInfoPtr_target;
@@ -293,7 +293,7 @@ public static partial class DOTweenModuleUI
     }
 
     [ObfuscatedName("DG.Tweening.DOTweenModuleUI+<>c__DisplayClass12_0")]
-    public sealed class __c__DisplayClass12_0 : Il2CppSystem.Object
+    public sealed partial class __c__DisplayClass12_0 : Il2CppSystem.Object
     {
         // Fields
         private static readonly IntPtr NativeFieldInfoPtr_target;

@@ -10,7 +10,7 @@ namespace ObleRex.Tweening
     public static unsafe partial class DOTweenModuleUI
     {
         [ObfuscatedName("DG.Tweening.DOTweenModuleUI+<>c__DisplayClass38_0")]
-        public unsafe sealed class __c__DisplayClass38_0 : Il2CppSystem.Object
+        public unsafe sealed partial class __c__DisplayClass38_0 : Il2CppSystem.Object
         {
             private static readonly IntPtr NativeFieldInfoPtr_to;
             private static readonly IntPtr NativeFieldInfoPtr_target;

@@ -15,6 +15,16 @@ namespace Il2CppDarkTonic.MasterAudio
         private static readonly IntPtr NativeMethodInfoPtr_SetActive_Public_Static_Void_GameObject_Boolean_0;
         private static readonly IntPtr NativeMethodInfoPtr_DestroyAllChildren_Public_Static_Void_Transform_0;
 
+        static DTMonoHelper()
+        {
+            IntPtr nativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp-firstpass.dll", "DarkTonic.MasterAudio", "DTMonoHelper");
+            IL2CPP.il2cpp_runtime_class_init(nativeClassPtr);
+            NativeMethodInfoPtr_GetChildTransform_Public_Static_Transform_Transform_String_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "GetChildTransform", "UnityEngine.Transform", "UnityEngine.Transform", "System.String");
+            NativeMethodInfoPtr_IsActive_Public_Static_Boolean_GameObject_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "IsActive", "System.Boolean", "UnityEngine.GameObject");
+            NativeMethodInfoPtr_SetActive_Public_Static_Void_GameObject_Boolean_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "SetActive", "System.Void", "UnityEngine.GameObject", "System.Boolean");
+            NativeMethodInfoPtr_DestroyAllChildren_Public_Static_Void_Transform_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "DestroyAllChildren", "System.Void", "UnityEngine.Transform");
+        }
+
         [CallerCount(3)]
         [CachedScanResults(RefRangeStart = 118002, RefRangeEnd = 118005, XrefRangeStart = 118000, XrefRangeEnd = 118002, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public static Transform GetChildTransform(this Transform transParent, string childName)

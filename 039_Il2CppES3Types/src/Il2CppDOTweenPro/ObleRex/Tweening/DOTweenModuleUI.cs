@@ -50,7 +50,7 @@ public static partial class DOTweenModuleUI
 		}
 	}
 	[ObfuscatedName("DG.Tweening.DOTweenModuleUI+<>c__DisplayClass20_0")]
-	public sealed class __c__DisplayClass20_0 : Il2CppSystem.Object
+	public sealed partial class __c__DisplayClass20_0 : Il2CppSystem.Object
 	{
 		private static readonly nint NativeFieldInfoPtr_target;
 
@@ -108,7 +108,7 @@ public static partial class DOTweenModuleUI
 		}
 	}
 	[ObfuscatedName("DG.Tweening.DOTweenModuleUI+<>c__DisplayClass21_0")]
-	public sealed class __c__DisplayClass21_0 : Il2CppSystem.Object
+	public sealed partial class __c__DisplayClass21_0 : Il2CppSystem.Object
 	{
 		private static readonly nint NativeFieldInfoPtr_target;
 
@@ -166,7 +166,7 @@ public static partial class DOTweenModuleUI
 		}
 	}
 	[ObfuscatedName("DG.Tweening.DOTweenModuleUI+<>c__DisplayClass22_0")]
-	public sealed class __c__DisplayClass22_0 : Il2CppSystem.Object
+	public sealed partial class __c__DisplayClass22_0 : Il2CppSystem.Object
 	{
 		private static readonly nint NativeFieldInfoPtr_target;
 
@@ -224,7 +224,7 @@ public static partial class DOTweenModuleUI
 		}
 	}
 	[ObfuscatedName("DG.Tweening.DOTweenModuleUI+<>c__DisplayClass23_0")]
-	public sealed class __c__DisplayClass23_0 : Il2CppSystem.Object
+	public sealed partial class __c__DisplayClass23_0 : Il2CppSystem.Object
 	{
 		private static readonly nint NativeFieldInfoPtr_target;
 
@@ -282,7 +282,7 @@ public static partial class DOTweenModuleUI
 		}
 	}
 	[ObfuscatedName("DG.Tweening.DOTweenModuleUI+<>c__DisplayClass24_0")]
-	public sealed class __c__DisplayClass24_0 : Il2CppSystem.Object
+	public sealed partial class __c__DisplayClass24_0 : Il2CppSystem.Object
 	{
 		private static readonly nint NativeFieldInfoPtr_target;
 
@@ -340,7 +340,7 @@ public static partial class DOTweenModuleUI
 		}
 	}
 	[ObfuscatedName("DG.Tweening.DOTweenModuleUI+<>c__DisplayClass25_0")]
-	public sealed class __c__DisplayClass25_0 : Il2CppSystem.Object
+	public sealed partial class __c__DisplayClass25_0 : Il2CppSystem.Object
 	{
 		private static readonly nint NativeFieldInfoPtr_target;
 
