@@ -61,6 +61,239 @@ public partial class Play_UI : MonoBehaviour
         return new Il2CppCysharp.Threading.Tasks.UniTask(intPtr4);
     }
 
+    public unsafe ClearScreen popUIClearScreen
+    {
+        [CallerCount(0)]
+        get
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr intPtr2;
+            IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(Play_UI.NativeMethodInfoPtr_get_popUIClearScreen_Public_get_ClearScreen_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr2);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+            IntPtr intPtr5 = intPtr4;
+            if (intPtr4 == IntPtr.Zero)
+            {
+                return null;
+            }
+            return Il2CppObjectPool.Get<ClearScreen>(intPtr5);
+        }
+        [CallerCount(0)]
+        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 315039, XrefRangeEnd = 315040, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        set
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr intPtr2;
+            IntPtr* ptr2 = stackalloc IntPtr[(int)(UIntPtr)1];
+            *ptr2 = IL2CPP.Il2CppObjectBaseToPtr(value);
+            IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(Play_UI.NativeMethodInfoPtr_set_popUIClearScreen_Private_set_Void_ClearScreen_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out intPtr2);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+        }
+    }
+
+    public unsafe BraraRo.DamageLogViewer popDamageLogViewer
+    {
+        [CallerCount(0)]
+        get
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr intPtr2;
+            IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(Play_UI.NativeMethodInfoPtr_get_popDamageLogViewer_Public_get_DamageLogViewer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr2);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+            IntPtr intPtr5 = intPtr4;
+            if (intPtr4 == IntPtr.Zero)
+            {
+                return null;
+            }
+            return Il2CppObjectPool.Get<BraraRo.DamageLogViewer>(intPtr5);
+        }
+        [CallerCount(0)]
+        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 315040, XrefRangeEnd = 315041, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        set
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr intPtr2;
+            IntPtr* ptr2 = stackalloc IntPtr[(int)(UIntPtr)1];
+            *ptr2 = IL2CPP.Il2CppObjectBaseToPtr(value);
+            IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(Play_UI.NativeMethodInfoPtr_set_popDamageLogViewer_Private_set_Void_DamageLogViewer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out intPtr2);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+        }
+    }
+
+    public unsafe UI_SettingNew popUISettingNew
+    {
+        [CallerCount(0)]
+        get
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr intPtr2;
+            IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(Play_UI.NativeMethodInfoPtr_get_popUISettingNew_Public_get_UI_SettingNew_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr2);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+            IntPtr intPtr5 = intPtr4;
+            if (intPtr4 == IntPtr.Zero)
+            {
+                return null;
+            }
+            return Il2CppObjectPool.Get<UI_SettingNew>(intPtr5);
+        }
+        [CallerCount(0)]
+        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 315041, XrefRangeEnd = 315042, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        set
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr intPtr2;
+            IntPtr* ptr2 = stackalloc IntPtr[(int)(UIntPtr)1];
+            *ptr2 = IL2CPP.Il2CppObjectBaseToPtr(value);
+            IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(Play_UI.NativeMethodInfoPtr_set_popUISettingNew_Private_set_Void_UI_SettingNew_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out intPtr2);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+        }
+    }
+
+    public unsafe UI_Pause popUIPause
+    {
+        [CallerCount(0)]
+        get
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr intPtr2;
+            IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(Play_UI.NativeMethodInfoPtr_get_popUIPause_Public_get_UI_Pause_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr2);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+            IntPtr intPtr5 = intPtr4;
+            if (intPtr4 == IntPtr.Zero)
+            {
+                return null;
+            }
+            return Il2CppObjectPool.Get<UI_Pause>(intPtr5);
+        }
+        [CallerCount(0)]
+        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 315042, XrefRangeEnd = 315043, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        set
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr intPtr2;
+            IntPtr* ptr2 = stackalloc IntPtr[(int)(UIntPtr)1];
+            *ptr2 = IL2CPP.Il2CppObjectBaseToPtr(value);
+            IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(Play_UI.NativeMethodInfoPtr_set_popUIPause_Private_set_Void_UI_Pause_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out intPtr2);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+        }
+    }
+
+    public unsafe ModeSelector popUIModeSelector
+    {
+        [CallerCount(0)]
+        get
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr intPtr2;
+            IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(Play_UI.NativeMethodInfoPtr_get_popUIModeSelector_Public_get_ModeSelector_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr2);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+            IntPtr intPtr5 = intPtr4;
+            if (intPtr4 == IntPtr.Zero)
+            {
+                return null;
+            }
+            return Il2CppObjectPool.Get<ModeSelector>(intPtr5);
+        }
+        [CallerCount(0)]
+        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 315043, XrefRangeEnd = 315044, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        set
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr intPtr2;
+            IntPtr* ptr2 = stackalloc IntPtr[(int)(UIntPtr)1];
+            *ptr2 = IL2CPP.Il2CppObjectBaseToPtr(value);
+            IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(Play_UI.NativeMethodInfoPtr_set_popUIModeSelector_Private_set_Void_ModeSelector_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out intPtr2);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+        }
+    }
+
+    public unsafe BraraRo.UI_NewMissionViewer popUIMissionViewer
+    {
+        [CallerCount(0)]
+        get
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr intPtr2;
+            IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(Play_UI.NativeMethodInfoPtr_get_popUIMissionViewer_Public_get_UI_NewMissionViewer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr2);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+            IntPtr intPtr5 = intPtr4;
+            if (intPtr4 == IntPtr.Zero)
+            {
+                return null;
+            }
+            return Il2CppObjectPool.Get<BraraRo.UI_NewMissionViewer>(intPtr5);
+        }
+        [CallerCount(0)]
+        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 315044, XrefRangeEnd = 315045, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        set
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr intPtr2;
+            IntPtr* ptr2 = stackalloc IntPtr[(int)(UIntPtr)1];
+            *ptr2 = IL2CPP.Il2CppObjectBaseToPtr(value);
+            IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(Play_UI.NativeMethodInfoPtr_set_popUIMissionViewer_Private_set_Void_UI_NewMissionViewer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out intPtr2);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+        }
+    }
+
+    public unsafe UI_CharacterViewer popUICharacterViewer
+    {
+        [CallerCount(0)]
+        get
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr intPtr2;
+            IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(Play_UI.NativeMethodInfoPtr_get_popUICharacterViewer_Public_get_UI_CharacterViewer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr2);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+            IntPtr intPtr5 = intPtr4;
+            if (intPtr4 == IntPtr.Zero)
+            {
+                return null;
+            }
+            return Il2CppObjectPool.Get<UI_CharacterViewer>(intPtr5);
+        }
+        [CallerCount(0)]
+        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 315045, XrefRangeEnd = 315046, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        set
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr intPtr2;
+            IntPtr* ptr2 = stackalloc IntPtr[(int)(UIntPtr)1];
+            *ptr2 = IL2CPP.Il2CppObjectBaseToPtr(value);
+            IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(Play_UI.NativeMethodInfoPtr_set_popUICharacterViewer_Private_set_Void_UI_CharacterViewer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out intPtr2);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+        }
+    }
+
+    public unsafe UI_SkillLevelUp popUISkillLevelUp
+    {
+        [CallerCount(1)]
+        [CachedScanResults(RefRangeStart = 127863, RefRangeEnd = 127864, XrefRangeStart = 127863, XrefRangeEnd = 127864, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        get
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr intPtr2;
+            IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(Play_UI.NativeMethodInfoPtr_get_popUISkillLevelUp_Public_get_UI_SkillLevelUp_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr2);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+            IntPtr intPtr5 = intPtr4;
+            if (intPtr4 == IntPtr.Zero)
+            {
+                return null;
+            }
+            return Il2CppObjectPool.Get<UI_SkillLevelUp>(intPtr5);
+        }
+        [CallerCount(0)]
+        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 315046, XrefRangeEnd = 315047, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        set
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr intPtr2;
+            IntPtr* ptr2 = stackalloc IntPtr[(int)(UIntPtr)1];
+            *ptr2 = IL2CPP.Il2CppObjectBaseToPtr(value);
+            IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(Play_UI.NativeMethodInfoPtr_set_popUISkillLevelUp_Private_set_Void_UI_SkillLevelUp_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out intPtr2);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+        }
+    }
+
     public unsafe UI_SkillLevelUp_Result popUISkillLevelUpResult
     {
         [CallerCount(0)]

@@ -35,7 +35,19 @@ public partial class Play_UI : MonoBehaviour
     public Play_NoticeUIObjectPoolManager NoticeUIObjectPoolManager => GetComponent<Play_NoticeUIObjectPoolManager>();
     public UIHealthBarPack HealthBarPack => GetComponent<UIHealthBarPack>();
 
-    public Popup FocusedPopup { get; private set; }
+    public unsafe Popup FocusedPopup
+    {
+        get
+        {
+            System.IntPtr intPtr = *(System.IntPtr*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__FocusedPopup_k__BackingField));
+            return intPtr == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Popup>(intPtr);
+        }
+        private set
+        {
+            System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__FocusedPopup_k__BackingField), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
 
     public Canvas Canvas => transform.parent.GetComponent<Canvas>();
     public RectTransform RectTransform => transform.parent.GetComponent<RectTransform>();
@@ -50,8 +62,32 @@ public partial class Play_UI : MonoBehaviour
 
     public Transform PopupCanvas => GameObject.Find(Tag_Layer.UI_PopUpCanvasPath).transform;
 
-    public Camera CameraUI { get; private set; }
-    public Camera CameraOverUI { get; private set; }
+    public unsafe Camera CameraUI
+    {
+        get
+        {
+            System.IntPtr intPtr = *(System.IntPtr*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CameraUI_k__BackingField));
+            return intPtr == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Camera>(intPtr);
+        }
+        private set
+        {
+            System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CameraUI_k__BackingField), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+    public unsafe Camera CameraOverUI
+    {
+        get
+        {
+            System.IntPtr intPtr = *(System.IntPtr*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CameraOverUI_k__BackingField));
+            return intPtr == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Camera>(intPtr);
+        }
+        private set
+        {
+            System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CameraOverUI_k__BackingField), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
 
     public UI_SceneMoveFade SceneMoveFade => GameObject.FindWithTag(Tag_Layer.UI_SceneMoveFadeTag).GetComponent<UI_SceneMoveFade>();
     
@@ -93,4 +129,8 @@ public partial class Play_UI : MonoBehaviour
     {
 
     }
+
+    private static readonly System.IntPtr NativeFieldInfoPtr__FocusedPopup_k__BackingField;
+    private static readonly System.IntPtr NativeFieldInfoPtr__CameraUI_k__BackingField;
+    private static readonly System.IntPtr NativeFieldInfoPtr__CameraOverUI_k__BackingField;
 }
