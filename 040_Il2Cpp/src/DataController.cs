@@ -7,20 +7,97 @@ namespace Il2Cpp;
     {
         public partial class EliminateRecordContainer
         {
-            public Dictionary<string, long> petKills { get; set; }
+            public unsafe Il2CppSystem.Collections.Generic.Dictionary<string, long> petKills
+            {
+                get
+                {
+                    System.IntPtr intPtr = *(System.IntPtr*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_petKills));
+                    return intPtr == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<string, long>>(intPtr);
+                }
+                set
+                {
+                    System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_petKills), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+                }
+            }
         }
         [Serializable]
         public partial class EncounterRecordContainer
         {
-            public HashSet<string> monsterEncounters { get; set; }
-            public HashSet<string> npcEncounters { get; set; }
-            public HashSet<string> npcInteractions { get; set; }
+            public unsafe Il2CppSystem.Collections.Generic.HashSet<string> monsterEncounters
+            {
+                get
+                {
+                    System.IntPtr intPtr = *(System.IntPtr*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_monsterEncounters));
+                    return intPtr == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.HashSet<string>>(intPtr);
+                }
+                set
+                {
+                    System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_monsterEncounters), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+                }
+            }
+            public unsafe Il2CppSystem.Collections.Generic.HashSet<string> npcEncounters
+            {
+                get
+                {
+                    System.IntPtr intPtr = *(System.IntPtr*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_npcEncounters));
+                    return intPtr == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.HashSet<string>>(intPtr);
+                }
+                set
+                {
+                    System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_npcEncounters), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+                }
+            }
+            public unsafe Il2CppSystem.Collections.Generic.HashSet<string> npcInteractions
+            {
+                get
+                {
+                    System.IntPtr intPtr = *(System.IntPtr*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_npcInteractions));
+                    return intPtr == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.HashSet<string>>(intPtr);
+                }
+                set
+                {
+                    System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_npcInteractions), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+                }
+            }
+            private static readonly System.IntPtr NativeFieldInfoPtr_monsterEncounters;
+            private static readonly System.IntPtr NativeFieldInfoPtr_npcEncounters;
+            private static readonly System.IntPtr NativeFieldInfoPtr_npcInteractions;
         }
         [Serializable]
         public partial class CodexRewardRecord
         {
-            public Dictionary<string, int> Character { get; set; }
-            public Dictionary<string, int> Dungeon { get; set; }
+            public unsafe Il2CppSystem.Collections.Generic.Dictionary<string, int> Character
+            {
+                get
+                {
+                    System.IntPtr intPtr = *(System.IntPtr*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Character));
+                    return intPtr == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<string, int>>(intPtr);
+                }
+                set
+                {
+                    System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Character), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+                }
+            }
+            public unsafe Il2CppSystem.Collections.Generic.Dictionary<string, int> Dungeon
+            {
+                get
+                {
+                    System.IntPtr intPtr = *(System.IntPtr*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Dungeon));
+                    return intPtr == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<string, int>>(intPtr);
+                }
+                set
+                {
+                    System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Dungeon), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+                }
+            }
+            private static readonly System.IntPtr NativeFieldInfoPtr_Character;
+            private static readonly System.IntPtr NativeFieldInfoPtr_Dungeon;
         }
         [Serializable]
         public class CodexSeenCharacterData

@@ -8,11 +8,71 @@ namespace Il2Cpp
     public partial class DataController : SingletonBehaviour<DataController>
     {
         public static string UNLOCK_REWARD_ARTIFACT_KEY { get; set; }
-        public Il2CppSystem.Collections.Generic.Dictionary<string, int> skillUnlockCache { get; set; }
-        public Il2CppSystem.Collections.Generic.Dictionary<string, int> artifactUnlockCache { get; set; }
-        public Il2CppSystem.Collections.Generic.List<int> synergyRecordCache { get; set; }
-        public Il2CppSystem.Collections.Generic.Dictionary<string, int> unlockRewardSkillCache { get; set; }
-        public Il2CppSystem.Collections.Generic.Dictionary<string, int> unlockRewardArtifactCache { get; set; }
+        public unsafe Il2CppSystem.Collections.Generic.Dictionary<string, int> skillUnlockCache
+        {
+            get
+            {
+                System.IntPtr intPtr = *(System.IntPtr*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_skillUnlockCache));
+                return intPtr == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<string, int>>(intPtr);
+            }
+            set
+            {
+                System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_skillUnlockCache), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+            }
+        }
+        public unsafe Il2CppSystem.Collections.Generic.Dictionary<string, int> artifactUnlockCache
+        {
+            get
+            {
+                System.IntPtr intPtr = *(System.IntPtr*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_artifactUnlockCache));
+                return intPtr == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<string, int>>(intPtr);
+            }
+            set
+            {
+                System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_artifactUnlockCache), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+            }
+        }
+        public unsafe Il2CppSystem.Collections.Generic.List<int> synergyRecordCache
+        {
+            get
+            {
+                System.IntPtr intPtr = *(System.IntPtr*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_synergyRecordCache));
+                return intPtr == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<int>>(intPtr);
+            }
+            set
+            {
+                System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_synergyRecordCache), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+            }
+        }
+        public unsafe Il2CppSystem.Collections.Generic.Dictionary<string, int> unlockRewardSkillCache
+        {
+            get
+            {
+                System.IntPtr intPtr = *(System.IntPtr*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_unlockRewardSkillCache));
+                return intPtr == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<string, int>>(intPtr);
+            }
+            set
+            {
+                System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_unlockRewardSkillCache), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+            }
+        }
+        public unsafe Il2CppSystem.Collections.Generic.Dictionary<string, int> unlockRewardArtifactCache
+        {
+            get
+            {
+                System.IntPtr intPtr = *(System.IntPtr*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_unlockRewardArtifactCache));
+                return intPtr == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<string, int>>(intPtr);
+            }
+            set
+            {
+                System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_unlockRewardArtifactCache), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+            }
+        }
 
         public class Presets : Il2CppSystem.Object
         {
@@ -34,7 +94,11 @@ namespace Il2Cpp
         {
         }
 
-        public bool hunting2509RerollAvailable { get; set; }
+        public unsafe bool hunting2509RerollAvailable
+        {
+            get => *(bool*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hunting2509RerollAvailable));
+            set => *(bool*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hunting2509RerollAvailable)) = value;
+        }
         public static string Hunting2509LobbyNPCDialogueId { get; set; }
     }
 }

@@ -50,6 +50,21 @@ public partial class DataController
 	private static readonly IntPtr NativeFieldInfoPtr_PERIOD_EVENT_DATA_KEY;
 	private static readonly IntPtr NativeFieldInfoPtr_periodEventDataCache;
 	private static readonly IntPtr NativeFieldInfoPtr_MaxAdventOfHeroPackageCount;
+	private static readonly IntPtr NativeFieldInfoPtr_skillUnlockCache;
+	private static readonly IntPtr NativeFieldInfoPtr_artifactUnlockCache;
+	private static readonly IntPtr NativeFieldInfoPtr_synergyRecordCache;
+	private static readonly IntPtr NativeFieldInfoPtr_unlockRewardSkillCache;
+	private static readonly IntPtr NativeFieldInfoPtr_unlockRewardArtifactCache;
+	private static readonly IntPtr NativeFieldInfoPtr_hunting2509RerollAvailable;
+	private static readonly IntPtr NativeFieldInfoPtr_MaxAdventurePrepPackageCount;
+	private static readonly IntPtr NativeFieldInfoPtr_AdventOfHeroPackageCountKey;
+	private static readonly IntPtr NativeFieldInfoPtr_AdventurePrepPackageCountKey;
+	private static readonly IntPtr NativeFieldInfoPtr_steamFulfilledOrderIds;
+	private static readonly IntPtr NativeFieldInfoPtr_storeFulfilledTransactionIds;
+	private static readonly IntPtr NativeFieldInfoPtr__purchaseData;
+	private static readonly IntPtr NativeFieldInfoPtr_runeSaveDataCache;
+	private static readonly IntPtr NativeFieldInfoPtr_runeShopSaveDataCache;
+	private static readonly IntPtr NativeFieldInfoPtr_scoreEventDataCache;
 	private static readonly IntPtr NativeFieldInfoPtr__es3File;
 	private static readonly IntPtr NativeFieldInfoPtr__es3FileForPractice;
 	private static readonly IntPtr NativeFieldInfoPtr_NewDataPath;
@@ -416,6 +431,21 @@ public partial class DataController
 		NativeFieldInfoPtr_PERIOD_EVENT_DATA_KEY = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DataController>.NativeClassPtr, "PERIOD_EVENT_DATA_KEY");
 		NativeFieldInfoPtr_periodEventDataCache = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DataController>.NativeClassPtr, "periodEventDataCache");
 		NativeFieldInfoPtr_MaxAdventOfHeroPackageCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DataController>.NativeClassPtr, "MaxAdventOfHeroPackageCount");
+		NativeFieldInfoPtr_skillUnlockCache = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DataController>.NativeClassPtr, "skillUnlockCache");
+		NativeFieldInfoPtr_artifactUnlockCache = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DataController>.NativeClassPtr, "artifactUnlockCache");
+		NativeFieldInfoPtr_synergyRecordCache = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DataController>.NativeClassPtr, "synergyRecordCache");
+		NativeFieldInfoPtr_unlockRewardSkillCache = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DataController>.NativeClassPtr, "unlockRewardSkillCache");
+		NativeFieldInfoPtr_unlockRewardArtifactCache = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DataController>.NativeClassPtr, "unlockRewardArtifactCache");
+		NativeFieldInfoPtr_hunting2509RerollAvailable = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DataController>.NativeClassPtr, "hunting2509RerollAvailable");
+		NativeFieldInfoPtr_MaxAdventurePrepPackageCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DataController>.NativeClassPtr, "MaxAdventurePrepPackageCount");
+		NativeFieldInfoPtr_AdventOfHeroPackageCountKey = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DataController>.NativeClassPtr, "AdventOfHeroPackageCountKey");
+		NativeFieldInfoPtr_AdventurePrepPackageCountKey = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DataController>.NativeClassPtr, "AdventurePrepPackageCountKey");
+		NativeFieldInfoPtr_steamFulfilledOrderIds = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DataController>.NativeClassPtr, "steamFulfilledOrderIds");
+		NativeFieldInfoPtr_storeFulfilledTransactionIds = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DataController>.NativeClassPtr, "storeFulfilledTransactionIds");
+		NativeFieldInfoPtr__purchaseData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DataController>.NativeClassPtr, "_purchaseData");
+		NativeFieldInfoPtr_runeSaveDataCache = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DataController>.NativeClassPtr, "runeSaveDataCache");
+		NativeFieldInfoPtr_runeShopSaveDataCache = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DataController>.NativeClassPtr, "runeShopSaveDataCache");
+		NativeFieldInfoPtr_scoreEventDataCache = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DataController>.NativeClassPtr, "scoreEventDataCache");
 		NativeFieldInfoPtr__es3File = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DataController>.NativeClassPtr, "_es3File");
 		NativeFieldInfoPtr__es3FileForPractice = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DataController>.NativeClassPtr, "_es3FileForPractice");
 		NativeFieldInfoPtr_NewDataPath = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DataController>.NativeClassPtr, "NewDataPath");
@@ -746,6 +776,9 @@ public partial class DataController
 		{
 			Il2CppClassPointerStore<EncounterRecordContainer>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<DataController>.NativeClassPtr, "EncounterRecordContainer");
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<EncounterRecordContainer>.NativeClassPtr);
+			NativeFieldInfoPtr_monsterEncounters = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EncounterRecordContainer>.NativeClassPtr, "monsterEncounters");
+			NativeFieldInfoPtr_npcEncounters = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EncounterRecordContainer>.NativeClassPtr, "npcEncounters");
+			NativeFieldInfoPtr_npcInteractions = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EncounterRecordContainer>.NativeClassPtr, "npcInteractions");
 		}
 
 		public EncounterRecordContainer(IntPtr pointer)
@@ -760,6 +793,8 @@ public partial class DataController
 		{
 			Il2CppClassPointerStore<CodexRewardRecord>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<DataController>.NativeClassPtr, "CodexRewardRecord");
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CodexRewardRecord>.NativeClassPtr);
+			NativeFieldInfoPtr_Character = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CodexRewardRecord>.NativeClassPtr, "Character");
+			NativeFieldInfoPtr_Dungeon = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CodexRewardRecord>.NativeClassPtr, "Dungeon");
 		}
 
 		public CodexRewardRecord(IntPtr pointer)
