@@ -7,62 +7,179 @@ namespace Il2Cpp
 	{
 		public sealed partial class DoSkillParam
 		{
-			public bool OtherDoSkill { get; set; }
+			public unsafe bool OtherDoSkill
+			{
+				get => *(bool*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OtherDoSkill));
+				set => *(bool*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OtherDoSkill)) = value;
+			}
 
-			public float DoChance { get; set; }
+			public unsafe float DoChance
+			{
+				get => *(float*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DoChance));
+				set => *(float*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DoChance)) = value;
+			}
 
-			public float ChanceMag { get; set; }
+			public unsafe float ChanceMag
+			{
+				get => *(float*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ChanceMag));
+				set => *(float*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ChanceMag)) = value;
+			}
 
-			public float ChancePlus { get; set; }
+			public unsafe float ChancePlus
+			{
+				get => *(float*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ChancePlus));
+				set => *(float*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ChancePlus)) = value;
+			}
 
-			public Il2CppSystem.Nullable<Vector2> SkillPos { get; }
+			public unsafe Il2CppSystem.Nullable<Vector2> SkillPos
+			{
+				get => new Il2CppSystem.Nullable<Vector2>(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppSystem.Nullable<Vector2>>.NativeClassPtr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SkillPos)));
+			}
 
-			public SubType Type { get; set; }
+			public unsafe SubType Type
+			{
+				get => *(SubType*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Type));
+				set => *(SubType*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Type)) = value;
+			}
 
-			public bool isMobPosition { get; set; }
+			public unsafe bool isMobPosition
+			{
+				get => *(bool*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isMobPosition));
+				set => *(bool*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isMobPosition)) = value;
+			}
 
-			public bool skipCooldown { get; set; }
+			public unsafe bool skipCooldown
+			{
+				get => *(bool*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_skipCooldown));
+				set => *(bool*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_skipCooldown)) = value;
+			}
 
-			public Il2CppSystem.Nullable<int> targetSkillID { get; }
+			public unsafe Il2CppSystem.Nullable<int> targetSkillID
+			{
+				get => new Il2CppSystem.Nullable<int>(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppSystem.Nullable<int>>.NativeClassPtr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_targetSkillID)));
+			}
 
-			public bool ForceCritical { get; set; }
+			public unsafe bool ForceCritical
+			{
+				get => *(bool*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ForceCritical));
+				set => *(bool*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ForceCritical)) = value;
+			}
 		}
 
 		public sealed partial class DoSkillEventParam
 		{
-			public SkillTag skillTag { get; set; }
+			public unsafe SkillTag skillTag
+			{
+				get => *(SkillTag*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_skillTag));
+				set => *(SkillTag*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_skillTag)) = value;
+			}
 
-			public Vector2 pos { get; set; }
+			public unsafe Vector2 pos
+			{
+				get => *(Vector2*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pos));
+				set => *(Vector2*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pos)) = value;
+			}
 
-			public Il2CppSystem.Collections.Generic.List<string> keys { get; set; }
+			public unsafe Il2CppSystem.Collections.Generic.List<string> keys
+			{
+				get
+				{
+					System.IntPtr intPtr = *(System.IntPtr*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_keys));
+					return intPtr == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<string>>(intPtr);
+				}
+				set
+				{
+					System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+					Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_keys), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+				}
+			}
+
+			private static readonly System.IntPtr NativeFieldInfoPtr_skillTag;
+			private static readonly System.IntPtr NativeFieldInfoPtr_pos;
+			private static readonly System.IntPtr NativeFieldInfoPtr_keys;
 		}
 
 		public sealed partial class DoCurseSkillParm
 		{
-			public DoCurseSkillParm()
+			public DoCurseSkillParm() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<DoCurseSkillParm>.NativeClassPtr))
 			{
 			}
 
-			public DoCurseSkillParm(Il2CppSystem.Collections.Generic.List<string> tags)
+			public DoCurseSkillParm(Il2CppSystem.Collections.Generic.List<string> tags) : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<DoCurseSkillParm>.NativeClassPtr))
 			{
 				this.tags = tags;
 			}
 
-			public Il2CppSystem.Collections.Generic.List<string> tags { get; set; }
+			public unsafe Il2CppSystem.Collections.Generic.List<string> tags
+			{
+				get
+				{
+					System.IntPtr intPtr = *(System.IntPtr*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tags));
+					return intPtr == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<string>>(intPtr);
+				}
+				set
+				{
+					System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+					Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tags), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+				}
+			}
+
+			private static readonly System.IntPtr NativeFieldInfoPtr_tags;
 		}
 
 		[Serializable]
 		public sealed partial class SkillDelay
 		{
-			public bool isMain { get; set; }
+			public unsafe bool isMain
+			{
+				get => *(bool*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isMain));
+				set => *(bool*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isMain)) = value;
+			}
 
-			public int Index { get; set; }
+			public unsafe int Index
+			{
+				get => *(int*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index));
+				set => *(int*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index)) = value;
+			}
 
-			public SkillDataNew data { get; set; }
+			public unsafe SkillDataNew data
+			{
+				get
+				{
+					System.IntPtr intPtr = *(System.IntPtr*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_data));
+					return intPtr == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<SkillDataNew>(intPtr);
+				}
+				set
+				{
+					System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+					Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_data), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+				}
+			}
 
-			public SkillDataNew newData { get; set; }
+			public unsafe SkillDataNew newData
+			{
+				get
+				{
+					System.IntPtr intPtr = *(System.IntPtr*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_newData));
+					return intPtr == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<SkillDataNew>(intPtr);
+				}
+				set
+				{
+					System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+					Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_newData), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+				}
+			}
 
-			public SkillParam Param { get; }
+			public unsafe SkillParam Param
+			{
+				get => new SkillParam(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkillParam>.NativeClassPtr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Param)));
+			}
+
+			private static readonly System.IntPtr NativeFieldInfoPtr_isMain;
+			private static readonly System.IntPtr NativeFieldInfoPtr_Index;
+			private static readonly System.IntPtr NativeFieldInfoPtr_data;
+			private static readonly System.IntPtr NativeFieldInfoPtr_newData;
+			private static readonly System.IntPtr NativeFieldInfoPtr_Param;
 		}
 	}
 }
