@@ -27,10 +27,10 @@ namespace Il2CppInterop.Runtime.Injection
 			{
 				Type type = typeof(T);
 				Il2CppClassPointerStore<T>.NativeClassPtr = NativeRuntime.GetClass(type.Assembly.GetName().Name + ".dll", type.Namespace, type.Name).Handle;
-				lock (Injected)
-				{
-					Injected.Add(Il2CppClassPointerStore<T>.NativeClassPtr);
-				}
+			}
+			lock (Injected)
+			{
+				Injected.Add(Il2CppClassPointerStore<T>.NativeClassPtr);
 			}
 		}
 
