@@ -11,7 +11,7 @@ public partial class E401HardTailAttackAI
 
 	static E401HardTailAttackAI()
 	{
-		Il2CppClassPointerStore<E401HardTailAttackAI>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "BehaviorDesigner.Runtime.Tasks", "E401HardTailAttackAI");
+		Il2CppClassPointerStore<E401HardTailAttackAI>.NativeClassPtr = IL2CPP.GetIl2CppClass(typeof(E401HardTailAttackAI).Assembly.GetName().Name + ".dll", "BehaviorDesigner.Runtime.Tasks", "E401HardTailAttackAI");
 		ClassInjector.RegisterTypeInIl2Cpp<E401HardTailAttackAI>();
 		NativeMethodInfoPtr_GetTargetX_Private_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<E401HardTailAttackAI>.NativeClassPtr, false, "GetTargetX", "System.Single");
 	}
