@@ -12,4 +12,11 @@ public static class PlatformExtensions
 
     // METHOD: QFSW.QC.PlatformExtensions.ToPlatform(this RuntimePlatform rp)
     private static readonly nint NativeMethodInfoPtr_ToPlatform_Public_Static_Platform_RuntimePlatform_0;
+
+    static PlatformExtensions()
+    {
+        nint classPointer = IL2CPP.GetIl2CppClass("QFSW.QC.dll", "QFSW.QC", nameof(PlatformExtensions));
+        IL2CPP.il2cpp_runtime_class_init(classPointer);
+        NativeMethodInfoPtr_ToPlatform_Public_Static_Platform_RuntimePlatform_0 = IL2CPP.GetIl2CppMethod(classPointer, false, "ToPlatform", "QFSW.QC.Platform", "UnityEngine.RuntimePlatform");
+    }
 }

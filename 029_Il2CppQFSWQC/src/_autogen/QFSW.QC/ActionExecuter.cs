@@ -64,6 +64,16 @@ namespace Il2CppQFSW.QC
 
             private static readonly nint NativeFieldInfoPtr_state;
 
+            static __c__DisplayClass0_0()
+            {
+                Il2CppClassPointerStore<ActionExecuter.__c__DisplayClass0_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("QFSW.QC.dll", "QFSW.QC", nameof(ActionExecuter)), "<>c__DisplayClass0_0");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ActionExecuter.__c__DisplayClass0_0>.NativeClassPtr);
+                ActionExecuter.__c__DisplayClass0_0.NativeFieldInfoPtr_action = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionExecuter.__c__DisplayClass0_0>.NativeClassPtr, "action");
+                ActionExecuter.__c__DisplayClass0_0.NativeFieldInfoPtr_context = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionExecuter.__c__DisplayClass0_0>.NativeClassPtr, "context");
+                ActionExecuter.__c__DisplayClass0_0.NativeFieldInfoPtr_idle = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionExecuter.__c__DisplayClass0_0>.NativeClassPtr, "idle");
+                ActionExecuter.__c__DisplayClass0_0.NativeFieldInfoPtr_state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionExecuter.__c__DisplayClass0_0>.NativeClassPtr, "state");
+            }
+
             // Metadata methods
             public unsafe Il2CppSystem.Collections.Generic.IEnumerator<ICommandAction> action
             {

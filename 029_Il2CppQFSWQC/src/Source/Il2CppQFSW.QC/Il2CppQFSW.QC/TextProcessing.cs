@@ -84,6 +84,45 @@ namespace Il2CppQFSW.QC
 
         private static IntPtr NativeMethodInfoPtr_Method_Internal_Static_Boolean_Int32_byref___c__DisplayClass16_0_1_T_byref___c__DisplayClass16_1_1_T_PDM_0;
 
+        static TextProcessing()
+        {
+            IntPtr nativeClassPtr = IL2CPP.GetIl2CppClass("QFSW.QC.dll", "QFSW.QC", "TextProcessing");
+            IL2CPP.il2cpp_runtime_class_init(nativeClassPtr);
+            NativeFieldInfoPtr_DefaultLeftScopers = IL2CPP.GetIl2CppField(nativeClassPtr, "DefaultLeftScopers");
+            NativeFieldInfoPtr_DefaultRightScopers = IL2CPP.GetIl2CppField(nativeClassPtr, "DefaultRightScopers");
+            NativeFieldInfoPtr__stringBuilderPool = IL2CPP.GetIl2CppField(nativeClassPtr, "_stringBuilderPool");
+            NativeMethodInfoPtr_GetMaxScopeDepthAtEnd_Public_Static_Int32_String_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "GetMaxScopeDepthAtEnd", "System.Int32", "System.String");
+            NativeMethodInfoPtr_GetMaxScopeDepthAtEnd_Public_Static_Int32_String_Char_Char_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "GetMaxScopeDepthAtEnd", "System.Int32", "System.String", "System.Char", "System.Char");
+            NativeMethodInfoPtr_GetMaxScopeDepthAtEnd_Public_Static_Int32_String_T_T_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, true, "GetMaxScopeDepthAtEnd", "System.Int32", "System.String", "T", "T");
+            NativeMethodInfoPtr_GetMaxScopeDepthAt_Public_Static_Int32_String_Int32_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "GetMaxScopeDepthAt", "System.Int32", "System.String", "System.Int32");
+            NativeMethodInfoPtr_GetMaxScopeDepthAt_Public_Static_Int32_String_Int32_Char_Char_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "GetMaxScopeDepthAt", "System.Int32", "System.String", "System.Int32", "System.Char", "System.Char");
+            NativeMethodInfoPtr_GetMaxScopeDepthAt_Public_Static_Int32_String_Int32_T_T_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, true, "GetMaxScopeDepthAt", "System.Int32", "System.String", "System.Int32", "T", "T");
+            NativeMethodInfoPtr_ReduceScope_Public_Static_String_String_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "ReduceScope", "System.String", "System.String");
+            NativeMethodInfoPtr_ReduceScope_Public_Static_String_String_ReduceScopeOptions_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "ReduceScope", "System.String", "System.String", "QFSW.QC.TextProcessing/ReduceScopeOptions");
+            NativeMethodInfoPtr_ReduceScope_Public_Static_String_String_Char_Char_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "ReduceScope", "System.String", "System.String", "System.Char", "System.Char");
+            NativeMethodInfoPtr_ReduceScope_Public_Static_String_String_Char_Char_ReduceScopeOptions_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "ReduceScope", "System.String", "System.String", "System.Char", "System.Char", "QFSW.QC.TextProcessing/ReduceScopeOptions");
+            NativeMethodInfoPtr_ReduceScope_Public_Static_String_String_T_T_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, true, "ReduceScope", "System.String", "System.String", "T", "T");
+            NativeMethodInfoPtr_ReduceScope_Public_Static_String_String_T_T_ReduceScopeOptions_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, true, "ReduceScope", "System.String", "System.String", "T", "T", "QFSW.QC.TextProcessing/ReduceScopeOptions");
+            NativeMethodInfoPtr_SplitScoped_Public_Static_Il2CppStringArray_String_Char_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "SplitScoped", "System.String[]", "System.String", "System.Char");
+            NativeMethodInfoPtr_SplitScoped_Public_Static_Il2CppStringArray_String_Char_ScopedSplitOptions_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "SplitScoped", "System.String[]", "System.String", "System.Char", "QFSW.QC.TextProcessing/ScopedSplitOptions");
+            NativeMethodInfoPtr_SplitScoped_Public_Static_Il2CppStringArray_String_Char_Char_Char_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "SplitScoped", "System.String[]", "System.String", "System.Char", "System.Char", "System.Char");
+            NativeMethodInfoPtr_SplitScoped_Public_Static_Il2CppStringArray_String_Char_Char_Char_ScopedSplitOptions_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "SplitScoped", "System.String[]", "System.String", "System.Char", "System.Char", "System.Char", "QFSW.QC.TextProcessing/ScopedSplitOptions");
+            NativeMethodInfoPtr_SplitScoped_Public_Static_Il2CppStringArray_String_Char_T_T_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, true, "SplitScoped", "System.String[]", "System.String", "System.Char", "T", "T");
+            NativeMethodInfoPtr_SplitScoped_Public_Static_Il2CppStringArray_String_Char_T_T_ScopedSplitOptions_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, true, "SplitScoped", "System.String[]", "System.String", "System.Char", "T", "T", "QFSW.QC.TextProcessing/ScopedSplitOptions");
+            NativeMethodInfoPtr_GetScopedSplitPoints_Public_Static_IEnumerable_1_Int32_String_Char_T_T_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, true, "GetScopedSplitPoints", "System.Collections.Generic.IEnumerable<System.Int32>", "System.String", "System.Char", "T", "T");
+            NativeMethodInfoPtr_GetScopedSplitPoints_Public_Static_IEnumerable_1_Int32_String_Char_T_T_ScopedSplitOptions_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, true, "GetScopedSplitPoints", "System.Collections.Generic.IEnumerable<System.Int32>", "System.String", "System.Char", "T", "T", "QFSW.QC.TextProcessing/ScopedSplitOptions");
+            NativeMethodInfoPtr_CanSplitScoped_Public_Static_Boolean_String_Char_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "CanSplitScoped", "System.Boolean", "System.String", "System.Char");
+            NativeMethodInfoPtr_CanSplitScoped_Public_Static_Boolean_String_Char_Char_Char_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "CanSplitScoped", "System.Boolean", "System.String", "System.Char", "System.Char", "System.Char");
+            NativeMethodInfoPtr_CanSplitScoped_Public_Static_Boolean_String_Char_T_T_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, true, "CanSplitScoped", "System.Boolean", "System.String", "System.Char", "T", "T");
+            NativeMethodInfoPtr_SplitFirst_Public_Static_String_String_Char_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "SplitFirst", "System.String", "System.String", "System.Char");
+            NativeMethodInfoPtr_SplitScopedFirst_Public_Static_String_String_Char_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "SplitScopedFirst", "System.String", "System.String", "System.Char");
+            NativeMethodInfoPtr_SplitScopedFirst_Public_Static_String_String_Char_Char_Char_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "SplitScopedFirst", "System.String", "System.String", "System.Char", "System.Char", "System.Char");
+            NativeMethodInfoPtr_SplitScopedFirst_Public_Static_String_String_Char_T_T_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, true, "SplitScopedFirst", "System.String", "System.String", "System.Char", "T", "T");
+            NativeMethodInfoPtr_UnescapeText_Public_Static_String_String_Char_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "UnescapeText", "System.String", "System.String", "System.Char");
+            NativeMethodInfoPtr_UnescapeText_Public_Static_String_String_T_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, true, "UnescapeText", "System.String", "System.String", "T");
+            NativeMethodInfoPtr_ReverseItems_Public_Static_String_String_Char_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "ReverseItems", "System.String", "System.String", "System.Char");
+        }
+
         [CallerCount(1)]
         [CachedScanResults(RefRangeStart = 1444425, RefRangeEnd = 1444426, XrefRangeStart = 1444418, XrefRangeEnd = 1444425, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe static int GetMaxScopeDepthAtEnd(this string input)
@@ -189,6 +228,15 @@ namespace Il2CppQFSW.QC
 
             private static IntPtr NativeFieldInfoPtr_Default;
 
+            static ReduceScopeOptions()
+            {
+                Il2CppClassPointerStore<TextProcessing.ReduceScopeOptions>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("QFSW.QC.dll", "QFSW.QC", "TextProcessing"), "ReduceScopeOptions");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TextProcessing.ReduceScopeOptions>.NativeClassPtr);
+                TextProcessing.ReduceScopeOptions.NativeFieldInfoPtr_MaxReductions = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TextProcessing.ReduceScopeOptions>.NativeClassPtr, "MaxReductions");
+                TextProcessing.ReduceScopeOptions.NativeFieldInfoPtr_ReduceIncompleteScope = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TextProcessing.ReduceScopeOptions>.NativeClassPtr, "ReduceIncompleteScope");
+                TextProcessing.ReduceScopeOptions.NativeFieldInfoPtr_Default = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TextProcessing.ReduceScopeOptions>.NativeClassPtr, "Default");
+            }
+
             [FieldOffset(0)] public int MaxReductions;
 
             [FieldOffset(4)] public bool ReduceIncompleteScope;
@@ -212,6 +260,15 @@ namespace Il2CppQFSW.QC
             private static IntPtr NativeFieldInfoPtr_AutoReduceScope;
 
             private static IntPtr NativeFieldInfoPtr_Default;
+
+            static ScopedSplitOptions()
+            {
+                Il2CppClassPointerStore<TextProcessing.ScopedSplitOptions>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("QFSW.QC.dll", "QFSW.QC", "TextProcessing"), "ScopedSplitOptions");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TextProcessing.ScopedSplitOptions>.NativeClassPtr);
+                TextProcessing.ScopedSplitOptions.NativeFieldInfoPtr_MaxCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TextProcessing.ScopedSplitOptions>.NativeClassPtr, "MaxCount");
+                TextProcessing.ScopedSplitOptions.NativeFieldInfoPtr_AutoReduceScope = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TextProcessing.ScopedSplitOptions>.NativeClassPtr, "AutoReduceScope");
+                TextProcessing.ScopedSplitOptions.NativeFieldInfoPtr_Default = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TextProcessing.ScopedSplitOptions>.NativeClassPtr, "Default");
+            }
 
             [FieldOffset(0)] public int MaxCount;
 
@@ -239,6 +296,16 @@ namespace Il2CppQFSW.QC
             private static IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
             private static IntPtr NativeMethodInfoPtr__GetScopedSplitPoints_b__24_0_Internal_Boolean_Int32_0;
+
+            static __c__24()
+            {
+                Il2CppClassPointerStore<TextProcessing.__c__24<T>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("QFSW.QC.dll", "QFSW.QC", "TextProcessing"), "<>c__24`1"))).MakeGenericType(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) })).TypeHandle.value);
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TextProcessing.__c__24<T>>.NativeClassPtr);
+                TextProcessing.__c__24<T>.NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TextProcessing.__c__24<T>>.NativeClassPtr, "<>9");
+                TextProcessing.__c__24<T>.NativeFieldInfoPtr___9__24_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TextProcessing.__c__24<T>>.NativeClassPtr, "<>9__24_0");
+                TextProcessing.__c__24<T>.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TextProcessing.__c__24<T>>.NativeClassPtr, false, ".ctor", "System.Void");
+                TextProcessing.__c__24<T>.NativeMethodInfoPtr__GetScopedSplitPoints_b__24_0_Internal_Boolean_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TextProcessing.__c__24<T>>.NativeClassPtr, false, "<GetScopedSplitPoints>b__24_0", "System.Boolean", "System.Int32");
+            }
 
             [CallerCount(3509)]
             [CachedScanResults(RefRangeStart = 46, RefRangeEnd = 3555, XrefRangeStart = 46, XrefRangeEnd = 3555, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -307,6 +374,13 @@ namespace Il2CppQFSW.QC
         {
             private static IntPtr NativeFieldInfoPtr_input;
 
+            static __c__DisplayClass16_0()
+            {
+                Il2CppClassPointerStore<TextProcessing.__c__DisplayClass16_0<T>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("QFSW.QC.dll", "QFSW.QC", "TextProcessing"), "<>c__DisplayClass16_0`1"))).MakeGenericType(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) })).TypeHandle.value);
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TextProcessing.__c__DisplayClass16_0<T>>.NativeClassPtr);
+                TextProcessing.__c__DisplayClass16_0<T>.NativeFieldInfoPtr_input = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TextProcessing.__c__DisplayClass16_0<T>>.NativeClassPtr, "input");
+            }
+
             public __c__DisplayClass16_0(IntPtr pointer) : base(pointer)
             {
             }
@@ -334,6 +408,13 @@ namespace Il2CppQFSW.QC
         public sealed class __c__DisplayClass16_1<T> : Il2CppSystem.ValueType
         {
             private static IntPtr NativeFieldInfoPtr_leftScoper;
+
+            static __c__DisplayClass16_1()
+            {
+                Il2CppClassPointerStore<TextProcessing.__c__DisplayClass16_1<T>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("QFSW.QC.dll", "QFSW.QC", "TextProcessing"), "<>c__DisplayClass16_1`1"))).MakeGenericType(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) })).TypeHandle.value);
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TextProcessing.__c__DisplayClass16_1<T>>.NativeClassPtr);
+                TextProcessing.__c__DisplayClass16_1<T>.NativeFieldInfoPtr_leftScoper = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TextProcessing.__c__DisplayClass16_1<T>>.NativeClassPtr, "leftScoper");
+            }
 
             public __c__DisplayClass16_1(IntPtr pointer) : base(pointer)
             {
@@ -401,6 +482,33 @@ namespace Il2CppQFSW.QC
             private static IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_System_Int32__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Int32_0;
 
             private static IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+
+            static _GetScopedSplitPoints_d__24()
+            {
+                Il2CppClassPointerStore<TextProcessing._GetScopedSplitPoints_d__24<T>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("QFSW.QC.dll", "QFSW.QC", "TextProcessing"), "<GetScopedSplitPoints>d__24`1"))).MakeGenericType(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) })).TypeHandle.value);
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TextProcessing._GetScopedSplitPoints_d__24<T>>.NativeClassPtr);
+                TextProcessing._GetScopedSplitPoints_d__24<T>.NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TextProcessing._GetScopedSplitPoints_d__24<T>>.NativeClassPtr, "<>1__state");
+                TextProcessing._GetScopedSplitPoints_d__24<T>.NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TextProcessing._GetScopedSplitPoints_d__24<T>>.NativeClassPtr, "<>2__current");
+                TextProcessing._GetScopedSplitPoints_d__24<T>.NativeFieldInfoPtr___l__initialThreadId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TextProcessing._GetScopedSplitPoints_d__24<T>>.NativeClassPtr, "<>l__initialThreadId");
+                TextProcessing._GetScopedSplitPoints_d__24<T>.NativeFieldInfoPtr_leftScopers = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TextProcessing._GetScopedSplitPoints_d__24<T>>.NativeClassPtr, "leftScopers");
+                TextProcessing._GetScopedSplitPoints_d__24<T>.NativeFieldInfoPtr___3__leftScopers = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TextProcessing._GetScopedSplitPoints_d__24<T>>.NativeClassPtr, "<>3__leftScopers");
+                TextProcessing._GetScopedSplitPoints_d__24<T>.NativeFieldInfoPtr_rightScopers = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TextProcessing._GetScopedSplitPoints_d__24<T>>.NativeClassPtr, "rightScopers");
+                TextProcessing._GetScopedSplitPoints_d__24<T>.NativeFieldInfoPtr___3__rightScopers = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TextProcessing._GetScopedSplitPoints_d__24<T>>.NativeClassPtr, "<>3__rightScopers");
+                TextProcessing._GetScopedSplitPoints_d__24<T>.NativeFieldInfoPtr_input = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TextProcessing._GetScopedSplitPoints_d__24<T>>.NativeClassPtr, "input");
+                TextProcessing._GetScopedSplitPoints_d__24<T>.NativeFieldInfoPtr___3__input = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TextProcessing._GetScopedSplitPoints_d__24<T>>.NativeClassPtr, "<>3__input");
+                TextProcessing._GetScopedSplitPoints_d__24<T>.NativeFieldInfoPtr_splitChar = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TextProcessing._GetScopedSplitPoints_d__24<T>>.NativeClassPtr, "splitChar");
+                TextProcessing._GetScopedSplitPoints_d__24<T>.NativeFieldInfoPtr___3__splitChar = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TextProcessing._GetScopedSplitPoints_d__24<T>>.NativeClassPtr, "<>3__splitChar");
+                TextProcessing._GetScopedSplitPoints_d__24<T>.NativeFieldInfoPtr__scopes_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TextProcessing._GetScopedSplitPoints_d__24<T>>.NativeClassPtr, "<scopes>5__2");
+                TextProcessing._GetScopedSplitPoints_d__24<T>.NativeFieldInfoPtr__i_5__3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TextProcessing._GetScopedSplitPoints_d__24<T>>.NativeClassPtr, "<i>5__3");
+                TextProcessing._GetScopedSplitPoints_d__24<T>.NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TextProcessing._GetScopedSplitPoints_d__24<T>>.NativeClassPtr, false, ".ctor", "System.Void", "System.Int32");
+                TextProcessing._GetScopedSplitPoints_d__24<T>.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TextProcessing._GetScopedSplitPoints_d__24<T>>.NativeClassPtr, false, "System.IDisposable.Dispose", "System.Void");
+                TextProcessing._GetScopedSplitPoints_d__24<T>.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TextProcessing._GetScopedSplitPoints_d__24<T>>.NativeClassPtr, false, "MoveNext", "System.Boolean");
+                TextProcessing._GetScopedSplitPoints_d__24<T>.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Int32__get_Current_Private_Virtual_Final_New_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TextProcessing._GetScopedSplitPoints_d__24<T>>.NativeClassPtr, false, "System.Collections.Generic.IEnumerator<System.Int32>.get_Current", "System.Int32");
+                TextProcessing._GetScopedSplitPoints_d__24<T>.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TextProcessing._GetScopedSplitPoints_d__24<T>>.NativeClassPtr, false, "System.Collections.IEnumerator.Reset", "System.Void");
+                TextProcessing._GetScopedSplitPoints_d__24<T>.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TextProcessing._GetScopedSplitPoints_d__24<T>>.NativeClassPtr, false, "System.Collections.IEnumerator.get_Current", "System.Object");
+                TextProcessing._GetScopedSplitPoints_d__24<T>.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_System_Int32__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TextProcessing._GetScopedSplitPoints_d__24<T>>.NativeClassPtr, false, "System.Collections.Generic.IEnumerable<System.Int32>.GetEnumerator", "System.Collections.Generic.IEnumerator<System.Int32>");
+                TextProcessing._GetScopedSplitPoints_d__24<T>.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TextProcessing._GetScopedSplitPoints_d__24<T>>.NativeClassPtr, false, "System.Collections.IEnumerable.GetEnumerator", "System.Collections.IEnumerator");
+            }
 
             [CallerCount(26881)]
             [CachedScanResults(RefRangeStart = 5508, RefRangeEnd = 32389, XrefRangeStart = 5508, XrefRangeEnd = 32389, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

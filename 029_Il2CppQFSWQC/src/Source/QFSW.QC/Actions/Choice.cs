@@ -35,6 +35,10 @@ namespace QFSW.QC.Actions
             Method = Generate(choices, onSelect, config);
         }
 
+        public Choice(IntPtr pointer) : base(pointer)
+        {
+        }
+
         private static IEnumerator<ICommandAction> Generate(IEnumerable<T> choices, Action<T> onSelect, Config config)
         {
             QuantumConsole console = null;
