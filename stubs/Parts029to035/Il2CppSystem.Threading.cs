@@ -240,6 +240,13 @@ namespace Il2CppSystem.Buffers
 	public enum OperationStatus
 	{
 	}
+
+	// A format letter and a precision (a byte each): part 032's Utf8FormatSegment holds one.
+	[OriginalName("mscorlib.dll", "System.Buffers", "StandardFormat")]
+	[System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Explicit, Size = 2)]
+	public struct StandardFormat
+	{
+	}
 }
 
 namespace Il2CppSystem.Threading

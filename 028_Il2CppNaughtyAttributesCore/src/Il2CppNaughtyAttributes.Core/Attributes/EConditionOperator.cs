@@ -1,5 +1,8 @@
+using Il2CppInterop.Common.Attributes;
+
 namespace Il2CppNaughtyAttributes;
 
+[OriginalName("NaughtyAttributes.Core.dll", "NaughtyAttributes", "EConditionOperator")]
 public enum EConditionOperator
 {
 	And,

@@ -12,7 +12,7 @@ namespace Il2CppQFSW.QC.Actions
 		{
 			Il2CppClassPointerStore<Internal>.NativeClassPtr = IL2CPP.GetIl2CppClass("QFSW.QC.dll", "QFSW.QC.Actions", "Internal");
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Internal>.NativeClassPtr);
-			NativeMethodInfoPtr__ctor_Public_Void_Action_1_ActionContext_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Internal>.NativeClassPtr, false, ".ctor", "System.Void", "System.Action<Il2CppQFSW.QC.ActionContext>");
+			NativeMethodInfoPtr__ctor_Public_Void_Action_1_ActionContext_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Internal>.NativeClassPtr, false, ".ctor", "System.Void", "System.Action<QFSW.QC.ActionContext>");
 		}
 
 		public unsafe Internal(Il2CppSystem.Action<Il2CppQFSW.QC.ActionContext> action)
