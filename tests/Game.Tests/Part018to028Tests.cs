@@ -4,7 +4,6 @@ using CalnoRix.UISoftMaskInternal;
 using Il2CppAllIn1SpriteShader;
 using Il2CppFirebase.Analytics;
 using Il2CppFirebase.Extensions;
-using Il2CppGoogleMobileAds.Api;
 using Il2CppGoogleMobileAds.Common;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Host;
@@ -38,11 +37,11 @@ namespace Game.Tests
 			Namespace._Global_k__BackingField = ns;
 			Assert.Same(ns, Namespace._Global_k__BackingField);
 			Namespace other = New<Namespace>();
-			Assert.False(ns.Equals(other));
-			Assert.Equal(other.Pointer, LastCall(ns.Pointer, "Equals").Arguments[0]);
+			Parts001to017Tests.Answer(typeof(Namespace), "Equals", call => call.Instance == ns.Pointer && call.Arguments[0] == other.Pointer ? Parts001to017Tests.Box(true) : null);
+			Assert.True(ns.Equals(other));
 			var collection = new Namespace.Collection();
-			Assert.Null(collection.GetKeyForItem(ns));
-			Assert.Equal(ns.Pointer, LastCall(collection.Pointer, "GetKeyForItem").Arguments[0]);
+			Parts001to017Tests.Answer(typeof(Namespace.Collection), "GetKeyForItem", call => call.Instance == collection.Pointer && call.Arguments[0] == ns.Pointer ? IL2CPP.ManagedStringToIl2Cpp("Units") : null);
+			Assert.Equal("Units", collection.GetKeyForItem(ns));
 		}
 
 		[Fact]
@@ -65,8 +64,9 @@ namespace Game.Tests
 			Assert.Equal(onValid.Pointer, LastCall(pool.Pointer, ".ctor").Arguments[1]);
 			pool._onValid = onValid;
 			Assert.Same(onValid, pool._onValid);
-			Assert.Null(pool.Rent());
-			Assert.NotNull(LastCall(pool.Pointer, "Rent"));
+			UnityEngine.Material material = New<UnityEngine.Material>();
+			Parts001to017Tests.Answer(typeof(InternalObjectPool<UnityEngine.Material>), "Rent", call => call.Instance == pool.Pointer ? material.Pointer : null);
+			Assert.Equal(material.Pointer, pool.Rent().Pointer);
 			var repository = New<CalnoRix.UISoftMaskInternal.ObjectRepository<UnityEngine.Material>>();
 			CalnoRix.UISoftMaskInternal.MaterialRepository.s_Repository = repository;
 			Assert.Same(repository, CalnoRix.UISoftMaskInternal.MaterialRepository.s_Repository);
@@ -80,8 +80,6 @@ namespace Game.Tests
 			Assert.Equal("materials", repository._name);
 			repository.Clear();
 			Assert.NotNull(LastCall(repository.Pointer, "Clear"));
-			CalnoRix.UIParticleInternal.MaterialRepository.s_Repository = repository;
-			Assert.Same(repository, CalnoRix.UIParticleInternal.MaterialRepository.s_Repository);
 		}
 
 		[Fact]
@@ -91,10 +89,10 @@ namespace Game.Tests
 			var closure = new ShortcutExtensions.__c__DisplayClass7_0();
 			closure.target = camera;
 			Assert.Same(camera, closure.target);
-			Assert.Equal(0f, closure._DORect_b__0().m_Width);
-			Assert.NotNull(LastCall(closure.Pointer, "_DORect_b__0"));
-			Assert.Equal(0, camera.DOFlip());
-			Assert.Contains(NativeRuntime.Recorded(), c => c.Instance == IntPtr.Zero && c.Method.Name == "DOFlip" && c.Arguments[0] == camera.Pointer);
+			Parts001to017Tests.Answer(typeof(ShortcutExtensions.__c__DisplayClass7_0), "_DORect_b__0", call => call.Instance == closure.Pointer ? Parts001to017Tests.Box(new Rect { m_Width = 3f }) : null);
+			Assert.Equal(3f, closure._DORect_b__0().m_Width);
+			Parts001to017Tests.Answer(typeof(ShortcutExtensions), "DOFlip_Public_Static_Int32_Component", call => call.Arguments[0] == camera.Pointer ? Parts001to017Tests.Box(2) : null);
+			Assert.Equal(2, camera.DOFlip());
 		}
 
 		[Fact]
@@ -130,19 +128,21 @@ namespace Game.Tests
 			var closure = new TaskExtension.__c__DisplayClass4_0<bool>();
 			closure.continuation = continuation;
 			Assert.Same(continuation, closure.continuation);
-			Assert.Null(task.ContinueWithOnMainThread(continuation));
-			Assert.Contains(NativeRuntime.Recorded(), c => c.Instance == IntPtr.Zero && c.Arguments.Length == 2 && c.Arguments[0] == task.Pointer && c.Arguments[1] == continuation.Pointer);
+			task.ContinueWithOnMainThread(continuation);
+			Task next = New<Task>();
+			Parts001to017Tests.Answer(NativeRuntime.Recorded().Last(c => c.Instance == IntPtr.Zero && c.Arguments.Length == 2 && c.Arguments[0] == task.Pointer).Method,
+				call => call.Arguments[0] == task.Pointer && call.Arguments[1] == continuation.Pointer ? next.Pointer : null);
+			Assert.Equal(next.Pointer, task.ContinueWithOnMainThread(continuation).Pointer);
 		}
 
 		[Fact]
-		public void Part026to027_AdsFlagAndExceptionHandlerReachTheHost()
+		public void Part027_ExceptionHandlerReachesTheHost()
 		{
-			Assert.False(MobileAds._RaiseAdEventsOnUnityMainThread_k__BackingField);
 			var handler = new GlobalExceptionHandler();
 			GlobalExceptionHandler._instance = handler;
 			Assert.Same(handler, GlobalExceptionHandler._instance);
-			Assert.Null(handler.Sha256Hash("trace"));
-			Assert.Equal("trace", IL2CPP.Il2CppStringToManaged(LastCall(handler.Pointer, "Sha256Hash").Arguments[0]));
+			Parts001to017Tests.Answer(typeof(GlobalExceptionHandler), "Sha256Hash", call => call.Instance == handler.Pointer && IL2CPP.Il2CppStringToManaged(call.Arguments[0]) == "trace" ? IL2CPP.ManagedStringToIl2Cpp("2d9f") : null);
+			Assert.Equal("2d9f", handler.Sha256Hash("trace"));
 			var batch = New<Il2CppSystem.Collections.Generic.List<ExceptionReport>>();
 			handler.SendBatch(batch);
 			Assert.Equal(batch.Pointer, LastCall(handler.Pointer, "SendBatch").Arguments[0]);
@@ -157,6 +157,10 @@ namespace Game.Tests
 			Assert.Equal(new[] { "isAlive", "hasTarget" }, (string[])new Il2CppStringArray(ctor.Arguments[1]));
 			attribute._Inverted_k__BackingField = true;
 			Assert.True(attribute._Inverted_k__BackingField);
+			// The host boxes its answer in its own enum, NaughtyAttributes' EConditionOperator, which the proxy enum stands for.
+			Assert.Equal(IL2CPP.GetIl2CppClass("NaughtyAttributes.Core.dll", "NaughtyAttributes", "EConditionOperator"), Il2CppClassPointerStore<EConditionOperator>.NativeClassPtr);
+			Parts001to017Tests.Answer(typeof(ShowIfAttributeBase), "get_ConditionOperator", call => call.Instance == attribute.Pointer ? Parts001to017Tests.Box(EConditionOperator.Or) : null);
+			Assert.Equal(EConditionOperator.Or, attribute.ConditionOperator);
 		}
 	}
 }

@@ -45,6 +45,13 @@ namespace Game.Tests
 		}
 
 		[Fact]
+		public void TextProcessingAsksTheHostToReduceTheScope()
+		{
+			Answer("QFSW.QC.dll", "QFSW.QC", "TextProcessing", "ReduceScope", call => IL2CPP.Il2CppStringToManaged(call.Arguments[0]) == "((a b))" ? IL2CPP.ManagedStringToIl2Cpp("a b") : null, "System.String");
+			Assert.Equal("a b", TextProcessing.ReduceScope("((a b))"));
+		}
+
+		[Fact]
 		public void InjectionLoaderMakesOneInstanceOfEachTypeAndRefusesOthers()
 		{
 			var loader = new InjectionLoader<IDisposable>();
@@ -96,15 +103,18 @@ namespace Game.Tests
 			var context = new ActionContext { Console = console };
 			IEnumerator<ICommandAction> steps = new Choice<string>(new[] { "a", "b", "c" }, picked.Add).Method;
 
-			IntPtr Callback() => NativeRuntime.Recorded().Last(c => c.Instance == steps.Current.Pointer && c.Method.Name == ".ctor").Arguments[0];
+			// The host's actions keep the callback their constructor is given.
+			var callbacks = new Dictionary<IntPtr, IntPtr>();
+			Answer("QFSW.QC.dll", "QFSW.QC.Actions", "Internal", ".ctor", call => { callbacks[call.Instance] = call.Arguments[0]; return null; }, "System.Action<QFSW.QC.ActionContext>");
+			Answer("QFSW.QC.dll", "QFSW.QC.Actions", "InternalSubscribeKey", ".ctor", call => { callbacks[call.Instance] = call.Arguments[0]; return null; }, "System.Action<UnityEngine.KeyCode>");
 			void Press(KeyCode key)
 			{
 				Assert.True(steps.MoveNext());
-				new Il2CppSystem.Action<KeyCode>(Callback()).Invoke(key);
+				new Il2CppSystem.Action<KeyCode>(callbacks[steps.Current.Pointer]).Invoke(key);
 			}
 
 			Assert.True(steps.MoveNext());
-			new Il2CppSystem.Action<ActionContext>(Callback()).Invoke(context);
+			new Il2CppSystem.Action<ActionContext>(callbacks[steps.Current.Pointer]).Invoke(context);
 			Press(KeyCode.RightArrow);
 			Press(KeyCode.LeftArrow);
 			Press(KeyCode.LeftArrow);

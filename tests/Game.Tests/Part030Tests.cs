@@ -9,13 +9,13 @@ namespace Game.Tests
 	public class Part030Tests
 	{
 		[Fact]
-		public void SubReadStreamKeepsItsFieldsAndFlushesOnTheHost()
+		public void SubReadStreamAsksTheHostItsLengthAndFlushesOnIt()
 		{
 			var stream = new SubReadStream(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SubReadStream>.NativeClassPtr));
-			stream._startInSuperStream = 12;
-			stream._canRead = true;
-			Assert.Equal(12, stream._startInSuperStream);
-			Assert.True(stream._canRead);
+			Parts001to017Tests.Answer(typeof(SubReadStream), "get_Length", call => call.Instance == stream.Pointer ? Parts001to017Tests.Box(40L) : null);
+			Parts001to017Tests.Answer(typeof(SubReadStream), "get_CanRead", call => call.Instance == stream.Pointer ? Parts001to017Tests.Box(true) : null);
+			Assert.Equal(40L, stream.Length);
+			Assert.True(stream.CanRead);
 			stream.Flush();
 			Assert.Equal("Flush", NativeRuntime.Recorded().Last(c => c.Instance == stream.Pointer).Method.Name);
 		}

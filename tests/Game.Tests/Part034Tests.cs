@@ -2,7 +2,6 @@ using System.Linq;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Host;
 using Il2CppMicrosoft.Web.WebView2.Core;
-using Il2CppMicrosoft.Web.WebView2.Core.Raw;
 using Xunit;
 
 namespace Game.Tests
@@ -10,15 +9,14 @@ namespace Game.Tests
 	public class Part034Tests
 	{
 		[Fact]
-		public void CoreWebView2WrapsItsRawObjectAndNavigates()
+		public void CoreWebView2WrapsItsRawObjectTakesItsSettingsAndNavigates()
 		{
 			var raw = new Il2CppSystem.Object();
 			var webView = new CoreWebView2(raw);
 			Assert.Equal(raw.Pointer, NativeRuntime.Recorded().Last(c => c.Instance == webView.Pointer).Arguments[0]);
-			webView._navigationStartingToken = new EventRegistrationToken { value = 7 };
-			webView._rawNative = raw;
-			Assert.Equal(7, webView._navigationStartingToken.value);
-			Assert.Equal(raw.Pointer, webView._rawNative.Pointer);
+			var settings = Parts001to017Tests.New<CoreWebView2Settings>();
+			Parts001to017Tests.Answer(typeof(CoreWebView2), "get_Settings", call => call.Instance == webView.Pointer ? settings.Pointer : null);
+			Assert.Equal(settings.Pointer, webView.Settings.Pointer);
 			webView.Navigate("https://example.invalid/");
 			var call = NativeRuntime.Recorded().Last(c => c.Instance == webView.Pointer);
 			Assert.Equal("Navigate", call.Method.Name);

@@ -10,19 +10,15 @@ namespace Game.Tests
 	public class Part035Tests
 	{
 		[Fact]
-		public void DataFilterKeepsItsNameAndAsksTheHost()
+		public void DataFilterAsksTheHostItsShortNameAndWhatItAllows()
 		{
 			var filter = new DataFilter("Lights", DelegateSupport.ConvertDelegate<FilterFunction>(new System.Func<GameObject, bool>(go => true)));
 			Assert.Equal("Lights", IL2CPP.Il2CppStringToManaged(NativeRuntime.Recorded().Last(c => c.Instance == filter.Pointer).Arguments[0]));
-			filter.shortName = "L";
-			DataFilter.PassThrough = filter;
-			Assert.Equal("L", filter.shortName);
-			Assert.Equal(filter.Pointer, DataFilter.PassThrough.Pointer);
 			var go = new GameObject(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GameObject>.NativeClassPtr));
-			filter.IsAllowed(go);
-			var call = NativeRuntime.Recorded().Last(c => c.Instance == filter.Pointer);
-			Assert.Equal("IsAllowed", call.Method.Name);
-			Assert.Equal(go.Pointer, call.Arguments[0]);
+			Parts001to017Tests.Answer(typeof(DataFilter), "get_ShortName", call => call.Instance == filter.Pointer ? IL2CPP.ManagedStringToIl2Cpp("L") : null);
+			Parts001to017Tests.Answer(typeof(DataFilter), "IsAllowed", call => call.Instance == filter.Pointer && call.Arguments[0] == go.Pointer ? Parts001to017Tests.Box(true) : null);
+			Assert.Equal("L", filter.ShortName);
+			Assert.True(filter.IsAllowed(go));
 		}
 	}
 }

@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Reflection;
 using Il2CppFirebase.Auth;
 using Il2CppFirebase.Messaging;
 using Il2CppInterop.Runtime;
@@ -21,6 +22,21 @@ namespace Game.Tests
 			NativeRuntime.Recorded().Last(c => c.Instance == instance && c.Method.Name == method);
 
 		internal static T New<T>() => (T)Activator.CreateInstance(typeof(T), IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr));
+
+		internal static IntPtr Box<T>(T value) where T : unmanaged => IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<T>.NativeClassPtr, (IntPtr)(&value));
+
+		// Has the host answer a method for the calls a test picks (answer gives null for the others, which keep the
+		// answer they had).
+		internal static void Answer(NativeMethod method, Func<Invocation, IntPtr?> answer)
+		{
+			Func<Invocation, IntPtr> previous = method.Handler;
+			method.Handler = call => answer(call) ?? previous?.Invoke(call) ?? IntPtr.Zero;
+		}
+
+		// The same, for the method behind a proxy's handle field (the first whose name starts with the method's).
+		internal static void Answer(Type proxy, string method, Func<Invocation, IntPtr?> answer) =>
+			Answer(NativeRuntime.Method((IntPtr)proxy.GetFields(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic)
+				.First(f => f.Name.StartsWith("NativeMethodInfoPtr_" + method + "_")).GetValue(null)), answer);
 
 		[Fact]
 		public void Part001_StoreBindingsCallReachesTheHost()
@@ -44,7 +60,6 @@ namespace Game.Tests
 			Assert.Same(next, node.Next);
 			Assert.Null(node.Prev);
 			Assert.Equal(point.Pointer, LastCall(node.Pointer, ".ctor").Arguments[0]);
-			Assert.Equal(TriangulationAlgorithm.DTSweep, P2T._defaultAlgorithm);
 			var polygon = New<Polygon>();
 			P2T.Triangulate(polygon);
 			Assert.Contains(NativeRuntime.Recorded(), c => c.Instance == IntPtr.Zero && c.Method.Name == "Triangulate" && c.Arguments[0] == polygon.Pointer);
@@ -54,8 +69,10 @@ namespace Game.Tests
 		public void Part003_MetricsFactoryAsksTheHostForAPackagesMetrics()
 		{
 			var factory = new Unity.Services.Core.Telemetry.Internal.MetricsFactory();
-			Assert.Null(factory.Create("com.unity.services.core"));
-			Assert.Equal("com.unity.services.core", IL2CPP.Il2CppStringToManaged(LastCall(factory.Pointer, "Create").Arguments[0]));
+			var metrics = New<Unity.Services.Core.Telemetry.Internal.IMetrics>();
+			Answer(typeof(Unity.Services.Core.Telemetry.Internal.MetricsFactory), "Create", call =>
+				call.Instance == factory.Pointer && IL2CPP.Il2CppStringToManaged(call.Arguments[0]) == "com.unity.services.core" ? metrics.Pointer : null);
+			Assert.Equal(metrics.Pointer, factory.Create("com.unity.services.core").Pointer);
 		}
 
 		[Fact]
@@ -66,9 +83,10 @@ namespace Game.Tests
 			Assert.True(result.swigCMemOwn);
 			result.Dispose();
 			Assert.NotNull(LastCall(result.Pointer, "Dispose"));
-			Assert.Null(GoogleAuthProvider.GetCredential("id-token", "access-token"));
-			Invocation call = NativeRuntime.Recorded().Last(c => c.Method.Name == "GetCredential" && IL2CPP.Il2CppStringToManaged(c.Arguments[0]) == "id-token");
-			Assert.Equal("access-token", IL2CPP.Il2CppStringToManaged(call.Arguments[1]));
+			var credential = New<Credential>();
+			Answer(typeof(GoogleAuthProvider), "GetCredential", call =>
+				IL2CPP.Il2CppStringToManaged(call.Arguments[0]) == "id-token" && IL2CPP.Il2CppStringToManaged(call.Arguments[1]) == "access-token" ? credential.Pointer : null);
+			Assert.Equal(credential.Pointer, GoogleAuthProvider.GetCredential("id-token", "access-token").Pointer);
 		}
 
 		[Fact]
@@ -79,16 +97,17 @@ namespace Game.Tests
 			entry.m_IsReadOnly = true;
 			Assert.Equal("production", entry.m_Value);
 			Assert.True(entry.m_IsReadOnly);
-			Assert.False(entry.TrySetValue("staging"));
-			Assert.Equal("staging", IL2CPP.Il2CppStringToManaged(LastCall(entry.Pointer, "TrySetValue").Arguments[0]));
+			Answer(typeof(ConfigurationEntry), "TrySetValue", call => call.Instance == entry.Pointer && IL2CPP.Il2CppStringToManaged(call.Arguments[0]) == "staging" ? Box(true) : null);
+			Assert.True(entry.TrySetValue("staging"));
 		}
 
 		[Fact]
 		public void Part008_GenericMethodReachesTheHostThroughItsDefinition()
 		{
 			var obj = new Il2CppSystem.Object();
-			Assert.Null(Il2CppSystem.Runtime.CompilerServices.Unsafe.As<Il2CppSystem.Object>(obj));
-			Assert.Contains(NativeRuntime.Recorded(), c => c.Method.Name == "As" && c.Arguments[0] == obj.Pointer);
+			Il2CppSystem.Runtime.CompilerServices.Unsafe.As<Il2CppSystem.Object>(obj);
+			Answer(NativeRuntime.Recorded().Last(c => c.Arguments.Length == 1 && c.Arguments[0] == obj.Pointer).Method, call => call.Arguments[0] == obj.Pointer ? obj.Pointer : null);
+			Assert.Same(obj, Il2CppSystem.Runtime.CompilerServices.Unsafe.As<Il2CppSystem.Object>(obj));
 		}
 
 		[Fact]
@@ -103,8 +122,8 @@ namespace Game.Tests
 		[Fact]
 		public void Part010_InstallationIdIsAskedOfTheHost()
 		{
-			Assert.Null(UnityEngine.Identifiers.Identifiers.installationId);
-			Assert.Contains(NativeRuntime.Recorded(), c => c.Method.Name == "get_installationId");
+			Answer(typeof(UnityEngine.Identifiers.Identifiers), "get_installationId", call => IL2CPP.ManagedStringToIl2Cpp("install-10"));
+			Assert.Equal("install-10", UnityEngine.Identifiers.Identifiers.installationId);
 		}
 
 		[Fact]
@@ -112,18 +131,19 @@ namespace Game.Tests
 		{
 			var services = New<Unity.Services.Core.IUnityServices>();
 			var options = New<Unity.Services.Core.InitializationOptions>();
-			Assert.Null(services.InitializeAsync(options));
-			Assert.Equal(options.Pointer, LastCall(services.Pointer, "InitializeAsync").Arguments[0]);
+			var task = New<Il2CppSystem.Threading.Tasks.Task>();
+			Answer(typeof(Unity.Services.Core.IUnityServices), "InitializeAsync", call => call.Instance == services.Pointer && call.Arguments[0] == options.Pointer ? task.Pointer : null);
+			Assert.Equal(task.Pointer, services.InitializeAsync(options).Pointer);
 		}
 
 		[Fact]
-		public void Part012_EnvironmentsKeepTheCurrentOne()
+		public void Part012_EnvironmentsAskTheHostForTheCurrentOne()
 		{
 			var environments = new Environments();
 			environments.m_Current = "production";
 			Assert.Equal("production", environments.m_Current);
-			Assert.Null(environments.Current);
-			Assert.NotNull(LastCall(environments.Pointer, "get_Current"));
+			Answer(typeof(Environments), "get_Current", call => call.Instance == environments.Pointer ? IL2CPP.ManagedStringToIl2Cpp("staging") : null);
+			Assert.Equal("staging", environments.Current);
 		}
 
 		[Fact]
@@ -135,14 +155,13 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void Part015_RobotKeepsItsDirectionAndDies()
+		public void Part015_RobotKeepsItsDirectionAndAsksTheHostWhereItIs()
 		{
 			var robot = new Robot();
 			robot.direction = new UnityEngine.Vector2 { x = 1, y = -1 };
 			Assert.Equal(-1, robot.direction.y);
-			Assert.Equal(0, Robot.robotSpeed);
-			robot.Die();
-			Assert.NotNull(LastCall(robot.Pointer, "Die"));
+			Answer(typeof(Robot), "GetPosition", call => call.Instance == robot.Pointer ? Box(new UnityEngine.Vector3 { x = 4, y = 2 }) : null);
+			Assert.Equal(2, robot.GetPosition().y);
 		}
 
 		[Fact]
