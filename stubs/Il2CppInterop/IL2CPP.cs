@@ -101,7 +101,7 @@ namespace Il2CppInterop.Runtime
 		{
 		}
 
-		public static IntPtr il2cpp_object_get_virtual_method(IntPtr obj, IntPtr method) => method;
+		public static IntPtr il2cpp_object_get_virtual_method(IntPtr obj, IntPtr method) => NativeRuntime.VirtualMethod(obj, method);
 
 		public static void il2cpp_runtime_class_init(IntPtr klass)
 		{

@@ -1,9 +1,10 @@
 // Stand-in for the game's native IL2CPP runtime (libil2cpp and the game's native code), which is the host and
 // is not rebuilt. It knows classes by assembly, namespace and name (nested types too), lays each class's fields
 // out in real memory after its base class's fields, allocates zeroed objects, strings, arrays and boxes, stores
-// static fields per field and finds methods by token or name. A method call reaches Invoke, which records the
-// method, the instance and the arguments and returns the method's default result (a handler that a test or the
-// host program sets may answer instead), because the game's native code is not here to run.
+// static fields per field and finds methods by token or name (a virtual call: the object's class's own; a generic
+// method: one made for each list of type arguments). A method call reaches Invoke, which records the method, the
+// instance and the arguments and returns the method's default result (a handler that a test or the host program sets
+// may answer instead), because the game's native code is not here to run.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -99,6 +100,7 @@ namespace Il2CppInterop.Runtime.Host
 	public sealed class NativeMethod
 	{
 		internal ParameterInfo[] parameters;
+		internal readonly Dictionary<string, NativeMethod> Instantiations = new Dictionary<string, NativeMethod>();
 
 		public NativeClass Class { get; internal set; }
 		public int Token { get; internal set; }
@@ -107,18 +109,24 @@ namespace Il2CppInterop.Runtime.Host
 		public string[] ParameterTypes { get; internal set; }
 		public IntPtr Handle { get; internal set; }
 		public Func<Invocation, IntPtr> Handler { get; set; }
+		/// <summary>For a generic method made for its type arguments: the method it was made from, whose handler answers where it has none.</summary>
+		public NativeMethod GenericMethodDefinition { get; internal set; }
+		public NativeClass[] TypeArguments { get; internal set; }
 
 		/// <summary>The managed parameters of the proxy method behind this handle, read once from the proxy class.</summary>
-		public ParameterInfo[] Parameters => parameters ??= NativeRuntime.Describe(this);
+		public ParameterInfo[] Parameters => parameters ??= GenericMethodDefinition?.Parameters ?? NativeRuntime.Describe(this);
 
-		public override string ToString() => Class.FullName + "::" + (Name ?? "0x" + Token.ToString("X8"));
+		internal int ParameterCount => Parameters.Length > 0 ? Parameters.Length : ParameterTypes?.Length ?? 0;
+
+		public override string ToString() => Class.FullName + "::" + (Name ?? "0x" + Token.ToString("X8")) + (TypeArguments == null ? "" : "<" + string.Join(",", TypeArguments.Select(a => a.FullName)) + ">");
 	}
 
 	public sealed class Invocation
 	{
 		public NativeMethod Method { get; internal set; }
 		public IntPtr Instance { get; internal set; }
-		/// <summary>One entry a parameter: an object or string pointer, or a pointer to a kept copy of a value.</summary>
+		/// <summary>One entry a parameter: an object or string pointer, or a pointer to a kept copy of a value (of a ref or
+		/// out argument: of what it held after the call; during the call, the caller's own memory).</summary>
 		public IntPtr[] Arguments { get; internal set; }
 		/// <summary>A handler sets this to an exception object, which the proxy then raises.</summary>
 		public IntPtr Exception { get; set; }
@@ -386,7 +394,7 @@ namespace Il2CppInterop.Runtime.Host
 		/// <summary>Finds the proxy method behind a handle: the static NativeMethodInfoPtr_ field that holds it names it.</summary>
 		internal static ParameterInfo[] Describe(NativeMethod m)
 		{
-			Type t = m.Class.ManagedType;
+			Type t = m.Class.ManagedType ?? StaticProxy(m);
 			FieldInfo holder = t?.GetFields(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic)
 				.FirstOrDefault(f => f.FieldType == typeof(IntPtr) && f.Name.StartsWith("NativeMethodInfoPtr_") && (IntPtr)f.GetValue(null) == m.Handle);
 			if (holder != null)
@@ -399,19 +407,45 @@ namespace Il2CppInterop.Runtime.Host
 				string rest = mangled.Substring(0, mangled.LastIndexOf('_') < 0 ? mangled.Length : mangled.LastIndexOf('_'));
 				MethodBase[] candidates = (m.Name == ".ctor"
 					? t.GetConstructors(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance).Cast<MethodBase>()
-					: t.GetMethods(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static | BindingFlags.DeclaredOnly).Where(x => x.Name == m.Name))
+					: t.GetMethods(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static | BindingFlags.DeclaredOnly).Where(x => x.Name == m.Name || x.Name == mangled))
 					.Where(x => !(x.GetParameters().Length == 1 && x.GetParameters()[0].ParameterType == typeof(IntPtr) && m.Name == ".ctor"))
 					.ToArray();
-				MethodBase match = candidates.FirstOrDefault(x => rest.EndsWith(string.Concat(x.GetParameters().Select(p => "_" + Mangle(p.ParameterType))), StringComparison.Ordinal) && x.GetParameters().Length > 0)
+				// A member of a closed generic class is named after its definition's parameters (T, not Int32).
+				MethodBase match = candidates.FirstOrDefault(x => rest.EndsWith(string.Concat((t.IsConstructedGenericType ? x.Module.ResolveMethod(x.MetadataToken) : x).GetParameters().Select(p => "_" + Mangle(p.ParameterType))), StringComparison.Ordinal) && x.GetParameters().Length > 0)
 					?? candidates.FirstOrDefault(x => x.GetParameters().Length == 0) ?? candidates.FirstOrDefault();
 				return match?.GetParameters() ?? Array.Empty<ParameterInfo>();
 			}
 			return Array.Empty<ParameterInfo>();
 		}
 
+		private static ILookup<string, Type> staticClasses;
+
+		/// <summary>A static class can't be a type argument, so its proxy never joins its host class: it is the static class
+		/// of the host class's name whose NativeMethodInfoPtr_ field holds the method.</summary>
+		private static Type StaticProxy(NativeMethod m)
+		{
+			staticClasses ??= AppDomain.CurrentDomain.GetAssemblies().Where(a => !a.IsDynamic).SelectMany(a =>
+			{
+				try
+				{
+					return a.GetTypes();
+				}
+				catch (ReflectionTypeLoadException e)
+				{
+					return e.Types.Where(x => x != null).ToArray();
+				}
+			}).Where(x => x.IsAbstract && x.IsSealed && !x.ContainsGenericParameters).ToLookup(x => x.Name);
+			return staticClasses[m.Class.Name].FirstOrDefault(x => x.GetFields(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic)
+				.Any(f => f.FieldType == typeof(IntPtr) && f.Name.StartsWith("NativeMethodInfoPtr_") && (IntPtr)f.GetValue(null) == m.Handle));
+		}
+
 		private static string Mangle(Type t)
 		{
-			if (t.IsByRef || t.IsPointer)
+			if (t.IsByRef)
+			{
+				return "byref_" + Mangle(t.GetElementType());
+			}
+			if (t.IsPointer)
 			{
 				return Mangle(t.GetElementType());
 			}
@@ -427,20 +461,12 @@ namespace Il2CppInterop.Runtime.Host
 		{
 			NativeMethod m = Method(method);
 			ParameterInfo[] parameters = m.Parameters;
-			int count = parameters.Length > 0 ? parameters.Length : m.ParameterTypes?.Length ?? 0;
-			var call = new Invocation { Method = m, Instance = obj, Arguments = new IntPtr[args == null ? 0 : count] };
+			var call = new Invocation { Method = m, Instance = obj, Arguments = new IntPtr[args == null ? 0 : m.ParameterCount] };
 			for (int i = 0; i < call.Arguments.Length; i++)
 			{
 				Type type = i < parameters.Length ? parameters[i].ParameterType : typeof(object);
-				IntPtr value = (IntPtr)args[i];
-				if ((type.IsValueType || type.IsByRef) && value != IntPtr.Zero)
-				{
-					int size = type.IsByRef ? IntPtr.Size : SizeOf(type);
-					IntPtr copy = Allocate(size);
-					Buffer.MemoryCopy((void*)value, (void*)copy, size, size);
-					value = copy;
-				}
-				call.Arguments[i] = value;
+				// A ref or out argument is the caller's own memory: the host reads it whole and writes back into it.
+				call.Arguments[i] = type.IsValueType && args[i] != null ? Copy((IntPtr)args[i], SizeOf(type)) : (IntPtr)args[i];
 			}
 			lock (Sync)
 			{
@@ -451,9 +477,65 @@ namespace Il2CppInterop.Runtime.Host
 			{
 				Delegates.TryGetValue(obj, out bound);
 			}
-			IntPtr result = bound != null && m.Name == "Invoke" ? CallDelegate(bound, call) : m.Handler?.Invoke(call) ?? IntPtr.Zero;
+			IntPtr result = bound != null && m.Name == "Invoke" ? CallDelegate(bound, call) : (m.Handler ?? m.GenericMethodDefinition?.Handler)?.Invoke(call) ?? IntPtr.Zero;
+			// The record keeps what a ref or out argument held after the call, as the caller's memory may not outlive it.
+			for (int i = 0; i < call.Arguments.Length && i < parameters.Length; i++)
+			{
+				Type type = parameters[i].ParameterType;
+				if (type.IsByRef && call.Arguments[i] != IntPtr.Zero)
+				{
+					type = type.GetElementType();
+					call.Arguments[i] = Copy(call.Arguments[i], type.IsValueType ? SizeOf(type) : IsProxiedValueType(type) ? ClassOf(type)?.ValueSize ?? IntPtr.Size : IntPtr.Size);
+				}
+			}
 			exception = call.Exception;
 			return result;
+		}
+
+		private static IntPtr Copy(IntPtr value, int size)
+		{
+			IntPtr copy = Allocate(size);
+			Buffer.MemoryCopy((void*)value, (void*)copy, size, size);
+			return copy;
+		}
+
+		/// <summary>The method that a virtual call on an object runs: the one of the object's class, or of its nearest base,
+		/// that has the method's name and parameter count; the method itself where none does.</summary>
+		public static IntPtr VirtualMethod(IntPtr obj, IntPtr method)
+		{
+			NativeMethod m = Method(method);
+			int count = m.ParameterCount;
+			for (NativeClass c = m.Name == null ? null : ClassOfObject(obj); c != null && c != m.Class; c = c.Parent)
+			{
+				NativeMethod[] own;
+				lock (Sync)
+				{
+					own = c.MethodsByToken.Values.Concat(c.MethodsByName.Values).ToArray();
+				}
+				NativeMethod found = own.FirstOrDefault(x => x.ParameterCount == count && x.Name == m.Name);
+				if (found != null)
+				{
+					return found.Handle;
+				}
+			}
+			return method;
+		}
+
+		/// <summary>A generic method made for its type arguments: one host method for each distinct list of arguments.</summary>
+		public static NativeMethod MakeGenericMethod(NativeMethod definition, NativeClass[] arguments)
+		{
+			_ = definition.Parameters;
+			lock (Sync)
+			{
+				string key = string.Join(",", arguments.Select(a => a.Handle));
+				if (!definition.Instantiations.TryGetValue(key, out NativeMethod m))
+				{
+					m = new NativeMethod { Class = definition.Class, Token = definition.Token, Name = definition.Name, ParameterTypes = definition.ParameterTypes, GenericMethodDefinition = definition, TypeArguments = arguments, Handle = Allocate(8) };
+					definition.Instantiations[key] = m;
+					Methods[m.Handle] = m;
+				}
+				return m;
+			}
 		}
 
 		/// <summary>A delegate object of the host whose Invoke runs a managed delegate.</summary>

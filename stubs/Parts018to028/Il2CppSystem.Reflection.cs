@@ -1,6 +1,7 @@
 // Stands in for the game's mscorlib reflection and expression classes (Il2CppSystem.Reflection,
 // Il2CppSystem.Linq.Expressions), as Il2CppInterop proxies them; only the members that parts 018-028 call.
 using System;
+using System.Linq;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Host;
 using Il2CppInterop.Runtime.Runtime;
@@ -44,10 +45,11 @@ namespace Il2CppSystem.Reflection
 		{
 		}
 
-		// The stand-in host keeps no instances of generic methods: the method made for the type arguments is the method itself.
+		// The host keeps one method for each list of type arguments, which knows its definition and its type arguments.
 		public virtual MethodInfo MakeGenericMethod(Il2CppReferenceArray<Il2CppSystem.Type> typeArguments)
 		{
-			return Il2CppObjectPool.Get<MethodInfo>(NativeRuntime.MethodObject(NativeRuntime.MethodOfMethodObject(Pointer)));
+			NativeClass[] arguments = typeArguments.Select(t => NativeRuntime.ClassFromType(t.TypeHandle.value)).ToArray();
+			return Il2CppObjectPool.Get<MethodInfo>(NativeRuntime.MethodObject(NativeRuntime.MakeGenericMethod(NativeRuntime.Method(NativeRuntime.MethodOfMethodObject(Pointer)), arguments).Handle));
 		}
 	}
 

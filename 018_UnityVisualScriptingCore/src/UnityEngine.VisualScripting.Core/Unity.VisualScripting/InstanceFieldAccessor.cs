@@ -10,12 +10,12 @@ namespace Unity.VisualScripting
         private static readonly nint fieldInfoFieldPtr;
         private static readonly nint getterFieldPtr;
         private static readonly nint setterFieldPtr;
-        private static readonly nint constructorMethodPtr;
-        private static readonly nint compileMethodPtr;
-        private static readonly nint getValueMethodPtr;
-        private static readonly nint getValueUnsafeMethodPtr;
-        private static readonly nint setValueMethodPtr;
-        private static readonly nint setValueUnsafeMethodPtr;
+        private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_FieldInfo_0;
+        private static readonly nint NativeMethodInfoPtr_Compile_Public_Virtual_Void_0;
+        private static readonly nint NativeMethodInfoPtr_GetValue_Public_Virtual_Object_Object_0;
+        private static readonly nint NativeMethodInfoPtr_GetValueUnsafe_Public_Object_Object_0;
+        private static readonly nint NativeMethodInfoPtr_SetValue_Public_Virtual_Void_Object_Object_0;
+        private static readonly nint NativeMethodInfoPtr_SetValueUnsafe_Public_Void_Object_Object_0;
 
         static InstanceFieldAccessor()
         {
@@ -35,12 +35,12 @@ namespace Unity.VisualScripting
             getterFieldPtr = IL2CPP.GetIl2CppField(classPtr, "getter");
             setterFieldPtr = IL2CPP.GetIl2CppField(classPtr, "setter");
 
-            constructorMethodPtr = IL2CPP.GetIl2CppMethodByToken(classPtr, 100663547);
-            compileMethodPtr = IL2CPP.GetIl2CppMethodByToken(classPtr, 100663548);
-            getValueMethodPtr = IL2CPP.GetIl2CppMethodByToken(classPtr, 100663549);
-            getValueUnsafeMethodPtr = IL2CPP.GetIl2CppMethodByToken(classPtr, 100663550);
-            setValueMethodPtr = IL2CPP.GetIl2CppMethodByToken(classPtr, 100663551);
-            setValueUnsafeMethodPtr = IL2CPP.GetIl2CppMethodByToken(classPtr, 100663552);
+            NativeMethodInfoPtr__ctor_Public_Void_FieldInfo_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100663547);
+            NativeMethodInfoPtr_Compile_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100663548);
+            NativeMethodInfoPtr_GetValue_Public_Virtual_Object_Object_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100663549);
+            NativeMethodInfoPtr_GetValueUnsafe_Public_Object_Object_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100663550);
+            NativeMethodInfoPtr_SetValue_Public_Virtual_Void_Object_Object_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100663551);
+            NativeMethodInfoPtr_SetValueUnsafe_Public_Void_Object_Object_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100663552);
         }
 
         public unsafe InstanceFieldAccessor(Il2CppSystem.Reflection.FieldInfo fieldInfo)
@@ -48,7 +48,7 @@ namespace Unity.VisualScripting
         {
             nint* args = stackalloc nint[1];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(fieldInfo);
-            Invoke(constructorMethodPtr, args);
+            Invoke(NativeMethodInfoPtr__ctor_Public_Void_FieldInfo_0, args);
         }
 
         public InstanceFieldAccessor(nint pointer)
@@ -76,21 +76,21 @@ namespace Unity.VisualScripting
 
         public virtual unsafe void Compile()
         {
-            Invoke(compileMethodPtr, null);
+            Invoke(NativeMethodInfoPtr_Compile_Public_Virtual_Void_0, null);
         }
 
         public virtual unsafe Il2CppSystem.Object GetValue(Il2CppSystem.Object target)
         {
             nint* args = stackalloc nint[1];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(target);
-            return Wrap<Il2CppSystem.Object>(Invoke(getValueMethodPtr, args));
+            return Wrap<Il2CppSystem.Object>(Invoke(NativeMethodInfoPtr_GetValue_Public_Virtual_Object_Object_0, args));
         }
 
         public unsafe Il2CppSystem.Object GetValueUnsafe(Il2CppSystem.Object target)
         {
             nint* args = stackalloc nint[1];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(target);
-            return Wrap<Il2CppSystem.Object>(Invoke(getValueUnsafeMethodPtr, args));
+            return Wrap<Il2CppSystem.Object>(Invoke(NativeMethodInfoPtr_GetValueUnsafe_Public_Object_Object_0, args));
         }
 
         public virtual unsafe void SetValue(Il2CppSystem.Object target, Il2CppSystem.Object value)
@@ -98,7 +98,7 @@ namespace Unity.VisualScripting
             nint* args = stackalloc nint[2];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(target);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(value);
-            Invoke(setValueMethodPtr, args);
+            Invoke(NativeMethodInfoPtr_SetValue_Public_Virtual_Void_Object_Object_0, args);
         }
 
         public unsafe void SetValueUnsafe(Il2CppSystem.Object target, Il2CppSystem.Object value)
@@ -106,7 +106,7 @@ namespace Unity.VisualScripting
             nint* args = stackalloc nint[2];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(target);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(value);
-            Invoke(setValueUnsafeMethodPtr, args);
+            Invoke(NativeMethodInfoPtr_SetValueUnsafe_Public_Void_Object_Object_0, args);
         }
 
         private static Il2CppSystem.Type TypeOf(nint classPtr)

@@ -5,7 +5,7 @@ namespace Unity.VisualScripting
 {
     public class InstanceFunctionInvokerBase<TTarget, TResult> : InstanceInvokerBase<TTarget>
     {
-        private static readonly nint constructorMethodPtr;
+        private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_MethodInfo_0;
 
         static InstanceFunctionInvokerBase()
         {
@@ -21,7 +21,7 @@ namespace Unity.VisualScripting
             Il2CppClassPointerStore<InstanceFunctionInvokerBase<TTarget, TResult>>.NativeClassPtr = classPtr;
             IL2CPP.il2cpp_runtime_class_init(classPtr);
 
-            constructorMethodPtr = IL2CPP.GetIl2CppMethodByToken(classPtr, 100663555);
+            NativeMethodInfoPtr__ctor_Public_Void_MethodInfo_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100663555);
         }
 
         public unsafe InstanceFunctionInvokerBase(Il2CppSystem.Reflection.MethodInfo methodInfo)
@@ -30,7 +30,7 @@ namespace Unity.VisualScripting
             nint* args = stackalloc nint[1];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(methodInfo);
             nint exception;
-            IL2CPP.il2cpp_runtime_invoke(constructorMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_MethodInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 

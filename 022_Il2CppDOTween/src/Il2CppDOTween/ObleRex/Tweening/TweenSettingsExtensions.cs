@@ -1,6 +1,7 @@
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 
 namespace ObleRex.Tweening
@@ -40,7 +41,7 @@ namespace ObleRex.Tweening
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(t);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(action);
 			IntPtr ex = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnComplete_Public_Static_T_T_TweenCallback_0, IntPtr.Zero, (void**)ptr, out ex);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_OnComplete_Public_Static_T_T_TweenCallback_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<T>(intPtr) : null;
 		}
@@ -51,9 +52,25 @@ namespace ObleRex.Tweening
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(t);
 			ptr[1] = (IntPtr)(&ease);
 			IntPtr ex = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetEase_Public_Static_T_T_Ease_0, IntPtr.Zero, (void**)ptr, out ex);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_SetEase_Public_Static_T_T_Ease_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<T>(intPtr) : null;
+		}
+
+		private sealed class MethodInfoStoreGeneric_OnComplete_Public_Static_T_T_TweenCallback_0<T>
+		{
+			internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_OnComplete_Public_Static_T_T_TweenCallback_0, IL2CPP.GetIl2CppClass("DOTween.dll", "DG.Tweening", "TweenSettingsExtensions"))).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+			{
+				Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
+			}))));
+		}
+
+		private sealed class MethodInfoStoreGeneric_SetEase_Public_Static_T_T_Ease_0<T>
+		{
+			internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_SetEase_Public_Static_T_T_Ease_0, IL2CPP.GetIl2CppClass("DOTween.dll", "DG.Tweening", "TweenSettingsExtensions"))).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+			{
+				Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
+			}))));
 		}
 	}
 }
