@@ -1,6 +1,7 @@
 // Stand-in for the engine's native side (the Unity player behind UnityEngine.CoreModule), answering the proxies'
 // calls through NativeMethod.Handler so that the game's scripts can run: a GameObject holds its components (its
-// Transform first), AddComponent/GetComponent work on that list, a Transform knows its parent and children, Destroy
+// Transform first), AddComponent/GetComponent work on that list, GetComponentInChildren and FindObjectOfType search
+// the objects below and all objects, a Transform knows its parent and children, Destroy
 // makes an object compare equal to null, Time gives the time that the host program advances with Advance, and the
 // properties of the engine's classes keep what is set on them. Everything else is answered by the runtime's default.
 using System;
@@ -96,6 +97,7 @@ namespace UnityEngine
 			Answer(typeof(Object), "Destroy", 1, c => Destroy(c.Arguments[0]));
 			Answer(typeof(Object), "Instantiate", 1, c => Instantiate(c.Arguments[0]));
 			Answer(typeof(Object), "FindObjectsOfType", 1, c => Array(TypeClass(c.Arguments[0]), AllObjects().Where(o => Is(o, TypeClass(c.Arguments[0])))));
+			Answer(typeof(Object), "FindObjectOfType", 1, c => AllObjects().FirstOrDefault(o => Is(o, TypeClass(c.Arguments[0]))));
 			Answer(typeof(GameObject), ".ctor", 0, c => NewGameObject(c.Instance, "New Game Object"));
 			Answer(typeof(GameObject), ".ctor", 1, c => NewGameObject(c.Instance, IL2CPP.Il2CppStringToManaged(c.Arguments[0])));
 			Answer(typeof(GameObject), "get_transform", 0, c => TransformOf(c.Instance));
@@ -109,6 +111,7 @@ namespace UnityEngine
 			Answer(typeof(Component), "get_gameObject", 0, c => OwnerOf(c.Instance));
 			Answer(typeof(Component), "get_transform", 0, c => TransformOf(OwnerOf(c.Instance)));
 			Answer(typeof(Component), "GetComponent", 1, c => ComponentsOf(OwnerOf(c.Instance)).FirstOrDefault(o => Is(o, TypeClass(c.Arguments[0]))));
+			Answer(typeof(Component), "GetComponentInChildren", 1, c => InChildren(TransformOf(OwnerOf(c.Instance)), false).FirstOrDefault(o => Is(o, TypeClass(c.Arguments[0]))));
 			Answer(typeof(Component), "GetComponentsInChildren", 2, c => Array(TypeClass(c.Arguments[0]), InChildren(TransformOf(OwnerOf(c.Instance)), *(bool*)c.Arguments[1]).Where(o => Is(o, TypeClass(c.Arguments[0])))));
 			Answer(typeof(Component), "CompareTag", 1, c => Bool(ReadString(OwnerOf(c.Instance), "tag") == IL2CPP.Il2CppStringToManaged(c.Arguments[0])));
 			Answer(typeof(Transform), "get_parent", 0, c => ParentOf(c.Instance));
