@@ -1,13 +1,16 @@
 // The host's part, as the Unity player plays it, and nothing more: it boots the IL2CPP runtime stand-in, calls the
 // game's start as the game loads, then runs the player loop for a few frames (Awake and Start once on each behaviour,
-// then Update every frame) and prints what the game's code did.
+// then Update every frame: the host's methods of a proxy class, the managed ones of a registered managed class) and
+// prints what the game's code did.
 using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.CompilerServices;
+using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Host;
+using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
@@ -43,9 +46,9 @@ namespace Run
 				EngineHost.Advance(FrameTime);
 				Invocation[] calls = NativeRuntime.Recorded().Skip(before).ToArray();
 				log.WriteLine($"frame {frame}: {started.Count} behaviours, {calls.Length} calls reached the host");
-				foreach (IGrouping<string, Invocation> method in calls.GroupBy(c => c.Method.ToString()).Take(12))
+				foreach (IGrouping<string, Invocation> method in calls.GroupBy(c => c.Method.Name).Take(12))
 				{
-					log.WriteLine($"  {method.Key} x{method.Count()}");
+					log.WriteLine($"  {method.Key} x{method.Count()}: {string.Join(", ", method.Select(c => c.Method.Class.Name).Distinct())}");
 				}
 			}
 			return started;
@@ -57,9 +60,20 @@ namespace Run
 			return (Il2CppObjectBase)Get.MakeGenericMethod(type).Invoke(null, new object[] { component });
 		}
 
-		/// <summary>Calls a message method of a behaviour, as the player does: by name, whatever its access.</summary>
-		private static void Call(Il2CppObjectBase behaviour, string message, TextWriter log, bool when = true)
+		/// <summary>Calls a message method of a behaviour, as the player does: by name, whatever its access, on its class:
+		/// the host's method where the class is the host's (a proxy), the managed one where a managed class was registered.</summary>
+		private static unsafe void Call(Il2CppObjectBase behaviour, string message, TextWriter log, bool when = true)
 		{
+			IntPtr klass = NativeRuntime.ClassOfObject(behaviour.Pointer).Handle;
+			if (when && !ClassInjector.IsInjected(klass))
+			{
+				IL2CPP.il2cpp_runtime_invoke(IL2CPP.GetIl2CppMethod(klass, false, message, "System.Void"), behaviour.Pointer, null, out IntPtr exception);
+				if (exception != IntPtr.Zero)
+				{
+					log.WriteLine($"  {behaviour.GetType().Name}.{message} threw {NativeRuntime.ClassOfObject(exception).FullName}");
+				}
+				return;
+			}
 			MethodInfo method = null;
 			for (Type type = behaviour.GetType(); type != null && method == null; type = type.BaseType)
 			{

@@ -13,7 +13,7 @@ namespace Il2CppInterop.Runtime.Injection
 		private static readonly HashSet<IntPtr> Injected = new HashSet<IntPtr>();
 
 		/// <summary>Whether a host class is one that a managed class registered.</summary>
-		internal static bool IsInjected(IntPtr klass)
+		public static bool IsInjected(IntPtr klass)
 		{
 			lock (Injected)
 			{
