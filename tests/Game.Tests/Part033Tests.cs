@@ -1,4 +1,4 @@
-using System.Linq;
+using System;
 using Il2Cpp;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Host;
@@ -8,24 +8,28 @@ using Xunit;
 
 namespace Game.Tests
 {
-	public class Part033Tests
+	public unsafe class Part033Tests
 	{
+		private static IntPtr Box(bool value) => IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<bool>.NativeClassPtr, (IntPtr)(&value));
+
 		[Fact]
-		public void SerializableDictionaryKeepsItsPairsAndComparerAsksTheHost()
+		public void SerializableDictionaryHandsTheHostItsComparerAndTheUnityComparerTakesTheHostsAnswer()
 		{
-			var dictionary = new SerializableDictionary<string, string>();
-			Assert.Equal(".ctor", NativeRuntime.Recorded().Last(c => c.Instance == dictionary.Pointer).Method.Name);
-			dictionary.array = new Il2CppReferenceArray<SerializableDictionary<string, string>.Pair>(3L);
-			Assert.Equal(3, dictionary.array.Length);
-			var comparer = new IEqualityComparer<string>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<IEqualityComparer<string>>.NativeClassPtr));
-			SerializableDictionary<string, string>.Pair.keyComparer = comparer;
-			Assert.Equal(comparer.Pointer, SerializableDictionary<string, string>.Pair.keyComparer.Pointer);
-			var unityComparer = new EqualityComparerForUnity<string>.UnityObjectEqualityComparer();
+			var comparer = new IEqualityComparer<int>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<IEqualityComparer<int>>.NativeClassPtr));
+			IntPtr klass = Il2CppClassPointerStore<SerializableDictionary<int, string>>.NativeClassPtr;
+			// The host's constructor makes the pairs' array of a dictionary whose keys it compares with the comparer given.
+			NativeRuntime.GetMethodByToken(klass, 100663343).Handler = c =>
+			{
+				*(IntPtr*)(c.Instance + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(klass, "array"))) = new Il2CppReferenceArray<SerializableDictionary<int, string>.Pair>(c.Arguments[0] == comparer.Pointer ? 4L : 0L).Pointer;
+				return IntPtr.Zero;
+			};
+			Assert.Equal(4, new SerializableDictionary<int, string>(comparer).array.Length);
+
+			var unityComparer = new EqualityComparerForUnity<UnityEngine.Object>.UnityObjectEqualityComparer();
 			UnityEngine.Object left = new UnityEngine.Object(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UnityEngine.Object>.NativeClassPtr)), right = new UnityEngine.Object(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UnityEngine.Object>.NativeClassPtr));
-			unityComparer.Equals(left, right);
-			var call = NativeRuntime.Recorded().Last(c => c.Instance == unityComparer.Pointer);
-			Assert.Equal("Equals", call.Method.Name);
-			Assert.Equal(new[] { left.Pointer, right.Pointer }, call.Arguments);
+			NativeRuntime.GetMethodByToken(Il2CppClassPointerStore<EqualityComparerForUnity<UnityEngine.Object>.UnityObjectEqualityComparer>.NativeClassPtr, 100663339).Handler = c => Box(c.Arguments[0] == left.Pointer && c.Arguments[1] == left.Pointer);
+			Assert.True(unityComparer.Equals(left, left));
+			Assert.False(unityComparer.Equals(left, right));
 		}
 	}
 }
