@@ -202,11 +202,12 @@ namespace Game.Tests
 			var chat = new GameObject("Chat").AddComponent<ChatbubbleObject>();
 			NativeMethod instance = NativeRuntime.Method((IntPtr)typeof(B501Room).GetField("NativeMethodInfoPtr_get_Instance_Public_Static_get_B501Room_0", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null));
 			instance.Handler = c => room.Pointer;
+			Func<Invocation, IntPtr> find = HostMethod<UnityEngine.Object>("FindObjectOfType", "System.Type").Handler;
 			HostMethod<UnityEngine.Object>("FindObjectOfType", "System.Type").Handler = c => chat.Pointer;
 			var intro = new GameObject("B501IntroPhase2").AddComponent<B501IntroPhase2>();
 			Send(intro, "Awake");
 			instance.Handler = null;
-			HostMethod<UnityEngine.Object>("FindObjectOfType", "System.Type").Handler = null;
+			HostMethod<UnityEngine.Object>("FindObjectOfType", "System.Type").Handler = find;
 			Assert.Equal((room.bossOpal.Pointer, room.booOnyx.Pointer, chat.Pointer), (intro.bossOpal.Pointer, intro.bossOnyx.Pointer, intro.chat.Pointer));
 
 			var cts = intro.playCts = new System.Threading.CancellationTokenSource();

@@ -139,7 +139,6 @@ namespace Game.Tests
 			var go = new GameObject("M501");
 			SpriteRenderer sprite = Child(go, "Sprite").AddComponent<SpriteRenderer>();
 			TORLANEX.M501 m501 = go.AddComponent<TORLANEX.M501>();
-			HostMethod<Component>("GetComponentInChildren", "System.Type").Handler = c => c.Instance == m501.Pointer ? sprite.Pointer : IntPtr.Zero;
 			m501.stateMachine = New<MonsterStateMachine>();
 			m501.Rigid = go.AddComponent<Rigidbody2D>();
 			m501.HardBoss = boss = Spawn<HardBoss>("B501");

@@ -90,7 +90,7 @@ namespace Game.Tests
 				fade.StartFadeOutAndDeactivate();
 				Assert.Equal(2, tweens.Count);
 
-				((Action)NativeRuntime.BoundDelegate(NativeRuntime.Recorded().Last(c => c.Method == complete).Arguments[1]))();
+				((Action)NativeRuntime.BoundDelegate(NativeRuntime.Recorded().Last(c => c.Method.GenericMethodDefinition == complete).Arguments[1]))();
 				Assert.False(fade.gameObject.activeSelf);
 				fade.StartFadeOutAndDeactivate();
 				Assert.Equal(3, tweens.Count);
