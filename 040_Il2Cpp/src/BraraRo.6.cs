@@ -97,6 +97,13 @@ namespace BraraRo
     {
         private static readonly IntPtr NativeMethodInfoPtr_PlayAndWait_Public_Static_UniTask_Animator_String_CancellationToken_0;
 
+        static CustomAnimatorExtension()
+        {
+            IntPtr nativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "TORLANEX", "CustomAnimatorExtension");
+            IL2CPP.il2cpp_runtime_class_init(nativeClassPtr);
+            NativeMethodInfoPtr_PlayAndWait_Public_Static_UniTask_Animator_String_CancellationToken_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "PlayAndWait", "Cysharp.Threading.Tasks.UniTask", "UnityEngine.Animator", "System.String", "System.Threading.CancellationToken");
+        }
+
         [CallerCount(5)]
         [CachedScanResults(RefRangeStart = 908555L, RefRangeEnd = 908560L, XrefRangeStart = 908535L, XrefRangeEnd = 908555L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe static UniTask PlayAndWait(this Animator animator, string stateName, CancellationToken token)
@@ -122,6 +129,20 @@ namespace BraraRo
             private static readonly IntPtr NativeFieldInfoPtr___u__1;
             private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
             private static readonly IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+
+            static _PlayAndWait_d__0()
+            {
+                Il2CppClassPointerStore<CustomAnimatorExtension._PlayAndWait_d__0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "TORLANEX", "CustomAnimatorExtension"), "<PlayAndWait>d__0");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CustomAnimatorExtension._PlayAndWait_d__0>.NativeClassPtr);
+                CustomAnimatorExtension._PlayAndWait_d__0.NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomAnimatorExtension._PlayAndWait_d__0>.NativeClassPtr, "<>1__state");
+                CustomAnimatorExtension._PlayAndWait_d__0.NativeFieldInfoPtr___t__builder = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomAnimatorExtension._PlayAndWait_d__0>.NativeClassPtr, "<>t__builder");
+                CustomAnimatorExtension._PlayAndWait_d__0.NativeFieldInfoPtr_animator = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomAnimatorExtension._PlayAndWait_d__0>.NativeClassPtr, "animator");
+                CustomAnimatorExtension._PlayAndWait_d__0.NativeFieldInfoPtr_stateName = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomAnimatorExtension._PlayAndWait_d__0>.NativeClassPtr, "stateName");
+                CustomAnimatorExtension._PlayAndWait_d__0.NativeFieldInfoPtr_token = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomAnimatorExtension._PlayAndWait_d__0>.NativeClassPtr, "token");
+                CustomAnimatorExtension._PlayAndWait_d__0.NativeFieldInfoPtr___u__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomAnimatorExtension._PlayAndWait_d__0>.NativeClassPtr, "<>u__1");
+                CustomAnimatorExtension._PlayAndWait_d__0.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CustomAnimatorExtension._PlayAndWait_d__0>.NativeClassPtr, false, "MoveNext", "System.Void");
+                CustomAnimatorExtension._PlayAndWait_d__0.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CustomAnimatorExtension._PlayAndWait_d__0>.NativeClassPtr, false, "SetStateMachine", "System.Void", "System.Runtime.CompilerServices.IAsyncStateMachine");
+            }
 
             [CallerCount(1)]
             [CachedScanResults(RefRangeStart = 908534L, RefRangeEnd = 908535L, XrefRangeStart = 908496L, XrefRangeEnd = 908534L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -249,6 +270,32 @@ namespace BraraRo
         private static readonly IntPtr NativeMethodInfoPtr_ChangeAlpha_Public_Static_Color_Image_Single_0;
         private static readonly IntPtr NativeMethodInfoPtr_GetHexToColor_Public_Static_Color_String_0;
         private static readonly IntPtr NativeMethodInfoPtr_GetColorToHex_Public_Static_String_Color_0;
+
+        static CustomColorExtension()
+        {
+            IntPtr nativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "TORLANEX", "CustomColorExtension");
+            IL2CPP.il2cpp_runtime_class_init(nativeClassPtr);
+            NativeMethodInfoPtr_DarkenColor_Public_Static_Void_byref_Color32_Single_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "DarkenColor", "System.Void", "UnityEngine.Color32&", "System.Single");
+            NativeMethodInfoPtr_GetColor_Public_Static_Color_Int32_Int32_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "GetColor", "UnityEngine.Color", "System.Int32", "System.Int32", "System.Int32", "System.Int32");
+            NativeMethodInfoPtr_GetColor_Public_Static_Color_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "GetColor", "UnityEngine.Color", "System.Int32", "System.Int32");
+            NativeMethodInfoPtr_GetColor_Public_Static_Color_String_Single_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "GetColor", "UnityEngine.Color", "System.String", "System.Single");
+            NativeMethodInfoPtr_GetColorInt_Public_Static_Color_String_Int32_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "GetColorInt", "UnityEngine.Color", "System.String", "System.Int32");
+            NativeMethodInfoPtr_SetAlpha_Public_Static_Void_SpriteRenderer_Single_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "SetAlpha", "System.Void", "UnityEngine.SpriteRenderer", "System.Single");
+            NativeMethodInfoPtr_SetAlpha_Public_Static_Void_Image_Single_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "SetAlpha", "System.Void", "UnityEngine.UI.Image", "System.Single");
+            NativeMethodInfoPtr_SetAlpha_Public_Static_Void_TextMeshProUGUI_Single_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "SetAlpha", "System.Void", "TMPro.TextMeshProUGUI", "System.Single");
+            NativeMethodInfoPtr_ColorText_Public_Static_String_String_String_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "ColorText", "System.String", "System.String", "System.String");
+            NativeMethodInfoPtr_GetColorFormat_Public_Static_String_String_Il2CppReferenceArray_1_Object_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "GetColorFormat", "System.String", "System.String", "System.Object[]");
+            NativeMethodInfoPtr_GetColorCodeFormat_Public_Static_String_String_String_Il2CppReferenceArray_1_Object_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "GetColorCodeFormat", "System.String", "System.String", "System.String", "System.Object[]");
+            NativeMethodInfoPtr_GetColorText_Public_Static_String_String_Boolean_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "GetColorText", "System.String", "System.String", "System.Boolean");
+            NativeMethodInfoPtr_GetColorCodeText_Public_Static_String_String_String_Boolean_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "GetColorCodeText", "System.String", "System.String", "System.String", "System.Boolean");
+            NativeMethodInfoPtr_GetWhiteAlpha_Public_Static_Color_Single_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "GetWhiteAlpha", "UnityEngine.Color", "System.Single");
+            NativeMethodInfoPtr_GetBlackAlpha_Public_Static_Color_Single_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "GetBlackAlpha", "UnityEngine.Color", "System.Single");
+            NativeMethodInfoPtr_ChangeAlpha_Public_Static_Color_Color_Single_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "ChangeAlpha", "UnityEngine.Color", "UnityEngine.Color", "System.Single");
+            NativeMethodInfoPtr_ChangeAlpha_Public_Static_Color_SpriteRenderer_Single_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "ChangeAlpha", "UnityEngine.Color", "UnityEngine.SpriteRenderer", "System.Single");
+            NativeMethodInfoPtr_ChangeAlpha_Public_Static_Color_Image_Single_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "ChangeAlpha", "UnityEngine.Color", "UnityEngine.UI.Image", "System.Single");
+            NativeMethodInfoPtr_GetHexToColor_Public_Static_Color_String_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "GetHexToColor", "UnityEngine.Color", "System.String");
+            NativeMethodInfoPtr_GetColorToHex_Public_Static_String_Color_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "GetColorToHex", "System.String", "UnityEngine.Color");
+        }
 
 
         [CallerCount(0)]

@@ -50,6 +50,32 @@ public static unsafe class CustomTextExtension
 	
 	private static readonly nint NativeMethodInfoPtr_IsNullOrWhiteSpace_Public_Static_Boolean_String_0;
 
+	static CustomTextExtension()
+	{
+		IntPtr nativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "TORLANEX", "CustomTextExtension");
+		IL2CPP.il2cpp_runtime_class_init(nativeClassPtr);
+		NativeFieldInfoPtr_CamelCaseRegex = IL2CPP.GetIl2CppField(nativeClassPtr, "CamelCaseRegex");
+		NativeFieldInfoPtr_FormatWithRegex = IL2CPP.GetIl2CppField(nativeClassPtr, "FormatWithRegex");
+		NativeFieldInfoPtr_RomanM = IL2CPP.GetIl2CppField(nativeClassPtr, "RomanM");
+		NativeFieldInfoPtr_RomanC = IL2CPP.GetIl2CppField(nativeClassPtr, "RomanC");
+		NativeFieldInfoPtr_RomanX = IL2CPP.GetIl2CppField(nativeClassPtr, "RomanX");
+		NativeFieldInfoPtr_RomanI = IL2CPP.GetIl2CppField(nativeClassPtr, "RomanI");
+		NativeFieldInfoPtr_DEFAULT_STRING_BUILDER_CAPACITY = IL2CPP.GetIl2CppField(nativeClassPtr, "DEFAULT_STRING_BUILDER_CAPACITY");
+		NativeMethodInfoPtr_AddParticleKorean_Public_Static_String_String_KoreanParticle_Boolean_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "AddParticleKorean", "System.String", "System.String", "KoreanParticle", "System.Boolean");
+		NativeMethodInfoPtr_AddSpacesToCamelCase_Public_Static_String_String_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "AddSpacesToCamelCase", "System.String", "System.String");
+		NativeMethodInfoPtr_GetPlusMinusString_Public_Static_String_Single_Int32_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "GetPlusMinusString", "System.String", "System.Single", "System.Int32");
+		NativeMethodInfoPtr_GetPlusMinusString_Public_Static_String_Int32_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "GetPlusMinusString", "System.String", "System.Int32");
+		NativeMethodInfoPtr_BuildDecimalFormat_Private_Static_String_Int32_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "BuildDecimalFormat", "System.String", "System.Int32");
+		NativeMethodInfoPtr_AppendNumberWithComma_Public_Static_StringBuilder_StringBuilder_Int32_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "AppendNumberWithComma", "System.Text.StringBuilder", "System.Text.StringBuilder", "System.Int32");
+		NativeMethodInfoPtr_ConvertToRoman_Public_Static_String_Int32_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "ConvertToRoman", "System.String", "System.Int32");
+		NativeMethodInfoPtr_FormatWith_Public_Static_String_String_Object_String_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "FormatWith", "System.String", "System.String", "System.Object", "System.String");
+		NativeMethodInfoPtr_FormatWith_Public_Static_String_String_Object_String_String_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "FormatWith", "System.String", "System.String", "System.Object", "System.String", "System.String");
+		NativeMethodInfoPtr_GetTranslate_Public_Static_String_String_Nullable_1_Language_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "GetTranslate", "System.String", "System.String", "System.Nullable<Language>");
+		NativeMethodInfoPtr_Format_Public_Static_String_String_Il2CppReferenceArray_1_Object_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Format", "System.String", "System.String", "System.Object[]");
+		NativeMethodInfoPtr_IsNullOrEmpty_Public_Static_Boolean_String_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "IsNullOrEmpty", "System.Boolean", "System.String");
+		NativeMethodInfoPtr_IsNullOrWhiteSpace_Public_Static_Boolean_String_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "IsNullOrWhiteSpace", "System.Boolean", "System.String");
+	}
+
 	public static Il2CppSystem.Text.RegularExpressions.Regex CamelCaseRegex
 	{
 		get

@@ -16,6 +16,15 @@ public static class RandomExtension
         private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
         private static readonly IntPtr NativeMethodInfoPtr__NextDecimal_b__0_Internal_String_Int32_0;
 
+        static NextDecimalClosure()
+        {
+            Il2CppClassPointerStore<NextDecimalClosure>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "TORLANEX.MathU", "RandomExtension"), "<>c__DisplayClass3_0");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<NextDecimalClosure>.NativeClassPtr);
+            NativeFieldInfoPtr_rand = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NextDecimalClosure>.NativeClassPtr, "rand");
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NextDecimalClosure>.NativeClassPtr, false, ".ctor", "System.Void");
+            NativeMethodInfoPtr__NextDecimal_b__0_Internal_String_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NextDecimalClosure>.NativeClassPtr, false, "<NextDecimal>b__0", "System.String", "System.Int32");
+        }
+
         public unsafe Il2CppSystem.Random rand
         {
             get
@@ -99,6 +108,38 @@ public static class RandomExtension
     private static readonly IntPtr NativeMethodInfoPtr_NextULong_Public_Static_UInt64_Random_UInt64_0;
 
     private static readonly IntPtr NativeMethodInfoPtr_NextULong_Public_Static_UInt64_Random_UInt64_UInt64_0;
+
+    static RandomExtension()
+    {
+        IntPtr nativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "TORLANEX.MathU", "RandomExtension");
+        IL2CPP.il2cpp_runtime_class_init(nativeClassPtr);
+        NativeMethodInfoPtr_NextDouble_Public_Static_Double_Random_Double_Double_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "NextDouble", "System.Double", "System.Random", "System.Double", "System.Double");
+        NativeMethodInfoPtr_NextFloat_Public_Static_Single_Random_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "NextFloat", "System.Single", "System.Random");
+        NativeMethodInfoPtr_NextFloat_Public_Static_Single_Random_Single_Single_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "NextFloat", "System.Single", "System.Random", "System.Single", "System.Single");
+        NativeMethodInfoPtr_NextDecimal_Public_Static_Decimal_Random_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "NextDecimal", "System.Decimal", "System.Random");
+        NativeMethodInfoPtr_NextDecimal_Public_Static_Decimal_Random_Decimal_Decimal_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "NextDecimal", "System.Decimal", "System.Random", "System.Decimal", "System.Decimal");
+        NativeMethodInfoPtr_NextByte_Public_Static_Byte_Random_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "NextByte", "System.Byte", "System.Random");
+        NativeMethodInfoPtr_NextByte_Public_Static_Byte_Random_Byte_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "NextByte", "System.Byte", "System.Random", "System.Byte");
+        NativeMethodInfoPtr_NextByte_Public_Static_Byte_Random_Byte_Byte_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "NextByte", "System.Byte", "System.Random", "System.Byte", "System.Byte");
+        NativeMethodInfoPtr_NextSByte_Public_Static_SByte_Random_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "NextSByte", "System.SByte", "System.Random");
+        NativeMethodInfoPtr_NextSByte_Public_Static_SByte_Random_SByte_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "NextSByte", "System.SByte", "System.Random", "System.SByte");
+        NativeMethodInfoPtr_NextSByte_Public_Static_SByte_Random_SByte_SByte_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "NextSByte", "System.SByte", "System.Random", "System.SByte", "System.SByte");
+        NativeMethodInfoPtr_NextShort_Public_Static_Int16_Random_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "NextShort", "System.Int16", "System.Random");
+        NativeMethodInfoPtr_NextShort_Public_Static_Int16_Random_Int16_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "NextShort", "System.Int16", "System.Random", "System.Int16");
+        NativeMethodInfoPtr_NextShort_Public_Static_Int16_Random_Int16_Int16_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "NextShort", "System.Int16", "System.Random", "System.Int16", "System.Int16");
+        NativeMethodInfoPtr_NextUShort_Public_Static_UInt16_Random_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "NextUShort", "System.UInt16", "System.Random");
+        NativeMethodInfoPtr_NextUShort_Public_Static_UInt16_Random_UInt16_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "NextUShort", "System.UInt16", "System.Random", "System.UInt16");
+        NativeMethodInfoPtr_NextUShort_Public_Static_UInt16_Random_UInt16_UInt16_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "NextUShort", "System.UInt16", "System.Random", "System.UInt16", "System.UInt16");
+        NativeMethodInfoPtr_NextUInt_Public_Static_UInt32_Random_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "NextUInt", "System.UInt32", "System.Random");
+        NativeMethodInfoPtr_NextUInt_Public_Static_UInt32_Random_UInt32_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "NextUInt", "System.UInt32", "System.Random", "System.UInt32");
+        NativeMethodInfoPtr_NextUInt_Public_Static_UInt32_Random_UInt32_UInt32_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "NextUInt", "System.UInt32", "System.Random", "System.UInt32", "System.UInt32");
+        NativeMethodInfoPtr_NextLong_Public_Static_Int64_Random_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "NextLong", "System.Int64", "System.Random");
+        NativeMethodInfoPtr_NextLong_Public_Static_Int64_Random_Int64_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "NextLong", "System.Int64", "System.Random", "System.Int64");
+        NativeMethodInfoPtr_NextLong_Public_Static_Int64_Random_Int64_Int64_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "NextLong", "System.Int64", "System.Random", "System.Int64", "System.Int64");
+        NativeMethodInfoPtr_NextULong_Public_Static_UInt64_Random_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "NextULong", "System.UInt64", "System.Random");
+        NativeMethodInfoPtr_NextULong_Public_Static_UInt64_Random_UInt64_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "NextULong", "System.UInt64", "System.Random", "System.UInt64");
+        NativeMethodInfoPtr_NextULong_Public_Static_UInt64_Random_UInt64_UInt64_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "NextULong", "System.UInt64", "System.Random", "System.UInt64", "System.UInt64");
+    }
 
     [CallerCount(0)]
     public unsafe static float NextFloat(this Il2CppSystem.Random rand)

@@ -55,6 +55,23 @@ public static class ShuffleExtension
 
     private static readonly IntPtr NativeMethodInfoPtr_Pick2_Public_Static_T_Single_T_T_0;
 
+    static ShuffleExtension()
+    {
+        IntPtr nativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "TORLANEX.MathU", "ShuffleExtension");
+        IL2CPP.il2cpp_runtime_class_init(nativeClassPtr);
+        NativeFieldInfoPtr_rng = IL2CPP.GetIl2CppField(nativeClassPtr, "rng");
+        NativeMethodInfoPtr_SetSeed_Public_Static_Void_Int32_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "SetSeed", "System.Void", "System.Int32");
+        NativeMethodInfoPtr_SetRandom_Public_Static_Void_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "SetRandom", "System.Void");
+        NativeMethodInfoPtr_Shuffle_Public_Static_Void_List_1_T_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, true, "Shuffle", "System.Void", "System.Collections.Generic.List<T>");
+        NativeMethodInfoPtr_Shuffle_Public_Static_Void_IList_1_T_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, true, "Shuffle", "System.Void", "System.Collections.Generic.IList<T>");
+        NativeMethodInfoPtr_ToShuffle_Public_Static_IList_1_T_IList_1_T_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, true, "ToShuffle", "System.Collections.Generic.IList<T>", "System.Collections.Generic.IList<T>");
+        NativeMethodInfoPtr_Shuffle_Public_Static_Void_List_1_T_Func_3_Int32_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, true, "Shuffle", "System.Void", "System.Collections.Generic.List<T>", "System.Func<System.Int32,System.Int32,System.Int32>");
+        NativeMethodInfoPtr_Shuffle_Public_Static_Void_List_1_T_Int32_Int32_Func_3_Int32_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, true, "Shuffle", "System.Void", "System.Collections.Generic.List<T>", "System.Int32", "System.Int32", "System.Func<System.Int32,System.Int32,System.Int32>");
+        NativeMethodInfoPtr_ShuffleList_Public_Static_List_1_Int32_List_1_Int32_Int32_Func_3_Int32_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "ShuffleList", "System.Collections.Generic.List<System.Int32>", "System.Collections.Generic.List<System.Int32>", "System.Int32", "System.Func<System.Int32,System.Int32,System.Int32>");
+        NativeMethodInfoPtr_ShuffleList_Public_Static_List_1_Int32_Int32_Func_3_Int32_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "ShuffleList", "System.Collections.Generic.List<System.Int32>", "System.Int32", "System.Func<System.Int32,System.Int32,System.Int32>");
+        NativeMethodInfoPtr_Pick2_Public_Static_T_Single_T_T_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, true, "Pick2", "T", "System.Single", "T", "T");
+    }
+
     private static class MethodInfoStoreGeneric_Pick2_Public_Static_T_Single_T_T_0<T>
     {
         public static IntPtr Pointer;

@@ -54,6 +54,34 @@ public static class CustomRectTransformExtension
 
     private static readonly IntPtr NativeMethodInfoPtr_IsVisibleFrom_Public_Static_Boolean_RectTransform_Camera_0;
 
+    static CustomRectTransformExtension()
+    {
+        IntPtr nativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "TORLANEX", "CustomRectTransformExtension");
+        IL2CPP.il2cpp_runtime_class_init(nativeClassPtr);
+        NativeFieldInfoPtr_WorldCornersCache = IL2CPP.GetIl2CppField(nativeClassPtr, "WorldCornersCache");
+        NativeMethodInfoPtr_SetRectLeft_Public_Static_Void_RectTransform_Single_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "SetRectLeft", "System.Void", "UnityEngine.RectTransform", "System.Single");
+        NativeMethodInfoPtr_SetRectBottom_Public_Static_Void_RectTransform_Single_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "SetRectBottom", "System.Void", "UnityEngine.RectTransform", "System.Single");
+        NativeMethodInfoPtr_SetRectMin_Public_Static_Void_RectTransform_Single_Single_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "SetRectMin", "System.Void", "UnityEngine.RectTransform", "System.Single", "System.Single");
+        NativeMethodInfoPtr_SetRectRight_Public_Static_Void_RectTransform_Single_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "SetRectRight", "System.Void", "UnityEngine.RectTransform", "System.Single");
+        NativeMethodInfoPtr_SetRectTop_Public_Static_Void_RectTransform_Single_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "SetRectTop", "System.Void", "UnityEngine.RectTransform", "System.Single");
+        NativeMethodInfoPtr_SetRectMax_Public_Static_Void_RectTransform_Single_Single_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "SetRectMax", "System.Void", "UnityEngine.RectTransform", "System.Single", "System.Single");
+        NativeMethodInfoPtr_SetRectStretch_Public_Static_Void_RectTransform_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "SetRectStretch", "System.Void", "UnityEngine.RectTransform");
+        NativeMethodInfoPtr_SetWidth_Public_Static_Void_RectTransform_Single_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "SetWidth", "System.Void", "UnityEngine.RectTransform", "System.Single");
+        NativeMethodInfoPtr_SetHeight_Public_Static_Void_RectTransform_Single_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "SetHeight", "System.Void", "UnityEngine.RectTransform", "System.Single");
+        NativeMethodInfoPtr_SetSize_Public_Static_Void_RectTransform_Single_Single_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "SetSize", "System.Void", "UnityEngine.RectTransform", "System.Single", "System.Single");
+        NativeMethodInfoPtr_SetSize_Public_Static_Void_RectTransform_Vector2_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "SetSize", "System.Void", "UnityEngine.RectTransform", "UnityEngine.Vector2");
+        NativeMethodInfoPtr_GetRectTransform_Public_Static_RectTransform_Transform_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "GetRectTransform", "UnityEngine.RectTransform", "UnityEngine.Transform");
+        NativeMethodInfoPtr_SetImageMultiplier_Public_Static_Void_RectTransform_Single_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "SetImageMultiplier", "System.Void", "UnityEngine.RectTransform", "System.Single");
+        NativeMethodInfoPtr_SetRectTransformStretch_Public_Static_Void_RectTransform_Vector4_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "SetRectTransformStretch", "System.Void", "UnityEngine.RectTransform", "UnityEngine.Vector4");
+        NativeMethodInfoPtr_SetRectTransformTop_Public_Static_Void_RectTransform_Single_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "SetRectTransformTop", "System.Void", "UnityEngine.RectTransform", "System.Single");
+        NativeMethodInfoPtr_SetRectTransformBottom_Public_Static_Void_RectTransform_Single_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "SetRectTransformBottom", "System.Void", "UnityEngine.RectTransform", "System.Single");
+        NativeMethodInfoPtr_GetPosition_Public_Static_Vector3_RectTransform_Vector2_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "GetPosition", "UnityEngine.Vector3", "UnityEngine.RectTransform", "UnityEngine.Vector2");
+        NativeMethodInfoPtr_GetCenterPosition_Public_Static_Vector3_RectTransform_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "GetCenterPosition", "UnityEngine.Vector3", "UnityEngine.RectTransform");
+        NativeMethodInfoPtr_CountCornersVisibleFrom_Private_Static_Int32_RectTransform_Camera_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "CountCornersVisibleFrom", "System.Int32", "UnityEngine.RectTransform", "UnityEngine.Camera");
+        NativeMethodInfoPtr_IsFullyVisibleFrom_Public_Static_Boolean_RectTransform_Camera_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "IsFullyVisibleFrom", "System.Boolean", "UnityEngine.RectTransform", "UnityEngine.Camera");
+        NativeMethodInfoPtr_IsVisibleFrom_Public_Static_Boolean_RectTransform_Camera_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "IsVisibleFrom", "System.Boolean", "UnityEngine.RectTransform", "UnityEngine.Camera");
+    }
+
     public unsafe static Il2CppStructArray<Vector3> WorldCornersCache
     {
         get

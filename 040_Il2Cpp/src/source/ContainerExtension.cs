@@ -29,6 +29,23 @@ public static class ContainerExtension
 
     private static readonly nint NativeMethodInfoPtr_PickupRandom_Public_Static_T_IList_1_T_0;
 
+    static ContainerExtension()
+    {
+        IntPtr nativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "TORLANEX.UTIL", "ContainerExtension");
+        IL2CPP.il2cpp_runtime_class_init(nativeClassPtr);
+        NativeFieldInfoPtr_rng = IL2CPP.GetIl2CppField(nativeClassPtr, "rng");
+        NativeMethodInfoPtr_Randomize_Public_Static_IEnumerable_1_T_IEnumerable_1_T_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, true, "Randomize", "System.Collections.Generic.IEnumerable<T>", "System.Collections.Generic.IEnumerable<T>");
+        NativeMethodInfoPtr_ForEach_Public_Static_Void_IDictionary_2_T_VALUE_Action_2_T_VALUE_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, true, "ForEach", "System.Void", "System.Collections.Generic.IDictionary<T,VALUE>", "System.Action<T,VALUE>");
+        NativeMethodInfoPtr_ForEach_Public_Static_Void_Il2CppArrayBase_1_VALUE_Action_1_VALUE_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, true, "ForEach", "System.Void", "VALUE[]", "System.Action<VALUE>");
+        NativeMethodInfoPtr_ForEach_Public_Static_Void_IReadOnlyList_1_T_Action_1_T_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, true, "ForEach", "System.Void", "System.Collections.Generic.IReadOnlyList<T>", "System.Action<T>");
+        NativeMethodInfoPtr_PickRandom_Public_Static_T_IReadOnlyList_1_T_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, true, "PickRandom", "T", "System.Collections.Generic.IReadOnlyList<T>");
+        NativeMethodInfoPtr_AssignValue_Public_Static_Il2CppArrayBase_1_T_Il2CppArrayBase_1_T_T_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, true, "AssignValue", "T[]", "T[]", "T");
+        NativeMethodInfoPtr_PickRandom_Public_Static_T_Il2CppArrayBase_1_T_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, true, "PickRandom", "T", "T[]");
+        NativeMethodInfoPtr_RandomLengthAsMax_Public_Static_Int32_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "RandomLengthAsMax", "System.Int32", "System.Int32", "System.Int32");
+        NativeMethodInfoPtr_RandomLengthAsMin_Public_Static_Int32_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "RandomLengthAsMin", "System.Int32", "System.Int32", "System.Int32");
+        NativeMethodInfoPtr_PickupRandom_Public_Static_T_IList_1_T_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, true, "PickupRandom", "T", "System.Collections.Generic.IList<T>");
+    }
+
     public static unsafe Il2CppSystem.Random rng
     {
         get

@@ -12,6 +12,13 @@ public static class HitTargetContextUtility
 {
     private static readonly IntPtr NativeMethodInfoPtr_TryHitAsNormalAttack_Public_Static_Boolean_IHitTarget_0;
 
+    static HitTargetContextUtility()
+    {
+        IntPtr nativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "TORLANEX", "HitTargetContextUtility");
+        IL2CPP.il2cpp_runtime_class_init(nativeClassPtr);
+        NativeMethodInfoPtr_TryHitAsNormalAttack_Public_Static_Boolean_IHitTarget_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "TryHitAsNormalAttack", "System.Boolean", "IHitTarget");
+    }
+
     // Cached reference scan results:
     //   Caller count:      7
     //   Call range:        756837 - 756844 (+7)

@@ -152,5 +152,21 @@ namespace BraraRo
             }
         }
         private static readonly IntPtr NativeFieldInfoPtr_CHARACTER_INNER;
+
+        static TextHelper()
+        {
+            IntPtr nativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "TORLANEX", "TextHelper");
+            IL2CPP.il2cpp_runtime_class_init(nativeClassPtr);
+            NativeMethodInfoPtr_ResolveTags_Public_Static_String_String_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "ResolveTags", "System.String", "System.String");
+            NativeMethodInfoPtr_ResolveTag_Private_Static_String_Match_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "ResolveTag", "System.String", "System.Text.RegularExpressions.Match");
+            NativeFieldInfoPtr_TAG_PATTERN = IL2CPP.GetIl2CppField(nativeClassPtr, "TAG_PATTERN");
+            NativeFieldInfoPtr_ARTIFACT_INNER = IL2CPP.GetIl2CppField(nativeClassPtr, "ARTIFACT_INNER");
+            NativeFieldInfoPtr_SKILL_INNER = IL2CPP.GetIl2CppField(nativeClassPtr, "SKILL_INNER");
+            NativeFieldInfoPtr_SKILL_MOD_INNER = IL2CPP.GetIl2CppField(nativeClassPtr, "SKILL_MOD_INNER");
+            NativeFieldInfoPtr_MONSTER_INNER = IL2CPP.GetIl2CppField(nativeClassPtr, "MONSTER_INNER");
+            NativeFieldInfoPtr_SKIN_INNER = IL2CPP.GetIl2CppField(nativeClassPtr, "SKIN_INNER");
+            NativeFieldInfoPtr_TAG_INNER = IL2CPP.GetIl2CppField(nativeClassPtr, "TAG_INNER");
+            NativeFieldInfoPtr_CHARACTER_INNER = IL2CPP.GetIl2CppField(nativeClassPtr, "CHARACTER_INNER");
+        }
     }
 }

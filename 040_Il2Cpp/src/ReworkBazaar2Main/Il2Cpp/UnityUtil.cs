@@ -14,6 +14,16 @@ namespace Il2Cpp {
         private static readonly IntPtr NativeMethodInfoPtr_GetHeight_Public_Static_Single_Sprite_0;
         
         private static readonly IntPtr NativeMethodInfoPtr_SetActiveIfNeed_Public_Static_Void_GameObject_Boolean_0;
+
+        static UnityUtil()
+        {
+            IntPtr nativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "UnityUtil");
+            IL2CPP.il2cpp_runtime_class_init(nativeClassPtr);
+            NativeMethodInfoPtr_CreateManager_Public_Static_T_MonoBehaviour_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, true, "CreateManager", "T", "UnityEngine.MonoBehaviour");
+            NativeMethodInfoPtr_GetWidth_Public_Static_Single_Sprite_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "GetWidth", "System.Single", "UnityEngine.Sprite");
+            NativeMethodInfoPtr_GetHeight_Public_Static_Single_Sprite_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "GetHeight", "System.Single", "UnityEngine.Sprite");
+            NativeMethodInfoPtr_SetActiveIfNeed_Public_Static_Void_GameObject_Boolean_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "SetActiveIfNeed", "System.Void", "UnityEngine.GameObject", "System.Boolean");
+        }
         
         [CallerCount(1)]
         [CachedScanResults(RefRangeStart = 621350, RefRangeEnd = 621351, XrefRangeStart = 621342, XrefRangeEnd = 621350, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]

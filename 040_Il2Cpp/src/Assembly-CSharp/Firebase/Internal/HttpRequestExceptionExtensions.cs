@@ -26,5 +26,12 @@ public static class HttpRequestExceptionExtensions
 	}
 
 	private static readonly IntPtr NativeMethodInfoPtr_GetStatusCode_Internal_Static_Nullable_1_HttpStatusCode_HttpRequestException_0;
+
+	static HttpRequestExceptionExtensions()
+	{
+		IntPtr nativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Firebase.Internal", "HttpRequestExceptionExtensions");
+		IL2CPP.il2cpp_runtime_class_init(nativeClassPtr);
+		NativeMethodInfoPtr_GetStatusCode_Internal_Static_Nullable_1_HttpStatusCode_HttpRequestException_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "GetStatusCode", "System.Nullable<System.Net.HttpStatusCode>", "System.Net.Http.HttpRequestException");
+	}
 }
 }

@@ -11,6 +11,13 @@ namespace Il2Cppecho17.EnhancedUI.Helpers
 	{
 		private static readonly IntPtr NativeMethodInfoPtr_CapitalizeFirstLetterOfWords_Public_Static_String_String_String_0;
 
+		static EnhancedExtensions()
+		{
+			IntPtr nativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "velbevex.EnhancedUI.Helpers", "EnhancedExtensions");
+			IL2CPP.il2cpp_runtime_class_init(nativeClassPtr);
+			NativeMethodInfoPtr_CapitalizeFirstLetterOfWords_Public_Static_String_String_String_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "CapitalizeFirstLetterOfWords", "System.String", "System.String", "System.String");
+		}
+
 		public static unsafe string CapitalizeFirstLetterOfWords(this string s, string cultureInfoName = "en-US")
 		{
 			IntPtr* args = stackalloc IntPtr[2];

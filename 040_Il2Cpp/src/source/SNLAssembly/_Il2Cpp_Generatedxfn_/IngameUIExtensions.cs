@@ -41,5 +41,15 @@ namespace BraraRo.DS {
             return IL2CPP.Il2CppStringToManaged(__result);
         }
         private static readonly System.IntPtr NativeMethodInfoPtr_ToStringRemainDayHourMinute_Public_Static_String_TimeSpan_0;
+
+        static IngameUIExtensions()
+        {
+            IntPtr nativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "TORLANEX.DS", "IngameUIExtensions");
+            IL2CPP.il2cpp_runtime_class_init(nativeClassPtr);
+            NativeMethodInfoPtr_ToAppLanguage_Public_Static_AppLanguage_String_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "ToAppLanguage", "AppLanguage", "System.String");
+            NativeMethodInfoPtr_ToAppLanguageName_Public_Static_String_AppLanguage_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "ToAppLanguageName", "System.String", "AppLanguage");
+            NativeMethodInfoPtr_SetRewardStructureIcon_Public_Static_Void_Image_IngameRewardStructure_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "SetRewardStructureIcon", "System.Void", "UnityEngine.UI.Image", "TORLANEX.DS.Datastructure.IngameRewardStructure");
+            NativeMethodInfoPtr_ToStringRemainDayHourMinute_Public_Static_String_TimeSpan_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "ToStringRemainDayHourMinute", "System.String", "System.TimeSpan");
+        }
     }
 }

@@ -16,6 +16,20 @@ public static unsafe class ChallengeModeExtension
 	private static readonly nint NativeMethodInfoPtr_RandomValue_Public_Static_Single_Int32_Single_Single_Boolean_Int32_0;
 	private static readonly nint NativeMethodInfoPtr_RandomWeightChoose_Public_Static_Int32_List_1_Single_Int32_0;
 
+	static ChallengeModeExtension()
+	{
+		IntPtr nativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ChallengeModeExtension");
+		IL2CPP.il2cpp_runtime_class_init(nativeClassPtr);
+		NativeFieldInfoPtr__random = IL2CPP.GetIl2CppField(nativeClassPtr, "_random");
+		NativeMethodInfoPtr_InitSeed_Public_Static_Void_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "InitSeed", "System.Void");
+		NativeMethodInfoPtr_ResetSeed_Public_Static_Void_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "ResetSeed", "System.Void");
+		NativeMethodInfoPtr_RandomInt_Public_Static_Int32_Int32_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "RandomInt", "System.Int32", "System.Int32", "System.Int32", "System.Int32");
+		NativeMethodInfoPtr_RandomWeightChoose_Public_Static_List_1_Int32_List_1_Single_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "RandomWeightChoose", "System.Collections.Generic.List<System.Int32>", "System.Collections.Generic.List<System.Single>", "System.Int32", "System.Int32");
+		NativeMethodInfoPtr_RandomChoose_Public_Static_T_List_1_T_Int32_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, true, "RandomChoose", "T", "System.Collections.Generic.List<T>", "System.Int32");
+		NativeMethodInfoPtr_RandomValue_Public_Static_Single_Int32_Single_Single_Boolean_Int32_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "RandomValue", "System.Single", "System.Int32", "System.Single", "System.Single", "System.Boolean", "System.Int32");
+		NativeMethodInfoPtr_RandomWeightChoose_Public_Static_Int32_List_1_Single_Int32_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "RandomWeightChoose", "System.Int32", "System.Collections.Generic.List<System.Single>", "System.Int32");
+	}
+
 	[CallerCount(9)]
 	[CachedScanResults(RefRangeStart = 443473, RefRangeEnd = 443482, XrefRangeStart = 443448, XrefRangeEnd = 443473, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 	public static void InitSeed()
