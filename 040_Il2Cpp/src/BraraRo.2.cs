@@ -235,6 +235,8 @@ public partial class E101R : Il2Cpp.BossMonster
             NativeFieldInfoPtr___u__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_LastAttack_d__84>.NativeClassPtr, "__u__1");
             NativeFieldInfoPtr__i_5__5 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_LastAttack_d__84>.NativeClassPtr, "<i>5__5");
             NativeFieldInfoPtr__j_5__6 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_LastAttack_d__84>.NativeClassPtr, "<j>5__6");
+            NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_LastAttack_d__84>.NativeClassPtr, false, "MoveNext", "System.Void");
+            NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_LastAttack_d__84>.NativeClassPtr, false, "SetStateMachine", "System.Void", "System.Runtime.CompilerServices.IAsyncStateMachine");
         }
 
         public _LastAttack_d__84(IntPtr pointer)

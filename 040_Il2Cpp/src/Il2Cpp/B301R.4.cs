@@ -27,6 +27,10 @@ public partial class B301R : BossMonster
 			NativeFieldInfoPtr___4__this = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass443_0>.NativeClassPtr, "<>4__this");
 			NativeFieldInfoPtr_damageInfo = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass443_0>.NativeClassPtr, "damageInfo");
 			NativeFieldInfoPtr_selfDead = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass443_0>.NativeClassPtr, "selfDead");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass443_0>.NativeClassPtr, false, ".ctor", "System.Void");
+			NativeMethodInfoPtr__MonsterDead_b__0_Internal_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass443_0>.NativeClassPtr, false, "<MonsterDead>b__0", "System.Void");
+			NativeMethodInfoPtr__MonsterDead_b__1_Internal_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass443_0>.NativeClassPtr, false, "<MonsterDead>b__1", "System.Void");
+			NativeMethodInfoPtr__MonsterDead_b__2_Internal_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass443_0>.NativeClassPtr, false, "<MonsterDead>b__2", "System.Void");
 		}
 	}
 

@@ -353,6 +353,12 @@ namespace Il2Cpp
                 NativeFieldInfoPtr__pos_5__3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_MakePatternDownAttackDiagonalWave_d__222>.NativeClassPtr, "<pos>5__3");
                 NativeFieldInfoPtr__lookSide_5__4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_MakePatternDownAttackDiagonalWave_d__222>.NativeClassPtr, "<lookSide>5__4");
                 NativeFieldInfoPtr__i_5__5 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_MakePatternDownAttackDiagonalWave_d__222>.NativeClassPtr, "<i>5__5");
+                NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_MakePatternDownAttackDiagonalWave_d__222>.NativeClassPtr, false, ".ctor", "System.Void", "System.Int32");
+                NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_MakePatternDownAttackDiagonalWave_d__222>.NativeClassPtr, false, "System.IDisposable.Dispose", "System.Void");
+                NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_MakePatternDownAttackDiagonalWave_d__222>.NativeClassPtr, false, "MoveNext", "System.Boolean");
+                NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_MakePatternDownAttackDiagonalWave_d__222>.NativeClassPtr, false, "System.Collections.Generic.IEnumerator<System.Object>.get_Current", "System.Object");
+                NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_MakePatternDownAttackDiagonalWave_d__222>.NativeClassPtr, false, "System.Collections.IEnumerator.Reset", "System.Void");
+                NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_MakePatternDownAttackDiagonalWave_d__222>.NativeClassPtr, false, "System.Collections.IEnumerator.get_Current", "System.Object");
             }
         }
     }

@@ -346,6 +346,8 @@ public partial class E502TrialOfBlade : Action
             NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass175_0>.NativeClassPtr, "<>4__this");
             NativeFieldInfoPtr_bladeObj = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass175_0>.NativeClassPtr, "bladeObj");
             NativeFieldInfoPtr_context = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass175_0>.NativeClassPtr, "context");
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass175_0>.NativeClassPtr, false, ".ctor", "System.Void");
+            NativeMethodInfoPtr__SpawnBladeDropObject_b__0_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass175_0>.NativeClassPtr, false, "<SpawnBladeDropObject>b__0", "System.Void");
         }
     }
 }

@@ -344,6 +344,9 @@ namespace BraraRo
 			NativeMethodInfoPtr__PrepareBattleStart_b__26_0_Private_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<E001R>.NativeClassPtr, false, "<PrepareBattleStart>b__26_0", "System.Boolean");
 			NativeMethodInfoPtr__WatchEnrage50_b__105_0_Private_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<E001R>.NativeClassPtr, false, "<WatchEnrage50>b__105_0", "System.Boolean");
 			NativeMethodInfoPtr__WatchLastStand10_b__116_0_Private_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<E001R>.NativeClassPtr, false, "<WatchLastStand10>b__116_0", "System.Boolean");
+			NativeMethodInfoPtr_ForceStopAllPatternTasks_Public_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<E001R>.NativeClassPtr, false, "ForceStopAllPatternTasks", "System.Void", "System.Boolean");
+			NativeMethodInfoPtr_MonsterDead_Public_Virtual_Void_TakeDamageInfo_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<E001R>.NativeClassPtr, false, "MonsterDead", "System.Void", "TakeDamageInfo", "System.Boolean");
+			NativeMethodInfoPtr_SetWallClose_Public_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<E001R>.NativeClassPtr, false, "SetWallClose", "System.Void", "System.Boolean");
 		}
 	}
 }

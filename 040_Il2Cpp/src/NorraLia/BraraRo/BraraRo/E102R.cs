@@ -391,6 +391,8 @@ public partial class E102R : Il2Cpp.BossMonster
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass59_0>.NativeClassPtr);
             NativeFieldInfoPtr_threshold = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass59_0>.NativeClassPtr, "threshold");
             NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass59_0>.NativeClassPtr, "<>4__this");
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass59_0>.NativeClassPtr, false, ".ctor", "System.Void");
+            NativeMethodInfoPtr__WatchPoisonSpaceThresholds_b__0_Internal_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass59_0>.NativeClassPtr, false, "<WatchPoisonSpaceThresholds>b__0", "System.Boolean");
         }
     }
 }
