@@ -113,41 +113,71 @@ namespace Il2Cpp
         [Serializable]
         public class ThemeInfo : Il2CppSystem.Object
         {
-            public ThemeInfo() { }
+            private static readonly IntPtr NativeFieldInfoPtr_name;
+            private static readonly IntPtr NativeFieldInfoPtr_Theme;
+            private static readonly IntPtr NativeFieldInfoPtr_canUse;
+            private static readonly IntPtr NativeFieldInfoPtr_nextThemes;
+            private static readonly IntPtr NativeFieldInfoPtr_StageList;
+            private static readonly IntPtr NativeFieldInfoPtr_MiddleBossList;
+            private static readonly IntPtr NativeFieldInfoPtr_ChapterBossList;
+
+            static ThemeInfo()
+            {
+                Il2CppClassPointerStore<ThemeInfo>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<GameManager>.NativeClassPtr, "ThemeInfo");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ThemeInfo>.NativeClassPtr);
+                NativeFieldInfoPtr_name = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ThemeInfo>.NativeClassPtr, "name");
+                NativeFieldInfoPtr_Theme = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ThemeInfo>.NativeClassPtr, "Theme");
+                NativeFieldInfoPtr_canUse = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ThemeInfo>.NativeClassPtr, "canUse");
+                NativeFieldInfoPtr_nextThemes = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ThemeInfo>.NativeClassPtr, "nextThemes");
+                NativeFieldInfoPtr_StageList = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ThemeInfo>.NativeClassPtr, "StageList");
+                NativeFieldInfoPtr_MiddleBossList = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ThemeInfo>.NativeClassPtr, "MiddleBossList");
+                NativeFieldInfoPtr_ChapterBossList = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ThemeInfo>.NativeClassPtr, "ChapterBossList");
+            }
+
+            public ThemeInfo() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ThemeInfo>.NativeClassPtr)) { }
 
             public ThemeInfo(IntPtr pointer) : base(pointer) { }
             
-            public string name
+            public unsafe string name
             {
-                get; set;
+                get => IL2CPP.Il2CppStringToManaged(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_name)));
+                set => IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_name), IL2CPP.ManagedStringToIl2Cpp(value));
             }
-            public RoomTheme Theme
+
+            public unsafe RoomTheme Theme
             {
-                get; set;
+                get => *(RoomTheme*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Theme));
+                set => *(RoomTheme*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Theme)) = value;
             }
-            public bool canUse
+
+            public unsafe bool canUse
             {
-                get; set;
+                get => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_canUse));
+                set => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_canUse)) = value;
             }
-            
-            public Il2CppSystem.Collections.Generic.List<RoomTheme> nextThemes
+
+            public unsafe Il2CppSystem.Collections.Generic.List<RoomTheme> nextThemes
             {
-                get; set;
+                get => Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<RoomTheme>>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nextThemes)));
+                set => IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nextThemes), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
-            
-            public Il2CppSystem.Collections.Generic.List<string> StageList
+
+            public unsafe Il2CppSystem.Collections.Generic.List<string> StageList
             {
-                get; set;
+                get => Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<string>>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_StageList)));
+                set => IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_StageList), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
-            
-            public Il2CppSystem.Collections.Generic.List<string> MiddleBossList
+
+            public unsafe Il2CppSystem.Collections.Generic.List<string> MiddleBossList
             {
-                get; set;
+                get => Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<string>>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MiddleBossList)));
+                set => IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MiddleBossList), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
-            
-            public Il2CppSystem.Collections.Generic.List<string> ChapterBossList
+
+            public unsafe Il2CppSystem.Collections.Generic.List<string> ChapterBossList
             {
-                get; set;
+                get => Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<string>>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ChapterBossList)));
+                set => IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ChapterBossList), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
     }
