@@ -8,6 +8,10 @@ namespace Il2Cpp
 {
     public class B302B998Intro : MonoBehaviour
     {
+        public B302B998Intro(nint pointer) : base(pointer)
+        {
+        }
+
         public string bgmName;
 
         public B302Room room;

@@ -7,6 +7,10 @@ namespace BraraRo
 {
 	public class B501Intro : MonoBehaviour
 	{
+		public B501Intro(IntPtr pointer) : base(pointer)
+		{
+		}
+
 		public GameObject bossNut;
 
 		public Transform nutStartPos;

@@ -4,6 +4,10 @@ using UnityEngine;
 
 public class MercenaryHelmet : MonoBehaviour
 {
+	public MercenaryHelmet(IntPtr pointer) : base(pointer)
+	{
+	}
+
 	[Serializable]
 	public class HelmetInfo
 	{

@@ -5,6 +5,10 @@ namespace Il2Cpp;
 
 public class UI_ArtifactBox : MonoBehaviour
 {
+	public UI_ArtifactBox(nint pointer) : base(pointer)
+	{
+	}
+
 	public Button button;
 	public Image imgBox;
 	public Il2CppTMPro.TextMeshProUGUI txtCount;

@@ -5,6 +5,10 @@ namespace BraraRo
 {
     public class B9905MarkSkill : MonoBehaviour
     {
+        public B9905MarkSkill(nint pointer) : base(pointer)
+        {
+        }
+
         private void Awake()
         {
             this.p = base.GetComponent<Transform>();

@@ -7,6 +7,10 @@ namespace TORLANEX
 {
 	public class B9899E002Laser:MonoBehaviour
 	{
+		public B9899E002Laser(nint pointer) : base(pointer)
+		{
+		}
+
 		[HideInInspector]
 		public GameObject ready = null;
 				[HideInInspector]

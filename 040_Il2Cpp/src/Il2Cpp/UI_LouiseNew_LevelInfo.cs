@@ -6,6 +6,10 @@ namespace Il2Cpp
 {
     public class UI_LouiseNew_LevelInfo : MonoBehaviour
     {
+        public UI_LouiseNew_LevelInfo(nint pointer) : base(pointer)
+        {
+        }
+
         public TextMeshProUGUI txtLv;
 
         public TextMeshProUGUI txtHP;

@@ -8,6 +8,10 @@ namespace Il2Cpp
 {
     public class WaveEffect : MonoBehaviour
     {
+        public WaveEffect(nint pointer) : base(pointer)
+        {
+        }
+
 		public SpriteRenderer sr;
 
 		public AnimationCurve animationCurve;

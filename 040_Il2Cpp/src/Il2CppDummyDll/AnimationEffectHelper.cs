@@ -3,6 +3,10 @@ using System.Collections.Generic;
 namespace Il2Cpp;
 public class AnimationEffectHelper : MonoBehaviour 
 {
+    public AnimationEffectHelper(nint pointer) : base(pointer)
+    {
+    }
+
     public AnimationEffectHelper.EffectConfig[] effectConfigs;
     public Dictionary<int, GameObject> activeEffects;
     public Dictionary<int, Coroutine> autoRemoveCoroutines;

@@ -2,6 +2,10 @@ namespace Il2Cpp;
 
 public class UIColoredSideArrowsController : UnityEngine.MonoBehaviour
 {
+    public UIColoredSideArrowsController(nint pointer) : base(pointer)
+    {
+    }
+
     public UnityEngine.RectTransform leftArrow { get; set; }
 
     public UnityEngine.RectTransform rightArrow { get; set; }

@@ -5,6 +5,10 @@ namespace Il2Cpp;
 
 public class TutorialMonsterStage : MonoBehaviour
 {
+    public TutorialMonsterStage(nint pointer) : base(pointer)
+    {
+    }
+
     public TutorialRoom room;
 
     public TutorialMonsterSpawner mobSpawner;

@@ -5,6 +5,10 @@ namespace Il2Cpp;
 
 public class M10102 : NormalMonster
 {
+	public M10102(nint pointer) : base(pointer)
+	{
+	}
+
 	public List<Transform> magicPos;
 
 	public List<float> magicAngle;

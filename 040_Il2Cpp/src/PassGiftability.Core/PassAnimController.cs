@@ -5,6 +5,10 @@ namespace Il2Cpp
 {
     public class PassAnimController : MonoBehaviour
     {
+        public PassAnimController(nint pointer) : base(pointer)
+        {
+        }
+
         public il2cpp.List<GameObject> _eventObjects;
         private void OnEnable()
         {

@@ -5,6 +5,10 @@ namespace BraraRo
 {
     public class B9899EndRoom : BossRoom
     {
+        public B9899EndRoom(nint pointer) : base(pointer)
+        {
+        }
+
         public CameraTarget cameraTarget;
         public ChatbubbleObject chat;
         public Transform chatPos;

@@ -11,6 +11,10 @@ namespace BraraRo
 {
 	public class P20EnhancedAttackDoState : StateMachineBehaviour
 	{
+		public P20EnhancedAttackDoState(IntPtr pointer) : base(pointer)
+		{
+		}
+
 		public static String SkipEnhancedAttackEndTrigger;
 		public static String EnhancedAttackDoState;
 		public static String EnhancedAttackEndState;

@@ -10,6 +10,10 @@ namespace BraraRo
 {
 	public class P20EnhancedAttackEndState : StateMachineBehaviour
 	{
+		public P20EnhancedAttackEndState(nint pointer) : base(pointer)
+		{
+		}
+
 		public bool isDownJump;
 		public PlayerMovement p;
 	}

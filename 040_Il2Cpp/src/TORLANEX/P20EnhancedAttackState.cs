@@ -10,6 +10,10 @@ namespace BraraRo
 {
 	public class P20EnhancedAttackState : StateMachineBehaviour
 	{
+		public P20EnhancedAttackState(nint pointer) : base(pointer)
+		{
+		}
+
 		public PlayerMovement p;
 	}
 }

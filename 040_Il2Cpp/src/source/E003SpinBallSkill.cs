@@ -4,6 +4,10 @@ namespace TORLANEX;
 
 public class E003SpinBallSkill : MonoBehaviour
 {
+	public E003SpinBallSkill(nint pointer) : base(pointer)
+	{
+	}
+
 	private void OnEnable()
 	{
 		this.SpinStart();

@@ -4,6 +4,10 @@ namespace BehaviorDesigner.Runtime.Tasks
 {
 	public class E003RReposition : E003RPatternActionBase
 	{
+		public E003RReposition(nint pointer) : base(pointer)
+		{
+		}
+
 		public float heightOffset;
 	}
 }

@@ -5,6 +5,10 @@ namespace BraraRo;
 
 public class ToastNotice : UnityEngine.MonoBehaviour
 {
+    public ToastNotice(nint pointer) : base(pointer)
+    {
+    }
+
     // Fields
     public static string ADDRESS;
     public DOTweenTimeline timeline;

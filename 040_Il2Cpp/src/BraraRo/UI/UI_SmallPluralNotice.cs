@@ -5,6 +5,10 @@ namespace BraraRo;
 
 public class UI_SmallPluralNotice : Popup
 {
+    public UI_SmallPluralNotice(nint pointer) : base(pointer)
+    {
+    }
+
     // Fields
     public UnityEngine.UI.Button btnBackGround;
     public Il2CppReferenceArray<PluralNotice> noticePopups;

@@ -4,6 +4,10 @@ namespace BraraRo;
 
 public class UI_TagSlot : UnityEngine.MonoBehaviour
 {
+    public UI_TagSlot(nint pointer) : base(pointer)
+    {
+    }
+
     // Fields
     public TextMeshProUGUI SynergyText;
     public UnityEngine.UI.Image slotImage;

@@ -5,6 +5,10 @@ namespace Il2Cpp
 {
 	public class ShopRestock : MonoBehaviour
 	{
+		public ShopRestock(nint pointer) : base(pointer)
+		{
+		}
+
 		public GameObject texts;
 
 		public SpriteRenderer sr;

@@ -6,6 +6,10 @@ namespace TORLANEX;
 
 public class B9904MissileSkill : MonoBehaviour
 {
+	public B9904MissileSkill(nint pointer) : base(pointer)
+	{
+	}
+
 	public SpriteRenderer spr;
 
 	public Vector2 p0;

@@ -8,6 +8,10 @@ namespace TORLANEX
 {
     public class ArenaFragmentUI : MonoBehaviour
     {
+        public ArenaFragmentUI(nint pointer) : base(pointer)
+        {
+        }
+
         [SerializeField] private ArenaFragmentSelect[] arenaFragmentSelect;
         [SerializeField] private Button skipButton;
         [SerializeField] private CustomButton acquireButton;

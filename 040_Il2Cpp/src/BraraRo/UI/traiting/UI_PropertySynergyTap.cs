@@ -5,6 +5,10 @@ namespace BraraRo;
 
 public class UI_PropertySynergyTap : MonoBehaviour
 {
+	public UI_PropertySynergyTap(nint pointer) : base(pointer)
+	{
+	}
+
 	public TraitInfo info;
 
 	public Transform contents;

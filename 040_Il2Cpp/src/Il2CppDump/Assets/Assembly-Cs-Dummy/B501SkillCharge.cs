@@ -2,6 +2,10 @@ using UnityEngine;
 namespace BraraRo;
 public class B501SkillCharge : MonoBehaviour
 {
+	public B501SkillCharge(nint pointer) : base(pointer)
+	{
+	}
+
 	public static string ANIMS_CHARGE;
 
 	public B501 boss;

@@ -10,6 +10,10 @@ using UnityEngine;
 namespace Il2CppBehaviorDesigner.Runtime.Tasks.Unity.UnityParticleSystem;
 public class Play : Action
 {
+	public Play(IntPtr pointer) : base(pointer)
+	{
+	}
+
 	public SharedGameObject targetGameObject;
 
 	public ParticleSystem particleSystem;

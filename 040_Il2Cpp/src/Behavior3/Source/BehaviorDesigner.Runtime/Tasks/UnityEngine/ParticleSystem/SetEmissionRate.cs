@@ -10,6 +10,10 @@ using UnityEngine;
 namespace Il2CppBehaviorDesigner.Runtime.Tasks.Unity.UnityParticleSystem;
 public class SetEmissionRate : Action
 {
+	public SetEmissionRate(IntPtr pointer) : base(pointer)
+	{
+	}
+
 	public SharedGameObject targetGameObject;
 
 	public SharedFloat emissionRate;
