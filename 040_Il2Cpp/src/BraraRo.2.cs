@@ -224,7 +224,7 @@ public partial class E101R : Il2Cpp.BossMonster
             Il2CppClassPointerStore<_LastAttack_d__84>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<E101R>.NativeClassPtr, "<LastAttack>d__84");
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_LastAttack_d__84>.NativeClassPtr);
             NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_LastAttack_d__84>.NativeClassPtr, "<>1__state");
-            NativeFieldInfoPtr___t__builder = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_LastAttack_d__84>.NativeClassPtr, "__t__builder");
+            NativeFieldInfoPtr___t__builder = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_LastAttack_d__84>.NativeClassPtr, "<>t__builder");
             NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_LastAttack_d__84>.NativeClassPtr, "<>4__this");
             NativeFieldInfoPtr_token = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_LastAttack_d__84>.NativeClassPtr, "token");
             NativeFieldInfoPtr_damageInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_LastAttack_d__84>.NativeClassPtr, "damageInfo");
@@ -232,7 +232,7 @@ public partial class E101R : Il2Cpp.BossMonster
             NativeFieldInfoPtr__p_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_LastAttack_d__84>.NativeClassPtr, "<p>5__2");
             NativeFieldInfoPtr__pos_5__3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_LastAttack_d__84>.NativeClassPtr, "<pos>5__3");
             NativeFieldInfoPtr__speed_5__4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_LastAttack_d__84>.NativeClassPtr, "<speed>5__4");
-            NativeFieldInfoPtr___u__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_LastAttack_d__84>.NativeClassPtr, "__u__1");
+            NativeFieldInfoPtr___u__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_LastAttack_d__84>.NativeClassPtr, "<>u__1");
             NativeFieldInfoPtr__i_5__5 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_LastAttack_d__84>.NativeClassPtr, "<i>5__5");
             NativeFieldInfoPtr__j_5__6 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_LastAttack_d__84>.NativeClassPtr, "<j>5__6");
             NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_LastAttack_d__84>.NativeClassPtr, false, "MoveNext", "System.Void");

@@ -29,6 +29,7 @@ namespace BraraRo
             ClassInjector.RegisterTypeInIl2Cpp<PracticeGunslingerGetPartButton>();
             ClassInjector.RegisterTypeInIl2Cpp<PracticeSouleaterExpButton>();
             ClassInjector.RegisterTypeInIl2Cpp<KeyRebindManager>();
+            ClassInjector.RegisterTypeInIl2Cpp<Il2CppDorbeNia.IngameLogsViewer.LogsCatcher>();
             ClassInjector.RegisterTypeInIl2Cpp<P14DragonFormManager>();
             ClassInjector.RegisterTypeInIl2Cpp<B501Intro>();
             ClassInjector.RegisterTypeInIl2Cpp<B501SkillCharge>();

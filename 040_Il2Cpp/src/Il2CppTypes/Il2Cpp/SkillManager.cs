@@ -63,9 +63,9 @@ public partial class SkillManager : MonoBehaviour
             Il2CppClassPointerStore<_ReloadAllAssetsHaveSkills_d__59>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<SkillManager>.NativeClassPtr, "<ReloadAllAssetsHaveSkills>d__59");
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_ReloadAllAssetsHaveSkills_d__59>.NativeClassPtr);
             NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ReloadAllAssetsHaveSkills_d__59>.NativeClassPtr, "<>1__state");
-            NativeFieldInfoPtr___t__builder = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ReloadAllAssetsHaveSkills_d__59>.NativeClassPtr, "__t__builder");
+            NativeFieldInfoPtr___t__builder = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ReloadAllAssetsHaveSkills_d__59>.NativeClassPtr, "<>t__builder");
             NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ReloadAllAssetsHaveSkills_d__59>.NativeClassPtr, "<>4__this");
-            NativeFieldInfoPtr___u__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ReloadAllAssetsHaveSkills_d__59>.NativeClassPtr, "__u__1");
+            NativeFieldInfoPtr___u__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ReloadAllAssetsHaveSkills_d__59>.NativeClassPtr, "<>u__1");
         }
 
         public _ReloadAllAssetsHaveSkills_d__59(IntPtr pointer) : base(pointer)

@@ -228,7 +228,7 @@ public partial class E502Desperation : Action
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_GetBoundaryBranchStartPoints_d__99>.NativeClassPtr);
 			NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetBoundaryBranchStartPoints_d__99>.NativeClassPtr, "<>1__state");
 			NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetBoundaryBranchStartPoints_d__99>.NativeClassPtr, "<>2__current");
-			NativeFieldInfoPtr___l__initialThreadId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetBoundaryBranchStartPoints_d__99>.NativeClassPtr, "__l__initialThreadId");
+			NativeFieldInfoPtr___l__initialThreadId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetBoundaryBranchStartPoints_d__99>.NativeClassPtr, "<>l__initialThreadId");
 			NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetBoundaryBranchStartPoints_d__99>.NativeClassPtr, "<>4__this");
 			NativeFieldInfoPtr__xStep_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetBoundaryBranchStartPoints_d__99>.NativeClassPtr, "<xStep>5__2");
 			NativeFieldInfoPtr__yStep_5__3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetBoundaryBranchStartPoints_d__99>.NativeClassPtr, "<yStep>5__3");
