@@ -11,6 +11,11 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
 {
 	public abstract unsafe class Il2CppArrayBase<T> : Il2CppObjectBase, IList<T>, IReadOnlyList<T>
 	{
+		static Il2CppArrayBase()
+		{
+			Il2CppClassPointerStore<Il2CppArrayBase<T>>.NativeClassPtr = ArrayClass(Il2CppClassPointerStore<T>.NativeClassPtr);
+		}
+
 		protected Il2CppArrayBase(IntPtr pointer) : base(pointer)
 		{
 		}
@@ -122,6 +127,11 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
 		{
 		}
 
+		// A size the files write as an int: C# now binds an int to the IntPtr constructor before the long one.
+		public Il2CppStructArray(int size) : this((long)size)
+		{
+		}
+
 		public Il2CppStructArray(T[] array) : this((long)array.Length)
 		{
 			for (int i = 0; i < array.Length; i++)
@@ -159,6 +169,10 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
 		}
 
 		public Il2CppReferenceArray(long size) : base(AllocateArray(Il2CppClassPointerStore<T>.NativeClassPtr, size))
+		{
+		}
+
+		public Il2CppReferenceArray(int size) : this((long)size)
 		{
 		}
 
@@ -200,6 +214,10 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
 		}
 
 		public Il2CppStringArray(long size) : base(AllocateArray(Il2CppClassPointerStore<string>.NativeClassPtr, size))
+		{
+		}
+
+		public Il2CppStringArray(int size) : this((long)size)
 		{
 		}
 

@@ -1,8 +1,10 @@
 using System;
 using BraraRo;
+using BraraRo.UTIL;
 using Il2Cpp;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Host;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using UnityEngine;
 using Xunit;
 
@@ -32,6 +34,10 @@ namespace Game.Tests
 				c => IL2CPP.Il2CppStringToManaged(c.Arguments[0]) == "TrialOfBlade" ? IL2CPP.ManagedStringToIl2Cpp("Trial Of Blade") : null);
 			Assert.Equal(orange, CustomColorExtension.GetHexToColor("#FF8000"));
 			Assert.Equal("Trial Of Blade", "TrialOfBlade".AddSpacesToCamelCase());
+			// A generic extension is made for its type argument; the host picks from the array it is handed.
+			var picks = new Il2CppReferenceArray<GameObject>(new[] { new GameObject("A"), new GameObject("B") });
+			Answer("TORLANEX.UTIL", "ContainerExtension", "PickRandom", new[] { "T[]" }, c => c.Arguments[0] == picks.Pointer ? picks[1].Pointer : null);
+			Assert.Equal(picks[1].Pointer, picks.PickRandom().Pointer);
 
 			// DataController hands over the favourites the host keeps: the nested class wraps the host's object and reads
 			// the list the host put in it.

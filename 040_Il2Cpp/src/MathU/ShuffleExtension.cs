@@ -11,16 +11,31 @@ public static class ShuffleExtension
     private static class MethodInfoStoreGeneric_Shuffle_Public_Static_Void_List_1_T_0<T>
     {
         public static IntPtr Pointer;
+
+        static MethodInfoStoreGeneric_Shuffle_Public_Static_Void_List_1_T_0()
+        {
+            Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Shuffle_Public_Static_Void_List_1_T_0, IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "TORLANEX.MathU", "ShuffleExtension"))).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+        }
     }
 
     private static class MethodInfoStoreGeneric_Shuffle_Public_Static_Void_IList_1_T_0<T>
     {
         public static IntPtr Pointer;
+
+        static MethodInfoStoreGeneric_Shuffle_Public_Static_Void_IList_1_T_0()
+        {
+            Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Shuffle_Public_Static_Void_IList_1_T_0, IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "TORLANEX.MathU", "ShuffleExtension"))).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+        }
     }
 
     private static class MethodInfoStoreGeneric_ToShuffle_Public_Static_IList_1_T_IList_1_T_0<T>
     {
         public static IntPtr Pointer;
+
+        static MethodInfoStoreGeneric_ToShuffle_Public_Static_IList_1_T_IList_1_T_0()
+        {
+            Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_ToShuffle_Public_Static_IList_1_T_IList_1_T_0, IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "TORLANEX.MathU", "ShuffleExtension"))).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+        }
     }
 
     private static readonly IntPtr NativeFieldInfoPtr_rng;
@@ -42,11 +57,21 @@ public static class ShuffleExtension
     private static class MethodInfoStoreGeneric_Shuffle_Public_Static_Void_List_1_T_Func_3_Int32_Int32_Int32_0<T>
     {
         public static IntPtr Pointer;
+
+        static MethodInfoStoreGeneric_Shuffle_Public_Static_Void_List_1_T_Func_3_Int32_Int32_Int32_0()
+        {
+            Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Shuffle_Public_Static_Void_List_1_T_Func_3_Int32_Int32_Int32_0, IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "TORLANEX.MathU", "ShuffleExtension"))).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+        }
     }
 
     private static class MethodInfoStoreGeneric_Shuffle_Public_Static_Void_List_1_T_Int32_Int32_Func_3_Int32_Int32_Int32_0<T>
     {
         public static IntPtr Pointer;
+
+        static MethodInfoStoreGeneric_Shuffle_Public_Static_Void_List_1_T_Int32_Int32_Func_3_Int32_Int32_Int32_0()
+        {
+            Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Shuffle_Public_Static_Void_List_1_T_Int32_Int32_Func_3_Int32_Int32_Int32_0, IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "TORLANEX.MathU", "ShuffleExtension"))).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+        }
     }
 
     private static readonly IntPtr NativeMethodInfoPtr_ShuffleList_Public_Static_List_1_Int32_List_1_Int32_Int32_Func_3_Int32_Int32_Int32_0;
@@ -75,6 +100,11 @@ public static class ShuffleExtension
     private static class MethodInfoStoreGeneric_Pick2_Public_Static_T_Single_T_T_0<T>
     {
         public static IntPtr Pointer;
+
+        static MethodInfoStoreGeneric_Pick2_Public_Static_T_Single_T_T_0()
+        {
+            Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Pick2_Public_Static_T_Single_T_T_0, IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "TORLANEX.MathU", "ShuffleExtension"))).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+        }
     }
 
     public unsafe static Il2CppSystem.Random rng

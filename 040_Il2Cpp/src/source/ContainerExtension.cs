@@ -187,6 +187,16 @@ public static class ContainerExtension
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
+        static __c__1()
+        {
+            Il2CppClassPointerStore<__c__1<T>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "TORLANEX.UTIL", "ContainerExtension"), "<>c__1`1"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) })).TypeHandle.value);
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__1<T>>.NativeClassPtr);
+            NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__1<T>>.NativeClassPtr, "<>9");
+            NativeFieldInfoPtr___9__1_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__1<T>>.NativeClassPtr, "<>9__1_0");
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__1<T>>.NativeClassPtr, false, ".ctor", "System.Void");
+            NativeMethodInfoPtr__Randomize_b__1_0_Internal_Int32_T_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__1<T>>.NativeClassPtr, false, "<Randomize>b__1_0", "System.Int32", "T");
+        }
+
         public __c__1(IntPtr pointer)
             : base(pointer)
         {
@@ -196,40 +206,80 @@ public static class ContainerExtension
     private sealed class MethodInfoStoreGeneric_Randomize_Public_Static_IEnumerable_1_T_IEnumerable_1_T_0<T>
     {
         internal static IntPtr Pointer;
+
+        static MethodInfoStoreGeneric_Randomize_Public_Static_IEnumerable_1_T_IEnumerable_1_T_0()
+        {
+            Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Randomize_Public_Static_IEnumerable_1_T_IEnumerable_1_T_0, IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "TORLANEX.UTIL", "ContainerExtension"))).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+        }
     }
 
     private sealed class MethodInfoStoreGeneric_ForEach_Public_Static_Void_IDictionary_2_T_VALUE_Action_2_T_VALUE_0<T, VALUE>
     {
         internal static IntPtr Pointer;
+
+        static MethodInfoStoreGeneric_ForEach_Public_Static_Void_IDictionary_2_T_VALUE_Action_2_T_VALUE_0()
+        {
+            Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_ForEach_Public_Static_Void_IDictionary_2_T_VALUE_Action_2_T_VALUE_0, IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "TORLANEX.UTIL", "ContainerExtension"))).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<VALUE>.NativeClassPtr)) }))));
+        }
     }
 
     private sealed class MethodInfoStoreGeneric_ForEach_Public_Static_Void_Il2CppArrayBase_1_VALUE_Action_1_VALUE_0<VALUE>
     {
         internal static IntPtr Pointer;
+
+        static MethodInfoStoreGeneric_ForEach_Public_Static_Void_Il2CppArrayBase_1_VALUE_Action_1_VALUE_0()
+        {
+            Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_ForEach_Public_Static_Void_Il2CppArrayBase_1_VALUE_Action_1_VALUE_0, IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "TORLANEX.UTIL", "ContainerExtension"))).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<VALUE>.NativeClassPtr)) }))));
+        }
     }
 
     private sealed class MethodInfoStoreGeneric_ForEach_Public_Static_Void_IReadOnlyList_1_T_Action_1_T_0<T>
     {
         internal static IntPtr Pointer;
+
+        static MethodInfoStoreGeneric_ForEach_Public_Static_Void_IReadOnlyList_1_T_Action_1_T_0()
+        {
+            Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_ForEach_Public_Static_Void_IReadOnlyList_1_T_Action_1_T_0, IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "TORLANEX.UTIL", "ContainerExtension"))).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+        }
     }
 
     private sealed class MethodInfoStoreGeneric_PickRandom_Public_Static_T_IReadOnlyList_1_T_0<T>
     {
         internal static IntPtr Pointer;
+
+        static MethodInfoStoreGeneric_PickRandom_Public_Static_T_IReadOnlyList_1_T_0()
+        {
+            Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_PickRandom_Public_Static_T_IReadOnlyList_1_T_0, IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "TORLANEX.UTIL", "ContainerExtension"))).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+        }
     }
 
     private sealed class MethodInfoStoreGeneric_AssignValue_Public_Static_Il2CppArrayBase_1_T_Il2CppArrayBase_1_T_T_0<T>
     {
         internal static IntPtr Pointer;
+
+        static MethodInfoStoreGeneric_AssignValue_Public_Static_Il2CppArrayBase_1_T_Il2CppArrayBase_1_T_T_0()
+        {
+            Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_AssignValue_Public_Static_Il2CppArrayBase_1_T_Il2CppArrayBase_1_T_T_0, IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "TORLANEX.UTIL", "ContainerExtension"))).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+        }
     }
 
     private sealed class MethodInfoStoreGeneric_PickRandom_Public_Static_T_Il2CppArrayBase_1_T_0<T>
     {
         internal static IntPtr Pointer;
+
+        static MethodInfoStoreGeneric_PickRandom_Public_Static_T_Il2CppArrayBase_1_T_0()
+        {
+            Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_PickRandom_Public_Static_T_Il2CppArrayBase_1_T_0, IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "TORLANEX.UTIL", "ContainerExtension"))).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+        }
     }
 
     private sealed class MethodInfoStoreGeneric_PickupRandom_Public_Static_T_IList_1_T_0<T>
     {
         internal static IntPtr Pointer;
+
+        static MethodInfoStoreGeneric_PickupRandom_Public_Static_T_IList_1_T_0()
+        {
+            Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_PickupRandom_Public_Static_T_IList_1_T_0, IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "TORLANEX.UTIL", "ContainerExtension"))).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+        }
     }
 }

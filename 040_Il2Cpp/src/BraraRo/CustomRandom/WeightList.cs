@@ -28,6 +28,15 @@ public static partial class CustomRandom
 
 		public unsafe T Item => IL2CPP.PointerToValueGeneric<T>((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Item)), isFieldPointer: true, valueTypeWouldBeBoxed: false);
 
+		static WeightList()
+		{
+			Il2CppClassPointerStore<WeightList<T>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "TORLANEX", "CustomRandom"), "WeightList`1"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) })).TypeHandle.value);
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<WeightList<T>>.NativeClassPtr);
+			NativeFieldInfoPtr_Weight = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WeightList<T>>.NativeClassPtr, "Weight");
+			NativeFieldInfoPtr_Item = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WeightList<T>>.NativeClassPtr, "Item");
+			NativeMethodInfoPtr__ctor_Public_Void_Single_T_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WeightList<T>>.NativeClassPtr, false, ".ctor", "System.Void", "System.Single", "T");
+		}
+
 		public WeightList(nint pointer)
 			: base(pointer)
 		{

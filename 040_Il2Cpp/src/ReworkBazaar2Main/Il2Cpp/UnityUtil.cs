@@ -57,6 +57,11 @@ namespace Il2Cpp {
         
         private sealed class MethodInfoStoreGeneric_CreateManager_Public_Static_T_MonoBehaviour_0<T> {
             internal static IntPtr Pointer;
+
+            static MethodInfoStoreGeneric_CreateManager_Public_Static_T_MonoBehaviour_0()
+            {
+                Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_CreateManager_Public_Static_T_MonoBehaviour_0, IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "UnityUtil"))).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+            }
         }
     }
 }

@@ -794,56 +794,111 @@ namespace Il2CppQFSW.QC
         private sealed class MethodInfoStoreGeneric_GetMaxScopeDepthAtEnd_Public_Static_Int32_String_T_T_0<T>
         {
             internal static IntPtr Pointer;
+
+            static MethodInfoStoreGeneric_GetMaxScopeDepthAtEnd_Public_Static_Int32_String_T_T_0()
+            {
+                Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_GetMaxScopeDepthAtEnd_Public_Static_Int32_String_T_T_0, IL2CPP.GetIl2CppClass("QFSW.QC.dll", "QFSW.QC", "TextProcessing"))).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+            }
         }
 
         private sealed class MethodInfoStoreGeneric_GetMaxScopeDepthAt_Public_Static_Int32_String_Int32_T_T_0<T>
         {
             internal static IntPtr Pointer;
+
+            static MethodInfoStoreGeneric_GetMaxScopeDepthAt_Public_Static_Int32_String_Int32_T_T_0()
+            {
+                Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_GetMaxScopeDepthAt_Public_Static_Int32_String_Int32_T_T_0, IL2CPP.GetIl2CppClass("QFSW.QC.dll", "QFSW.QC", "TextProcessing"))).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+            }
         }
 
         private sealed class MethodInfoStoreGeneric_ReduceScope_Public_Static_String_String_T_T_0<T>
         {
             internal static IntPtr Pointer;
+
+            static MethodInfoStoreGeneric_ReduceScope_Public_Static_String_String_T_T_0()
+            {
+                Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_ReduceScope_Public_Static_String_String_T_T_0, IL2CPP.GetIl2CppClass("QFSW.QC.dll", "QFSW.QC", "TextProcessing"))).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+            }
         }
 
         private sealed class MethodInfoStoreGeneric_ReduceScope_Public_Static_String_String_T_T_ReduceScopeOptions_0<T>
         {
             internal static IntPtr Pointer;
+
+            static MethodInfoStoreGeneric_ReduceScope_Public_Static_String_String_T_T_ReduceScopeOptions_0()
+            {
+                Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_ReduceScope_Public_Static_String_String_T_T_ReduceScopeOptions_0, IL2CPP.GetIl2CppClass("QFSW.QC.dll", "QFSW.QC", "TextProcessing"))).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+            }
         }
 
         private sealed class MethodInfoStoreGeneric_SplitScoped_Public_Static_Il2CppStringArray_String_Char_T_T_0<T>
         {
             internal static IntPtr Pointer;
+
+            static MethodInfoStoreGeneric_SplitScoped_Public_Static_Il2CppStringArray_String_Char_T_T_0()
+            {
+                Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_SplitScoped_Public_Static_Il2CppStringArray_String_Char_T_T_0, IL2CPP.GetIl2CppClass("QFSW.QC.dll", "QFSW.QC", "TextProcessing"))).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+            }
         }
 
         private sealed class MethodInfoStoreGeneric_SplitScoped_Public_Static_Il2CppStringArray_String_Char_T_T_ScopedSplitOptions_0<T>
         {
             internal static IntPtr Pointer;
+
+            static MethodInfoStoreGeneric_SplitScoped_Public_Static_Il2CppStringArray_String_Char_T_T_ScopedSplitOptions_0()
+            {
+                Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_SplitScoped_Public_Static_Il2CppStringArray_String_Char_T_T_ScopedSplitOptions_0, IL2CPP.GetIl2CppClass("QFSW.QC.dll", "QFSW.QC", "TextProcessing"))).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+            }
         }
 
         private sealed class MethodInfoStoreGeneric_GetScopedSplitPoints_Public_Static_IEnumerable_1_Int32_String_Char_T_T_0<T>
         {
             internal static IntPtr Pointer;
+
+            static MethodInfoStoreGeneric_GetScopedSplitPoints_Public_Static_IEnumerable_1_Int32_String_Char_T_T_0()
+            {
+                Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_GetScopedSplitPoints_Public_Static_IEnumerable_1_Int32_String_Char_T_T_0, IL2CPP.GetIl2CppClass("QFSW.QC.dll", "QFSW.QC", "TextProcessing"))).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+            }
         }
 
         private sealed class MethodInfoStoreGeneric_GetScopedSplitPoints_Public_Static_IEnumerable_1_Int32_String_Char_T_T_ScopedSplitOptions_0<T>
         {
             internal static IntPtr Pointer;
+
+            static MethodInfoStoreGeneric_GetScopedSplitPoints_Public_Static_IEnumerable_1_Int32_String_Char_T_T_ScopedSplitOptions_0()
+            {
+                Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_GetScopedSplitPoints_Public_Static_IEnumerable_1_Int32_String_Char_T_T_ScopedSplitOptions_0, IL2CPP.GetIl2CppClass("QFSW.QC.dll", "QFSW.QC", "TextProcessing"))).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+            }
         }
 
         private sealed class MethodInfoStoreGeneric_CanSplitScoped_Public_Static_Boolean_String_Char_T_T_0<T>
         {
             internal static IntPtr Pointer;
+
+            static MethodInfoStoreGeneric_CanSplitScoped_Public_Static_Boolean_String_Char_T_T_0()
+            {
+                Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_CanSplitScoped_Public_Static_Boolean_String_Char_T_T_0, IL2CPP.GetIl2CppClass("QFSW.QC.dll", "QFSW.QC", "TextProcessing"))).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+            }
         }
 
         private sealed class MethodInfoStoreGeneric_SplitScopedFirst_Public_Static_String_String_Char_T_T_0<T>
         {
             internal static IntPtr Pointer;
+
+            static MethodInfoStoreGeneric_SplitScopedFirst_Public_Static_String_String_Char_T_T_0()
+            {
+                Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_SplitScopedFirst_Public_Static_String_String_Char_T_T_0, IL2CPP.GetIl2CppClass("QFSW.QC.dll", "QFSW.QC", "TextProcessing"))).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+            }
         }
 
         private sealed class MethodInfoStoreGeneric_UnescapeText_Public_Static_String_String_T_0<T>
         {
             internal static IntPtr Pointer;
+
+            static MethodInfoStoreGeneric_UnescapeText_Public_Static_String_String_T_0()
+            {
+                Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_UnescapeText_Public_Static_String_String_T_0, IL2CPP.GetIl2CppClass("QFSW.QC.dll", "QFSW.QC", "TextProcessing"))).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+            }
         }
 
         private sealed class MethodInfoStoreGeneric_Method_Internal_Static_Boolean_Int32_byref___c__DisplayClass16_0_1_T_PDM_0<T>

@@ -766,20 +766,40 @@ public static partial class TaskHelper
     private sealed class MethodInfoStoreGeneric_WithTimeout_Public_Static_Task_1_T_Task_1_T_Action_Int32_0<T>
     {
         internal static nint Pointer;
+
+        static MethodInfoStoreGeneric_WithTimeout_Public_Static_Task_1_T_Task_1_T_Action_Int32_0()
+        {
+            Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_WithTimeout_Public_Static_Task_1_T_Task_1_T_Action_Int32_0, IL2CPP.GetIl2CppClass("PuppeteerSharp.dll", "PuppeteerSharp.Helpers", "TaskHelper"))).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+        }
     }
 
     private sealed class MethodInfoStoreGeneric_WithTimeout_Public_Static_Task_1_T_Task_1_T_Action_TimeSpan_0<T>
     {
         internal static nint Pointer;
+
+        static MethodInfoStoreGeneric_WithTimeout_Public_Static_Task_1_T_Task_1_T_Action_TimeSpan_0()
+        {
+            Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_WithTimeout_Public_Static_Task_1_T_Task_1_T_Action_TimeSpan_0, IL2CPP.GetIl2CppClass("PuppeteerSharp.dll", "PuppeteerSharp.Helpers", "TaskHelper"))).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+        }
     }
 
     private sealed class MethodInfoStoreGeneric_WithTimeout_Public_Static_Task_1_T_Task_1_T_Int32_Func_2_TimeSpan_Exception_0<T>
     {
         internal static nint Pointer;
+
+        static MethodInfoStoreGeneric_WithTimeout_Public_Static_Task_1_T_Task_1_T_Int32_Func_2_TimeSpan_Exception_0()
+        {
+            Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_WithTimeout_Public_Static_Task_1_T_Task_1_T_Int32_Func_2_TimeSpan_Exception_0, IL2CPP.GetIl2CppClass("PuppeteerSharp.dll", "PuppeteerSharp.Helpers", "TaskHelper"))).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+        }
     }
 
     private sealed class MethodInfoStoreGeneric_WithTimeout_Public_Static_Task_1_T_Task_1_T_TimeSpan_Func_2_TimeSpan_Exception_0<T>
     {
         internal static nint Pointer;
+
+        static MethodInfoStoreGeneric_WithTimeout_Public_Static_Task_1_T_Task_1_T_TimeSpan_Func_2_TimeSpan_Exception_0()
+        {
+            Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_WithTimeout_Public_Static_Task_1_T_Task_1_T_TimeSpan_Func_2_TimeSpan_Exception_0, IL2CPP.GetIl2CppClass("PuppeteerSharp.dll", "PuppeteerSharp.Helpers", "TaskHelper"))).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+        }
     }
 }

@@ -64,5 +64,10 @@ public static unsafe class ChallengeModeExtension
 	private sealed unsafe class MethodInfoStoreGeneric_RandomChoose_Public_Static_T_List_1_T_Int32_0<T>
 	{
 		internal static nint Pointer;
+
+		static MethodInfoStoreGeneric_RandomChoose_Public_Static_T_List_1_T_Int32_0()
+		{
+			Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_RandomChoose_Public_Static_T_List_1_T_Int32_0, IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ChallengeModeExtension"))).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+		}
 	}
 }
