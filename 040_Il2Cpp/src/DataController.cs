@@ -100,12 +100,76 @@ namespace Il2Cpp;
             private static readonly System.IntPtr NativeFieldInfoPtr_Dungeon;
         }
         [Serializable]
-        public class CodexSeenCharacterData
+        public class CodexSeenCharacterData : Il2CppSystem.Object
         {
-            public HashSet<int> Character { get; set; }
-            public Dictionary<string, HashSet<int>> Skin { get; set; }
-            public Dictionary<string, HashSet<int>> Weapon { get; set; }
-            public HashSet<int> Pet { get; set; }
+            public unsafe Il2CppSystem.Collections.Generic.HashSet<int> Character
+            {
+                get
+                {
+                    System.IntPtr intPtr = *(System.IntPtr*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Character));
+                    return intPtr == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.HashSet<int>>(intPtr);
+                }
+                set
+                {
+                    System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Character), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+                }
+            }
+            public unsafe Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Collections.Generic.HashSet<int>> Skin
+            {
+                get
+                {
+                    System.IntPtr intPtr = *(System.IntPtr*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Skin));
+                    return intPtr == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Collections.Generic.HashSet<int>>>(intPtr);
+                }
+                set
+                {
+                    System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Skin), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+                }
+            }
+            public unsafe Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Collections.Generic.HashSet<int>> Weapon
+            {
+                get
+                {
+                    System.IntPtr intPtr = *(System.IntPtr*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Weapon));
+                    return intPtr == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Collections.Generic.HashSet<int>>>(intPtr);
+                }
+                set
+                {
+                    System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Weapon), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+                }
+            }
+            public unsafe Il2CppSystem.Collections.Generic.HashSet<int> Pet
+            {
+                get
+                {
+                    System.IntPtr intPtr = *(System.IntPtr*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Pet));
+                    return intPtr == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.HashSet<int>>(intPtr);
+                }
+                set
+                {
+                    System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Pet), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+                }
+            }
+            private static readonly System.IntPtr NativeFieldInfoPtr_Character;
+            private static readonly System.IntPtr NativeFieldInfoPtr_Skin;
+            private static readonly System.IntPtr NativeFieldInfoPtr_Weapon;
+            private static readonly System.IntPtr NativeFieldInfoPtr_Pet;
+            static CodexSeenCharacterData()
+            {
+                Il2CppInterop.Runtime.Il2CppClassPointerStore<CodexSeenCharacterData>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<DataController>.NativeClassPtr, "CodexSeenCharacterData");
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<CodexSeenCharacterData>.NativeClassPtr);
+                NativeFieldInfoPtr_Character = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<CodexSeenCharacterData>.NativeClassPtr, "<Character>k__BackingField");
+                NativeFieldInfoPtr_Skin = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<CodexSeenCharacterData>.NativeClassPtr, "<Skin>k__BackingField");
+                NativeFieldInfoPtr_Weapon = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<CodexSeenCharacterData>.NativeClassPtr, "<Weapon>k__BackingField");
+                NativeFieldInfoPtr_Pet = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<CodexSeenCharacterData>.NativeClassPtr, "<Pet>k__BackingField");
+            }
+            public CodexSeenCharacterData(System.IntPtr pointer) : base(pointer)
+            {
+            }
         }
         [Serializable]
         public partial class CodexSeenDungeonData

@@ -46,6 +46,13 @@ namespace Game.Tests
 			var byCharacter = New<Il2CppSystem.Collections.Generic.Dictionary<string, int>>();
 			*Field(rewards, "Character") = byCharacter.Pointer;
 			Assert.Equal(byCharacter.Pointer, new DataController.CodexRewardRecord(rewards.Pointer).Character.Pointer);
+			// The codex's seen record hands over the host's character data, whose sets are the host's too.
+			var seen = New<DataController.CodexSeenRecord>();
+			var characters = New<DataController.CodexSeenCharacterData>();
+			var pets = New<Il2CppSystem.Collections.Generic.HashSet<int>>();
+			*Field(seen, "Character") = characters.Pointer;
+			*Field(characters, "<Pet>k__BackingField") = pets.Pointer;
+			Assert.Equal(pets.Pointer, seen.Character.Pet.Pointer);
 		}
 
 		// A popup that the game's code sets reaches the host's setter; the one the host holds comes back, on any wrapper.
