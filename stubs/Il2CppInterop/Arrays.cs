@@ -127,11 +127,6 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
 		{
 		}
 
-		// A size the files write as an int: C# now binds an int to the IntPtr constructor before the long one.
-		public Il2CppStructArray(int size) : this((long)size)
-		{
-		}
-
 		public Il2CppStructArray(T[] array) : this((long)array.Length)
 		{
 			for (int i = 0; i < array.Length; i++)
@@ -172,6 +167,7 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
 		{
 		}
 
+		// A size the files write as an int: C# now binds an int to the IntPtr constructor before the long one.
 		public Il2CppReferenceArray(int size) : this((long)size)
 		{
 		}
@@ -214,10 +210,6 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
 		}
 
 		public Il2CppStringArray(long size) : base(AllocateArray(Il2CppClassPointerStore<string>.NativeClassPtr, size))
-		{
-		}
-
-		public Il2CppStringArray(int size) : this((long)size)
 		{
 		}
 
