@@ -175,12 +175,13 @@ namespace Game.Tests
 		public void ThePlayerLoopAwakesTheProxyManagersOnTheHost()
 		{
 			var awoken = new List<IntPtr>();
+			List<Il2CppObjectBase> started = null;
 			WithAnswer(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameManager>.NativeClassPtr, false, "Awake", "System.Void"), c =>
 			{
 				awoken.Add(c.Instance);
 				return IntPtr.Zero;
-			}, () => Run.Player.Play(1, new StringWriter()));
-			GameObject managers = GameObject.Find("Managers");
+			}, () => started = Run.Player.Play(1, new StringWriter()));
+			GameObject managers = started.OfType<GameManager>().Last().gameObject;
 			Assert.Contains(managers.GetComponent<GameManager>().Pointer, awoken);
 			Component[] proxies = { managers.GetComponent<QuestManager>(), managers.GetComponent<UnlockManager>(), managers.GetComponent<PlayfabManager>(), managers.GetComponent<BraraRo.IAPManager>() };
 			Assert.All(proxies, m => Assert.Contains(NativeRuntime.Recorded(), c => c.Instance == m.Pointer && c.Method.Name == "Awake"));
