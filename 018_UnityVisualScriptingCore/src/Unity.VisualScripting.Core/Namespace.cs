@@ -299,6 +299,7 @@ namespace Unity.VisualScripting
         private static readonly nint NativeMethodInfoPtr_op_Equality_Public_Static_Boolean_Namespace_Namespace_0;
         static Namespace() {
             Il2CppInterop.Runtime.Il2CppClassPointerStore<Namespace>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Unity.VisualScripting.Core.dll", "Unity.VisualScripting", "Namespace");
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<Namespace>.NativeClassPtr);
             NativeFieldInfoPtr__Root_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Namespace>.NativeClassPtr, "<Root>k__BackingField");
             NativeFieldInfoPtr__Parent_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Namespace>.NativeClassPtr, "<Parent>k__BackingField");
             NativeFieldInfoPtr__FullName_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Namespace>.NativeClassPtr, "<FullName>k__BackingField");
