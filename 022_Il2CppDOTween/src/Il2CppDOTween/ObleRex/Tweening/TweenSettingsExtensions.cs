@@ -19,8 +19,8 @@ namespace ObleRex.Tweening
 			IntPtr classPtr = IL2CPP.GetIl2CppClass("DOTween.dll", "DG.Tweening", "TweenSettingsExtensions");
 			IL2CPP.il2cpp_runtime_class_init(classPtr);
 			NativeMethodInfoPtr_Insert_Public_Static_Sequence_Sequence_Single_Tween_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Insert", "DG.Tweening.Sequence", "DG.Tweening.Sequence", "System.Single", "DG.Tweening.Tween");
-			NativeMethodInfoPtr_OnComplete_Public_Static_T_T_TweenCallback_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "OnComplete", "T", "T", "DG.Tweening.TweenCallback");
-			NativeMethodInfoPtr_SetEase_Public_Static_T_T_Ease_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "SetEase", "T", "T", "DG.Tweening.Ease");
+			NativeMethodInfoPtr_OnComplete_Public_Static_T_T_TweenCallback_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "OnComplete", "T", "T", "DG.Tweening.TweenCallback");
+			NativeMethodInfoPtr_SetEase_Public_Static_T_T_Ease_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "SetEase", "T", "T", "DG.Tweening.Ease");
 		}
 
 		public static unsafe Sequence Insert(this Sequence s, float atPosition, Tween t)
