@@ -120,7 +120,7 @@ namespace Game.Tests
 			Press(KeyCode.LeftArrow);
 			Press(KeyCode.Return);
 			Assert.False(steps.MoveNext());
-			Assert.Equal(new[] { "<color=#></color> | b | c<reset>", "<noformat>a | <color=#></color> | c<reset>", "<color=#></color> | b | c<reset>", "<noformat>a | b | <color=#></color>" }, log);
+			Assert.Equal(new[] { "<color=#>a</color> | b | c<reset>", "<noformat>a | <color=#>b</color> | c<reset>", "<color=#>a</color> | b | c<reset>", "<noformat>a | b | <color=#>c</color>" }, log);
 			Assert.Equal(new[] { "c" }, picked);
 		}
 	}

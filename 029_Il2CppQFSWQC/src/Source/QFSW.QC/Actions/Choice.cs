@@ -113,7 +113,7 @@ namespace QFSW.QC.Actions
             /// </summary>
             public static Config Default = new Config
             {
-                ItemFormat = "",
+                ItemFormat = "{0}",
                 Delimiter = " | ",
                 SelectedColor = Color.cyan
             };
