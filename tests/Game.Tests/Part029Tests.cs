@@ -83,7 +83,7 @@ namespace Game.Tests
 			Answer("UnityEngine.CoreModule.dll", "UnityEngine.SceneManagement", "SceneManager", "GetSceneAt", call => Box(new Scene { m_Handle = 29 }), "System.Int32");
 			Answer("UnityEngine.CoreModule.dll", "UnityEngine.SceneManagement", "Scene", "GetRootGameObjects", call => ((Scene*)call.Instance)->m_Handle == 29 ? new Il2CppReferenceArray<GameObject>(new[] { inactiveRoot, activeRoot }).Pointer : null);
 			Answer("UnityEngine.CoreModule.dll", "UnityEngine", "GameObject", "get_activeInHierarchy", call => call.Instance == inactiveRoot.Pointer || call.Instance == activeRoot.Pointer ? Box(call.Instance == activeRoot.Pointer) : null);
-			Answer("UnityEngine.CoreModule.dll", "UnityEngine", "GameObject", "GetComponentsInChildren", call => children.TryGetValue(call.Instance, out var found) ? new Il2CppReferenceArray<Transform>(found).Pointer : null);
+			Answer("UnityEngine.CoreModule.dll", "UnityEngine", "GameObject", "GetComponentsInChildren", call => children.TryGetValue(call.Instance, out var found) ? new Il2CppReferenceArray<Transform>(found).Pointer : null, "System.Boolean");
 			Answer("UnityEngine.CoreModule.dll", "UnityEngine", "Component", "get_gameObject", call => objects.TryGetValue(call.Instance, out var found) ? found.Pointer : null);
 			Answer("UnityEngine.CoreModule.dll", "UnityEngine", "Object", "get_name", call => names.TryGetValue(call.Instance, out var found) ? IL2CPP.ManagedStringToIl2Cpp(found) : null);
 

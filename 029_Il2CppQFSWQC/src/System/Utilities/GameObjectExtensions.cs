@@ -13,12 +13,17 @@ namespace QFSW.QC.Utilities
 
         public static GameObject Find(string name, GameObject root)
         {
-            return root.GetComponentsInChildren<Transform>().Select(x => x.gameObject)
+            return FindInChildren(name, root, false);
+        }
+
+        private static GameObject FindInChildren(string name, GameObject root, bool includeInactive)
+        {
+            return root.GetComponentsInChildren<Transform>(includeInactive).Select(x => x.gameObject)
                 .FirstOrDefault(x => x.name == name);
         }
         public static GameObject Find(string name, bool activeOnly = true)
         {
-            if (!GameObjectCache.TryGetValue(name, out GameObject g))
+            if (!GameObjectCache.TryGetValue(name, out GameObject g) || g == null)
             {
                 for (int i = 0; i < SceneManager.sceneCount; i++)
                 {
@@ -28,7 +33,7 @@ namespace QFSW.QC.Utilities
                     {
                         if (!activeOnly || rootGameObject.activeInHierarchy)
                         {
-                            g = Find(name, rootGameObject);
+                            g = FindInChildren(name, rootGameObject, !activeOnly);
                             if (g != null)
                             {
                                 GameObjectCache[name] = g;
