@@ -49,19 +49,11 @@ namespace PuppeteerSharp
             _exceptionThrown = exceptionThrown;
             Url = url;
 
+            _executionContextCallback = new TaskCompletionSource<ExecutionContext>();
+
             _client.MessageReceived += OnMessageReceived;
 
             // This might fail if the target is closed before we receive all execution contexts.
-            _client.SendAsync("Runtime.enable").ContinueWith(task =>
-               {
-                   if (task.IsFaulted)
-                   {
-                       _logger.LogError(task.Exception.Message);
-                   }
-               });
-
-            _executionContextCallback = new TaskCompletionSource<ExecutionContext>();
-
             _client.SendAsync("Runtime.enable").ContinueWith(task =>
             {
                 if (task.IsFaulted)
