@@ -23,8 +23,8 @@ namespace Il2CppPuppeteerSharp
 				NativeFieldInfoPtr___u__4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Page._OnFileChooserAsync_d__251>.NativeClassPtr, "<>u__4");
 				NativeFieldInfoPtr___u__3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Page._OnFileChooserAsync_d__251>.NativeClassPtr, "<>u__3");
 				NativeFieldInfoPtr_e = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Page._OnFileChooserAsync_d__251>.NativeClassPtr, "e");
-				NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Page._OnFileChooserAsync_d__251>.NativeClassPtr, false, "MoveNext", "System.Object");
-				NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Page._OnFileChooserAsync_d__251>.NativeClassPtr, false, "SetStateMachine", "System.Object");
+				NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Page._OnFileChooserAsync_d__251>.NativeClassPtr, false, "MoveNext", "System.Void");
+				NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Page._OnFileChooserAsync_d__251>.NativeClassPtr, false, "SetStateMachine", "System.Void", "System.Runtime.CompilerServices.IAsyncStateMachine");
 				NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Page._OnFileChooserAsync_d__251>.NativeClassPtr, "<>1__state");
 				NativeFieldInfoPtr___u__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Page._OnFileChooserAsync_d__251>.NativeClassPtr, "<>u__2");
 				NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Page._OnFileChooserAsync_d__251>.NativeClassPtr, "<>4__this");
