@@ -254,7 +254,7 @@ namespace Il2CppPuppeteerSharp
             var il2cppException = default(IntPtr);
             IntPtr* args = stackalloc IntPtr[3];
             args[0] = IL2CPP.ManagedStringToIl2Cpp(url);
-            args[1] = IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(timeout));
+            args[1] = timeout == null ? IL2CPP.il2cpp_object_unbox(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<int>>.NativeClassPtr)) : IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(timeout));
             args[2] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(waitUntil);
             var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GoToAsync_Public_Virtual_Final_New_Task_1_IResponse_String_Nullable_1_Int32_Il2CppStructArray_1_WaitUntilNavigation_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out il2cppException);
             if (il2cppException != IntPtr.Zero)
