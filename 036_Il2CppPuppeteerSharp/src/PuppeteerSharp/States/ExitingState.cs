@@ -31,7 +31,12 @@ namespace PuppeteerSharp.States
                 await p.KillAsync().ConfigureAwait(false);
             });
 
-            await Task.WhenAny(waitForExitTask, killProcessTask).ConfigureAwait(false);
+            var completedTask = await Task.WhenAny(waitForExitTask, killProcessTask).ConfigureAwait(false);
+            if (completedTask == killProcessTask)
+            {
+                await killProcessTask.ConfigureAwait(false);
+                await waitForExitTask.ConfigureAwait(false);
+            }
         }
     }
 }
