@@ -49,13 +49,15 @@ namespace Caldato.Core
                 if (done)
                 {
                     HandleOrderDone();
-                    break;
+                    yield break;
                 }
                 else
                 {
                     yield return new WaitForSeconds(trackingData.timeIntervalInMillisecSeconds / 1000f);
                 }
             }
+            checkStatusCoroutine = null;
+            HandleError(null);
         }
 
         private void HandleOrderDone()
