@@ -15,7 +15,7 @@ namespace Il2CppES3Types
 		{
 			Il2CppClassPointerStore<ES3ComponentType>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp-firstpass.dll", "ES3Types", "ES3ComponentType");
 			NativeMethodInfoPtr_WriteComponent_Public_Virtual_New_Void_Object_ES3Writer_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ES3ComponentType>.NativeClassPtr, false, "WriteComponent", "System.Void", "System.Object", "ES3Writer");
-			NativeMethodInfoPtr_ReadComponent_Public_Virtual_New_Void_ES3Reader_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ES3ComponentType>.NativeClassPtr, false, "ReadComponent", "System.Void", "ES3Reader", "System.Object");
+			NativeMethodInfoPtr_ReadComponent_Public_Virtual_New_Void_ES3Reader_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ES3ComponentType>.NativeClassPtr, true, "ReadComponent", "System.Void", "ES3Reader", "System.Object");
 		}
 
 		public ES3ComponentType(IntPtr pointer) : base(pointer)
