@@ -16,8 +16,8 @@ namespace Il2CppES3Types
 		{
 			Il2CppClassPointerStore<ES3ObjectType>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp-firstpass.dll", "ES3Types", "ES3ObjectType");
 			NativeMethodInfoPtr_WriteObject_Public_Virtual_New_Void_Object_ES3Writer_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ES3ObjectType>.NativeClassPtr, false, "WriteObject", "System.Void", "System.Object", "ES3Writer");
-			NativeMethodInfoPtr_ReadObject_Public_Virtual_New_Object_ES3Reader_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ES3ObjectType>.NativeClassPtr, false, "ReadObject", "System.Object", "ES3Reader");
-			NativeMethodInfoPtr_ReadObject_Public_Virtual_New_Void_ES3Reader_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ES3ObjectType>.NativeClassPtr, false, "ReadObject", "System.Void", "ES3Reader", "System.Object");
+			NativeMethodInfoPtr_ReadObject_Public_Virtual_New_Object_ES3Reader_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ES3ObjectType>.NativeClassPtr, true, "ReadObject", "System.Object", "ES3Reader");
+			NativeMethodInfoPtr_ReadObject_Public_Virtual_New_Void_ES3Reader_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ES3ObjectType>.NativeClassPtr, true, "ReadObject", "System.Void", "ES3Reader", "System.Object");
 		}
 
 		public ES3ObjectType(IntPtr pointer) : base(pointer)
