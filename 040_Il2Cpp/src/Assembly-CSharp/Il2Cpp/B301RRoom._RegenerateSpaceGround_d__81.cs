@@ -36,7 +36,7 @@ public partial class B301RRoom : B301RoomContextBase
 			NativeFieldInfoPtr_ground = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_RegenerateSpaceGround_d__81>.NativeClassPtr, "ground");
 			NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_RegenerateSpaceGround_d__81>.NativeClassPtr, "<>4__this");
 			NativeFieldInfoPtr___8__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_RegenerateSpaceGround_d__81>.NativeClassPtr, "<>8__1");
-			NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_RegenerateSpaceGround_d__81>.NativeClassPtr, false, "get_System_Collections_Generic_IEnumerator_Object_Current", "System.Object");
+			NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_RegenerateSpaceGround_d__81>.NativeClassPtr, false, "System.Collections.Generic.IEnumerator<System.Object>.get_Current", "System.Object");
 			NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_RegenerateSpaceGround_d__81>.NativeClassPtr, false, "System.Collections.IEnumerator.Reset", "System.Void");
 			NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_RegenerateSpaceGround_d__81>.NativeClassPtr, false, "System.Collections.IEnumerator.get_Current", "System.Object");
 		}
