@@ -17,7 +17,7 @@ namespace BraraRo
 		// Token: 0x06002FFE RID: 12286 RVA: 0x002019C8 File Offset: 0x001FFBC8
 		private void Awake()
 		{
-			this.customButton.OnLeftClickDown = DelegateSupport.ConvertDelegate<Action>(new Action(this.GetHolyShield));
+			this.customButton.OnLeftClickDown = DelegateSupport.ConvertDelegate<Il2CppSystem.Action>(new Action(this.GetHolyShield));
 		}
 
 		// Token: 0x06002FFF RID: 12287 RVA: 0x002019E8 File Offset: 0x001FFBE8
