@@ -16,7 +16,7 @@ namespace BraraRo
 		// Token: 0x06003004 RID: 12292 RVA: 0x00201A98 File Offset: 0x001FFC98
 		private void Awake()
 		{
-			this.customButton.OnLeftClickDown = DelegateSupport.ConvertDelegate<Action>(new Action(this.GainBloodGauge));
+			this.customButton.OnLeftClickDown = DelegateSupport.ConvertDelegate<Il2CppSystem.Action>(new Action(this.GainBloodGauge));
 		}
 
 		// Token: 0x06003005 RID: 12293 RVA: 0x00201AB8 File Offset: 0x001FFCB8
