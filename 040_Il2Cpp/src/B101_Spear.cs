@@ -18,7 +18,7 @@ public partial class B101Spear : MonoBehaviour
     {
         if (isAimLocked) return;
 
-        if (isMove) gameObject.transform.Translate(dir * speed * Time.deltaTime);
+        if (isMove) gameObject.transform.Translate(dir * speed * Time.deltaTime, Space.World);
         else
         {
             GameObject player = GameObject.FindWithTag("Player");
@@ -57,6 +57,7 @@ public partial class B101Spear : MonoBehaviour
 	{
 		coll.enabled = true;
 		isMove = true;
+		isAimLocked = false;
 
 		transform.parent = null;
 		transform.localScale = Vector3.one;		
@@ -100,6 +101,7 @@ public partial class B101Spear : MonoBehaviour
         if (gameObject.transform.parent != null)
         {
             sr.gameObject.transform.up = direction;
+            dir = direction.normalized;
             
             speed = 5.0f;
         }

@@ -284,6 +284,8 @@ namespace UnityEngine
 
 		private static readonly IntPtr NativeMethodInfoPtr_Translate_Public_Void_Vector3_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "Transform"), false, "Translate", "System.Void", "UnityEngine.Vector3");
 
+		private static readonly IntPtr NativeMethodInfoPtr_Translate_Public_Void_Vector3_Space_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "Transform"), false, "Translate", "System.Void", "UnityEngine.Vector3", "UnityEngine.Space");
+
 		private static readonly IntPtr NativeMethodInfoPtr_Find_Public_Transform_String_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "Transform"), false, "Find", "UnityEngine.Transform", "System.String");
 
 		private static readonly IntPtr NativeMethodInfoPtr_get_position_Public_Vector3_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "Transform"), false, "get_position", "UnityEngine.Vector3");
@@ -437,6 +439,17 @@ namespace UnityEngine
 			*ptr = (IntPtr)(&translation);
 			IntPtr ex = default(IntPtr);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Translate_Public_Void_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
+			Il2CppException.RaiseExceptionIfNecessary(ex);
+		}
+
+		public unsafe void Translate(Vector3 translation, Space relativeTo)
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr* ptr = stackalloc IntPtr[2];
+			*ptr = (IntPtr)(&translation);
+			ptr[1] = (IntPtr)(&relativeTo);
+			IntPtr ex = default(IntPtr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Translate_Public_Void_Vector3_Space_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 		}
 
