@@ -76,7 +76,7 @@ namespace BraraRo.DS.NetDatastructure
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 922351, XrefRangeEnd = 922354, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             get
             {
-                IntPtr result = Invoke(NativeMethodInfoPtr_get_Key, false, null);
+                IntPtr result = Invoke(NativeMethodInfoPtr_get_Key, true, null);
                 return *(int*)IL2CPP.il2cpp_object_unbox(result);
             }
         }
