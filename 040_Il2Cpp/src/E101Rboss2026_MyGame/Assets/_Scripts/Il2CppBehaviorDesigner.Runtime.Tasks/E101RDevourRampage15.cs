@@ -38,6 +38,7 @@ namespace BehaviorDesigner.Runtime.Tasks
             yield return ((MonoBehaviour)behaviorTree).StartCoroutine(((ExtendedBehaviorTree)behaviorTree).Timer(3f, () => swallowTriggered));
             if (swallowTriggered)
             {
+                swallowTriggered = false;
                 yield break;
             }
 
@@ -46,6 +47,7 @@ namespace BehaviorDesigner.Runtime.Tasks
             yield return ((ExtendedBehaviorTree)behaviorTree).BossRecovery();
             if (swallowTriggered)
             {
+                swallowTriggered = false;
                 yield break;
             }
 
