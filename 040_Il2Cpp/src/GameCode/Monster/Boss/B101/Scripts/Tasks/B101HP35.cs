@@ -24,7 +24,10 @@ namespace BehaviorDesigner.Runtime.Tasks
 
 		public override TaskStatus OnUpdate()
 		{
-			if (boss.currentHp / boss.maxHp != 0.35f) return TaskStatus.Success;
+			double ratio = boss.currentHp / boss.maxHp;
+			bool crossed = prevRatio > 0.35f && ratio <= 0.35f;
+			prevRatio = ratio;
+			if (!crossed) return TaskStatus.Success;
 			StartCoroutine(Pattern());
 			return TaskStatus.Success;
 		}
@@ -33,6 +36,7 @@ namespace BehaviorDesigner.Runtime.Tasks
 		{
 		}
 
+		private double prevRatio = 1d;
 		private bool countTime;
 		private float time;
 		private float y;
