@@ -238,7 +238,7 @@ namespace Il2Cpp
             IntPtr* intPtr = stackalloc IntPtr[3];
             *intPtr = IL2CPP.Il2CppObjectBaseToPtr(mob);
             intPtr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(damageInfo));
-            intPtr[2] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(damHudPos)); IntPtr ptr;
+            intPtr[2] = IL2CPP.il2cpp_object_unbox(damHudPos == null ? IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<Vector2>>.NativeClassPtr) : IL2CPP.Il2CppObjectBaseToPtrNotNull(damHudPos)); IntPtr ptr;
             IL2CPP.il2cpp_runtime_invoke(WeaponSkillDamage.NativeMethodInfoPtr_CheckTrait_Private_Void_Monster_TakeDamageInfo_Nullable_1_Vector2_0, ((Il2CppObjectBase)this).Pointer, (void**)intPtr, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
