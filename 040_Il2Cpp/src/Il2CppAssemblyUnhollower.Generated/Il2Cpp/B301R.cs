@@ -44,9 +44,9 @@ public partial class B301R : BossMonster
             NativeFieldInfoPtr__i_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PatternDash_d__286>.NativeClassPtr, "<i>5__2");
             NativeFieldInfoPtr__targetPos_5__3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PatternDash_d__286>.NativeClassPtr, "<targetPos>5__3");
             NativeFieldInfoPtr__upTime_5__4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PatternDash_d__286>.NativeClassPtr, "<upTime>5__4");
-            NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_PatternDash_d__286>.NativeClassPtr, false, "get_GenericCurrent", "System.Object");
+            NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_PatternDash_d__286>.NativeClassPtr, false, "System.Collections.Generic.IEnumerator<System.Object>.get_Current", "System.Object");
             NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_PatternDash_d__286>.NativeClassPtr, false, "System.Collections.IEnumerator.Reset", "System.Void");
-            NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_PatternDash_d__286>.NativeClassPtr, false, "get_Current", "System.Object");
+            NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_PatternDash_d__286>.NativeClassPtr, false, "System.Collections.IEnumerator.get_Current", "System.Object");
         }
 
         public unsafe Il2CppSystem.Object GenericCurrent
