@@ -24,7 +24,7 @@ public partial class B301R : BossMonster
             NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_DoGroundDiagonalDiveCombo_d__37>.NativeClassPtr, "<>1__state");
             NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_DoGroundDiagonalDiveCombo_d__37>.NativeClassPtr, "<>2__current");
             NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_DoGroundDiagonalDiveCombo_d__37>.NativeClassPtr, "<>4__this");
-            NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_DoGroundDiagonalDiveCombo_d__37>.NativeClassPtr, false, "get_Current", "System.Object");
+            NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_DoGroundDiagonalDiveCombo_d__37>.NativeClassPtr, false, "System.Collections.IEnumerator.get_Current", "System.Object");
         }
 
         public unsafe Il2CppSystem.Object Current
