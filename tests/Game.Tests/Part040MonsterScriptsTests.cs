@@ -177,7 +177,7 @@ namespace Game.Tests
 			tweens.ForEach(t => ((System.Action)NativeRuntime.BoundDelegate(t))());
 			Assert.All(font.spr, s => Assert.False(s.enabled));
 			Assert.True(*(bool*)LastCall(font.spr[1].GetComponent<FlashingObj>().Pointer, "SetFlash").Arguments[0]);
-			Assert.True(font.gameObject == null);
+			Assert.False(font.gameObject == null);
 		}
 
 		[Fact]

@@ -40,10 +40,10 @@ namespace TORLANEX
 
 		private void Awake()
 		{
-			this.atk = new Collider2D[4];
+			this.atk = new Collider2D[this.col.transform.childCount];
 			for (int i = 0; i < this.atk.Length; i++)
 			{
-				this.atk[i] = this.col.transform.GetChild(0).GetComponent<Collider2D>();
+				this.atk[i] = this.col.transform.GetChild(i).GetComponent<Collider2D>();
 			}
 			this.curSpeed = this.spinSpeed;
 		}
@@ -138,7 +138,10 @@ namespace TORLANEX
 				{
 					this.StartEndingSequence();
 				}
-				UnityEngine.Object.Destroy(base.gameObject);
+				else
+				{
+					UnityEngine.Object.Destroy(base.gameObject);
+				}
 			}
 			return;
 		}
