@@ -60,7 +60,7 @@ namespace BraraRo
         public E301R MainBoss => IsMainBoss ? this : mainBoss;
         public bool UsePatternPaletteForTest => usePatternPaletteForTest;
         public bool IsBattleReady => battleReady;
-        public bool CanPlayPattern => isPlayingPattern;
+        public bool CanPlayPattern => !isPlayingPattern;
         public E301RPhaseState PhaseState => MainBoss != null ? MainBoss.phaseState : phaseState;
         public E301RRoom Room => room;
 
