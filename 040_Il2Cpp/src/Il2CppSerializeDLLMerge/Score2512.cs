@@ -15,7 +15,7 @@ namespace ScoreEventTable
 			string text = reader.ReadString(fileStream);
 			JObject jObject = JObject.Parse(text);
 			JObject jObject2 = JObject.Parse(JsonConvert.SerializeObject(data));
-			jObject["data"].Last.AddAfterSelf(jObject2);
+			((JArray)jObject["data"]).Add(jObject2);
 			reader.Write(jObject.ToString(), fileStream);
 			fileStream.Close();
 			if (onWriteCallback != null)
