@@ -41,7 +41,7 @@ namespace Il2Cpp
                 NativeFieldInfoPtr_rotateTime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_WaitShotTime_d__36>.NativeClassPtr, "rotateTime");
                 NativeFieldInfoPtr_field_Public_Single_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_WaitShotTime_d__36>.NativeClassPtr, "field_Public_Single_0");
                 NativeFieldInfoPtr_field_Public_Single_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_WaitShotTime_d__36>.NativeClassPtr, "field_Public_Single_1");
-                NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_WaitShotTime_d__36>.NativeClassPtr, false, "get_Current", "System.Object");
+                NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_WaitShotTime_d__36>.NativeClassPtr, false, "System.Collections.IEnumerator.get_Current", "System.Object");
             }
 
             public unsafe Il2CppSystem.Object Current
