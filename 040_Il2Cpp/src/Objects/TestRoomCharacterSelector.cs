@@ -60,7 +60,7 @@ namespace TORLANEX.DS.Debug
             {
                 return;
             }
-            rectCharacter.GetComponentsInChildren(includeInactive: true, listWeapon);
+            rectWeapon.GetComponentsInChildren(includeInactive: true, listWeapon);
             CharacterChanged();
         }
 
