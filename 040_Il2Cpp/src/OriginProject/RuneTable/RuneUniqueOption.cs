@@ -286,7 +286,7 @@ namespace RuneTable
 				{
 					foreach (var iter in callbackParamMap.Values)
 					{
-						RuneUniqueOption.RuneUniqueOptionMap.Add(iter.id, iter);
+						RuneUniqueOption.RuneUniqueOptionMap[iter.id] = iter;
 					}
 				}
 
