@@ -79,6 +79,7 @@ namespace BraraRo
                 effectObj.SetActive(true);
 
                 skinEffects.Add(effectImage);
+                _uiBlinkRoutine = StartCoroutine(CoBlinkWhileShadowless(effectImage));
             }
         }
 
@@ -138,6 +139,7 @@ namespace BraraRo
                 StopCoroutine(_uiBlinkRoutine);
                 _uiBlinkRoutine = null;
             }
+            StopAllCoroutines();
             
 
             if (skinEffects == null || skinEffects.Count <= 0)
