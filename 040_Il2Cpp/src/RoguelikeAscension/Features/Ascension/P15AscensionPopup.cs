@@ -99,7 +99,7 @@ public partial class P15AscensionPopup : Popup
     private void OnBackButtonClicked()
     {
         lastCloseReason = PopupCloseReason.Back;
-        ClosePopup();
+        base.ClosePopup();
     }
 
     private void RefreshRerollUI()
