@@ -142,7 +142,7 @@ public abstract class RuneOptionHighStepVisual : Il2CppSystem.Object
 		*ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(optionText);
 		ptr[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(optionShadow);
 		ptr[2] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(optionSlot);
-		ptr[3] = (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(nonMaxShadowColor));
+		ptr[3] = nonMaxShadowColor == null ? Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppSystem.Nullable<Color>>.NativeClassPtr)) : (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(nonMaxShadowColor));
 		IntPtr value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyLine_Public_Static_Void_TextMeshProUGUI_TrueShadow_RuneOptionSlot_Nullable_1_Color_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
