@@ -47,8 +47,8 @@ namespace TORLANEX
         private float rand = 1000.0f;
         private CancellationTokenSource cts;
         private bool doATK = true;
-        private static string atkT;
-        private static string sound;
+        private string atkT;
+        private string sound;
 
         public M506(IntPtr pointer) : base(pointer)
         {
@@ -142,7 +142,7 @@ namespace TORLANEX
                 soundCore.PlaySE("M101Laser");
                 cameraShake.Shake(3f, 0.2f);
                 eye[random].transform.Rotate(new Vector3(0, 0, random == 0 ? 30f : -30f));
-                eye[random + 1].gameObject.SetActive(true);
+                eye[1 - random].gameObject.SetActive(true);
 
                 var p = eye[random].transform.GetComponent<ParticleSystem>();
                 var shape = p.shape;
@@ -156,7 +156,7 @@ namespace TORLANEX
                 }
 
                 await UniTask.Delay(500, cancellationToken: token);
-                eye[random + 1].gameObject.SetActive(false);
+                eye[1 - random].gameObject.SetActive(false);
                 eye[random].transform.Rotate(new Vector3(0, 0, random == 0 ? -30f : 30f));
             }
             else
@@ -170,6 +170,7 @@ namespace TORLANEX
             warning.SetActive(false);
 
             atkT = "";
+            cts?.Cancel();
         }
 
         private async UniTaskVoid EyeReset(CancellationToken token)
