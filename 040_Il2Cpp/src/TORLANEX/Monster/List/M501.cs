@@ -66,6 +66,12 @@ namespace TORLANEX
             }
             else if (!HardBoss.IsAlive())
             {
+                if (bossCts != null)
+                {
+                    bossCts.Cancel();
+                    bossCts.Dispose();
+                    bossCts = null;
+                }
                 if (HardBoss.anim1.enabled == false)
                 {
                     bossSpawn = false;
@@ -161,7 +167,7 @@ namespace TORLANEX
 
                 if (playerIn) // 플레이어가 인지 범위 내라면 
                 {
-                    while (!isAttackingSequence)
+                    while (isAttackingSequence)
                     {
                         await UniTask.Yield(token);
                     }
