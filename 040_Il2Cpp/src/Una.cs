@@ -45,6 +45,10 @@ namespace TORLANEX
 
         private void OnEnable()
         {
+            if (useAutoFade && autoFadeRoutine == null)
+            {
+                autoFadeRoutine = StartCoroutine(AutoFadeLoop());
+            }
         }
 
         // Start is called before the first frame update
@@ -79,9 +83,9 @@ namespace TORLANEX
         // 刷新Banner內容
         public void RefreshBanner()
         {
-            currentIndex = this.activeElements[currentIndex];
-            this.SetTypeImage(this.elementList[currentIndex].typeIndex);
-            this.SetRemainingTimeText(this.elementList[currentIndex].remainingTime);
+            int elementIndex = this.activeElements[currentIndex];
+            this.SetTypeImage(this.elementList[elementIndex].typeIndex);
+            this.SetRemainingTimeText(this.elementList[elementIndex].remainingTime);
         }
 
         // 初始化Banner
@@ -103,8 +107,8 @@ namespace TORLANEX
             if (Index < 0) { Index = this.maxIndex - 1; }
             if (Index >= this.maxIndex) { Index = 0; }
 
-            currentIndex = activeElements[Index];
-            UI_LobbyBannerElement element = elementList[currentIndex];
+            currentIndex = Index;
+            UI_LobbyBannerElement element = elementList[activeElements[Index]];
             Debug.Log(currentIndex + ":" + currentIndex + ":" + Index);
 
             SetTypeImage(element.typeIndex);
