@@ -60,7 +60,7 @@ namespace TORLANEX.DS.EXTRA
                 await PlayerAuthenticationService.Instance.AuthenticateCompletedTask();
 
                 // 10秒內呼叫。
-                var task1 = FirstCompletedTaskExtensions_UNITY.SignInAnonymouslyAsync().AttachExternalCancellation(FirstCompletedTaskExtensions_UNITY.CancellationTokenOnTimeOut()).SuppressCancellationThrow();
+                var task1 = await FirstCompletedTaskExtensions_UNITY.SignInAnonymouslyAsync().AttachExternalCancellation(FirstCompletedTaskExtensions_UNITY.CancellationTokenOnTimeOut()).SuppressCancellationThrow();
                 HighlightDebugLog.Instance.Debug(".1 -> {0}", task1);
 
                 // 恢復狀態字串。
