@@ -51,9 +51,9 @@ public partial class E202R : Il2Cpp.BossMonster
 			NativeFieldInfoPtr__t_5__5 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PlayWallThornTraversePattern_d__89>.NativeClassPtr, "<t>5__5");
 			NativeFieldInfoPtr__remain_5__6 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PlayWallThornTraversePattern_d__89>.NativeClassPtr, "<remain>5__6");
 			NativeFieldInfoPtr__i_5__7 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PlayWallThornTraversePattern_d__89>.NativeClassPtr, "<i>5__7");
-			NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_PlayWallThornTraversePattern_d__89>.NativeClassPtr, false, "get_GenericCurrent", "System.Object");
+			NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_PlayWallThornTraversePattern_d__89>.NativeClassPtr, false, "System.Collections.Generic.IEnumerator<System.Object>.get_Current", "System.Object");
 			NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_PlayWallThornTraversePattern_d__89>.NativeClassPtr, false, "System.Collections.IEnumerator.Reset", "System.Void");
-			NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_PlayWallThornTraversePattern_d__89>.NativeClassPtr, false, "get_Current", "System.Object");
+			NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_PlayWallThornTraversePattern_d__89>.NativeClassPtr, false, "System.Collections.IEnumerator.get_Current", "System.Object");
 		}
 
 		public unsafe Il2CppSystem.Object GenericCurrent
