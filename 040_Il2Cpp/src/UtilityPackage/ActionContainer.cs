@@ -19,17 +19,19 @@ namespace TORLANEX.UTIL
 
         public bool Add(Action<T1, T2> callback)
         {
-            if (!Index.TryAdd(callback.GetHashCode(), Items.Count))
+            if (Items.Contains(callback))
             {
                 return false;
             }
+            Index[callback.GetHashCode()] = Items.Count;
             Items.Add(callback);
             return true;
         }
 
         public bool Delete(Action<T1, T2> callback)
         {
-            if (!Index.TryGetValue(callback.GetHashCode(), out int remInd))
+            int remInd = Items.IndexOf(callback);
+            if (remInd < 0)
             {
                 return false;
             }
