@@ -19,17 +19,19 @@ namespace TORLANEX.UTIL
 
         public bool Add(Action callback)
         {
-            if (!Index.TryAdd(callback.GetHashCode(), Items.Count))
+            if (Items.Contains(callback))
             {
                 return false;
             }
+            Index[callback.GetHashCode()] = Items.Count;
             Items.Add(callback);
             return true;
         }
 
         public bool Delete(Action callback)
         {
-            if (!Index.TryGetValue(callback.GetHashCode(), out int remInd))
+            int remInd = Items.IndexOf(callback);
+            if (remInd < 0)
             {
                 return false;
             }
@@ -50,7 +52,7 @@ namespace TORLANEX.UTIL
 
         public void OnFire()
         {
-            foreach (var item in Items)
+            foreach (var item in Items.ToArray())
             {
                 item();
             }
