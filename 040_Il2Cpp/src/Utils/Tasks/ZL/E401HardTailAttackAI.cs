@@ -30,6 +30,10 @@ public partial class E401HardTailAttackAI : Action
 	public override void OnStart()
 	{
 		base.OnStart();
+		if (cts.IsCancellationRequested)
+		{
+			cts = new CancellationTokenSource();
+		}
 	}
 
 	public override TaskStatus OnUpdate()
@@ -79,7 +83,7 @@ public partial class E401HardTailAttackAI : Action
 			}
 			await UniTask.Yield();
 		}
-		await UniTask.Delay(500, false, PlayerLoopTiming.Initialization, default(CancellationToken));
+		await UniTask.Delay(500, false, PlayerLoopTiming.Initialization, token);
 		boss.anim.Play("Attack4_1", 0, 0.05f);
 		float x = p.GetComponent<PolygonCollider2D>().bounds.center.x;
 		while (boss.anim.GetCurrentAnimatorStateInfo(0).normalizedTime < 1f)
@@ -98,7 +102,7 @@ public partial class E401HardTailAttackAI : Action
 				}
 				Transform transform = p;
 				Vector3 localScale = p.localScale;
-				transform.localScale = new Vector3(localScale.x * num, p.localScale.y, p.localScale.z);
+				transform.localScale = new Vector3(localScale.x < 0f ? -num : num, p.localScale.y, p.localScale.z);
 				boss.ActivateTailPoison(num);
 				x = p.GetComponent<PolygonCollider2D>().bounds.center.x;
 			}
