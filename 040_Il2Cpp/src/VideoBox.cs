@@ -67,8 +67,9 @@ public class VideoBox : MonoBehaviour, TORLANEX.IInteractable, TORLANEX.IInterac
         UniTask.Void(async () =>
         {
             await UniTask.WaitForSeconds(5);
-            if (this != null)
+            if (this != null && !open)
             {
+                open = true;
                 gameObject.SetActive(false);
                 Play_UI.PopupHelper.Instance.AddItem(new Data.ItemBox(boxenum, 1));
             }
