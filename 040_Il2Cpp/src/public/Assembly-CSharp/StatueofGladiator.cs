@@ -89,6 +89,14 @@ public partial class StatueofGladiator : NPC_SelectUI
 				PlayerData._instance.AddGameData(GameDataType.BossChallenge, 1L, 0);
 			}
 			Player._instance.spineAni.DOTogglePause(noPause: false);
+			if (battleCount == 0)
+			{
+				StartBattleFirst();
+			}
+			else
+			{
+				StartBattleRepeat();
+			}
 		};
 		selectSelectionInfo2.strResult = num.ToString();
             selectSelectionInfo2.price = num2;
