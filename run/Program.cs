@@ -33,6 +33,7 @@ namespace Run
 			for (int frame = 1; frame <= frames; frame++)
 			{
 				int before = NativeRuntime.Recorded().Length;
+				int known = started.Count;
 				foreach (Il2CppObjectBase behaviour in EngineHost.Behaviours().Select(Managed).Where(b => !started.Contains(b)).ToList())
 				{
 					started.Add(behaviour);
@@ -40,7 +41,7 @@ namespace Run
 				}
 				foreach (Il2CppObjectBase behaviour in started.ToList())
 				{
-					Call(behaviour, "Start", log, frame == 1);
+					Call(behaviour, "Start", log, started.IndexOf(behaviour) >= known);
 					Call(behaviour, "Update", log);
 				}
 				EngineHost.Advance(FrameTime);
