@@ -16,8 +16,8 @@ namespace Il2CppES3Types
 		{
 			Il2CppClassPointerStore<ES3Type>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp-firstpass.dll", "ES3Types", "ES3Type");
 			NativeMethodInfoPtr_Write_Public_Virtual_New_Void_Object_ES3Writer_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ES3Type>.NativeClassPtr, false, "Write", "System.Void", "System.Object", "ES3Writer");
-			NativeMethodInfoPtr_Read_Public_Virtual_New_Object_ES3Reader_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ES3Type>.NativeClassPtr, false, "Read", "System.Object", "ES3Reader");
-			NativeMethodInfoPtr_ReadInto_Public_Virtual_New_Void_ES3Reader_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ES3Type>.NativeClassPtr, false, "ReadInto", "System.Void", "ES3Reader", "System.Object");
+			NativeMethodInfoPtr_Read_Public_Virtual_New_Object_ES3Reader_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ES3Type>.NativeClassPtr, true, "Read", "System.Object", "ES3Reader");
+			NativeMethodInfoPtr_ReadInto_Public_Virtual_New_Void_ES3Reader_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ES3Type>.NativeClassPtr, true, "ReadInto", "System.Void", "ES3Reader", "System.Object");
 		}
 
 		public ES3Type(IntPtr pointer) : base(pointer)

@@ -16,8 +16,8 @@ namespace Il2CppES3Types
 		{
 			Il2CppClassPointerStore<ES3UnityObjectType>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp-firstpass.dll", "ES3Types", "ES3UnityObjectType");
 			NativeMethodInfoPtr_WriteUnityObject_Public_Virtual_New_Void_Object_ES3Writer_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ES3UnityObjectType>.NativeClassPtr, false, "WriteUnityObject", "System.Void", "System.Object", "ES3Writer");
-			NativeMethodInfoPtr_ReadUnityObject_Public_Virtual_New_Object_ES3Reader_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ES3UnityObjectType>.NativeClassPtr, false, "ReadUnityObject", "System.Object", "ES3Reader");
-			NativeMethodInfoPtr_ReadUnityObject_Public_Virtual_New_Void_ES3Reader_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ES3UnityObjectType>.NativeClassPtr, false, "ReadUnityObject", "System.Void", "ES3Reader", "System.Object");
+			NativeMethodInfoPtr_ReadUnityObject_Public_Virtual_New_Object_ES3Reader_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ES3UnityObjectType>.NativeClassPtr, true, "ReadUnityObject", "System.Object", "ES3Reader");
+			NativeMethodInfoPtr_ReadUnityObject_Public_Virtual_New_Void_ES3Reader_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ES3UnityObjectType>.NativeClassPtr, true, "ReadUnityObject", "System.Void", "ES3Reader", "System.Object");
 		}
 
 		public ES3UnityObjectType(IntPtr pointer) : base(pointer)
