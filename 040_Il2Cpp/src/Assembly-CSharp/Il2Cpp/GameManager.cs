@@ -1144,9 +1144,9 @@ public partial class GameManager : MonoBehaviour
 		NativeMethodInfoPtr_add_eventSynergyCheck_Public_add_Void_UnityAction_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameManager>.NativeClassPtr, false, "add_eventSynergyCheck", "System.Void", "UnityEngine.Events.UnityAction");
 		NativeMethodInfoPtr_remove_eventSynergyCheck_Public_rem_Void_UnityAction_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameManager>.NativeClassPtr, false, "remove_eventSynergyCheck", "System.Void", "UnityAction");
 		NativeMethodInfoPtr_SaveOption_Public_Static_Void_String_T_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameManager>.NativeClassPtr, false, "SaveOption", "System.Void", "System.String", "T");
-		NativeMethodInfoPtr_LoadOption_Public_Static_T_String_T_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameManager>.NativeClassPtr, false, "LoadOption", "T", "System.String", "T");
+		NativeMethodInfoPtr_LoadOption_Public_Static_T_String_T_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameManager>.NativeClassPtr, true, "LoadOption", "T", "System.String", "T");
 		NativeMethodInfoPtr_SaveClient_Public_Static_Void_String_T_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameManager>.NativeClassPtr, false, "SaveClient", "System.Void", "System.String", "T");
-		NativeMethodInfoPtr_LoadClient_Public_Static_T_String_T_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameManager>.NativeClassPtr, false, "LoadClient", "T", "System.String", "T");
+		NativeMethodInfoPtr_LoadClient_Public_Static_T_String_T_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameManager>.NativeClassPtr, true, "LoadClient", "T", "System.String", "T");
 		NativeMethodInfoPtr_add_eventTraitChanged_Public_add_Void_UnityAction_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameManager>.NativeClassPtr, false, "add_eventTraitChanged", "System.Void", "UnityAction");
 		NativeMethodInfoPtr_remove_eventTraitChanged_Public_rem_Void_UnityAction_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameManager>.NativeClassPtr, false, "remove_eventTraitChanged", "System.Void", "UnityAction");
 		NativeMethodInfoPtr_TraitChanged_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameManager>.NativeClassPtr, false, "TraitChanged", "System.Void");
