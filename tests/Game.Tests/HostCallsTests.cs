@@ -171,6 +171,19 @@ namespace Game.Tests
 			Assert.Equal(chat.Pointer, intro.chat.Pointer);
 		}
 
+		// A behaviour that appears in a later frame is started once too, before its first Update.
+		[Fact]
+		public void ThePlayerLoopStartsABehaviourThatAppearsLater()
+		{
+			QuestManager late = null;
+			WithAnswer(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameManager>.NativeClassPtr, false, "Update", "System.Void"), c =>
+			{
+				late ??= new GameObject("Late").AddComponent<QuestManager>();
+				return IntPtr.Zero;
+			}, () => Run.Player.Play(2, new StringWriter()));
+			Assert.Single(NativeRuntime.Recorded(), c => c.Instance == late.Pointer && c.Method.Name == "Start");
+		}
+
 		[Fact]
 		public void ThePlayerLoopAwakesTheProxyManagersOnTheHost()
 		{

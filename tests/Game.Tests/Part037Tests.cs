@@ -91,7 +91,11 @@ namespace Game.Tests
 			var cleanUps = NativeRuntime.Recorded().Where(c => c.Instance == currentParams.Pointer).ToArray();
 			Assert.Equal(new[] { true, false }, cleanUps.Select(c => *(bool*)c.Arguments[1]));
 
-			var timedOut = Started(Tracker(37002, () => done++), null);
+			// Past the time limit the order stays unpaid, and the caller hears of it through the error callback.
+			int errors = 0;
+			var lateTracker = Tracker(37002, () => done++);
+			lateTracker.callbackOnError = DelegateSupport.ConvertDelegate<Il2CppSystem.Action<Error>>(new Action<Error>(_ => errors++));
+			var timedOut = Started(lateTracker, null);
 			Assert.True(timedOut.MoveNext());
 			var time = NativeRuntime.GetMethodByName(IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "Time"), "get_time", new string[0]);
 			float late = 601f;
@@ -107,6 +111,7 @@ namespace Game.Tests
 				time.Handler = before;
 			}
 			Assert.Equal(1, done);
+			Assert.Equal(1, errors);
 		}
 
 		[Fact]

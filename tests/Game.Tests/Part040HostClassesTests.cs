@@ -34,6 +34,10 @@ namespace Game.Tests
 				c => IL2CPP.Il2CppStringToManaged(c.Arguments[0]) == "TrialOfBlade" ? IL2CPP.ManagedStringToIl2Cpp("Trial Of Blade") : null);
 			Assert.Equal(orange, CustomColorExtension.GetHexToColor("#FF8000"));
 			Assert.Equal("Trial Of Blade", "TrialOfBlade".AddSpacesToCamelCase());
+			// Translating with only a key hands the host a language without a value, the optional parameter's null.
+			Answer("TORLANEX", "CustomTextExtension", "GetTranslate", new[] { "System.String", "System.Nullable<Language>" },
+				c => IL2CPP.Il2CppStringToManaged(c.Arguments[0]) == "Title" && !*(bool*)c.Arguments[1] ? IL2CPP.ManagedStringToIl2Cpp("Trial") : null);
+			Assert.Equal("Trial", "Title".GetTranslate());
 			// A generic extension is made for its type argument; the host picks from the array it is handed.
 			var picks = new Il2CppReferenceArray<GameObject>(new[] { new GameObject("A"), new GameObject("B") });
 			Answer("TORLANEX.UTIL", "ContainerExtension", "PickRandom", new[] { "T[]" }, c => c.Arguments[0] == picks.Pointer ? picks[1].Pointer : null);

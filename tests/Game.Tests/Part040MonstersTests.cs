@@ -131,6 +131,26 @@ namespace Game.Tests
 			Assert.Equal("Cancel", NativeRuntime.Recorded().Last().Method.Name);
 		}
 
+		// An M506 that picks its second eye fires the laser with the other eye, and is ready again after it.
+		[Fact]
+		public void M506FiresFromItsSecondEyeAndGetsReady()
+		{
+			TORLANEX.M506 m506 = SpawnM506(out GameObject[] eye, out GameObject warning);
+			eye[1].AddComponent<ParticleSystem>();
+			NativeRuntime.GetMethodByName(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "CustomExtension"), "IsCancelledOrNegatived", new[] { "System.Single" }).Handler = c => Box(*(float*)c.Arguments[0] < 0f);
+			NativeMethod range = HostMethod<UnityEngine.Random>("Range", "System.Int32", "System.Int32");
+			range.Handler = c => Box(1);
+			int mark = Awaits();
+			Send(m506, "Update");
+			range.Handler = null;
+			Resume(mark);
+
+			Assert.Equal(new Vector3(0f, 0f, 30f), *(Vector3*)LastCall(eye[1].transform.Pointer, "Rotate").Arguments[0]);
+			Assert.False(eye[0].activeSelf);
+			Assert.False(warning.activeSelf);
+			Assert.True(m506.GetComponent<FlyAI>().enabled);
+		}
+
 		// An M501 of the corpse boss's room, as the stage spawns it beside its boss.
 		private static TORLANEX.M501 SpawnM501(out HardBoss boss)
 		{
@@ -173,6 +193,17 @@ namespace Game.Tests
 			Assert.NotNull(LastCall(cts.Pointer, "Cancel"));
 			Assert.NotNull(LastCall(cts.Pointer, "Dispose"));
 			Assert.Null(m501.bossCts);
+		}
+
+		// With the player in its room and no attack sequence running, the boss routine goes on to a pattern.
+		[Fact]
+		public void M501BossRoutinePlaysAPattern()
+		{
+			TORLANEX.M501 m501 = SpawnM501(out HardBoss boss);
+			HostMethod<HardBoss>("IsAlive").Handler = c => Box(c.Instance == boss.Pointer);
+			m501.bossSpawn = true;
+			Send(m501, "Update");
+			Assert.Equal(M501_State.FirstPattenTry, *(M501_State*)LastCall(boss.Pointer, "StateChange").Arguments[0]);
 		}
 
 		[Fact]

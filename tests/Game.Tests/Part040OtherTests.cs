@@ -122,6 +122,30 @@ namespace Game.Tests
 			Assert.False(voids.Delete(one));
 		}
 
+		// Callbacks of one target (here lambdas over the same locals) are still distinct callbacks; one that leaves as it
+		// fires lets the others fire.
+		[Fact]
+		public void ActionContainersKeepCallbacksOfOneTargetAndLetAFiredOneLeave()
+		{
+			var calls = new List<string>();
+			Action<int, string> a = (i, s) => calls.Add("a" + i + s), b = (i, s) => calls.Add("b" + i + s);
+			var container = new ActionContainer<int, string>(1);
+			Assert.True(container.Add(a));
+			Assert.True(container.Add(b));
+			container.Foreach(cb => cb(1, "x"));
+			Assert.Equal(new[] { "a1x", "b1x" }, calls);
+
+			int fired = 0;
+			var voids = new VoidActionContainer(2);
+			Action one = null, two = () => fired += 2;
+			one = () => { fired += 1; voids.Delete(one); };
+			Assert.True(voids.Add(one));
+			Assert.True(voids.Add(two));
+			voids.OnFire();
+			Assert.Equal(3, fired);
+			Assert.Equal(new[] { two }, voids.Callbacks);
+		}
+
 		// The host chooses by weight: the index it answers for the list of weights is the choice.
 		[Fact]
 		public void CustomRandomAsksTheHostToChooseByWeight()

@@ -96,5 +96,13 @@ namespace Game.Tests
 			Assert.True(HostField<bool>(popup, "cardsAnimationComplete"));
 			Assert.Equal(P15AscensionPopup.PopupCloseReason.Selected, popup.LastCloseReason);
 		}
+
+		[Fact]
+		public void AscensionPopupClosedByBackLeavesTheBackReason()
+		{
+			var popup = OnObject<P15AscensionPopup>("AscensionPopup");
+			Send(popup, "OnBackButtonClicked");
+			Assert.Equal(P15AscensionPopup.PopupCloseReason.Back, popup.LastCloseReason);
+		}
 	}
 }

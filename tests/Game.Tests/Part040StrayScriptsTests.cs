@@ -113,5 +113,20 @@ namespace Game.Tests
 			Send(spear, "Update");
 			Assert.DoesNotContain(NativeRuntime.Recorded().Skip(from), c => c.Method.Name == "Translate" || c.Method.Name == "FindWithTag");
 		}
+
+		[Fact]
+		public void SpearLockedThenShotFliesAlongTheLockedAimInTheWorld()
+		{
+			var spear = new GameObject("B101Spear").AddComponent<B101Spear>();
+			spear.coll = spear.gameObject.AddComponent<BoxCollider2D>();
+			spear.sr = spear.gameObject.AddComponent<SpriteRenderer>();
+			spear.transform.parent = new GameObject("B101").transform;
+			spear.LockAimDirection(new Vector2(1f, 0f));
+			spear.Shot(1f);
+			EngineHost.Advance(0.1f);
+			Send(spear, "Update");
+			Invocation translate = LastCall(spear.transform.Pointer, "Translate");
+			Assert.Equal((new Vector3(5f * Time.deltaTime, 0f, 0f), Space.World), (*(Vector3*)translate.Arguments[0], *(Space*)translate.Arguments[1]));
+		}
 	}
 }

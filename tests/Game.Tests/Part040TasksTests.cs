@@ -90,6 +90,22 @@ namespace Game.Tests
 			Assert.NotNull(LastCall(task.cts.Pointer, "Cancel"));
 		}
 
+		// Frame after frame of the swing the tail keeps the length it reaches.
+		[Fact]
+		public void E401HardTailHoldsItsLengthFrameAfterFrame()
+		{
+			float normalizedTime = 0f;
+			(E401HardTailAttackAI task, E401 boss, NodeData node) = HardTail(() => normalizedTime);
+			node.status = TaskStatus.Failure;
+			task.OnUpdate();
+			normalizedTime = 1f;
+			Resume();
+			normalizedTime = 0.9f;
+			Resume();
+			Resume();
+			Assert.Equal(15f, task.p.localScale.x);
+		}
+
 		[Fact]
 		public void E401HardTailTaskFailsWhenCancelledDeadOrHitAndDefersToItsTreeOnSuccess()
 		{

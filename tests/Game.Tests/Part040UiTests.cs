@@ -212,6 +212,20 @@ namespace Game.Tests
 			Assert.True(LastDotOn(banner.listDot[2], false));
 		}
 
+		// With only the second and third banners live, the pages turn between those two: the page is the live list's slot.
+		[Fact]
+		public void LobbyBannerTurnsThroughTheLiveBannersOnly()
+		{
+			var banner = Banner();
+			banner.activeElements = new List<int> { 1, 2 };
+			banner.InitializeBanner();
+			Assert.Equal((0, "8 days"), (banner.currentIndex, banner.remainingTimeText.text));
+			Assert.True(Drag(banner, 300f, 100f));
+			Assert.Equal((1, "9 days"), (banner.currentIndex, banner.remainingTimeText.text));
+			Assert.True(Drag(banner, 300f, 100f));
+			Assert.Equal((0, "8 days"), (banner.currentIndex, banner.remainingTimeText.text));
+		}
+
 		// A drag turns a page only past 50 pixels and after it began; to the right it turns back, from the first page
 		// round to the last. The type image falls back to the first one for a type out of range.
 		[Fact]
