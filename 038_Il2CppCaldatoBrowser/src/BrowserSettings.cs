@@ -68,7 +68,7 @@ namespace Il2CppCaldato.CaldatoBrowser
         public static FetchOptions GetFetchOptions(Il2CppSystem.Nullable<Il2CppPuppeteerSharp.Platform> platform = null)
         {
             global::System.IntPtr* _params = stackalloc global::System.IntPtr[1];
-            _params[0] = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(platform));
+            _params[0] = platform == null ? Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppSystem.Nullable<Il2CppPuppeteerSharp.Platform>>.NativeClassPtr)) : Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(platform));
             global::System.IntPtr exc;
             var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetFetchOptions_Public_Static_FetchOptions_Nullable_1_Platform_0, default(global::System.IntPtr), (void**)_params, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);

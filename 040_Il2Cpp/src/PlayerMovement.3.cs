@@ -22,9 +22,9 @@ public partial class PlayerMovement : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr;
 		void** ptr = stackalloc void*[3];
-		*(long*)ptr = (long)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(canmove));
-		*(long*)(ptr + 1) = (long)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(hitbox));
-		*(long*)(ptr + 2) = (long)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(hit));
+		*(long*)ptr = canmove == null ? (long)IL2CPP.il2cpp_object_unbox(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<ObscuredBool>>.NativeClassPtr)) : (long)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(canmove));
+		*(long*)(ptr + 1) = hitbox == null ? (long)IL2CPP.il2cpp_object_unbox(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<ObscuredBool>>.NativeClassPtr)) : (long)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(hitbox));
+		*(long*)(ptr + 2) = hit == null ? (long)IL2CPP.il2cpp_object_unbox(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<ObscuredBool>>.NativeClassPtr)) : (long)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(hit));
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerMovement.NativeMethodInfoPtr_ChangeState_Public_Void_Nullable_1_ObscuredBool_Nullable_1_ObscuredBool_Nullable_1_ObscuredBool_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
@@ -59,8 +59,8 @@ public partial class PlayerMovement : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr;
 		void** ptr = stackalloc void*[2];
-		*(long*)ptr = (long)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(hitbox));
-		*(long*)(ptr + 1) = (long)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(hit));
+		*(long*)ptr = hitbox == null ? (long)IL2CPP.il2cpp_object_unbox(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<ObscuredBool>>.NativeClassPtr)) : (long)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(hitbox));
+		*(long*)(ptr + 1) = hit == null ? (long)IL2CPP.il2cpp_object_unbox(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<ObscuredBool>>.NativeClassPtr)) : (long)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(hit));
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerMovement.NativeMethodInfoPtr_CantMove_Public_Void_Nullable_1_ObscuredBool_Nullable_1_ObscuredBool_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
@@ -78,8 +78,8 @@ public partial class PlayerMovement : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr;
 		void** ptr = stackalloc void*[2];
-		*(long*)ptr = (long)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(hitbox));
-		*(long*)(ptr + 1) = (long)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(hit));
+		*(long*)ptr = hitbox == null ? (long)IL2CPP.il2cpp_object_unbox(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<ObscuredBool>>.NativeClassPtr)) : (long)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(hitbox));
+		*(long*)(ptr + 1) = hit == null ? (long)IL2CPP.il2cpp_object_unbox(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<ObscuredBool>>.NativeClassPtr)) : (long)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(hit));
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerMovement.NativeMethodInfoPtr_CanMove_Public_Void_Nullable_1_ObscuredBool_Nullable_1_ObscuredBool_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}

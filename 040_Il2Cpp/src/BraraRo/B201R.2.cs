@@ -296,7 +296,7 @@ namespace BraraRo {
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ptr;
 			IntPtr* param = stackalloc IntPtr[1];
-			param[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(fallbackLookLeft));
+			param[0] = fallbackLookLeft == null ? IL2CPP.il2cpp_object_unbox(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<bool>>.NativeClassPtr)) : IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(fallbackLookLeft));
 			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FacePlayerOrFallback_Private_Void_Nullable_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 		}

@@ -194,7 +194,7 @@ public class GUI_EjectableItem : MonoBehaviour
 		Il2CppObjectBaseToPtrNotNull(this);
 		nint* ptr = stackalloc nint[2];
 		*ptr = Il2CppObjectBaseToPtr(sprite);
-		ptr[1] = IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(color));
+		ptr[1] = color == null ? IL2CPP.il2cpp_object_unbox(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<Color>>.NativeClassPtr)) : IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(color));
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetItemState_Public_Void_Sprite_Nullable_1_Color_0, Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out nint exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}

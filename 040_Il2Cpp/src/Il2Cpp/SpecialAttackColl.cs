@@ -698,7 +698,7 @@ public class SpecialAttackColl : Damage
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* ptr = stackalloc IntPtr[2];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(mob);
-		ptr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(damHudPos));
+		ptr[1] = damHudPos == null ? IL2CPP.il2cpp_object_unbox(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<Vector2>>.NativeClassPtr)) : IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(damHudPos));
 		IL2CPP.il2cpp_runtime_invoke(SpecialAttackColl.NativeMethodInfoPtr_TakeDamage_Private_Void_IMonsterBody_Nullable_1_Vector2_0, this.Pointer, (void**)ptr, out var value);
 		Il2CppException.RaiseExceptionIfNecessary(value);
 	}
@@ -710,7 +710,7 @@ public class SpecialAttackColl : Damage
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* ptr = stackalloc IntPtr[2];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(mob);
-		ptr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(damHudPos));
+		ptr[1] = damHudPos == null ? IL2CPP.il2cpp_object_unbox(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<Vector2>>.NativeClassPtr)) : IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(damHudPos));
 		IL2CPP.il2cpp_runtime_invoke(SpecialAttackColl.NativeMethodInfoPtr_HitMultiple_Private_Void_IMonsterBody_Nullable_1_Vector2_0, this.Pointer, (void**)ptr, out var value);
 		Il2CppException.RaiseExceptionIfNecessary(value);
 	}
@@ -722,7 +722,7 @@ public class SpecialAttackColl : Damage
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* ptr = stackalloc IntPtr[2];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(mob);
-		ptr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(damHudPos));
+		ptr[1] = damHudPos == null ? IL2CPP.il2cpp_object_unbox(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<Vector2>>.NativeClassPtr)) : IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(damHudPos));
 		IL2CPP.il2cpp_runtime_invoke(SpecialAttackColl.NativeMethodInfoPtr_HitOnce_Private_Void_IMonsterBody_Nullable_1_Vector2_0, this.Pointer, (void**)ptr, out var value);
 		Il2CppException.RaiseExceptionIfNecessary(value);
 	}
@@ -734,7 +734,7 @@ public class SpecialAttackColl : Damage
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* ptr = stackalloc IntPtr[2];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(mob);
-		ptr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(damHudPos));
+		ptr[1] = damHudPos == null ? IL2CPP.il2cpp_object_unbox(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<Vector2>>.NativeClassPtr)) : IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(damHudPos));
 		IL2CPP.il2cpp_runtime_invoke(SpecialAttackColl.NativeMethodInfoPtr_HitMonster_Private_Void_IMonsterBody_Nullable_1_Vector2_0, this.Pointer, (void**)ptr, out var value);
 		Il2CppException.RaiseExceptionIfNecessary(value);
 	}

@@ -230,7 +230,7 @@ namespace Il2Cpp
 			IntPtr intPtr;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(mob);
-			*(ptr + 1) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(damHudPos));
+			*(ptr + 1) = damHudPos == null ? IL2CPP.il2cpp_object_unbox(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<Vector2>>.NativeClassPtr)) : IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(damHudPos));
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CharacterProjectile.NativeMethodInfoPtr_HitMob_Private_Void_Monster_Nullable_1_Vector2_0, this.Pointer, (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
@@ -243,7 +243,7 @@ namespace Il2Cpp
 			IntPtr intPtr;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(mob);
-			*(ptr + 1) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(damHudPos));
+			*(ptr + 1) = damHudPos == null ? IL2CPP.il2cpp_object_unbox(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<Vector2>>.NativeClassPtr)) : IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(damHudPos));
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CharacterProjectile.NativeMethodInfoPtr_HitMultiple_Private_Void_Monster_Nullable_1_Vector2_0, this.Pointer, (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
@@ -256,7 +256,7 @@ namespace Il2Cpp
 			IntPtr intPtr;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(mob);
-			*(ptr + 1) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(damHudPos));
+			*(ptr + 1) = damHudPos == null ? IL2CPP.il2cpp_object_unbox(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<Vector2>>.NativeClassPtr)) : IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(damHudPos));
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CharacterProjectile.NativeMethodInfoPtr_HitOnce_Private_Void_Monster_Nullable_1_Vector2_0, this.Pointer, (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
@@ -269,7 +269,7 @@ namespace Il2Cpp
 			IntPtr intPtr;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(mob);
-			*(ptr + 1) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(damHudPos));
+			*(ptr + 1) = damHudPos == null ? IL2CPP.il2cpp_object_unbox(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<Vector2>>.NativeClassPtr)) : IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(damHudPos));
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CharacterProjectile.NativeMethodInfoPtr_TakeDamageMonster_Private_Void_Monster_Nullable_1_Vector2_0, this.Pointer, (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}

@@ -48,7 +48,7 @@ public partial class Page : global::Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr returnValue;
 		IntPtr* intPtr = stackalloc IntPtr[2];
-		*intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)timeout));
+		*intPtr = timeout == null ? IL2CPP.il2cpp_object_unbox(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<global::Il2CppSystem.Nullable<int>>.NativeClassPtr)) : IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)timeout));
 		intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)waitUntil);
 		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReloadAsync_Public_Virtual_Final_New_Task_1_IResponse_Nullable_1_Int32_Il2CppStructArray_1_WaitUntilNavigation_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, out returnValue);
 		Il2CppException.RaiseExceptionIfNecessary(returnValue);

@@ -244,7 +244,7 @@ public class P13_AdvancedAttack : PlayerProjectileAttack
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		void** ptr = stackalloc void*[1];
-		*ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(enterPos));
+		*ptr = enterPos == null ? (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<global::Il2CppSystem.Nullable<Vector2>>.NativeClassPtr)) : (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(enterPos));
 		IntPtr val = IntPtr.Zero;
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), P13_AdvancedAttack.NativeMethodInfoPtr_Delete_Protected_Virtual_Void_Nullable_1_Vector2_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref val);
 		Il2CppException.RaiseExceptionIfNecessary(val);

@@ -21,7 +21,7 @@ public class SummonerExplosionProjectile : WeaponSkillDamage
 		nint exc;
 		IntPtr* ptr = stackalloc IntPtr[3];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(mob);
-		ptr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(damHudPos));
+		ptr[1] = damHudPos == null ? IL2CPP.il2cpp_object_unbox(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<Vector2>>.NativeClassPtr)) : IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(damHudPos));
 		ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(mst);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_TakeDamage_Protected_Virtual_Void_IMonsterBody_Nullable_1_Vector2_MonsterSkillTarget_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -216,7 +216,7 @@ public partial class PlayerSkillManager : MonoBehaviour
         IntPtr num = IntPtr.Zero;
         IntPtr* args = stackalloc IntPtr[2];
         args[0] = mob != null ? IL2CPP.Il2CppObjectBaseToPtr(mob) : IntPtr.Zero;
-        args[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(makePos));
+        args[1] = makePos == null ? IL2CPP.il2cpp_object_unbox(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<Vector2>>.NativeClassPtr)) : IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(makePos));
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoSpecialSkillByAttack_Public_Void_Monster_Nullable_1_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out num);
         if (num != (IntPtr)0) throw new global::Il2CppInterop.Runtime.Il2CppException(num);
     }

@@ -35,9 +35,9 @@ namespace BraraRo
             var ptr = stackalloc System.IntPtr[5];
             ptr[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(action);
             ptr[1] = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(description);
-            ptr[2] = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(faceButton));
+            ptr[2] = faceButton == null ? Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppSystem.Nullable<GamepadFaceButton>>.NativeClassPtr)) : Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(faceButton));
             ptr[3] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(extraIcon);
-            ptr[4] = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(keyboardIconKey));
+            ptr[4] = keyboardIconKey == null ? Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppSystem.Nullable<KeyboardIconKey>>.NativeClassPtr)) : Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(keyboardIconKey));
             var returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UIInputHintData.NativeMethodInfoPtr__ctor_Public_Void_InputAction_String_Nullable_1_GamepadFaceButton_Sprite_Nullable_1_KeyboardIconKey_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) ptr, out var exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }

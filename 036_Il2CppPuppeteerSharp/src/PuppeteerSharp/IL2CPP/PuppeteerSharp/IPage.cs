@@ -149,7 +149,7 @@ public class IPage : Il2CppObjectBase
     nint exc = default(nint);
     nint* ptr = stackalloc nint[3];
     *ptr = IL2CPP.ManagedStringToIl2Cpp(url);
-    ptr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(timeout));
+    ptr[1] = timeout == null ? IL2CPP.il2cpp_object_unbox(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Nullable<int>>.NativeClassPtr)) : IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(timeout));
     ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(waitUntil);
     nint num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GoToAsync_Public_Abstract_Virtual_New_Task_1_IResponse_String_Nullable_1_Int32_Il2CppStructArray_1_WaitUntilNavigation_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -254,7 +254,7 @@ public abstract partial class CaldatoUserAccount : Il2CppSystem.Object
 		ptr[3] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(onSuccess);
 		ptr[4] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(onError);
 		ptr[5] = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(redirectUri);
-		ptr[6] = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(promoEmailAgreement));
+		ptr[6] = promoEmailAgreement == null ? Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<int>>.NativeClassPtr)) : Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(promoEmailAgreement));
 		IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(CaldatoUserAccount.NativeMethodInfoPtr_AddUsernameEmailAuthToAccount_Public_Static_Void_String_String_String_Action_1_AddUsernameAndEmailResult_Action_1_Error_String_Nullable_1_Int32_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}

@@ -181,7 +181,7 @@ public class PlayerProjectileAttack : Damage
         IntPtr exc = default(IntPtr);
         IntPtr* intPtrs = stackalloc IntPtr[2];
         intPtrs[0] = IL2CPP.Il2CppObjectBaseToPtr(mob);
-        intPtrs[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(damHudPos));
+        intPtrs[1] = damHudPos == null ? IL2CPP.il2cpp_object_unbox(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<Vector2>>.NativeClassPtr)) : IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(damHudPos));
         IntPtr intPtrThis = IL2CPP.il2cpp_runtime_invoke(PlayerProjectileAttack.NativeMethodInfoPtr_HitMultiple_Private_Void_Monster_Nullable_1_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -204,7 +204,7 @@ public class PlayerProjectileAttack : Damage
         IntPtr exc = default(IntPtr);
         IntPtr* intPtrs = stackalloc IntPtr[2];
         intPtrs[0] = IL2CPP.Il2CppObjectBaseToPtr(mob);
-        intPtrs[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(damHudPos));
+        intPtrs[1] = damHudPos == null ? IL2CPP.il2cpp_object_unbox(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<Vector2>>.NativeClassPtr)) : IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(damHudPos));
         IntPtr intPtrThis = IL2CPP.il2cpp_runtime_invoke(PlayerProjectileAttack.NativeMethodInfoPtr_TakeDamage_Protected_Void_Monster_Nullable_1_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -216,7 +216,7 @@ public class PlayerProjectileAttack : Damage
         IntPtr exc = default(IntPtr);
         IntPtr* intPtrs = stackalloc IntPtr[2];
         intPtrs[0] = IL2CPP.Il2CppObjectBaseToPtr(mob);
-        intPtrs[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(damHudPos));
+        intPtrs[1] = damHudPos == null ? IL2CPP.il2cpp_object_unbox(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<Vector2>>.NativeClassPtr)) : IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(damHudPos));
         IntPtr intPtrThis = IL2CPP.il2cpp_runtime_invoke(PlayerProjectileAttack.NativeMethodInfoPtr_Hit_Private_Void_Monster_Nullable_1_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -227,7 +227,7 @@ public class PlayerProjectileAttack : Damage
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
         IntPtr* intPtrs = stackalloc IntPtr[1];
-        intPtrs[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(enterPos));
+        intPtrs[0] = enterPos == null ? IL2CPP.il2cpp_object_unbox(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<Vector2>>.NativeClassPtr)) : IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(enterPos));
         IntPtr intPtrThis = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlayerProjectileAttack.NativeMethodInfoPtr_Delete_Protected_Virtual_New_Void_Nullable_1_Vector2_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }

@@ -636,7 +636,7 @@ public unsafe class PlayerAttackColl : Damage
     {
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr exc;
-        System.IntPtr* param = stackalloc System.IntPtr[2]{Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(mob), Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(damHudPos))};
+        System.IntPtr* param = stackalloc System.IntPtr[2]{Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(mob), damHudPos == null ? Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppSystem.Nullable<UnityEngine.Vector2>>.NativeClassPtr)) : Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(damHudPos))};
         var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAttackColl.NativeMethodInfoPtr_TakeDamage_Private_Void_IMonsterBody_Nullable_1_Vector2_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, out exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -647,7 +647,7 @@ public unsafe class PlayerAttackColl : Damage
     {
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr exc;
-        System.IntPtr* param = stackalloc System.IntPtr[2]{Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(mob), Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(damHudPos))};
+        System.IntPtr* param = stackalloc System.IntPtr[2]{Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(mob), damHudPos == null ? Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppSystem.Nullable<UnityEngine.Vector2>>.NativeClassPtr)) : Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(damHudPos))};
         var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAttackColl.NativeMethodInfoPtr_HitMultiple_Private_Void_IMonsterBody_Nullable_1_Vector2_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, out exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -658,7 +658,7 @@ public unsafe class PlayerAttackColl : Damage
     {
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr exc;
-        System.IntPtr* param = stackalloc System.IntPtr[2]{Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(mob), Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(damHudPos))};
+        System.IntPtr* param = stackalloc System.IntPtr[2]{Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(mob), damHudPos == null ? Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppSystem.Nullable<UnityEngine.Vector2>>.NativeClassPtr)) : Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(damHudPos))};
         var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAttackColl.NativeMethodInfoPtr_HitOnce_Private_Void_IMonsterBody_Nullable_1_Vector2_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, out exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -669,7 +669,7 @@ public unsafe class PlayerAttackColl : Damage
     {
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr exc;
-        System.IntPtr* param = stackalloc System.IntPtr[2]{Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(mob), Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(damHudPos))};
+        System.IntPtr* param = stackalloc System.IntPtr[2]{Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(mob), damHudPos == null ? Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppSystem.Nullable<UnityEngine.Vector2>>.NativeClassPtr)) : Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(damHudPos))};
         var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAttackColl.NativeMethodInfoPtr_HitMonster_Private_Void_IMonsterBody_Nullable_1_Vector2_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, out exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -680,7 +680,7 @@ public unsafe class PlayerAttackColl : Damage
     {
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr exc;
-        System.IntPtr* param = stackalloc System.IntPtr[3]{Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(mob), Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(damageInfo)), Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(damHudPos))};
+        System.IntPtr* param = stackalloc System.IntPtr[3]{Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(mob), Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(damageInfo)), damHudPos == null ? Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppSystem.Nullable<UnityEngine.Vector2>>.NativeClassPtr)) : Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(damHudPos))};
         var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAttackColl.NativeMethodInfoPtr_CheckTrait_Private_Void_Monster_TakeDamageInfo_Nullable_1_Vector2_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, out exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }

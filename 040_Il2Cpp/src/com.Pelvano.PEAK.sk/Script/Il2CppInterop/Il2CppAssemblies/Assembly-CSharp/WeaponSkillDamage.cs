@@ -193,7 +193,7 @@ namespace Il2Cpp
 			IntPtr* intPtr = stackalloc IntPtr[3];
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(mob);
 			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(mst);
-			intPtr[2] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(damHudPos));
+			intPtr[2] = damHudPos == null ? IL2CPP.il2cpp_object_unbox(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<Vector2>>.NativeClassPtr)) : IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(damHudPos));
 			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HitMultiple_Private_Void_Monster_MonsterSkillTarget_Nullable_1_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
@@ -206,7 +206,7 @@ namespace Il2Cpp
 			IntPtr exc;
 			IntPtr* intPtr = stackalloc IntPtr[3];
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(mob);
-			intPtr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(damHudPos));
+			intPtr[1] = damHudPos == null ? IL2CPP.il2cpp_object_unbox(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<Vector2>>.NativeClassPtr)) : IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(damHudPos));
 			intPtr[2] = IL2CPP.Il2CppObjectBaseToPtr(mst);
 			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HitMob_Public_Void_IMonsterBody_Nullable_1_Vector2_MonsterSkillTarget_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -230,7 +230,7 @@ namespace Il2Cpp
 			IntPtr exc;
 			IntPtr* intPtr = stackalloc IntPtr[3];
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(mob);
-			intPtr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(damHudPos));
+			intPtr[1] = damHudPos == null ? IL2CPP.il2cpp_object_unbox(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<Vector2>>.NativeClassPtr)) : IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(damHudPos));
 			intPtr[2] = IL2CPP.Il2CppObjectBaseToPtr(mst);
 			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_TakeDamage_Protected_Virtual_New_Void_IMonsterBody_Nullable_1_Vector2_MonsterSkillTarget_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
