@@ -1,7 +1,7 @@
 using UnityEngine;
 using UnityEngine.UI;
 using UnityEngine.SceneManagement;
-using ObleRex.Tweening;
+using DG.Tweening;
 using UnityEngine.Rendering;
 using Il2CppFebucci.UI;
 namespace Il2Cpp

@@ -3,7 +3,7 @@ using Il2CppSystem.Threading;
 
 using Il2CppCysharp.Threading.Tasks;
 
-using ObleRex.Tweening;
+using DG.Tweening;
 
 using UnityEngine;
 using UnityEngine.UI;

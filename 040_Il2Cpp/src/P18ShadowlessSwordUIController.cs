@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using Il2Cpp;
 using UnityEngine;
 using UnityEngine.UI;
-using ObleRex.Tweening;
+using DG.Tweening;
 
 namespace BraraRo
 {

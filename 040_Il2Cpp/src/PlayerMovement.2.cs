@@ -1,5 +1,5 @@
 using System;
-using ObleRex.Tweening;
+using DG.Tweening;
 using Febucci.UI.Core;
 using UnityEngine.Events;
 using UnityEngine.InputSystem;

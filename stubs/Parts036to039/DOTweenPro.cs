@@ -6,7 +6,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 
-namespace ObleRex.Tweening
+namespace DG.Tweening
 {
 	public partial class DOTweenAnimation : UnityEngine.MonoBehaviour
 	{

@@ -297,10 +297,6 @@ namespace MoreMountains.Tools
 {
 }
 
-namespace ObleRex.Tweening.Core.Enums
-{
-}
-
 namespace Pathfinding
 {
 }

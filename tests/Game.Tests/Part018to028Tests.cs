@@ -10,7 +10,7 @@ using Il2CppInterop.Runtime.Host;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppNaughtyAttributes;
 using Il2CppSystem.Threading.Tasks;
-using ObleRex.Tweening;
+using DG.Tweening;
 using ObvoMex.Unity;
 using Unity.VisualScripting;
 using UnityEngine;

@@ -5,7 +5,7 @@ using Il2CppES3Types;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Host;
 using Il2CppMidalix;
-using ObleRex.Tweening;
+using DG.Tweening;
 using UnityEngine;
 using Xunit;
 

@@ -5,8 +5,8 @@ using BraraRo;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Host;
 using Il2CppInterop.Runtime.Injection;
-using ObleRex.Tweening.Core;
-using ObleRex.Tweening.Plugins.Options;
+using DG.Tweening.Core;
+using DG.Tweening.Plugins.Options;
 using UnityEngine;
 using Xunit;
 

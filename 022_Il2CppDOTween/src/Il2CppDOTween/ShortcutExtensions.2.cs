@@ -9,7 +9,7 @@ using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using UnityEngine;
 
-namespace ObleRex.Tweening;
+namespace DG.Tweening;
 
 public static partial class ShortcutExtensions
 {

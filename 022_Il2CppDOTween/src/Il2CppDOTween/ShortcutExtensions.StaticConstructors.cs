@@ -1,7 +1,7 @@
 using System;
 using Il2CppInterop.Runtime;
 
-namespace ObleRex.Tweening
+namespace DG.Tweening
 {
 	// The static constructors of ShortcutExtensions and of its closure classes, which the pieces beside this file lack.
 	public static partial class ShortcutExtensions

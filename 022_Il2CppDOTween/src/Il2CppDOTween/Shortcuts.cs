@@ -1,7 +1,7 @@
 using System;
 using Il2CppInterop.Runtime;
 
-namespace ObleRex.Tweening;
+namespace DG.Tweening;
 
 public static partial class ShortcutExtensions
 {

@@ -2,7 +2,7 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
-namespace ObleRex.Tweening
+namespace DG.Tweening
 {
     public static partial class ShortcutExtensions
     {

@@ -1305,7 +1305,7 @@ public class E402 : Il2Cpp.BossMonster
 		}
 	}
 
-	public unsafe Il2CppSystem.Collections.Generic.List<ObleRex.Tweening.Tween> tween
+	public unsafe Il2CppSystem.Collections.Generic.List<DG.Tweening.Tween> tween
 	{
 		get
 		{
@@ -1315,7 +1315,7 @@ public class E402 : Il2Cpp.BossMonster
 			{
 				return null;
 			}
-			return Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<ObleRex.Tweening.Tween>>(intPtr2);
+			return Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<DG.Tweening.Tween>>(intPtr2);
 		}
 		set
 		{

@@ -1,12 +1,12 @@
 using System;
 using System.Runtime.CompilerServices;
 using Il2CppBehaviorDesigner.Runtime.Tasks;
-using ObleRex.Tweening;
-using ObleRex.Tweening.Core;
+using DG.Tweening;
+using DG.Tweening.Core;
 using DG.Tweening.Core.Enums;
-using ObleRex.Tweening.Plugins;
-using ObleRex.Tweening.Plugins.Core.PathCore;
-using ObleRex.Tweening.Plugins.Options;
+using DG.Tweening.Plugins;
+using DG.Tweening.Plugins.Core.PathCore;
+using DG.Tweening.Plugins.Options;
 using Il2CppI2.Loc;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;

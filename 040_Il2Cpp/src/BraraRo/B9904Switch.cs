@@ -103,7 +103,7 @@ public class B9904Switch : UnityEngine.MonoBehaviour
 		}
 	}
 
-	public unsafe ObleRex.Tweening.Sequence sequence
+	public unsafe DG.Tweening.Sequence sequence
 	{
 		get
 		{
@@ -113,7 +113,7 @@ public class B9904Switch : UnityEngine.MonoBehaviour
 			{
 				return null;
 			}
-			return Il2CppObjectPool.Get<ObleRex.Tweening.Sequence>(value);
+			return Il2CppObjectPool.Get<DG.Tweening.Sequence>(value);
 		}
 		set
 		{

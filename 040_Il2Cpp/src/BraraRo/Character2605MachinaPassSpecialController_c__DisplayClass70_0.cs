@@ -1,4 +1,4 @@
-using ObleRex.Tweening;
+using DG.Tweening;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;

@@ -8,20 +8,20 @@ namespace BraraRo
 {
 	public partial class E502Room : Il2Cpp.BossRoom
 	{
-		public unsafe ObleRex.Tweening.Tween phase2LowerLightTween
+		public unsafe DG.Tweening.Tween phase2LowerLightTween
 		{
 			get
 			{
 				IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(E502Room.NativeFieldInfoPtr_phase2LowerLightTween));
 				IntPtr objectPointer = *(IntPtr*)fieldAddress;
-				ObleRex.Tweening.Tween result;
+				DG.Tweening.Tween result;
 				if (objectPointer == IntPtr.Zero)
 				{
 					result = null;
 				}
 				else
 				{
-					result = Il2CppObjectPool.Get<ObleRex.Tweening.Tween>(objectPointer);
+					result = Il2CppObjectPool.Get<DG.Tweening.Tween>(objectPointer);
 				}
 				return result;
 			}

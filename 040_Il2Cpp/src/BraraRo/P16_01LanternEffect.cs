@@ -180,14 +180,14 @@ public unsafe class P16_01LanternEffect : global::UnityEngine.MonoBehaviour
         }
     }
     
-    public unsafe ObleRex.Tweening.Sequence lifeSequence
+    public unsafe DG.Tweening.Sequence lifeSequence
     {
         get
         {
             var __this__instancePtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var __result__pointer = (global::System.IntPtr) ((byte*) __this__instancePtr + (int) global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lifeSequence));
             var __result__ = *(global::System.IntPtr*) __result__pointer;
-            return __result__ == global::System.IntPtr.Zero ? default : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<ObleRex.Tweening.Sequence>(__result__);
+            return __result__ == global::System.IntPtr.Zero ? default : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<DG.Tweening.Sequence>(__result__);
         }
         set
         {

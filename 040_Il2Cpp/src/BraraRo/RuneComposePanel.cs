@@ -4,7 +4,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using UnityEngine;
 using UnityEngine.Serialization;
 using Il2CppTMPro;
-using ObleRex.Tweening;
+using DG.Tweening;
 using UnityEngine.UI;
 
 namespace BraraRo

@@ -124,13 +124,13 @@ public class ChatBubbles : UnityEngine.MonoBehaviour
         }
     }
 
-    public unsafe ObleRex.Tweening.Sequence s
+    public unsafe DG.Tweening.Sequence s
     {
         get
         {
             var fieldPtr = (IntPtr)((byte*)(this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_s));
             var objectPtr = *(IntPtr *)fieldPtr;
-            return objectPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<ObleRex.Tweening.Sequence>(objectPtr);
+            return objectPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<DG.Tweening.Sequence>(objectPtr);
         }
         set
         {

@@ -4,7 +4,7 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
-using ObleRex.Tweening;
+using DG.Tweening;
 
 namespace Il2Cpp;
 

@@ -1,5 +1,5 @@
 using System.Runtime.CompilerServices;
-using ObleRex.Tweening;
+using DG.Tweening;
 using Fusion;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;

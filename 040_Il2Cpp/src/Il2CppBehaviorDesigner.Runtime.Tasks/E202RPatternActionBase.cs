@@ -156,7 +156,7 @@ namespace Il2CppBehaviorDesigner.Runtime.Tasks
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 956998, XrefRangeEnd = 957001, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public void TrackTween(ObleRex.Tweening.Tween tween)
+        public void TrackTween(DG.Tweening.Tween tween)
         {
             nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint* args = stackalloc nint[1];
@@ -312,12 +312,12 @@ namespace Il2CppBehaviorDesigner.Runtime.Tasks
             }
         }
 
-        public Il2CppSystem.Collections.Generic.List<ObleRex.Tweening.Tween> trackedTweens
+        public Il2CppSystem.Collections.Generic.List<DG.Tweening.Tween> trackedTweens
         {
             get
             {
                 nint value = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_trackedTweens));
-                return value == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<ObleRex.Tweening.Tween>>(value);
+                return value == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<DG.Tweening.Tween>>(value);
             }
             set
             {

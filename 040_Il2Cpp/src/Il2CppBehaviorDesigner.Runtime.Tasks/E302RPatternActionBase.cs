@@ -3,7 +3,7 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Il2Cpp;
-using ObleRex.Tweening;
+using DG.Tweening;
 using BraraRo;
 using Il2CppSystem.Collections;
 using Il2CppSystem.Collections.Generic;

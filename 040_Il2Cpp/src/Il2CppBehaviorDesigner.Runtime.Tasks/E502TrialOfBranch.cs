@@ -127,13 +127,13 @@ namespace Il2CppBehaviorDesigner.Runtime.Tasks
 			}
 		}
 
-		public unsafe ObleRex.Tweening.Tween centerMoveTween
+		public unsafe DG.Tweening.Tween centerMoveTween
 		{
 			get
 			{
 				nint thisPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint objectPointer = *(nint*)((byte*)thisPointer + (int)IL2CPP.il2cpp_field_get_offset(E502TrialOfBranch.NativeFieldInfoPtr_centerMoveTween));
-				return objectPointer == 0 ? null : Il2CppObjectPool.Get<ObleRex.Tweening.Tween>(objectPointer);
+				return objectPointer == 0 ? null : Il2CppObjectPool.Get<DG.Tweening.Tween>(objectPointer);
 			}
 			set
 			{

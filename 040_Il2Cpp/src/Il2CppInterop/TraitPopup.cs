@@ -168,13 +168,13 @@ public class TraitPopup : Popup
         }
     }
 
-    public unsafe ObleRex.Tweening.Sequence sequence
+    public unsafe DG.Tweening.Sequence sequence
     {
         get
         {
             IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sequence));
             IntPtr intPtr = *(IntPtr*)(void*)value;
-            return (intPtr != (IntPtr)0) ? Il2CppObjectPool.Get<ObleRex.Tweening.Sequence>(intPtr) : null;
+            return (intPtr != (IntPtr)0) ? Il2CppObjectPool.Get<DG.Tweening.Sequence>(intPtr) : null;
         }
         set
         {

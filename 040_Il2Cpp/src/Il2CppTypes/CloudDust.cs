@@ -18,16 +18,16 @@ public class CloudDust : MonoBehaviour
 
 	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
-	public unsafe ObleRex.Tweening.Sequence sequence
+	public unsafe DG.Tweening.Sequence sequence
 	{
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sequence);
 			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-			ObleRex.Tweening.Sequence result;
+			DG.Tweening.Sequence result;
 			if (!(intPtr2 == IntPtr.Zero))
 			{
-				result = Il2CppObjectPool.Get<ObleRex.Tweening.Sequence>(intPtr2);
+				result = Il2CppObjectPool.Get<DG.Tweening.Sequence>(intPtr2);
 			}
 			else
 			{

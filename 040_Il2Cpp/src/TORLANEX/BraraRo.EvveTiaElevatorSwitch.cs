@@ -265,20 +265,20 @@ public class EvveTiaElevatorSwitch : UnityEngine.MonoBehaviour
         }
     }
 
-    public unsafe ObleRex.Tweening.Sequence sequence
+    public unsafe DG.Tweening.Sequence sequence
     {
         get
         {
             IntPtr* ptr = (IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sequence));
             IntPtr intPtr = *ptr;
-            ObleRex.Tweening.Sequence result;
+            DG.Tweening.Sequence result;
             if (intPtr == IntPtr.Zero)
             {
                 result = null;
             }
             else
             {
-                ObleRex.Tweening.Sequence il2CppObject = Il2CppObjectPool.Get<ObleRex.Tweening.Sequence>(intPtr);
+                DG.Tweening.Sequence il2CppObject = Il2CppObjectPool.Get<DG.Tweening.Sequence>(intPtr);
                 result = il2CppObject;
             }
             return result;

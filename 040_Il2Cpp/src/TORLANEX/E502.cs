@@ -1,7 +1,7 @@
 using System;
 using Il2Cpp;
 using Il2CppBehaviorDesigner.Runtime.Tasks;
-using ObleRex.Tweening;
+using DG.Tweening;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;

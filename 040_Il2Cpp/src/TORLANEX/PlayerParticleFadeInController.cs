@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using UnityEngine;
-using ObleRex.Tweening;
+using DG.Tweening;
 
 namespace BraraRo
 {

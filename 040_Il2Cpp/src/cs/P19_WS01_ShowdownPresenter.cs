@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.UI;
-using ObleRex.Tweening;
+using DG.Tweening;
 using Il2Cpp;
 using BraraRo;
 using Il2CppInterop.Runtime;

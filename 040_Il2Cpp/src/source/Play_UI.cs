@@ -2,7 +2,7 @@ using Il2CppCodeStage.AntiCheat.ObscuredTypes;
 using UnityEngine;
 using UnityEngine.UI;
 using System.Collections.Generic;
-using ObleRex.Tweening;
+using DG.Tweening;
 using TORLANEX;
 using BraraRo;
 

@@ -1,6 +1,6 @@
 using Il2CppInterop.Common.Attributes;
 
-namespace ObleRex.Tweening;
+namespace DG.Tweening;
 
 [OriginalName("DOTweenPro.dll", "DG.Tweening", "HandlesType")]
 public enum HandlesType

@@ -198,14 +198,14 @@ namespace Il2CppMidalix
 
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 89865, XrefRangeEnd = 89897, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public virtual unsafe ObleRex.Tweening.Tween Midalix_IDOTweenAnimation_CreateEditorPreview()
+        public virtual unsafe DG.Tweening.Tween Midalix_IDOTweenAnimation_CreateEditorPreview()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr returnedException;
             IntPtr* parameters = null;
             var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Midalix_IDOTweenAnimation_CreateEditorPreview_Private_Virtual_Final_New_Tween_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out returnedException);
             Il2CppException.RaiseExceptionIfNecessary(returnedException);
-            return ret == IntPtr.Zero ? null : Il2CppObjectPool.Get<ObleRex.Tweening.Tween>(ret);
+            return ret == IntPtr.Zero ? null : Il2CppObjectPool.Get<DG.Tweening.Tween>(ret);
         }
 
         [Il2CppInterop.Common.Attributes.CallerCount(3)]
@@ -306,14 +306,14 @@ namespace Il2CppMidalix
             private static readonly IntPtr NativeMethodInfoPtr_CreateEditorPreview_Public_Abstract_Virtual_New_Tween_0;
 
             [Il2CppInterop.Common.Attributes.CallerCount(0)]
-            public virtual unsafe ObleRex.Tweening.Tween CreateEditorPreview()
+            public virtual unsafe DG.Tweening.Tween CreateEditorPreview()
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr returnedException;
                 IntPtr* parameters = null;
                 IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CreateEditorPreview_Public_Abstract_Virtual_New_Tween_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out returnedException);
                 Il2CppException.RaiseExceptionIfNecessary(returnedException);
-                return ret == IntPtr.Zero ? null : Il2CppObjectPool.Get<ObleRex.Tweening.Tween>(ret);
+                return ret == IntPtr.Zero ? null : Il2CppObjectPool.Get<DG.Tweening.Tween>(ret);
             }
 
             public virtual unsafe Il2CppSystem.Collections.Generic.IEnumerable<UnityEngine.Object> Targets
@@ -423,14 +423,14 @@ namespace Il2CppMidalix
 
             [Il2CppInterop.Common.Attributes.CallerCount(0)]
             [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 89769, XrefRangeEnd = 89773, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-            public unsafe ObleRex.Tweening.Tween CreateEditorPreview()
+            public unsafe DG.Tweening.Tween CreateEditorPreview()
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr returnedException;
                 IntPtr* parameters = null;
                 IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateEditorPreview_Public_Virtual_Final_New_Tween_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)parameters, out returnedException);
                 Il2CppException.RaiseExceptionIfNecessary(returnedException);
-                return ret == IntPtr.Zero ? null : Il2CppObjectPool.Get<ObleRex.Tweening.Tween>(ret);
+                return ret == IntPtr.Zero ? null : Il2CppObjectPool.Get<DG.Tweening.Tween>(ret);
             }
 
             public unsafe Il2CppSystem.Collections.Generic.IEnumerable<UnityEngine.Object> Targets
@@ -566,14 +566,14 @@ namespace Il2CppMidalix
 
             [Il2CppInterop.Common.Attributes.CallerCount(0)]
             [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 89777, XrefRangeEnd = 89779, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-            public unsafe ObleRex.Tweening.Tween CreateEditorPreview()
+            public unsafe DG.Tweening.Tween CreateEditorPreview()
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr returnedException;
                 IntPtr* parameters = null;
                 IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateEditorPreview_Public_Virtual_Final_New_Tween_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)parameters, out returnedException);
                 Il2CppException.RaiseExceptionIfNecessary(returnedException);
-                return ret == IntPtr.Zero ? null : Il2CppObjectPool.Get<ObleRex.Tweening.Tween>(ret);
+                return ret == IntPtr.Zero ? null : Il2CppObjectPool.Get<DG.Tweening.Tween>(ret);
             }
 
             public unsafe Il2CppSystem.Collections.Generic.IEnumerable<UnityEngine.Object> Targets
@@ -593,12 +593,12 @@ namespace Il2CppMidalix
 
             private static readonly IntPtr NativeMethodInfoPtr_get_Targets_Public_Virtual_Final_New_get_IEnumerable_1_Object_0;
 
-            public unsafe ObleRex.Tweening.DOTweenAnimation child
+            public unsafe DG.Tweening.DOTweenAnimation child
             {
                 get
                 {
                     IntPtr ret = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_child));
-                    return ret == IntPtr.Zero ? null : Il2CppObjectPool.Get<ObleRex.Tweening.DOTweenAnimation>(ret);
+                    return ret == IntPtr.Zero ? null : Il2CppObjectPool.Get<DG.Tweening.DOTweenAnimation>(ret);
                 }
                 set
                 {
@@ -626,7 +626,7 @@ namespace Il2CppMidalix
 
             [Il2CppInterop.Common.Attributes.CallerCount(10)]
             [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 89744, RefRangeEnd = 89754, XrefRangeStart = 89744, XrefRangeEnd = 89754, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-            public unsafe DOChild(ObleRex.Tweening.DOTweenAnimation child) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DOChild>.NativeClassPtr))
+            public unsafe DOChild(DG.Tweening.DOTweenAnimation child) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DOChild>.NativeClassPtr))
             {
                 var __0 = child;
                 IntPtr returnedException;

@@ -77,12 +77,12 @@ public class Obj_Y_Move : MonoBehaviour
 		}
 	}
 
-	public unsafe global::ObleRex.Tweening.Sequence moveSeq
+	public unsafe global::DG.Tweening.Sequence moveSeq
 	{
 		get
 		{
 			nint pointer = *(nint*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_moveSeq));
-			return (pointer != 0) ? Il2CppObjectPool.Get<global::ObleRex.Tweening.Sequence>(pointer) : null;
+			return (pointer != 0) ? Il2CppObjectPool.Get<global::DG.Tweening.Sequence>(pointer) : null;
 		}
 		set
 		{

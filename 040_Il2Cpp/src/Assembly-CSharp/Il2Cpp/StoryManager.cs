@@ -511,13 +511,13 @@ public class StoryManager : MonoBehaviour
         }
     }
 
-    public unsafe ObleRex.Tweening.Tween skipButtonFadeTween
+    public unsafe DG.Tweening.Tween skipButtonFadeTween
     {
         get
         {
             var ptr = (global::System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(StoryManager.NativeFieldInfoPtr_skipButtonFadeTween));
             global::System.IntPtr obj = *(global::System.IntPtr*)ptr;
-            return obj == global::System.IntPtr.Zero ? null : Il2CppObjectPool.Get<ObleRex.Tweening.Tween>(obj);
+            return obj == global::System.IntPtr.Zero ? null : Il2CppObjectPool.Get<DG.Tweening.Tween>(obj);
         }
         set
         {

@@ -1,7 +1,7 @@
 using System;
 using Il2CppCysharp.Threading.Tasks;
 using Il2CppCysharp.Threading.Tasks.CompilerServices;
-using ObleRex.Tweening;
+using DG.Tweening;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;

@@ -4,7 +4,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using System;
-using ObleRex.Tweening;
+using DG.Tweening;
 using Il2CppTMPro;
 using UnityEngine;
 using UnityEngine.UI;

@@ -9,7 +9,7 @@ using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 using UnityEngine.UI;
 using Il2CppTMPro;
-using ObleRex.Tweening;
+using DG.Tweening;
 
 namespace BraraRo;
 
@@ -315,12 +315,12 @@ public class ArenaArtifactSelect : MonoBehaviour
         set => *(bool*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_selectAnimEnd)) = value;
     }
 
-    public unsafe ObleRex.Tweening.Sequence currentSequence
+    public unsafe DG.Tweening.Sequence currentSequence
     {
         get
         {
           IntPtr num = *(IntPtr*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentSequence));
-          return num == IntPtr.Zero ? (ObleRex.Tweening.Sequence) null : Il2CppObjectPool.Get<ObleRex.Tweening.Sequence>(num);
+          return num == IntPtr.Zero ? (DG.Tweening.Sequence) null : Il2CppObjectPool.Get<DG.Tweening.Sequence>(num);
         }
         set
         {

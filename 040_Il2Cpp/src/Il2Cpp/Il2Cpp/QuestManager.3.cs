@@ -2,7 +2,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using System;
 using System.Collections.Generic;
-using ObleRex.Tweening;
+using DG.Tweening;
 using Febucci.TextAnimator.Examples;
 using Il2CppFirebase.Extensions;
 using Google.Play.AppUpdate;

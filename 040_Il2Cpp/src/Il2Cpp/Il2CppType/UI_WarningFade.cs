@@ -91,13 +91,13 @@ public class UI_WarningFade : UnityEngine.MonoBehaviour
 		}
 	}
 	
-	public unsafe ObleRex.Tweening.Sequence seq
+	public unsafe DG.Tweening.Sequence seq
 	{
 		get
 		{
 			var ptr = (nint) ((nint) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_seq));
 			var value = *(nint*) ptr;
-			return value == default ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<ObleRex.Tweening.Sequence>(value);
+			return value == default ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<DG.Tweening.Sequence>(value);
 		}
 		set 
 		{

@@ -1,7 +1,7 @@
 using System;
 using UnityEngine;
 using BraraRo;
-using ObleRex.Tweening;
+using DG.Tweening;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;

@@ -357,12 +357,12 @@ public partial class E502Desperation : Action
         }
 	}
 
-	public unsafe ObleRex.Tweening.Tween centerMoveTween
+	public unsafe DG.Tweening.Tween centerMoveTween
     {
 		get
 		{
             nint fieldPtr = *(nint*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_centerMoveTween));
-            return fieldPtr == 0 ? null : Il2CppObjectPool.Get<ObleRex.Tweening.Tween>(fieldPtr);
+            return fieldPtr == 0 ? null : Il2CppObjectPool.Get<DG.Tweening.Tween>(fieldPtr);
         }
 		set
 		{

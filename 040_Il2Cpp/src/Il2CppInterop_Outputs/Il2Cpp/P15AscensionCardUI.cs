@@ -8,7 +8,7 @@ using UnityEngine.Events;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using UnityEngine.UI;
 using Il2CppTMPro;
-using ObleRex.Tweening;
+using DG.Tweening;
 namespace Il2Cpp;
 
 public class P15AscensionCardUI : Card

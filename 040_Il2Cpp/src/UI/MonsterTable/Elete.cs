@@ -4,7 +4,7 @@ using BraraRo.ZG;
 using UnityEngine;
 using UnityEngine.UI;
 using Il2CppTMPro;
-using ObleRex.Tweening;
+using DG.Tweening;
 
 namespace MonsterTable
 {

@@ -1,12 +1,12 @@
 namespace BraraRo;
 
-using ObleRex.Tweening;
-using ObleRex.Tweening.Core;
-using ObleRex.Tweening.Core.Easing;
-using ObleRex.Tweening.Core.Enums;
-using ObleRex.Tweening.Plugins.Core;
-using ObleRex.Tweening.Plugins.Core.PathCore;
-using ObleRex.Tweening.Plugins.Options;
+using DG.Tweening;
+using DG.Tweening.Core;
+using DG.Tweening.Core.Easing;
+using DG.Tweening.Core.Enums;
+using DG.Tweening.Plugins.Core;
+using DG.Tweening.Plugins.Core.PathCore;
+using DG.Tweening.Plugins.Options;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;

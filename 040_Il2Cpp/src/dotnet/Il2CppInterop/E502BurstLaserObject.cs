@@ -225,16 +225,16 @@ public class E502BurstLaserObject : MonoBehaviour
         }
     }
 
-    public unsafe ObleRex.Tweening.Tween outerLaserWidthTween
+    public unsafe DG.Tweening.Tween outerLaserWidthTween
     {
         get
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_outerLaserWidthTween);
             IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-            ObleRex.Tweening.Tween result;
+            DG.Tweening.Tween result;
             if (!(intPtr2 == IntPtr.Zero))
             {
-                result = Il2CppObjectPool.Get<ObleRex.Tweening.Tween>(intPtr2);
+                result = Il2CppObjectPool.Get<DG.Tweening.Tween>(intPtr2);
                 return result;
             }
             result = null;
@@ -247,16 +247,16 @@ public class E502BurstLaserObject : MonoBehaviour
         }
     }
 
-    public unsafe ObleRex.Tweening.Tween coreLaserWidthTween
+    public unsafe DG.Tweening.Tween coreLaserWidthTween
     {
         get
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_coreLaserWidthTween);
             IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-            ObleRex.Tweening.Tween result;
+            DG.Tweening.Tween result;
             if (!(intPtr2 == IntPtr.Zero))
             {
-                result = Il2CppObjectPool.Get<ObleRex.Tweening.Tween>(intPtr2);
+                result = Il2CppObjectPool.Get<DG.Tweening.Tween>(intPtr2);
                 return result;
             }
             result = null;

@@ -232,20 +232,20 @@ namespace BraraRo
             }
         }
 
-        public unsafe ObleRex.Tweening.Tween activeMovementTween
+        public unsafe DG.Tweening.Tween activeMovementTween
         {
             get
             {
                 nint val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint num = *(nint*)((nint)(byte*)val + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_activeMovementTween));
-                ObleRex.Tweening.Tween result;
+                DG.Tweening.Tween result;
                 if (num == 0)
                 {
                     result = null;
                 }
                 else
                 {
-                    result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<ObleRex.Tweening.Tween>(num);
+                    result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<DG.Tweening.Tween>(num);
                 }
                 return result;
             }

@@ -190,11 +190,11 @@ namespace BraraRo
                 }
             }
 
-            public unsafe global::ObleRex.Tweening.Sequence rainSequence
+            public unsafe global::DG.Tweening.Sequence rainSequence
             {
                 get {
                     nint value = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass115_0.NativeFieldInfoPtr_rainSequence));
-                    return value == 0 ? null : Il2CppObjectPool.Get<global::ObleRex.Tweening.Sequence>(value);
+                    return value == 0 ? null : Il2CppObjectPool.Get<global::DG.Tweening.Sequence>(value);
                 }
 
                 set {

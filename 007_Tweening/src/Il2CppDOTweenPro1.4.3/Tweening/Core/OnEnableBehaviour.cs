@@ -1,6 +1,6 @@
 using Il2CppInterop.Common.Attributes;
 
-namespace ObleRex.Tweening.Core;
+namespace DG.Tweening.Core;
 
 [OriginalName("DOTweenPro.dll", "DG.Tweening.Core", "OnEnableBehaviour")]
 public enum OnEnableBehaviour

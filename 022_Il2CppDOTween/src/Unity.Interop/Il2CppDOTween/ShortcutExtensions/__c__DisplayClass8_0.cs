@@ -1,7 +1,7 @@
 using System;
 using Il2CppInterop.Runtime;
 
-namespace ObleRex.Tweening
+namespace DG.Tweening
 {
     public static partial class ShortcutExtensions
     {
@@ -30,7 +30,7 @@ namespace ObleRex.Tweening
             [global::Il2CppInterop.Common.Attributes.CallerCount(3509)]
             [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 46, RefRangeEnd = 3555, XrefRangeStart = 46, XrefRangeEnd = 3555, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             
-            public unsafe __c__DisplayClass8_0() : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::ObleRex.Tweening.ShortcutExtensions.__c__DisplayClass8_0>.NativeClassPtr))
+            public unsafe __c__DisplayClass8_0() : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DG.Tweening.ShortcutExtensions.__c__DisplayClass8_0>.NativeClassPtr))
             {
                 IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) 0, out var exc);
                 if (exc != (IntPtr) 0) throw new global::Il2CppInterop.Runtime.Il2CppException(exc);

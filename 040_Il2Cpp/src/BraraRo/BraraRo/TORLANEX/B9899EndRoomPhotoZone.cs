@@ -1,8 +1,8 @@
 using System;
 using System.Runtime.CompilerServices;
-using ObleRex.Tweening;
-using ObleRex.Tweening.Core;
-using ObleRex.Tweening.Plugins.Options;
+using DG.Tweening;
+using DG.Tweening.Core;
+using DG.Tweening.Plugins.Options;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;

@@ -111,13 +111,13 @@ namespace Il2CppBehaviorDesigner.Runtime.Tasks
 			}
 		}
 
-		public unsafe List<ObleRex.Tweening.Tween> trackedTweens
+		public unsafe List<DG.Tweening.Tween> trackedTweens
 		{
 			get
 			{
 				IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(B201RPatternActionBase.NativeFieldInfoPtr_trackedTweens));
 				IntPtr intPtr = *(IntPtr*)fieldPtr;
-				return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<List<ObleRex.Tweening.Tween>>(intPtr);
+				return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<List<DG.Tweening.Tween>>(intPtr);
 			}
 			set
 			{
@@ -209,7 +209,7 @@ namespace Il2CppBehaviorDesigner.Runtime.Tasks
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 942855, XrefRangeEnd = 942858, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public unsafe void TrackTween(ObleRex.Tweening.Tween tween)
+		public unsafe void TrackTween(DG.Tweening.Tween tween)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = IntPtr.Zero;

@@ -4,7 +4,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
 using Il2Cpp;
-using ObleRex.Tweening;
+using DG.Tweening;
 using BraraRo;
 using Il2CppSystem.Collections.Generic;
 using UnityEngine;
@@ -150,7 +150,7 @@ namespace Il2CppBehaviorDesigner.Runtime.Tasks
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 953085, XrefRangeEnd = 953088, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe void TrackTween(ObleRex.Tweening.Tween tween)
+        public unsafe void TrackTween(DG.Tweening.Tween tween)
         {
             var iltween = tween == null ? IntPtr.Zero : IL2CPP.Il2CppObjectBaseToPtr(tween);
             var exc = new IntPtr();
@@ -939,12 +939,12 @@ namespace Il2CppBehaviorDesigner.Runtime.Tasks
             set => IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_trackedObjects)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
         }
 
-        public unsafe Il2CppSystem.Collections.Generic.List<ObleRex.Tweening.Tween> trackedTweens
+        public unsafe Il2CppSystem.Collections.Generic.List<DG.Tweening.Tween> trackedTweens
         {
             get
             {
                 var value = (IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_trackedTweens));
-                return *value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<ObleRex.Tweening.Tween>>(*value);
+                return *value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<DG.Tweening.Tween>>(*value);
             }
             set => IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_trackedTweens)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
         }

@@ -412,12 +412,12 @@ public class M207 : NormalMonster
 		}
 	}
 
-	public unsafe ObleRex.Tweening.Sequence _seqAttack
+	public unsafe DG.Tweening.Sequence _seqAttack
 	{
 		get
 		{
 			IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__seqAttack));
-			return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<ObleRex.Tweening.Sequence>(value);
+			return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<DG.Tweening.Sequence>(value);
 		}
 		set
 		{

@@ -6,7 +6,7 @@ using Assets.Scripts.Actors;
 using Cathei.BakingSheet.Unity;
 using Coffee.UIExtensions;
 using Il2CppCysharp.Threading.Tasks;
-using ObleRex.Tweening;
+using DG.Tweening;
 using Il2CppInterop.Runtime;
 using Il2CppNewtonsoft.Json;
 using UnityEngine;

@@ -323,12 +323,12 @@ namespace BraraRo
 			}
 		}
 
-		public unsafe ObleRex.Tweening.Sequence currentSequence
+		public unsafe DG.Tweening.Sequence currentSequence
 		{
 			get
 			{
 				IntPtr intPtr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ArenaFragmentSelect.NativeFieldInfoPtr_currentSequence));
-				return (intPtr == 0L) ? null : Il2CppObjectPool.Get<ObleRex.Tweening.Sequence>(intPtr);
+				return (intPtr == 0L) ? null : Il2CppObjectPool.Get<DG.Tweening.Sequence>(intPtr);
 			}
 			set
 			{
@@ -752,12 +752,12 @@ namespace BraraRo
 				}
 			}
 
-			public unsafe ObleRex.Tweening.TweenCallback __9__1
+			public unsafe DG.Tweening.TweenCallback __9__1
 			{
 				get
 				{
 					IntPtr intPtr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ArenaFragmentSelect.__c__DisplayClass37_0.NativeFieldInfoPtr___9__1));
-					return (intPtr == 0L) ? null : Il2CppObjectPool.Get<ObleRex.Tweening.TweenCallback>(intPtr);
+					return (intPtr == 0L) ? null : Il2CppObjectPool.Get<DG.Tweening.TweenCallback>(intPtr);
 				}
 				set
 				{

@@ -2,7 +2,7 @@ using UnityEngine;
 using UnityEngine.Events;
 using UniRx;
 using UniRx.Triggers;
-using ObleRex.Tweening;
+using DG.Tweening;
 using ACTk;
 using Il2CppBehaviorDesigner.Runtime;
 using Il2CppBehaviorDesigner.Runtime.Tasks;

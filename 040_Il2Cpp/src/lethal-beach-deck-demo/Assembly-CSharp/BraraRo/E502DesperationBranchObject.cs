@@ -229,20 +229,20 @@ public class E502DesperationBranchObject : MonoBehaviour
 		}
 	}
 
-	public unsafe global::ObleRex.Tweening.Tween growTween
+	public unsafe global::DG.Tweening.Tween growTween
 	{
 		get
 		{
 			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(E502DesperationBranchObject.NativeFieldInfoPtr_growTween));
 			IntPtr intPtr2 = *(IntPtr*)intPtr;
-			global::ObleRex.Tweening.Tween result;
+			global::DG.Tweening.Tween result;
 			if (intPtr2 == (IntPtr)0)
 			{
 				result = null;
 			}
 			else
 			{
-				result = Il2CppObjectPool.Get<global::ObleRex.Tweening.Tween>(intPtr2);
+				result = Il2CppObjectPool.Get<global::DG.Tweening.Tween>(intPtr2);
 			}
 			return result;
 		}

@@ -173,14 +173,14 @@ public class LetterBox : UnityEngine.MonoBehaviour
 		}
 	}
 
-	public unsafe ObleRex.Tweening.Sequence _on
+	public unsafe DG.Tweening.Sequence _on
 	{
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__on));
 			IntPtr value = *(IntPtr*)(void*)ptr;
-			return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<ObleRex.Tweening.Sequence>(value);
+			return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<DG.Tweening.Sequence>(value);
 		}
 		set
 		{
@@ -189,14 +189,14 @@ public class LetterBox : UnityEngine.MonoBehaviour
 		}
 	}
 
-	public unsafe ObleRex.Tweening.Sequence _off
+	public unsafe DG.Tweening.Sequence _off
 	{
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__off));
 			IntPtr value = *(IntPtr*)(void*)ptr;
-			return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<ObleRex.Tweening.Sequence>(value);
+			return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<DG.Tweening.Sequence>(value);
 		}
 		set
 		{

@@ -1,11 +1,11 @@
 using System;
-using ObleRex.Tweening;
+using DG.Tweening;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 
-namespace ObleRex.Tweening;
+namespace DG.Tweening;
 
 public static partial class ShortcutExtensions
 {

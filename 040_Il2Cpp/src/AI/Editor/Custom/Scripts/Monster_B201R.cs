@@ -336,13 +336,13 @@ namespace BraraRo
                 Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)(((byte*) thisPtr) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cloneWhite)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) value));
             }
         }
-        public unsafe ObleRex.Tweening.Ease ease {
+        public unsafe DG.Tweening.Ease ease {
             get {
                 var ptr = (IntPtr)(((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this)) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ease));
-                return *(ObleRex.Tweening.Ease*) ptr;
+                return *(DG.Tweening.Ease*) ptr;
             }
             set {
-                *(ObleRex.Tweening.Ease*) (((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this)) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ease)) = value;
+                *(DG.Tweening.Ease*) (((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this)) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ease)) = value;
             }
         }
         public unsafe Il2CppBehaviorDesigner.Runtime.BehaviorTree phaseTree {

@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 using Il2CppCysharp.Threading.Tasks;
 using Il2CppCysharp.Threading.Tasks.CompilerServices;
-using ObleRex.Tweening;
+using DG.Tweening;
 using Il2CppSystem.Threading;
 using Il2CppSystem.Runtime.CompilerServices;
 using Il2CppInterop.Runtime;

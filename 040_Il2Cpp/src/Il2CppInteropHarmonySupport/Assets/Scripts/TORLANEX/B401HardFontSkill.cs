@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using Il2CppSystem.Threading;
 using UnityEngine;
-using ObleRex.Tweening;
+using DG.Tweening;
 using System.Runtime.CompilerServices;
 using Il2CppCysharp.Threading.Tasks;
 using BraraRo;

@@ -228,12 +228,12 @@ public unsafe class E502TrialBranchObject : MonoBehaviour
         }
     }
 
-    public ObleRex.Tweening.Tween growTween
+    public DG.Tweening.Tween growTween
     {
         get
         {
             IntPtr intPtr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_growTween));
-            return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<ObleRex.Tweening.Tween>(intPtr) : null;
+            return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<DG.Tweening.Tween>(intPtr) : null;
         }
         set
         {

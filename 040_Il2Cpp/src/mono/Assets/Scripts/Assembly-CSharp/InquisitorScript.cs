@@ -577,12 +577,12 @@ public partial class InquisitorScript : CharacterScript
 		}
 	}
 
-	public unsafe List<ObleRex.Tweening.Sequence> activeMachinaRainSequences
+	public unsafe List<DG.Tweening.Sequence> activeMachinaRainSequences
 	{
 		get
 		{
 			nint num = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InquisitorScript.NativeFieldInfoPtr_activeMachinaRainSequences));
-			return (num == 0) ? null : Il2CppObjectPool.Get<List<ObleRex.Tweening.Sequence>>(num);
+			return (num == 0) ? null : Il2CppObjectPool.Get<List<DG.Tweening.Sequence>>(num);
 		}
 		set
 		{
@@ -605,12 +605,12 @@ public partial class InquisitorScript : CharacterScript
 		}
 	}
 
-	public unsafe ObleRex.Tweening.Sequence machinaGroundFadeSequence
+	public unsafe DG.Tweening.Sequence machinaGroundFadeSequence
 	{
 		get
 		{
 			nint num = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InquisitorScript.NativeFieldInfoPtr_machinaGroundFadeSequence));
-			return (num == 0) ? null : Il2CppObjectPool.Get<ObleRex.Tweening.Sequence>(num);
+			return (num == 0) ? null : Il2CppObjectPool.Get<DG.Tweening.Sequence>(num);
 		}
 		set
 		{

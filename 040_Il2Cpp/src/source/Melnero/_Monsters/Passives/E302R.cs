@@ -1,6 +1,6 @@
 using Assets.Scripts.Particle;
 using Il2CppBehaviorDesigner.Runtime;
-using ObleRex.Tweening;
+using DG.Tweening;
 using Febucci.UI.Effects;
 using Il2CppI2.Loc;
 using Il2CppNewtonsoft.Json;

@@ -10,7 +10,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 #nullable disable
 
-namespace ObleRex.Tweening
+namespace DG.Tweening
 {
     public static partial class ShortcutExtensions
     {

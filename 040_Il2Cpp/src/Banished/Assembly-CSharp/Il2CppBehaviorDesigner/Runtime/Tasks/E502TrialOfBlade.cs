@@ -274,12 +274,12 @@ public partial class E502TrialOfBlade : Action
 			}
 		}
 
-		public unsafe ObleRex.Tweening.Tween _riseTween_5__3
+		public unsafe DG.Tweening.Tween _riseTween_5__3
 		{
 			get
 			{
 				IntPtr intPtr = *(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__riseTween_5__3));
-				return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<ObleRex.Tweening.Tween>(intPtr) : null;
+				return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<DG.Tweening.Tween>(intPtr) : null;
 			}
 			set
 			{

@@ -281,20 +281,20 @@ public class E502GoldenOrbObject : MonoBehaviour
         }
     }
 
-    public unsafe ObleRex.Tweening.Tween moveTween
+    public unsafe DG.Tweening.Tween moveTween
     {
         get
         {
             IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_moveTween);
             IntPtr valuePtr = *(IntPtr*)(void*)(fieldPtr);
-            ObleRex.Tweening.Tween result;
+            DG.Tweening.Tween result;
             if (valuePtr == IntPtr.Zero)
             {
                 result = null;
             }
             else
             {
-                result = Il2CppObjectPool.Get<ObleRex.Tweening.Tween>(valuePtr);
+                result = Il2CppObjectPool.Get<DG.Tweening.Tween>(valuePtr);
             }
             return result;
         }

@@ -10,7 +10,7 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Runtime;
 using System;
 
-namespace ObleRex.Tweening
+namespace DG.Tweening
 {
     public static partial class ShortcutExtensions
     {

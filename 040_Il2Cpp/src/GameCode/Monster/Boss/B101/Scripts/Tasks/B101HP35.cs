@@ -6,7 +6,7 @@ using System.Threading.Tasks;
 using Il2CppBehaviorDesigner.Runtime;
 using Il2CppBehaviorDesigner.Runtime.Tasks;
 using Il2Cpp;
-using ObleRex.Tweening;
+using DG.Tweening;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 using BraraRo;

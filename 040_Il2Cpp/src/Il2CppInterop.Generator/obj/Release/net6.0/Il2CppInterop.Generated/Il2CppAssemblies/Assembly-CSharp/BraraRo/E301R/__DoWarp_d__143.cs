@@ -131,15 +131,15 @@ public partial class E301R : Il2Cpp.BossMonster
 			}
 		}
 
-		public unsafe ObleRex.Tweening.Core.TweenerCore<UnityEngine.Vector3, ObleRex.Tweening.Plugins.Core.PathCore.Path, ObleRex.Tweening.Plugins.Options.PathOptions> _tween_5__3
+		public unsafe DG.Tweening.Core.TweenerCore<UnityEngine.Vector3, DG.Tweening.Plugins.Core.PathCore.Path, DG.Tweening.Plugins.Options.PathOptions> _tween_5__3
 		{
 			get
 			{
-				ObleRex.Tweening.Core.TweenerCore<UnityEngine.Vector3, ObleRex.Tweening.Plugins.Core.PathCore.Path, ObleRex.Tweening.Plugins.Options.PathOptions> result = null;
+				DG.Tweening.Core.TweenerCore<UnityEngine.Vector3, DG.Tweening.Plugins.Core.PathCore.Path, DG.Tweening.Plugins.Options.PathOptions> result = null;
 				IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__tween_5__3));
 				if (intPtr != IntPtr.Zero)
 				{
-					result = Il2CppObjectPool.Get<ObleRex.Tweening.Core.TweenerCore<UnityEngine.Vector3, ObleRex.Tweening.Plugins.Core.PathCore.Path, ObleRex.Tweening.Plugins.Options.PathOptions>>(intPtr);
+					result = Il2CppObjectPool.Get<DG.Tweening.Core.TweenerCore<UnityEngine.Vector3, DG.Tweening.Plugins.Core.PathCore.Path, DG.Tweening.Plugins.Options.PathOptions>>(intPtr);
 				}
 				return result;
 			}

@@ -1,0 +1,45 @@
+namespace DG.Tweening
+{
+	[global::Il2CppInterop.Common.Attributes.OriginalName("DOTween.dll", "DG.Tweening", "Ease")]
+	public enum Ease
+	{
+		Unset,
+		Linear,
+		InSine,
+		OutSine,
+		InOutSine,
+		InQuad,
+		OutQuad,
+		InOutQuad,
+		InCubic,
+		OutCubic,
+		InOutCubic,
+		InQuart,
+		OutQuart,
+		InOutQuart,
+		InQuint,
+		OutQuint,
+		InOutQuint,
+		InExpo,
+		OutExpo,
+		InOutExpo,
+		InCirc,
+		OutCirc,
+		InOutCirc,
+		InElastic,
+		OutElastic,
+		InOutElastic,
+		InBack,
+		OutBack,
+		InOutBack,
+		InBounce,
+		OutBounce,
+		InOutBounce,
+		Flash,
+		InFlash,
+		OutFlash,
+		InOutFlash,
+		INTERNAL_Zero,
+		INTERNAL_Custom
+	}
+}

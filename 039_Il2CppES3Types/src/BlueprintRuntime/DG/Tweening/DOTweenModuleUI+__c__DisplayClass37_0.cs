@@ -1,0 +1,69 @@
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.Runtime;
+using System;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime.Attributes;
+namespace DG.Tweening
+{
+    public static unsafe partial class DOTweenModuleUI
+    {
+        [ObfuscatedName("DG.Tweening.DOTweenModuleUI+<>c__DisplayClass37_0")]
+        public unsafe sealed partial class __c__DisplayClass37_0 : Il2CppSystem.Object
+        {
+            private static readonly IntPtr NativeFieldInfoPtr_target;
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+            [CallerCount(3509)]
+            [CachedScanResults(RefRangeStart = 46, RefRangeEnd = 3555, XrefRangeStart = 46, XrefRangeEnd = 3555, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
+            public __c__DisplayClass37_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass37_0>.NativeClassPtr))
+            {
+                IntPtr ret;
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ret);
+                Il2CppException.RaiseExceptionIfNecessary(ret);
+            }
+            private static readonly IntPtr NativeMethodInfoPtr__DOText_b__0_Internal_String_0;
+            
+            [CallerCount(0)]
+            [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 91654, XrefRangeEnd = 91655, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
+            public string _DOText_b__0()
+            {
+                var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr ret;
+                var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__DOText_b__0_Internal_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ret);
+                Il2CppException.RaiseExceptionIfNecessary(ret);
+                return IL2CPP.Il2CppStringToManaged(returnValue);
+            }
+            private static readonly IntPtr NativeMethodInfoPtr__DOText_b__1_Internal_Void_String_0;
+            [CallerCount(0)]
+            [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 91655, XrefRangeEnd = 91656, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
+            public void _DOText_b__1(string x)
+            {
+                var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                var __params = stackalloc void*[1];
+                __params[0] = (void*) IL2CPP.ManagedStringToIl2Cpp(x);
+                IntPtr ret;
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__DOText_b__1_Internal_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __params, out ret);
+                Il2CppException.RaiseExceptionIfNecessary(ret);
+            }
+            
+            public __c__DisplayClass37_0(IntPtr pointer) : base(pointer)
+            {
+            }
+            public UnityEngine.UI.Text target
+            {
+                get
+                {
+                    var fieldPointer = (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_target);
+                    var valuePointer = *(IntPtr*) fieldPointer;
+                    return valuePointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<UnityEngine.UI.Text>(valuePointer);
+                }
+                set
+                {
+                    var objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (IntPtr) objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_target), IL2CPP.Il2CppObjectBaseToPtr(value));
+                }
+            }
+            }
+    }
+}
