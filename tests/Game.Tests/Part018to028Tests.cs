@@ -11,7 +11,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppNaughtyAttributes;
 using Il2CppSystem.Threading.Tasks;
 using DG.Tweening;
-using ObvoMex.Unity;
+using Facebook.Unity;
 using Unity.VisualScripting;
 using UnityEngine;
 using Xunit;
