@@ -1,6 +1,6 @@
 using System;
 using System.Linq;
-using CalnoRix.UISoftMaskInternal;
+using Coffee.UISoftMaskInternal;
 using Il2CppAllIn1SpriteShader;
 using Il2CppFirebase.Analytics;
 using Il2CppFirebase.Extensions;
@@ -15,7 +15,7 @@ using Facebook.Unity;
 using Unity.VisualScripting;
 using UnityEngine;
 using Xunit;
-using ParticleRepository = CalnoRix.UIParticleInternal.ObjectRepository<UnityEngine.Material>;
+using ParticleRepository = Coffee.UIParticleInternal.ObjectRepository<UnityEngine.Material>;
 
 namespace Game.Tests
 {
@@ -67,9 +67,9 @@ namespace Game.Tests
 			UnityEngine.Material material = New<UnityEngine.Material>();
 			Parts001to017Tests.Answer(typeof(InternalObjectPool<UnityEngine.Material>), "Rent", call => call.Instance == pool.Pointer ? material.Pointer : null);
 			Assert.Equal(material.Pointer, pool.Rent().Pointer);
-			var repository = New<CalnoRix.UISoftMaskInternal.ObjectRepository<UnityEngine.Material>>();
-			CalnoRix.UISoftMaskInternal.MaterialRepository.s_Repository = repository;
-			Assert.Same(repository, CalnoRix.UISoftMaskInternal.MaterialRepository.s_Repository);
+			var repository = New<Coffee.UISoftMaskInternal.ObjectRepository<UnityEngine.Material>>();
+			Coffee.UISoftMaskInternal.MaterialRepository.s_Repository = repository;
+			Assert.Same(repository, Coffee.UISoftMaskInternal.MaterialRepository.s_Repository);
 		}
 
 		[Fact]

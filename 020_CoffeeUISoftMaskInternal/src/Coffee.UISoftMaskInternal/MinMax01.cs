@@ -2,7 +2,7 @@ using Il2CppInterop.Runtime;
 using System;
 using System.Runtime.InteropServices;
 
-namespace CalnoRix.UISoftMaskInternal;
+namespace Coffee.UISoftMaskInternal;
 
 [Serializable]
 [StructLayout(LayoutKind.Explicit)]

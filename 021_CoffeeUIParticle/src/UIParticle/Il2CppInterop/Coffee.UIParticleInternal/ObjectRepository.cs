@@ -6,7 +6,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 
-namespace CalnoRix.UIParticleInternal;
+namespace Coffee.UIParticleInternal;
 
 public class ObjectRepository<T> : Il2CppSystem.Object where T : UnityEngine.Object
 {

@@ -7,7 +7,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine.Pool;
 
-namespace CalnoRix.UISoftMaskInternal;
+namespace Coffee.UISoftMaskInternal;
 
 public class InternalObjectPool<T> : Il2CppSystem.Object where T : class
 {

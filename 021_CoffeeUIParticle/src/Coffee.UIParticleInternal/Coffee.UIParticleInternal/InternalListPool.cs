@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppSystem.Collections;
-namespace CalnoRix.UIParticleInternal
+namespace Coffee.UIParticleInternal
 {
     public abstract class InternalListPool<T> : Il2CppSystem.Object
     {

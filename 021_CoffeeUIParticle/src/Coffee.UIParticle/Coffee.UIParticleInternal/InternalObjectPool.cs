@@ -7,7 +7,7 @@ using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppSystem.Collections;
-namespace CalnoRix.UIParticleInternal
+namespace Coffee.UIParticleInternal
 {
     public class InternalObjectPool<T> : Il2CppSystem.Object where T : class
     {

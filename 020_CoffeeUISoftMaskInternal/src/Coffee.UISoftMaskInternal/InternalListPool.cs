@@ -6,7 +6,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 
-namespace CalnoRix.UISoftMaskInternal;
+namespace Coffee.UISoftMaskInternal;
 
 public abstract class InternalListPool<T> : Il2CppSystem.Object
 {

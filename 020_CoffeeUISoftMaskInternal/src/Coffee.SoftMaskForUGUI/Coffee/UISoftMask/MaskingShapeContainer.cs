@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 
-namespace CalnoRix.UISoftMask;
+namespace Coffee.UISoftMask;
 
 public class MaskingShapeContainer : UnityEngine.MonoBehaviour
 {

@@ -6,7 +6,7 @@ using Il2CppSystem.Reflection;
 using UnityEngine;
 using Object = UnityEngine.Object;
 
-namespace CalnoRix.UIParticleInternal;
+namespace Coffee.UIParticleInternal;
 
 public abstract class Misc : Il2CppSystem.Object
 {

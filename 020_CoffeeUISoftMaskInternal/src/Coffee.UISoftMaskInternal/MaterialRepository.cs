@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using System;
 
-namespace CalnoRix.UISoftMaskInternal;
+namespace Coffee.UISoftMaskInternal;
 
 public abstract class MaterialRepository : Il2CppSystem.Object
 {

@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using System;
 using UnityEngine;
 
-namespace CalnoRix.UISoftMaskInternal;
+namespace Coffee.UISoftMaskInternal;
 
 public abstract class Misc : Il2CppSystem.Object
 {
