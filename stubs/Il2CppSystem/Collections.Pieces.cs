@@ -1,6 +1,6 @@
-// Stand-in members of the game's mscorlib collections that other folders declare (List, Dictionary, HashSet), as
+// Stand-in members of the game's mscorlib collections that other files declare (List, Dictionary, HashSet), as
 // Il2CppInterop proxies them: each method is looked up in a field initializer, as the class's static constructor
-// stands in the other folder. Only the members that part 040 calls.
+// stands in another file. Only the members that part 040 calls.
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;

@@ -1,4 +1,4 @@
-// Stand-in members of the engine's blittable value types that other folders declare (Vector2, Vector3, Quaternion,
+// Stand-in members of the engine's blittable value types that other files declare (Vector2, Vector3, Quaternion,
 // Color): constructors, constants, operators and math. These are managed code in UnityEngine.CoreModule, so the
 // stand-in computes them here as the engine's own code does; only the members that part 040 calls.
 using System;

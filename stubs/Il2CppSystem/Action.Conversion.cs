@@ -1,5 +1,5 @@
 // Stand-in for members of the game's mscorlib classes (Action) that parts 029-035 call, in partial pieces of the
-// proxies made in other folders.
+// proxies made in other files.
 using System;
 using Il2CppInterop.Runtime;
 

@@ -1,5 +1,5 @@
 // Stand-in for classes of the game's mscorlib (System.Reflection, and System.RuntimeMethodHandle), as Il2CppInterop
-// proxies them, with only the members that the parts 029-035 call. Members added to a class that another folder
+// proxies them, with only the members that the parts 029-035 call. Members added to a class that another file
 // declares find their methods in field initializers, as that class's static constructor is not theirs to extend.
 using System;
 using Il2CppInterop.Runtime;

@@ -1,4 +1,4 @@
-// Stand-in members of UnityEngine.CoreModule's Vector2 (a blittable value type declared in other folders): its
+// Stand-in members of UnityEngine.CoreModule's Vector2 (a blittable value type declared in other files): its
 // equality operators, managed code in the engine, computed here as the engine does (equal within 1e-5).
 namespace UnityEngine
 {

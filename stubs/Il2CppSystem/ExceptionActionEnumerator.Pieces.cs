@@ -1,5 +1,5 @@
 // Stand-in for members of the game's mscorlib classes (Exception, Action, Action<T>, Collections.IEnumerator) that parts
-// 036-039 call, in partial pieces of the proxies made in other folders.
+// 036-039 call, in partial pieces of the proxies made in other files.
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;

@@ -1,5 +1,5 @@
 // Stand-in members of UnityEngine.Object (UnityEngine.CoreModule) that the monsters' scripts call, as Il2CppInterop
-// proxies them; looked up in a field initializer, as the class's static constructor stands in another folder.
+// proxies them; looked up in a field initializer, as the class's static constructor stands in another file.
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;

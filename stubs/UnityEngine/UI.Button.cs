@@ -1,7 +1,7 @@
 // Stand-in members of UnityEngine.UI's Button and Selectable (UnityEngine.UI.dll) and of UnityEngine.Events' UnityEvent
 // (UnityEngine.CoreModule) that part 040's sources call: Button.onClick (Button.ButtonClickedEvent), Selectable.Select()
 // and UnityEvent.Invoke(), as Il2CppInterop proxies them; each looked up in a field initializer, as the classes' static
-// constructors stand in other folders.
+// constructors stand in other files.
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;

@@ -1,5 +1,5 @@
 // Stand-in for members of engine classes (UnityEngine.CoreModule: Time, WaitForSeconds, MonoBehaviour) that parts 036-039
-// call, in partial pieces of the proxies made in other folders.
+// call, in partial pieces of the proxies made in other files.
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;

@@ -1,7 +1,7 @@
 // Stand-in member of Behavior Designer's SharedVariable<T> (BehaviorDesigner.Runtime.dll, as Il2CppInterop proxies it:
 // Il2CppBehaviorDesigner.Runtime), which stubs/ThirdParty/BehaviorDesigner.cs declares: its Value, read and written
 // through the host's get_Value/set_Value. The method is looked up in a field initializer, as the class's static
-// constructor stands in the other folder.
+// constructor stands in another file.
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;

@@ -1,6 +1,6 @@
-// Stand-in member of the engine's Transform (UnityEngine.CoreModule.dll), which other folders declare: LookAt toward
+// Stand-in member of the engine's Transform (UnityEngine.CoreModule.dll), which other files declare: LookAt toward
 // another Transform, as Il2CppInterop proxies it. The method is looked up in a field initializer, as the class's
-// static constructor stands in another folder.
+// static constructor stands in another file.
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;

@@ -1,6 +1,6 @@
 // Stand-in members of the game's mscorlib (TimeSpan, CancellationTokenSource, CancellationToken as Il2CppSystem.*) that
 // the monsters' scripts call, as Il2CppInterop proxies them; each method is looked up in a field initializer, as the
-// class's static constructor stands in another folder. Only the members that part 040 calls.
+// class's static constructor stands in another file. Only the members that part 040 calls.
 using System;
 using System.Runtime.CompilerServices;
 using Il2CppInterop.Runtime;

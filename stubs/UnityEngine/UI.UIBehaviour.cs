@@ -1,6 +1,6 @@
 // Stand-in member of UnityEngine.EventSystems' UIBehaviour (UnityEngine.UI.dll) that part 040's sources call:
 // UIBehaviour.IsActive(), as Il2CppInterop proxies it; looked up in a field initializer, as the class's static
-// constructor stands in another folder.
+// constructor stands in another file.
 using System;
 using Il2CppInterop.Runtime;
 

@@ -1,4 +1,4 @@
-// Stand-in for namespaces that the files brought in by this folder name in a using and take nothing from (PlayFab's
+// Stand-in for namespaces that part 040's files name in a using and take nothing from (PlayFab's
 // Economy models, PlayFab.EconomyModels as Il2CppPlayFab.EconomyModels). Game.csproj compiles this file too.
 namespace Il2CppPlayFab.EconomyModels
 {
