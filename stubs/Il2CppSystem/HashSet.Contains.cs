@@ -1,6 +1,6 @@
 // Stand-in for the game's mscorlib System.Collections.Generic.HashSet`1.Contains, which E301R's original-source piece
 // calls; the class and its static constructor stand in stubs/Il2CppSystem/CollectionClasses.cs (this piece looks its
-// method up in a field initializer, as in stubs/Il2CppSystem/Collections.Pieces.cs).
+// method up in a field initializer, as in stubs/Il2CppSystem/CollectionMembers.cs).
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;

@@ -1,7 +1,7 @@
 // Stand-in for classes of the engine (UnityEngine.InputLegacyModule's KeyCode; UnityEngine.CoreModule's ColorUtility,
 // SceneManagement.SceneManager, and members of Object, Component, GameObject, Color, Color32 and Scene), as
 // Il2CppInterop proxies them, with only the members that the parts 029-035 call. Members added to a class that
-// another folder declares find their methods in field initializers, as that class's static constructor is not theirs.
+// another file declares find their methods in field initializers, as that class's static constructor is not theirs.
 using System;
 using System.Runtime.CompilerServices;
 using Il2CppInterop.Common.Attributes;

@@ -1,6 +1,6 @@
-// Stand-in members of engine classes that other folders declare (Object, Component, Behaviour, MonoBehaviour,
+// Stand-in members of engine classes that other files declare (Object, Component, Behaviour, MonoBehaviour,
 // Transform, Renderer, Material and UI/TMP classes), as Il2CppInterop proxies them: each method is looked up in a
-// field initializer, as the class's static constructor stands in the other folder. Only members part 040 calls.
+// field initializer, as the class's static constructor stands in another file. Only members part 040 calls.
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
