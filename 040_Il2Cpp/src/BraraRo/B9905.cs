@@ -1,328 +1,323 @@
-using Il2CppInterop.Common;
+using System;
+using Il2Cpp;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Injection;
-using Il2CppInterop.Runtime.InteropTypes;
-using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using BraraRo;
-using Il2Cpp;
-using System;
-using System.Diagnostics.CodeAnalysis;
-using System.Runtime.CompilerServices;
-using System.Runtime.Versioning;
-using UnityEngine;
-using UnityEngine.Events;
-using UnityEngine.UI;
-using UnityEngine.InputSystem;
-using UnityEngine.Rendering;
-using UnityEngine.Rendering.Universal;
-using UnityEngine.Rendering.UI;
 
 namespace BraraRo
 {
-    public partial class B9905 : BossMonster
-    {
-        [ObfuscatedName("TORLANEX.B9905+<B9905Die>d__56")]
-        public sealed class _B9905Die_d__56 : Il2CppSystem.Object
-        {
-            private unsafe static readonly nint NativeFieldInfoPtr___1__state;
+	public partial class B9905 : BossMonster
+	{
+		[CallerCount(0)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 702338, XrefRangeEnd = 702357, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		public unsafe void Awake()
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr exception;
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(B9905.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+		}
 
-            private unsafe static readonly nint NativeFieldInfoPtr___2__current;
+		[CallerCount(0)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		public unsafe void Start()
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr exception;
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(B9905.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+		}
 
-            private unsafe static readonly nint NativeFieldInfoPtr___4__this;
+		[CallerCount(0)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 702371, XrefRangeEnd = 702386, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		public unsafe void Skip()
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr exception;
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(B9905.NativeMethodInfoPtr_Skip_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+		}
 
-            private unsafe static readonly nint NativeFieldInfoPtr_callback;
+		[CallerCount(1)]
+		[CachedScanResults(RefRangeStart = 702396, RefRangeEnd = 702397, XrefRangeStart = 702386, XrefRangeEnd = 702396, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		public unsafe void Intro()
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr exception;
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(B9905.NativeMethodInfoPtr_Intro_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+		}
 
-            private unsafe static readonly nint NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+		[CallerCount(2)]
+		[CachedScanResults(RefRangeStart = 702404, RefRangeEnd = 702406, XrefRangeStart = 702397, XrefRangeEnd = 702404, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		public unsafe void StartIntroAni()
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr exception;
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(B9905.NativeMethodInfoPtr_StartIntroAni_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+		}
 
-            private unsafe static readonly nint NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+		[CallerCount(0)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 702406, XrefRangeEnd = 702411, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		public unsafe Il2CppSystem.Collections.IEnumerator IntroCor0()
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr exception;
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(B9905.NativeMethodInfoPtr_IntroCor0_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			IntPtr intPtr2 = intPtr;
+			Il2CppSystem.Collections.IEnumerator enumerator;
+			if (intPtr == IntPtr.Zero)
+			{
+				enumerator = null;
+			}
+			else
+			{
+				enumerator = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr2);
+			}
+			return enumerator;
+		}
 
-            private unsafe static readonly nint NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+		[CallerCount(1)]
+		[CachedScanResults(RefRangeStart = 702416, RefRangeEnd = 702417, XrefRangeStart = 702411, XrefRangeEnd = 702416, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		public unsafe Il2CppSystem.Collections.IEnumerator IntroCor1()
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr exception;
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(B9905.NativeMethodInfoPtr_IntroCor1_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			IntPtr intPtr2 = intPtr;
+			Il2CppSystem.Collections.IEnumerator enumerator;
+			if (intPtr == IntPtr.Zero)
+			{
+				enumerator = null;
+			}
+			else
+			{
+				enumerator = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr2);
+			}
+			return enumerator;
+		}
 
-            private unsafe static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+		[CallerCount(1)]
+		[CachedScanResults(RefRangeStart = 702422, RefRangeEnd = 702423, XrefRangeStart = 702417, XrefRangeEnd = 702422, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		public unsafe Il2CppSystem.Collections.IEnumerator IntroCor2()
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr exception;
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(B9905.NativeMethodInfoPtr_IntroCor2_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			IntPtr intPtr2 = intPtr;
+			Il2CppSystem.Collections.IEnumerator enumerator;
+			if (intPtr == IntPtr.Zero)
+			{
+				enumerator = null;
+			}
+			else
+			{
+				enumerator = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr2);
+			}
+			return enumerator;
+		}
 
-            private unsafe static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+		private static readonly IntPtr NativeFieldInfoPtr_isPlayingPattern;
 
-            private unsafe static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+		private static readonly IntPtr NativeFieldInfoPtr_playerPos;
 
-            static _B9905Die_d__56()
-            {
-                Il2CppClassPointerStore<_B9905Die_d__56>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<B9905>.NativeClassPtr, "<B9905Die>d__56");
-                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_B9905Die_d__56>.NativeClassPtr);
-                NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_B9905Die_d__56>.NativeClassPtr, "<>1__state");
-                NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_B9905Die_d__56>.NativeClassPtr, "<>2__current");
-                NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_B9905Die_d__56>.NativeClassPtr, "<>4__this");
-                NativeFieldInfoPtr_callback = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_B9905Die_d__56>.NativeClassPtr, "callback");
-                NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_B9905Die_d__56>.NativeClassPtr, 100705682);
-                NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_B9905Die_d__56>.NativeClassPtr, 100705683);
-                NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_B9905Die_d__56>.NativeClassPtr, 100705684);
-                NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_B9905Die_d__56>.NativeClassPtr, 100705685);
-                NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_B9905Die_d__56>.NativeClassPtr, 100705686);
-                NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_B9905Die_d__56>.NativeClassPtr, 100705687);
-            }
+		private static readonly IntPtr NativeFieldInfoPtr_spr;
 
-            [CallerCount(26881)]
-            [CachedScanResults(RefRangeStart = 5508, RefRangeEnd = 32389, XrefRangeStart = 5508, XrefRangeEnd = 32389, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-            public unsafe void System_IDisposable_Dispose()
-            {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr intPtr = IntPtr.Zero;
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
-                Il2CppException.RaiseExceptionIfNecessary((IntPtr)intPtr);
-            }
+		private static readonly IntPtr NativeFieldInfoPtr_anim;
 
-            [CallerCount(0)]
-            [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 701970, XrefRangeEnd = 702023, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-            public unsafe bool MoveNext()
-            {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr intPtr = IntPtr.Zero;
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
-                Il2CppException.RaiseExceptionIfNecessary((IntPtr)intPtr);
-                return *(bool*)(void*)IL2CPP.il2cpp_object_unbox((IntPtr)ptr);
-            }
+		private static readonly IntPtr NativeFieldInfoPtr_rigid;
 
-            public unsafe Il2CppSystem.Object GenericCurrent
-            {
-                [CallerCount(15)]
-                [CachedScanResults(RefRangeStart = 37291, RefRangeEnd = 37306, XrefRangeStart = 37291, XrefRangeEnd = 37306, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-                get
-                {
-                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IntPtr intPtr = IntPtr.Zero;
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
-                    Il2CppException.RaiseExceptionIfNecessary((IntPtr)intPtr);
-                    IntPtr intPtr3 = (nint)intPtr2;
-                    return ((!(intPtr2 == IntPtr.Zero)) ? Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr3) : null);
-                }
-            }
+		private static readonly IntPtr NativeFieldInfoPtr_hehaviorTree;
 
-            [CallerCount(0)]
-            [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 702023, XrefRangeEnd = 702028, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-            public unsafe void System_Collections_IEnumerator_Reset()
-            {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr intPtr = IntPtr.Zero;
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
-                Il2CppException.RaiseExceptionIfNecessary((IntPtr)intPtr);
-            }
+		private static readonly IntPtr NativeFieldInfoPtr_goddess;
 
-            public unsafe Il2CppSystem.Object Current
-            {
-                [CallerCount(15)]
-                [CachedScanResults(RefRangeStart = 37291, RefRangeEnd = 37306, XrefRangeStart = 37291, XrefRangeEnd = 37306, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-                get
-                {
-                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IntPtr intPtr = IntPtr.Zero;
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
-                    Il2CppException.RaiseExceptionIfNecessary((IntPtr)intPtr);
-                    IntPtr intPtr3 = (nint)intPtr2;
-                    return ((!(intPtr2 == IntPtr.Zero)) ? Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr3) : null);
-                }
-            }
+		private static readonly IntPtr NativeFieldInfoPtr_deffencePercent;
 
-            public _B9905Die_d__56(IntPtr pointer) : base(pointer)
-            {
-            }
+		private static readonly IntPtr NativeFieldInfoPtr_markStack;
 
-            public unsafe int __1__state
-            {
-                get
-                {
-                    void* ptr = (void*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
-                    return *(int*)ptr;
-                }
-                set
-                {
-                    void* ptr = (void*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
-                    *(int*)ptr = value;
-                }
-            }
+		private static readonly IntPtr NativeFieldInfoPtr_pattenSpeed;
 
-            public unsafe Il2CppSystem.Object __2__current
-            {
-                get
-                {
-                    IntPtr intPtr = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
-                    IntPtr intPtr2 = *(nint*)(void*)intPtr;
-                    return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2) : null;
-                }
-                set
-                {
-                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current), IL2CPP.Il2CppObjectBaseToPtr(value));
-                }
-            }
+		private static readonly IntPtr NativeFieldInfoPtr_bossY;
 
-            public unsafe B9905 __4__this
-            {
-                get
-                {
-                    IntPtr intPtr = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
-                    IntPtr intPtr2 = *(nint*)(void*)intPtr;
-                    return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<B9905>(intPtr2) : null;
-                }
-                set
-                {
-                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this), IL2CPP.Il2CppObjectBaseToPtr(value));
-                }
-            }
+		private static readonly IntPtr NativeFieldInfoPtr_leftEndX;
 
-            public unsafe UnityAction callback
-            {
-                get
-                {
-                    IntPtr intPtr = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_callback));
-                    IntPtr intPtr2 = *(nint*)(void*)intPtr;
-                    return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<UnityAction>(intPtr2) : null;
-                }
-                set
-                {
-                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_callback), IL2CPP.Il2CppObjectBaseToPtr(value));
-                }
-            }
-        }
+		private static readonly IntPtr NativeFieldInfoPtr_rightEndX;
 
-        [ObfuscatedName("TORLANEX.B9905+<BloodBuffCor>d__54")]
-        public sealed partial class _BloodBuffCor_d__54 : Il2CppSystem.Object
-        {
-            private unsafe static readonly nint NativeFieldInfoPtr___1__state;
+		private static readonly IntPtr NativeFieldInfoPtr_moveDistance;
 
-            private unsafe static readonly nint NativeFieldInfoPtr___2__current;
+		private static readonly IntPtr NativeFieldInfoPtr_bloodTime;
 
-            private unsafe static readonly nint NativeFieldInfoPtr___4__this;
+		private static readonly IntPtr NativeFieldInfoPtr_bgmName;
 
-            private unsafe static readonly nint NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+		private static readonly IntPtr NativeFieldInfoPtr_room;
 
-            private unsafe static readonly nint NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+		private static readonly IntPtr NativeFieldInfoPtr_roomEndPos;
 
-            private unsafe static readonly nint NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+		private static readonly IntPtr NativeFieldInfoPtr_chat;
 
-            private unsafe static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+		private static readonly IntPtr NativeFieldInfoPtr_chatPos;
 
-            private unsafe static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+		private static readonly IntPtr NativeFieldInfoPtr_dark;
 
-            private unsafe static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+		private static readonly IntPtr NativeFieldInfoPtr_hart;
 
-            static _BloodBuffCor_d__54()
-            {
-                Il2CppClassPointerStore<_BloodBuffCor_d__54>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<B9905>.NativeClassPtr, "<BloodBuffCor>d__54");
-                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_BloodBuffCor_d__54>.NativeClassPtr);
-                NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_BloodBuffCor_d__54>.NativeClassPtr, "<>1__state");
-                NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_BloodBuffCor_d__54>.NativeClassPtr, "<>2__current");
-                NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_BloodBuffCor_d__54>.NativeClassPtr, "<>4__this");
-                NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_BloodBuffCor_d__54>.NativeClassPtr, 100705688);
-                NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_BloodBuffCor_d__54>.NativeClassPtr, 100705689);
-                NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_BloodBuffCor_d__54>.NativeClassPtr, 100705690);
-                NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_BloodBuffCor_d__54>.NativeClassPtr, 100705691);
-                NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_BloodBuffCor_d__54>.NativeClassPtr, 100705692);
-                NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_BloodBuffCor_d__54>.NativeClassPtr, 100705693);
-            }
+		private static readonly IntPtr NativeFieldInfoPtr_groggyFx;
 
-            [CallerCount(26881)]
-            [CachedScanResults(RefRangeStart = 5508, RefRangeEnd = 32389, XrefRangeStart = 5508, XrefRangeEnd = 32389, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-            public unsafe void System_IDisposable_Dispose()
-            {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr intPtr = IntPtr.Zero;
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
-                Il2CppException.RaiseExceptionIfNecessary((IntPtr)intPtr);
-            }
+		private static readonly IntPtr NativeFieldInfoPtr_scratchATK;
 
-            [CallerCount(0)]
-            [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 702028, XrefRangeEnd = 702036, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-            public unsafe bool MoveNext()
-            {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr intPtr = IntPtr.Zero;
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
-                Il2CppException.RaiseExceptionIfNecessary((IntPtr)intPtr);
-                return *(bool*)(void*)IL2CPP.il2cpp_object_unbox((IntPtr)ptr);
-            }
+		private static readonly IntPtr NativeFieldInfoPtr_makeFx;
 
-            public unsafe Il2CppSystem.Object GenericCurrent
-            {
-                [CallerCount(15)]
-                [CachedScanResults(RefRangeStart = 37291, RefRangeEnd = 37306, XrefRangeStart = 37291, XrefRangeEnd = 37306, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-                get
-                {
-                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IntPtr intPtr = IntPtr.Zero;
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
-                    Il2CppException.RaiseExceptionIfNecessary((IntPtr)intPtr);
-                    IntPtr intPtr3 = (nint)intPtr2;
-                    return ((!(intPtr2 == IntPtr.Zero)) ? Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr3) : null);
-                }
-            }
-        }
+		private static readonly IntPtr NativeFieldInfoPtr_wingFx;
 
-        public sealed partial class __c__DisplayClass55_0 : Il2CppSystem.Object
-        {
-            [CallerCount(3509)]
-            [CachedScanResults(RefRangeStart = 46, RefRangeEnd = 3555, XrefRangeStart = 46, XrefRangeEnd = 3555, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-            public unsafe __c__DisplayClass55_0()
-                : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass55_0>.NativeClassPtr))
-            {
-                IntPtr intPtr = IntPtr.Zero;
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
-                Il2CppException.RaiseExceptionIfNecessary((IntPtr)intPtr);
-            }
+		private static readonly IntPtr NativeFieldInfoPtr_aura;
 
-            [CallerCount(0)]
-            [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-            public unsafe void _MonsterDead_b__0()
-            {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr intPtr = IntPtr.Zero;
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__MonsterDead_b__0_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
-                Il2CppException.RaiseExceptionIfNecessary((IntPtr)intPtr);
-            }
+		private static readonly IntPtr NativeFieldInfoPtr_bridgeWall;
 
-            public __c__DisplayClass55_0(IntPtr pointer) : base(pointer)
-            {
-            }
+		private static readonly IntPtr NativeFieldInfoPtr_darkWall;
 
-            public unsafe B9905 __4__this
-            {
-                get
-                {
-                    IntPtr intPtr = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
-                    IntPtr intPtr2 = *(nint*)(void*)intPtr;
-                    return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<B9905>(intPtr2) : null;
-                }
-                set
-                {
-                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this), IL2CPP.Il2CppObjectBaseToPtr(value));
-                }
-            }
+		private static readonly IntPtr NativeFieldInfoPtr_runWarning;
 
-            public unsafe TakeDamageInfo damageInfo
-            {
-                get
-                {
-                    IntPtr intPtr = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_damageInfo));
-                    return new TakeDamageInfo(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<TakeDamageInfo>.NativeClassPtr, (IntPtr)intPtr));
-                }
-            }
+		private static readonly IntPtr NativeFieldInfoPtr_golDoor;
 
-            public unsafe bool selfDead
-            {
-                get
-                {
-                    void* ptr = (void*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_selfDead));
-                    return *(bool*)ptr;
-                }
-                set
-                {
-                    void* ptr = (void*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_selfDead));
-                    *(bool*)ptr = value;
-                }
-            }
-        }
-    }
+		private static readonly IntPtr NativeFieldInfoPtr_golSwitch;
+
+		private static readonly IntPtr NativeFieldInfoPtr_groggy;
+
+		private static readonly IntPtr NativeFieldInfoPtr_bloodBuff;
+
+		private static readonly IntPtr NativeFieldInfoPtr_canDie;
+
+		private static readonly IntPtr NativeFieldInfoPtr_introWarp;
+
+		private static readonly IntPtr NativeFieldInfoPtr_backPos;
+
+		private static readonly IntPtr NativeFieldInfoPtr_intro0;
+
+		private static readonly IntPtr NativeFieldInfoPtr_intro1;
+
+		private static readonly IntPtr NativeFieldInfoPtr_canSkip0;
+
+		private static readonly IntPtr NativeFieldInfoPtr_canSkip1;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Awake_Private_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Start_Private_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_SetHPbarAndDamagePercent_Public_Void_Int32_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Skip_Private_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Intro_Public_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_StartIntroAni_Public_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_IntroCor0_Private_IEnumerator_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_IntroCor1_Private_IEnumerator_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_IntroCor2_Private_IEnumerator_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_HealCor_Private_IEnumerator_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_MarkCor_Private_IEnumerator_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_BloodBuff_Public_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_BloodBuffCor_Private_IEnumerator_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_MonsterDead_Public_Virtual_Void_TakeDamageInfo_Boolean_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_B9905Die_Private_IEnumerator_UnityAction_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Chat_Private_IEnumerator_String_Single_Single_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Event_Warp_Private_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Event_Move_Private_Void_Int32_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Event_WingFx_Private_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Event_HandFx_Private_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr___n__0_Private_Void_TakeDamageInfo_Boolean_0;
+
+		static B9905()
+		{
+			Il2CppClassPointerStore<B9905>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "TORLANEX", "B9905");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<B9905>.NativeClassPtr);
+			IntPtr classPtr = Il2CppClassPointerStore<B9905>.NativeClassPtr;
+			B9905.NativeFieldInfoPtr_isPlayingPattern = IL2CPP.GetIl2CppField(classPtr, "isPlayingPattern");
+			B9905.NativeFieldInfoPtr_playerPos = IL2CPP.GetIl2CppField(classPtr, "playerPos");
+			B9905.NativeFieldInfoPtr_spr = IL2CPP.GetIl2CppField(classPtr, "spr");
+			B9905.NativeFieldInfoPtr_anim = IL2CPP.GetIl2CppField(classPtr, "anim");
+			B9905.NativeFieldInfoPtr_rigid = IL2CPP.GetIl2CppField(classPtr, "rigid");
+			B9905.NativeFieldInfoPtr_hehaviorTree = IL2CPP.GetIl2CppField(classPtr, "hehaviorTree");
+			B9905.NativeFieldInfoPtr_goddess = IL2CPP.GetIl2CppField(classPtr, "goddess");
+			B9905.NativeFieldInfoPtr_deffencePercent = IL2CPP.GetIl2CppField(classPtr, "deffencePercent");
+			B9905.NativeFieldInfoPtr_markStack = IL2CPP.GetIl2CppField(classPtr, "markStack");
+			B9905.NativeFieldInfoPtr_pattenSpeed = IL2CPP.GetIl2CppField(classPtr, "pattenSpeed");
+			B9905.NativeFieldInfoPtr_bossY = IL2CPP.GetIl2CppField(classPtr, "bossY");
+			B9905.NativeFieldInfoPtr_leftEndX = IL2CPP.GetIl2CppField(classPtr, "leftEndX");
+			B9905.NativeFieldInfoPtr_rightEndX = IL2CPP.GetIl2CppField(classPtr, "rightEndX");
+			B9905.NativeFieldInfoPtr_moveDistance = IL2CPP.GetIl2CppField(classPtr, "moveDistance");
+			B9905.NativeFieldInfoPtr_bloodTime = IL2CPP.GetIl2CppField(classPtr, "bloodTime");
+			B9905.NativeFieldInfoPtr_bgmName = IL2CPP.GetIl2CppField(classPtr, "bgmName");
+			B9905.NativeFieldInfoPtr_room = IL2CPP.GetIl2CppField(classPtr, "room");
+			B9905.NativeFieldInfoPtr_roomEndPos = IL2CPP.GetIl2CppField(classPtr, "roomEndPos");
+			B9905.NativeFieldInfoPtr_chat = IL2CPP.GetIl2CppField(classPtr, "chat");
+			B9905.NativeFieldInfoPtr_chatPos = IL2CPP.GetIl2CppField(classPtr, "chatPos");
+			B9905.NativeFieldInfoPtr_dark = IL2CPP.GetIl2CppField(classPtr, "dark");
+			B9905.NativeFieldInfoPtr_hart = IL2CPP.GetIl2CppField(classPtr, "hart");
+			B9905.NativeFieldInfoPtr_groggyFx = IL2CPP.GetIl2CppField(classPtr, "groggyFx");
+			B9905.NativeFieldInfoPtr_scratchATK = IL2CPP.GetIl2CppField(classPtr, "scratchATK");
+			B9905.NativeFieldInfoPtr_makeFx = IL2CPP.GetIl2CppField(classPtr, "makeFx");
+			B9905.NativeFieldInfoPtr_wingFx = IL2CPP.GetIl2CppField(classPtr, "wingFx");
+			B9905.NativeFieldInfoPtr_aura = IL2CPP.GetIl2CppField(classPtr, "aura");
+			B9905.NativeFieldInfoPtr_bridgeWall = IL2CPP.GetIl2CppField(classPtr, "bridgeWall");
+			B9905.NativeFieldInfoPtr_darkWall = IL2CPP.GetIl2CppField(classPtr, "darkWall");
+			B9905.NativeFieldInfoPtr_runWarning = IL2CPP.GetIl2CppField(classPtr, "runWarning");
+			B9905.NativeFieldInfoPtr_golDoor = IL2CPP.GetIl2CppField(classPtr, "golDoor");
+			B9905.NativeFieldInfoPtr_golSwitch = IL2CPP.GetIl2CppField(classPtr, "golSwitch");
+			B9905.NativeFieldInfoPtr_groggy = IL2CPP.GetIl2CppField(classPtr, "groggy");
+			B9905.NativeFieldInfoPtr_bloodBuff = IL2CPP.GetIl2CppField(classPtr, "bloodBuff");
+			B9905.NativeFieldInfoPtr_canDie = IL2CPP.GetIl2CppField(classPtr, "canDie");
+			B9905.NativeFieldInfoPtr_introWarp = IL2CPP.GetIl2CppField(classPtr, "introWarp");
+			B9905.NativeFieldInfoPtr_backPos = IL2CPP.GetIl2CppField(classPtr, "backPos");
+			B9905.NativeFieldInfoPtr_intro0 = IL2CPP.GetIl2CppField(classPtr, "intro0");
+			B9905.NativeFieldInfoPtr_intro1 = IL2CPP.GetIl2CppField(classPtr, "intro1");
+			B9905.NativeFieldInfoPtr_canSkip0 = IL2CPP.GetIl2CppField(classPtr, "canSkip0");
+			B9905.NativeFieldInfoPtr_canSkip1 = IL2CPP.GetIl2CppField(classPtr, "canSkip1");
+			B9905.NativeMethodInfoPtr_Awake_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100705657);
+			B9905.NativeMethodInfoPtr_Start_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100705658);
+			B9905.NativeMethodInfoPtr_SetHPbarAndDamagePercent_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100705659);
+			B9905.NativeMethodInfoPtr_Skip_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100705660);
+			B9905.NativeMethodInfoPtr_Intro_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100705661);
+			B9905.NativeMethodInfoPtr_StartIntroAni_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100705662);
+			B9905.NativeMethodInfoPtr_IntroCor0_Private_IEnumerator_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100705663);
+			B9905.NativeMethodInfoPtr_IntroCor1_Private_IEnumerator_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100705664);
+			B9905.NativeMethodInfoPtr_IntroCor2_Private_IEnumerator_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100705665);
+			B9905.NativeMethodInfoPtr_HealCor_Private_IEnumerator_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100705666);
+			B9905.NativeMethodInfoPtr_Method_Private_Void_PDM_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100705667);
+			B9905.NativeMethodInfoPtr_MarkCor_Private_IEnumerator_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100705668);
+			B9905.NativeMethodInfoPtr_BloodBuff_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100705669);
+			B9905.NativeMethodInfoPtr_BloodBuffCor_Private_IEnumerator_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100705670);
+			B9905.NativeMethodInfoPtr_MonsterDead_Public_Virtual_Void_TakeDamageInfo_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100705671);
+			B9905.NativeMethodInfoPtr_B9905Die_Private_IEnumerator_UnityAction_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100705672);
+			B9905.NativeMethodInfoPtr_Chat_Private_IEnumerator_String_Single_Single_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100705673);
+			B9905.NativeMethodInfoPtr_Event_Warp_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100705674);
+			B9905.NativeMethodInfoPtr_Event_Move_Private_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100705675);
+			B9905.NativeMethodInfoPtr_Event_WingFx_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100705676);
+			B9905.NativeMethodInfoPtr_Event_HandFx_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100705677);
+			B9905.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100705678);
+			B9905.NativeMethodInfoPtr___n__0_Private_Void_TakeDamageInfo_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100705679);
+		}
+	}
 }

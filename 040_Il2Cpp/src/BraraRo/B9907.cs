@@ -1,470 +1,435 @@
 using System;
+using Il2CppBehaviorDesigner.Runtime;
+using Il2CppInterop.Common;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Runtime;
+using Il2CppSystem.Collections;
+using Il2CppSystem.Collections.Generic;
+using UnityEngine;
+using UnityEngine.Events;
 
 namespace BraraRo;
 
 public partial class B9907 : Il2Cpp.BossMonster
 {
-    // inner types
+	private static readonly IntPtr NativeFieldInfoPtr_punchUpgrade;
 
-    [global::Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("TORLANEX.B9907+<>c__DisplayClass45_0")]
-    public sealed unsafe class __c__DisplayClass45_0 : global::Il2CppSystem.Object
-    {
-        // constructor
+	private static readonly IntPtr NativeFieldInfoPtr_legFx;
 
-        [global::Il2CppInterop.Common.Attributes.CallerCountAttribute(3509)]
-        [global::Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(
-            RefRangeStart = 46,
-            RefRangeEnd = 3555,
-            XrefRangeStart = 46,
-            XrefRangeEnd = 3555,
-            MetadataInitTokenRva = 0L,
-            MetadataInitFlagRva = 0L)]
-        public __c__DisplayClass45_0() : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::BraraRo.B9907.__c__DisplayClass45_0>.NativeClassPtr))
-        {
-            global::System.IntPtr ptr = global::System.IntPtr.Zero;
-            void** param = null;
-            global::System.IntPtr ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::BraraRo.B9907.__c__DisplayClass45_0.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out ptr);
-            global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
-        }
+	private static readonly IntPtr NativeFieldInfoPtr_aura;
 
-        // methods
+	private static readonly IntPtr NativeFieldInfoPtr_auraColor;
 
-        [global::Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
-        [global::Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(
-            RefRangeStart = 0,
-            RefRangeEnd = 0,
-            XrefRangeStart = 0,
-            XrefRangeEnd = 0,
-            MetadataInitTokenRva = 0L,
-            MetadataInitFlagRva = 0L)]
-        public void _MonsterDead_b__0()
-        {
-            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            global::System.IntPtr ptr = global::System.IntPtr.Zero;
-            void** param = null;
-            global::System.IntPtr ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::BraraRo.B9907.__c__DisplayClass45_0.NativeMethodInfoPtr__MonsterDead_b__0_Internal_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out ptr);
-            global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
-        }
+	private static readonly IntPtr NativeFieldInfoPtr_force;
 
-        // field info pointers
+	private static readonly IntPtr NativeFieldInfoPtr_weaponHp;
 
-        private static readonly nint NativeFieldInfoPtr___4__this;
+	private static readonly IntPtr NativeFieldInfoPtr_introCor;
 
-        private static readonly nint NativeFieldInfoPtr_damageInfo;
+	private static readonly IntPtr NativeFieldInfoPtr_canSkip;
 
-        private static readonly nint NativeFieldInfoPtr_selfDead;
+	private static readonly IntPtr NativeFieldInfoPtr_canDie;
 
-        // native pointers
+	private static readonly IntPtr NativeFieldInfoPtr_playerOriGravity;
 
-        private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+	private static readonly IntPtr NativeFieldInfoPtr_isPlayingPattern;
 
-        private static readonly nint NativeMethodInfoPtr__MonsterDead_b__0_Internal_Void_0;
+	private static readonly IntPtr NativeFieldInfoPtr_playerPos;
 
-        // static constructor
+	private static readonly IntPtr NativeFieldInfoPtr_rigid;
 
-        static __c__DisplayClass45_0()
-        {
-            global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::BraraRo.B9907.__c__DisplayClass45_0>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::BraraRo.B9907>.NativeClassPtr, "<>c__DisplayClass45_0");
-            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::BraraRo.B9907.__c__DisplayClass45_0>.NativeClassPtr);
-            global::BraraRo.B9907.__c__DisplayClass45_0.NativeFieldInfoPtr___4__this = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::BraraRo.B9907.__c__DisplayClass45_0>.NativeClassPtr, "<>4__this");
-            global::BraraRo.B9907.__c__DisplayClass45_0.NativeFieldInfoPtr_damageInfo = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::BraraRo.B9907.__c__DisplayClass45_0>.NativeClassPtr, "damageInfo");
-            global::BraraRo.B9907.__c__DisplayClass45_0.NativeFieldInfoPtr_selfDead = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::BraraRo.B9907.__c__DisplayClass45_0>.NativeClassPtr, "selfDead");
-            global::BraraRo.B9907.__c__DisplayClass45_0.NativeMethodInfoPtr__ctor_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::BraraRo.B9907.__c__DisplayClass45_0>.NativeClassPtr, 100706227);
-            global::BraraRo.B9907.__c__DisplayClass45_0.NativeMethodInfoPtr__MonsterDead_b__0_Internal_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::BraraRo.B9907.__c__DisplayClass45_0>.NativeClassPtr, 100706228);
-        }
+	private static readonly IntPtr NativeFieldInfoPtr_phase;
 
-        // constructors
+	private static readonly IntPtr NativeFieldInfoPtr_delList;
 
-        public __c__DisplayClass45_0(global::System.IntPtr pointer) : base(pointer)
-        {
-        }
+	private static readonly IntPtr NativeFieldInfoPtr_hehaviorTree;
 
-        // properties
+	private static readonly IntPtr NativeFieldInfoPtr_p;
 
-        public unsafe global::BraraRo.B9907 __4__this
-        {
-            get
-            {
-                global::System.IntPtr intPtr = (global::System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::BraraRo.B9907.__c__DisplayClass45_0.NativeFieldInfoPtr___4__this));
-                global::System.IntPtr intPtr2 = *(global::System.IntPtr*)(void*)intPtr;
-                global::BraraRo.B9907 result;
-                if (intPtr2 == global::System.IntPtr.Zero)
-                {
-                    result = null;
-                }
-                else
-                {
-                    result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::BraraRo.B9907>(intPtr2);
-                }
-                return result;
-            }
-            set
-            {
-                global::System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (global::System.IntPtr)((byte*)intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::BraraRo.B9907.__c__DisplayClass45_0.NativeFieldInfoPtr___4__this)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
-            }
-        }
+	private static readonly IntPtr NativeFieldInfoPtr_bgmName;
 
-        public unsafe global::Il2Cpp.TakeDamageInfo damageInfo
-        {
-            get
-            {
-                global::System.IntPtr intPtr = (global::System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::BraraRo.B9907.__c__DisplayClass45_0.NativeFieldInfoPtr_damageInfo));
-                return new global::Il2Cpp.TakeDamageInfo(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2Cpp.TakeDamageInfo>.NativeClassPtr, intPtr));
-            }
-        }
+	private static readonly IntPtr NativeFieldInfoPtr_chat;
 
-        public unsafe bool selfDead
-        {
-            get
-            {
-                global::System.IntPtr value = (global::System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::BraraRo.B9907.__c__DisplayClass45_0.NativeFieldInfoPtr_selfDead));
-                return *(bool*)(void*)value;
-            }
-            set
-            {
-                *(bool*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::BraraRo.B9907.__c__DisplayClass45_0.NativeFieldInfoPtr_selfDead)) = value;
-            }
-        }
-    }
+	private static readonly IntPtr NativeFieldInfoPtr_chatPos;
 
-    [global::Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("TORLANEX.B9907+<AuraOffCor>d__41")]
-    public sealed unsafe partial class _AuraOffCor_d__41 : global::Il2CppSystem.Object
-    {
-        // methods
+	private static readonly IntPtr NativeFieldInfoPtr_cameraTarget;
 
-        [global::Il2CppInterop.Common.Attributes.CallerCountAttribute(26881)]
-        [global::Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(
-            RefRangeStart = 5508,
-            RefRangeEnd = 32389,
-            XrefRangeStart = 5508,
-            XrefRangeEnd = 32389,
-            MetadataInitTokenRva = 0L,
-            MetadataInitFlagRva = 0L)]
-        public void System_IDisposable_Dispose()
-        {
-            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            global::System.IntPtr ptr = global::System.IntPtr.Zero;
-            void** param = null;
-            global::System.IntPtr ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::BraraRo.B9907._AuraOffCor_d__41.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out ptr);
-            global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
-        }
+	private static readonly IntPtr NativeFieldInfoPtr_endDoor;
 
-        [global::Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
-        [global::Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(
-            RefRangeStart = 0,
-            RefRangeEnd = 0,
-            XrefRangeStart = 707306,
-            XrefRangeEnd = 707313,
-            MetadataInitTokenRva = 0L,
-            MetadataInitFlagRva = 0L)]
-        public bool MoveNext()
-        {
-            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            global::System.IntPtr ptr = global::System.IntPtr.Zero;
-            void** param = null;
-            global::System.IntPtr ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::BraraRo.B9907._AuraOffCor_d__41.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out ptr);
-            global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
-            return *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ret);
-        }
+	private static readonly IntPtr NativeFieldInfoPtr_npc;
 
-        [global::Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
-        [global::Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(
-            RefRangeStart = 0,
-            RefRangeEnd = 0,
-            XrefRangeStart = 707313,
-            XrefRangeEnd = 707318,
-            MetadataInitTokenRva = 0L,
-            MetadataInitFlagRva = 0L)]
-        public void System_Collections_IEnumerator_Reset()
-        {
-            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            global::System.IntPtr ptr = global::System.IntPtr.Zero;
-            void** param = null;
-            global::System.IntPtr ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::BraraRo.B9907._AuraOffCor_d__41.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out ptr);
-            global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
-        }
+	private static readonly IntPtr NativeFieldInfoPtr_spr;
 
-        // properties
+	private static readonly IntPtr NativeFieldInfoPtr_anim;
 
-        public global::Il2CppSystem.Object System_Collections_Generic_IEnumerator_System_Object__Current
-        {
-            [global::Il2CppInterop.Common.Attributes.CallerCountAttribute(15)]
-            [global::Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(
-                RefRangeStart = 37291,
-                RefRangeEnd = 37306,
-                XrefRangeStart = 37291,
-                XrefRangeEnd = 37306,
-                MetadataInitTokenRva = 0L,
-                MetadataInitFlagRva = 0L)]
-            get
-            {
-                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                global::System.IntPtr ptr = global::System.IntPtr.Zero;
-                void** param = null;
-                global::System.IntPtr ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::BraraRo.B9907._AuraOffCor_d__41.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out ptr);
-                global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
-                global::Il2CppSystem.Object result;
-                if (ret == global::System.IntPtr.Zero)
-                {
-                    result = null;
-                }
-                else
-                {
-                    result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Object>(ret);
-                }
-                return result;
-            }
-        }
+	private static readonly IntPtr NativeFieldInfoPtr_gravityScreamPos;
 
-        // field and method info pointers
+	private static readonly IntPtr NativeFieldInfoPtr_punchNomalDust;
 
-        private static readonly nint NativeFieldInfoPtr___1__state;
+	private static readonly IntPtr NativeFieldInfoPtr_punchNomal;
 
-        private static readonly nint NativeFieldInfoPtr___2__current;
+	private static readonly IntPtr NativeFieldInfoPtr_fontPos;
 
-        private static readonly nint NativeFieldInfoPtr___4__this;
+	private static readonly IntPtr NativeFieldInfoPtr_punchUpgradeDust;
 
-        private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_DieCor_Private_IEnumerator_UnityAction_0;
 
-        private static readonly nint NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Off_Private_Void_0;
 
-        private static readonly nint NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
-        private static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+	static B9907()
+	{
+		Il2CppClassPointerStore<B9907>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "TORLANEX", "B9907");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<B9907>.NativeClassPtr);
+		NativeFieldInfoPtr_punchUpgrade = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<B9907>.NativeClassPtr, "punchUpgrade");
+		NativeFieldInfoPtr_legFx = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<B9907>.NativeClassPtr, "legFx");
+		NativeFieldInfoPtr_aura = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<B9907>.NativeClassPtr, "aura");
+		NativeFieldInfoPtr_auraColor = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<B9907>.NativeClassPtr, "auraColor");
+		NativeFieldInfoPtr_force = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<B9907>.NativeClassPtr, "force");
+		NativeFieldInfoPtr_weaponHp = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<B9907>.NativeClassPtr, "weaponHp");
+		NativeFieldInfoPtr_introCor = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<B9907>.NativeClassPtr, "introCor");
+		NativeFieldInfoPtr_canSkip = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<B9907>.NativeClassPtr, "canSkip");
+		NativeFieldInfoPtr_canDie = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<B9907>.NativeClassPtr, "canDie");
+		NativeFieldInfoPtr_playerOriGravity = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<B9907>.NativeClassPtr, "playerOriGravity");
+		NativeFieldInfoPtr_isPlayingPattern = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<B9907>.NativeClassPtr, "isPlayingPattern");
+		NativeFieldInfoPtr_playerPos = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<B9907>.NativeClassPtr, "playerPos");
+		NativeFieldInfoPtr_rigid = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<B9907>.NativeClassPtr, "rigid");
+		NativeFieldInfoPtr_phase = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<B9907>.NativeClassPtr, "phase");
+		NativeFieldInfoPtr_delList = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<B9907>.NativeClassPtr, "delList");
+		NativeFieldInfoPtr_hehaviorTree = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<B9907>.NativeClassPtr, "hehaviorTree");
+		NativeFieldInfoPtr_p = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<B9907>.NativeClassPtr, "p");
+		NativeFieldInfoPtr_bgmName = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<B9907>.NativeClassPtr, "bgmName");
+		NativeFieldInfoPtr_chat = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<B9907>.NativeClassPtr, "chat");
+		NativeFieldInfoPtr_chatPos = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<B9907>.NativeClassPtr, "chatPos");
+		NativeFieldInfoPtr_cameraTarget = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<B9907>.NativeClassPtr, "cameraTarget");
+		NativeFieldInfoPtr_endDoor = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<B9907>.NativeClassPtr, "endDoor");
+		NativeFieldInfoPtr_npc = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<B9907>.NativeClassPtr, "npc");
+		NativeFieldInfoPtr_spr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<B9907>.NativeClassPtr, "spr");
+		NativeFieldInfoPtr_anim = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<B9907>.NativeClassPtr, "anim");
+		NativeFieldInfoPtr_gravityScreamPos = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<B9907>.NativeClassPtr, "gravityScreamPos");
+		NativeFieldInfoPtr_punchNomalDust = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<B9907>.NativeClassPtr, "punchNomalDust");
+		NativeFieldInfoPtr_punchNomal = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<B9907>.NativeClassPtr, "punchNomal");
+		NativeFieldInfoPtr_fontPos = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<B9907>.NativeClassPtr, "fontPos");
+		NativeFieldInfoPtr_punchUpgradeDust = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<B9907>.NativeClassPtr, "punchUpgradeDust");
+		NativeMethodInfoPtr_DieCor_Private_IEnumerator_UnityAction_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<B9907>.NativeClassPtr, false, "DieCor", "System.Collections.IEnumerator", "UnityEngine.Events.UnityAction");
+		NativeMethodInfoPtr_Off_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<B9907>.NativeClassPtr, false, "Off", "System.Void");
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<B9907>.NativeClassPtr, false, ".ctor", "System.Void");
+	}
 
-        private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+	[CallerCount(0)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 707704, XrefRangeEnd = 707710, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	public unsafe Il2CppSystem.Collections.IEnumerator DieCor(UnityAction callback)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr intPtr = default(IntPtr);
+		IntPtr* ptr = stackalloc IntPtr[1];
+		*ptr = IL2CPP.Il2CppObjectBaseToPtr(callback);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(B9907.NativeMethodInfoPtr_DieCor_Private_IEnumerator_UnityAction_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr2) : null;
+	}
 
-        private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+	[CallerCount(0)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 707710, XrefRangeEnd = 707720, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	public unsafe void Off()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr intPtr = default(IntPtr);
+		IntPtr* ptr = null;
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(B9907.NativeMethodInfoPtr_Off_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+	}
 
-        // static constructor
+	[CallerCount(0)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 707720, XrefRangeEnd = 707728, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	public unsafe B9907()
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<B9907>.NativeClassPtr))
+	{
+		IntPtr intPtr = default(IntPtr);
+		IntPtr* ptr = null;
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(B9907.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+	}
 
-        static _AuraOffCor_d__41()
-        {
-            global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::BraraRo.B9907._AuraOffCor_d__41>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::BraraRo.B9907>.NativeClassPtr, "<AuraOffCor>d__41");
-            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::BraraRo.B9907._AuraOffCor_d__41>.NativeClassPtr);
-            global::BraraRo.B9907._AuraOffCor_d__41.NativeFieldInfoPtr___1__state = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::BraraRo.B9907._AuraOffCor_d__41>.NativeClassPtr, "<>1__state");
-            global::BraraRo.B9907._AuraOffCor_d__41.NativeFieldInfoPtr___2__current = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::BraraRo.B9907._AuraOffCor_d__41>.NativeClassPtr, "<>2__current");
-            global::BraraRo.B9907._AuraOffCor_d__41.NativeFieldInfoPtr___4__this = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::BraraRo.B9907._AuraOffCor_d__41>.NativeClassPtr, "<>4__this");
-            global::BraraRo.B9907._AuraOffCor_d__41.NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::BraraRo.B9907._AuraOffCor_d__41>.NativeClassPtr, 100706229);
-            global::BraraRo.B9907._AuraOffCor_d__41.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::BraraRo.B9907._AuraOffCor_d__41>.NativeClassPtr, 100706230);
-            global::BraraRo.B9907._AuraOffCor_d__41.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::BraraRo.B9907._AuraOffCor_d__41>.NativeClassPtr, 100706231);
-            global::BraraRo.B9907._AuraOffCor_d__41.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::BraraRo.B9907._AuraOffCor_d__41>.NativeClassPtr, 100706232);
-            global::BraraRo.B9907._AuraOffCor_d__41.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::BraraRo.B9907._AuraOffCor_d__41>.NativeClassPtr, 100706233);
-            global::BraraRo.B9907._AuraOffCor_d__41.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::BraraRo.B9907._AuraOffCor_d__41>.NativeClassPtr, 100706234);
-        }
+	public B9907(IntPtr pointer)
+		: base(pointer)
+	{
+	}
 
-        // constructors
+	public unsafe bool isPlayingPattern
+	{
+		get
+		{
+			return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(int)IL2CPP.il2cpp_field_get_offset(B9907.NativeFieldInfoPtr_isPlayingPattern));
+		}
+		set
+		{
+			*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(int)IL2CPP.il2cpp_field_get_offset(B9907.NativeFieldInfoPtr_isPlayingPattern)) = value;
+		}
+	}
 
-        public _AuraOffCor_d__41(global::System.IntPtr pointer) : base(pointer)
-        {
-        }
-    }
+	public unsafe Transform playerPos
+	{
+		get
+		{
+			IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(int)IL2CPP.il2cpp_field_get_offset(B9907.NativeFieldInfoPtr_playerPos));
+			return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<Transform>(intPtr) : null;
+		}
+		set
+		{
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)(int)IL2CPP.il2cpp_field_get_offset(B9907.NativeFieldInfoPtr_playerPos)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
 
-    public unsafe Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<UnityEngine.GameObject> punchUpgrade
-    {
-        get
-        {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::BraraRo.B9907.NativeFieldInfoPtr_punchUpgrade));
-            IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-            Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<UnityEngine.GameObject> result;
-            if (intPtr2 == IntPtr.Zero)
-            {
-                result = null;
-            }
-            else
-            {
-                result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<UnityEngine.GameObject>>(intPtr2);
-            }
-            return result;
-        }
-        set
-        {
-            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::BraraRo.B9907.NativeFieldInfoPtr_punchUpgrade)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
-        }
-    }
+	public unsafe Rigidbody2D rigid
+	{
+		get
+		{
+			IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(int)IL2CPP.il2cpp_field_get_offset(B9907.NativeFieldInfoPtr_rigid));
+			return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<Rigidbody2D>(intPtr) : null;
+		}
+		set
+		{
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)(int)IL2CPP.il2cpp_field_get_offset(B9907.NativeFieldInfoPtr_rigid)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
 
-    public unsafe UnityEngine.GameObject legFx
-    {
-        get
-        {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::BraraRo.B9907.NativeFieldInfoPtr_legFx));
-            IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-            UnityEngine.GameObject result;
-            if (intPtr2 == IntPtr.Zero)
-            {
-                result = null;
-            }
-            else
-            {
-                result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<UnityEngine.GameObject>(intPtr2);
-            }
-            return result;
-        }
-        set
-        {
-            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::BraraRo.B9907.NativeFieldInfoPtr_legFx)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
-        }
-    }
+	public unsafe int phase
+	{
+		get
+		{
+			return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(int)IL2CPP.il2cpp_field_get_offset(B9907.NativeFieldInfoPtr_phase));
+		}
+		set
+		{
+			*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(int)IL2CPP.il2cpp_field_get_offset(B9907.NativeFieldInfoPtr_phase)) = value;
+		}
+	}
 
-    public unsafe UnityEngine.SpriteRenderer aura
-    {
-        get
-        {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::BraraRo.B9907.NativeFieldInfoPtr_aura));
-            IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-            UnityEngine.SpriteRenderer result;
-            if (intPtr2 == IntPtr.Zero)
-            {
-                result = null;
-            }
-            else
-            {
-                result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<UnityEngine.SpriteRenderer>(intPtr2);
-            }
-            return result;
-        }
-        set
-        {
-            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::BraraRo.B9907.NativeFieldInfoPtr_aura)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
-        }
-    }
+	public unsafe List<GameObject> delList
+	{
+		get
+		{
+			IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(int)IL2CPP.il2cpp_field_get_offset(B9907.NativeFieldInfoPtr_delList));
+			return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<List<GameObject>>(intPtr) : null;
+		}
+		set
+		{
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)(int)IL2CPP.il2cpp_field_get_offset(B9907.NativeFieldInfoPtr_delList)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
 
-    public unsafe Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<UnityEngine.Material> auraColor
-    {
-        get
-        {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::BraraRo.B9907.NativeFieldInfoPtr_auraColor));
-            IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-            Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<UnityEngine.Material> result;
-            if (intPtr2 == IntPtr.Zero)
-            {
-                result = null;
-            }
-            else
-            {
-                result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<UnityEngine.Material>>(intPtr2);
-            }
-            return result;
-        }
-        set
-        {
-            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::BraraRo.B9907.NativeFieldInfoPtr_auraColor)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
-        }
-    }
+	public unsafe BehaviorTree hehaviorTree
+	{
+		get
+		{
+			IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(int)IL2CPP.il2cpp_field_get_offset(B9907.NativeFieldInfoPtr_hehaviorTree));
+			return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<BehaviorTree>(intPtr) : null;
+		}
+		set
+		{
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)(int)IL2CPP.il2cpp_field_get_offset(B9907.NativeFieldInfoPtr_hehaviorTree)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
 
-    public unsafe UnityEngine.SpriteRenderer force
-    {
-        get
-        {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::BraraRo.B9907.NativeFieldInfoPtr_force));
-            IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-            UnityEngine.SpriteRenderer result;
-            if (intPtr2 == IntPtr.Zero)
-            {
-                result = null;
-            }
-            else
-            {
-                result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<UnityEngine.SpriteRenderer>(intPtr2);
-            }
-            return result;
-        }
-        set
-        {
-            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::BraraRo.B9907.NativeFieldInfoPtr_force)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
-        }
-    }
+	public unsafe Il2Cpp.PlayerMovement p
+	{
+		get
+		{
+			IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(int)IL2CPP.il2cpp_field_get_offset(B9907.NativeFieldInfoPtr_p));
+			return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2Cpp.PlayerMovement>(intPtr) : null;
+		}
+		set
+		{
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)(int)IL2CPP.il2cpp_field_get_offset(B9907.NativeFieldInfoPtr_p)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
 
-    public unsafe Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<int> weaponHp
-    {
-        get
-        {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::BraraRo.B9907.NativeFieldInfoPtr_weaponHp));
-            IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-            Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<int> result;
-            if (intPtr2 == IntPtr.Zero)
-            {
-                result = null;
-            }
-            else
-            {
-                result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<int>>(intPtr2);
-            }
-            return result;
-        }
-        set
-        {
-            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::BraraRo.B9907.NativeFieldInfoPtr_weaponHp)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
-        }
-    }
+	public unsafe string bgmName
+	{
+		get
+		{
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(int)IL2CPP.il2cpp_field_get_offset(B9907.NativeFieldInfoPtr_bgmName)));
+		}
+		set
+		{
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)(int)IL2CPP.il2cpp_field_get_offset(B9907.NativeFieldInfoPtr_bgmName)), IL2CPP.ManagedStringToIl2Cpp(value));
+		}
+	}
 
-    public unsafe UnityEngine.Coroutine introCor
-    {
-        get
-        {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::BraraRo.B9907.NativeFieldInfoPtr_introCor));
-            IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-            UnityEngine.Coroutine result;
-            if (intPtr2 == IntPtr.Zero)
-            {
-                result = null;
-            }
-            else
-            {
-                result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<UnityEngine.Coroutine>(intPtr2);
-            }
-            return result;
-        }
-        set
-        {
-            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::BraraRo.B9907.NativeFieldInfoPtr_introCor)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
-        }
-    }
+	public unsafe Il2Cpp.ChatbubbleObject chat
+	{
+		get
+		{
+			IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(int)IL2CPP.il2cpp_field_get_offset(B9907.NativeFieldInfoPtr_chat));
+			return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2Cpp.ChatbubbleObject>(intPtr) : null;
+		}
+		set
+		{
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)(int)IL2CPP.il2cpp_field_get_offset(B9907.NativeFieldInfoPtr_chat)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
 
-    public unsafe bool canSkip
-    {
-        get
-        {
-            IntPtr value = (IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::BraraRo.B9907.NativeFieldInfoPtr_canSkip));
-            return *(bool*)(void*)value;
-        }
-        set
-        {
-            *(bool*)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::BraraRo.B9907.NativeFieldInfoPtr_canSkip)) = value;
-        }
-    }
+	public unsafe Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Transform> chatPos
+	{
+		get
+		{
+			IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(int)IL2CPP.il2cpp_field_get_offset(B9907.NativeFieldInfoPtr_chatPos));
+			return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Transform>>(intPtr) : null;
+		}
+		set
+		{
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)(int)IL2CPP.il2cpp_field_get_offset(B9907.NativeFieldInfoPtr_chatPos)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
 
-    public unsafe bool canDie
-    {
-        get
-        {
-            IntPtr value = (IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::BraraRo.B9907.NativeFieldInfoPtr_canDie));
-            return *(bool*)(void*)value;
-        }
-        set
-        {
-            *(bool*)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::BraraRo.B9907.NativeFieldInfoPtr_canDie)) = value;
-        }
-    }
+	public unsafe Il2Cpp.CameraTarget cameraTarget
+	{
+		get
+		{
+			IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(int)IL2CPP.il2cpp_field_get_offset(B9907.NativeFieldInfoPtr_cameraTarget));
+			return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2Cpp.CameraTarget>(intPtr) : null;
+		}
+		set
+		{
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)(int)IL2CPP.il2cpp_field_get_offset(B9907.NativeFieldInfoPtr_cameraTarget)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
 
-    public unsafe float playerOriGravity
-    {
-        get
-        {
-            IntPtr value = (IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::BraraRo.B9907.NativeFieldInfoPtr_playerOriGravity));
-            return *(float*)(void*)value;
-        }
-        set
-        {
-            *(float*)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::BraraRo.B9907.NativeFieldInfoPtr_playerOriGravity)) = value;
-        }
-    }
+	public unsafe GameObject endDoor
+	{
+		get
+		{
+			IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(int)IL2CPP.il2cpp_field_get_offset(B9907.NativeFieldInfoPtr_endDoor));
+			return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<GameObject>(intPtr) : null;
+		}
+		set
+		{
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)(int)IL2CPP.il2cpp_field_get_offset(B9907.NativeFieldInfoPtr_endDoor)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe GameObject npc
+	{
+		get
+		{
+			IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(int)IL2CPP.il2cpp_field_get_offset(B9907.NativeFieldInfoPtr_npc));
+			return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<GameObject>(intPtr) : null;
+		}
+		set
+		{
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)(int)IL2CPP.il2cpp_field_get_offset(B9907.NativeFieldInfoPtr_npc)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe SpriteRenderer spr
+	{
+		get
+		{
+			IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(int)IL2CPP.il2cpp_field_get_offset(B9907.NativeFieldInfoPtr_spr));
+			return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<SpriteRenderer>(intPtr) : null;
+		}
+		set
+		{
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)(int)IL2CPP.il2cpp_field_get_offset(B9907.NativeFieldInfoPtr_spr)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe Animator anim
+	{
+		get
+		{
+			IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(int)IL2CPP.il2cpp_field_get_offset(B9907.NativeFieldInfoPtr_anim));
+			return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<Animator>(intPtr) : null;
+		}
+		set
+		{
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)(int)IL2CPP.il2cpp_field_get_offset(B9907.NativeFieldInfoPtr_anim)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe Transform gravityScreamPos
+	{
+		get
+		{
+			IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(int)IL2CPP.il2cpp_field_get_offset(B9907.NativeFieldInfoPtr_gravityScreamPos));
+			return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<Transform>(intPtr) : null;
+		}
+		set
+		{
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)(int)IL2CPP.il2cpp_field_get_offset(B9907.NativeFieldInfoPtr_gravityScreamPos)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe GameObject punchNomalDust
+	{
+		get
+		{
+			IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(int)IL2CPP.il2cpp_field_get_offset(B9907.NativeFieldInfoPtr_punchNomalDust));
+			return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<GameObject>(intPtr) : null;
+		}
+		set
+		{
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)(int)IL2CPP.il2cpp_field_get_offset(B9907.NativeFieldInfoPtr_punchNomalDust)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<GameObject> punchNomal
+	{
+		get
+		{
+			IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(int)IL2CPP.il2cpp_field_get_offset(B9907.NativeFieldInfoPtr_punchNomal));
+			return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<GameObject>>(intPtr) : null;
+		}
+		set
+		{
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)(int)IL2CPP.il2cpp_field_get_offset(B9907.NativeFieldInfoPtr_punchNomal)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe Transform fontPos
+	{
+		get
+		{
+			IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(int)IL2CPP.il2cpp_field_get_offset(B9907.NativeFieldInfoPtr_fontPos));
+			return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<Transform>(intPtr) : null;
+		}
+		set
+		{
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)(int)IL2CPP.il2cpp_field_get_offset(B9907.NativeFieldInfoPtr_fontPos)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe GameObject punchUpgradeDust
+	{
+		get
+		{
+			IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(int)IL2CPP.il2cpp_field_get_offset(B9907.NativeFieldInfoPtr_punchUpgradeDust));
+			return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<GameObject>(intPtr) : null;
+		}
+		set
+		{
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)(int)IL2CPP.il2cpp_field_get_offset(B9907.NativeFieldInfoPtr_punchUpgradeDust)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
 }

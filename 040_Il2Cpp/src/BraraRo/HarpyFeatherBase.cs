@@ -1,358 +1,229 @@
-using System;
-using System.Runtime.CompilerServices;
-using Il2Cpp;
-using Il2CppCysharp.Threading.Tasks;
-using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Injection;
-using Il2CppInterop.Runtime.Runtime;
-using Il2CppSystem.Threading;
-using UnityEngine;
 
 namespace BraraRo;
 
-public partial class HarpyFeatherBase : MonoBehaviour
+public partial class HarpyFeatherBase : UnityEngine.MonoBehaviour
 {
-    public unsafe bool IsStuck
-    {
-        [CallerCount(0)]
-        get
-        {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr zero;
-            var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsStuck_Public_get_Boolean_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
-            Il2CppException.RaiseExceptionIfNecessary(zero);
-            return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
-        }
-    }
+	private static readonly System.IntPtr NativeFieldInfoPtr_BOSS_HIT_RADIUS;
+	private static readonly System.IntPtr NativeFieldInfoPtr_bossInstanceCache;
+	private static readonly System.IntPtr NativeFieldInfoPtr_canBeFeatherAttacked;
+	private static readonly System.IntPtr NativeFieldInfoPtr_canStick;
+	private static readonly System.IntPtr NativeFieldInfoPtr_currentSpeed;
+	private static readonly System.IntPtr NativeFieldInfoPtr_currentWarningGauge;
+	private static readonly System.IntPtr NativeFieldInfoPtr_defaultSpeed;
+	private static readonly System.IntPtr NativeFieldInfoPtr_destroyAfterLaunch;
+	private static readonly System.IntPtr NativeFieldInfoPtr_destroyOnHit;
+	private static readonly System.IntPtr NativeFieldInfoPtr_destroyOnStick;
+	private static readonly System.IntPtr NativeFieldInfoPtr_featherCollider;
+	private static readonly System.IntPtr NativeFieldInfoPtr_featherLifetime;
+	private static readonly System.IntPtr NativeFieldInfoPtr_flySoundName;
+	private static readonly System.IntPtr NativeFieldInfoPtr_hasHitPlayer;
+	private static readonly System.IntPtr NativeFieldInfoPtr_hitCount;
+	private static readonly System.IntPtr NativeFieldInfoPtr_hitPlayerOnStuck;
+	private static readonly System.IntPtr NativeFieldInfoPtr_homingDuration;
+	private static readonly System.IntPtr NativeFieldInfoPtr_homingElapsedTime;
+	private static readonly System.IntPtr NativeFieldInfoPtr_homingSpeed;
+	private static readonly System.IntPtr NativeFieldInfoPtr_isBig;
+	private static readonly System.IntPtr NativeFieldInfoPtr_isExplosive;
+	private static readonly System.IntPtr NativeFieldInfoPtr_isHoming;
+	private static readonly System.IntPtr NativeFieldInfoPtr_isHomingWarning;
+	private static readonly System.IntPtr NativeFieldInfoPtr_isLaunched;
+	private static readonly System.IntPtr NativeFieldInfoPtr_isPenetrating;
+	private static readonly System.IntPtr NativeFieldInfoPtr_isReflected;
+	private static readonly System.IntPtr NativeFieldInfoPtr_isSpin;
+	private static readonly System.IntPtr NativeFieldInfoPtr_isStuck;
+	private static readonly System.IntPtr NativeFieldInfoPtr_launchedElapsedTime;
+	private static readonly System.IntPtr NativeFieldInfoPtr_launchTime;
+	private static readonly System.IntPtr NativeFieldInfoPtr_localCenterOffset;
+	private static readonly System.IntPtr NativeFieldInfoPtr_MAX_HIT_COUNT;
+	private static readonly System.IntPtr NativeFieldInfoPtr_monsterAttack;
+	private static readonly System.IntPtr NativeFieldInfoPtr_moveDirection;
+	private static readonly System.IntPtr NativeFieldInfoPtr_offCameraDestroyDelay;
+	private static readonly System.IntPtr NativeFieldInfoPtr_originalColor;
+	private static readonly System.IntPtr NativeFieldInfoPtr_originalLayer;
+	private static readonly System.IntPtr NativeFieldInfoPtr_originalMaterial;
+	private static readonly System.IntPtr NativeFieldInfoPtr_originalScale;
+	private static readonly System.IntPtr NativeFieldInfoPtr_particleObject;
+	private static readonly System.IntPtr NativeFieldInfoPtr_playerLayerMask;
+	private static readonly System.IntPtr NativeFieldInfoPtr_reflectChestYOffset;
+	private static readonly System.IntPtr NativeFieldInfoPtr_reflectHitEffectName;
+	private static readonly System.IntPtr NativeFieldInfoPtr_rotationOffset;
+	private static readonly System.IntPtr NativeFieldInfoPtr_specialWarningPoolName;
+	private static readonly System.IntPtr NativeFieldInfoPtr_spriteRenderer;
+	private static readonly System.IntPtr NativeFieldInfoPtr_stickLayerMask;
+	private static readonly System.IntPtr NativeFieldInfoPtr_stickOffset;
+	private static readonly System.IntPtr NativeFieldInfoPtr_stickSoundName;
+	private static readonly System.IntPtr NativeFieldInfoPtr_stuckEffectPoolName;
+	private static readonly System.IntPtr NativeFieldInfoPtr_timerCts;
+	private static readonly System.IntPtr NativeFieldInfoPtr_tipTransform;
+	private static readonly System.IntPtr NativeFieldInfoPtr_travelDelay;
+	private static readonly System.IntPtr NativeFieldInfoPtr_warningPoolName;
+	private static readonly System.IntPtr NativeFieldInfoPtr_warningWidthScale;
+	private static readonly System.IntPtr NativeFieldInfoPtr_warningText;
+	private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Protected_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr__LaunchSkyward_b__106_0_Private_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_AddToStuckList_Protected_Abstract_Virtual_New_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_New_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_CancelTimer_Protected_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_CorFlashWhite_Protected_UniTaskVoid_CancellationToken_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_DisableCollisionAndReleaseDelayed_Protected_UniTaskVoid_Single_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Fire_Public_Void_Vector2_Vector2_Single_Boolean_Boolean_Boolean_Boolean_Single_Boolean_Boolean_BossMonster_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Fire_Public_Void_Vector2_Vector2_Single_Boolean_Boolean_Boolean_Single_Boolean_Boolean_BossMonster_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Fire_Public_Void_Vector2_Vector2_Single_Single_Boolean_Boolean_BossMonster_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_FireInternal_Private_Void_Vector2_Vector2_Single_Boolean_Boolean_Boolean_Boolean_Single_Boolean_Boolean_BossMonster_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_FireLifecycle_Private_UniTaskVoid_Single_Boolean_CancellationToken_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_ForceRelease_Protected_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_HomingDuration_Public_get_Single_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_HomingSpeed_Public_get_Single_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_IsBig_Public_get_Boolean_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_IsPenetrating_Public_get_Boolean_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_IsStuck_Public_get_Boolean_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_StickOffset_Public_get_Single_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetBossInstance_Protected_Abstract_Virtual_New_BossMonster_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetCenterPos_Public_Virtual_Final_New_Vector3_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_HitTarget_Public_Virtual_Final_New_Void_Single_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_HitTarget_Public_Virtual_Final_New_Void_TakeDamageInfo_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_HitTarget_Public_Virtual_New_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_InitCenterOffset_Private_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_IsFeather_Private_Boolean_Collider2D_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_LaunchAndDestroy_Public_Void_Vector2_Single_Single_Boolean_Boolean_BossMonster_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_LaunchDirectionAndDestroy_Public_Void_Vector2_Single_BossMonster_Boolean_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_LaunchPenetrate_Public_Void_Vector2_Single_Single_Boolean_Boolean_BossMonster_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_LaunchSkyward_Public_Void_Single_Single_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_LaunchToTarget_Public_Void_Vector2_Single_Single_Boolean_Boolean_BossMonster_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_OnBossHit_Protected_Abstract_Virtual_New_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_OnDisable_Protected_Virtual_New_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_OnEnable_Protected_Virtual_New_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_OnHitPlayer_Protected_Virtual_New_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_OnReflected_Protected_Abstract_Virtual_New_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_OnTriggerEnter2D_Protected_Virtual_New_Void_Collider2D_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_PlayLaunchSound_Protected_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_PlayReflectedHitEffect_Protected_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_PlayWarningEffect_Private_UniTask_Single_CancellationToken_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_ReleaseSelf_Protected_Abstract_Virtual_New_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_set_HomingDuration_Public_set_Void_Single_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_set_HomingSpeed_Public_set_Void_Single_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_set_IsBig_Public_set_Void_Boolean_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_set_IsPenetrating_Public_set_Void_Boolean_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_set_StickOffset_Public_set_Void_Single_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_SetRotation_Public_Void_Quaternion_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_SetRotation_Public_Void_Quaternion_Vector2_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_SetRotationKeepCenter_Protected_Void_Quaternion_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_ShowWarningAsync_Public_UniTask_Single_CancellationToken_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Stick_Protected_Virtual_New_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Update_Protected_Virtual_New_Void_0;
 
-    public unsafe float StickOffset
-    {
-        [CallerCount(0)]
-        get
-        {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr zero;
-            var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_StickOffset_Public_get_Single_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
-            Il2CppException.RaiseExceptionIfNecessary(zero);
-            return *(float*)IL2CPP.il2cpp_object_unbox(intPtr);
-        }
-    }
-
-    public unsafe bool IsBig
-    {
-        [CallerCount(0)]
-        get
-        {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr zero;
-            var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsBig_Public_get_Boolean_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
-            Il2CppException.RaiseExceptionIfNecessary(zero);
-            return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
-        }
-    }
-
-    public unsafe bool IsPenetrating
-    {
-        [CallerCount(0)]
-        get
-        {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr zero;
-            var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsPenetrating_Public_get_Boolean_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
-            Il2CppException.RaiseExceptionIfNecessary(zero);
-            return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
-        }
-    }
-
-    public unsafe float HomingDuration
-    {
-        [CallerCount(0)]
-        get
-        {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr zero;
-            var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HomingDuration_Public_get_Single_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
-            Il2CppException.RaiseExceptionIfNecessary(zero);
-            return *(float*)IL2CPP.il2cpp_object_unbox(intPtr);
-        }
-    }
-
-    public unsafe float HomingSpeed
-    {
-        [CallerCount(0)]
-        get
-        {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr zero;
-            var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HomingSpeed_Public_get_Single_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
-            Il2CppException.RaiseExceptionIfNecessary(zero);
-            return *(float*)IL2CPP.il2cpp_object_unbox(intPtr);
-        }
-    }
-
-    [CallerCount(0)]
-    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 754173, XrefRangeEnd = 754240,
-        MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public virtual unsafe void Awake()
-    {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr zero;
-        var intPtr = IL2CPP.il2cpp_runtime_invoke(
-            IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
-                NativeMethodInfoPtr_Awake_Protected_Virtual_New_Void_0),
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
-        Il2CppException.RaiseExceptionIfNecessary(zero);
-    }
-
-    [CallerCount(0)]
-    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 754247, XrefRangeEnd = 754271,
-        MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public virtual unsafe void OnDisable()
-    {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr zero;
-        var intPtr = IL2CPP.il2cpp_runtime_invoke(
-            IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
-                NativeMethodInfoPtr_OnDisable_Protected_Virtual_New_Void_0),
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
-        Il2CppException.RaiseExceptionIfNecessary(zero);
-    }
-
-    [CallerCount(0)]
-    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 754240, XrefRangeEnd = 754247,
-        MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public virtual unsafe void OnEnable()
-    {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr zero;
-        var intPtr = IL2CPP.il2cpp_runtime_invoke(
-            IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
-                NativeMethodInfoPtr_OnEnable_Protected_Virtual_New_Void_0),
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
-        Il2CppException.RaiseExceptionIfNecessary(zero);
-    }
-
-    [CallerCount(0)]
-    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 754271, XrefRangeEnd = 754310,
-        MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public unsafe virtual void Update()
-    {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr zero;
-        var intPtr = IL2CPP.il2cpp_runtime_invoke(
-            IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
-                NativeMethodInfoPtr_Update_Protected_Virtual_New_Void_0),
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
-        Il2CppException.RaiseExceptionIfNecessary(zero);
-    }
-
-    [CallerCount(0)]
-    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 754310, XrefRangeEnd = 754383,
-        MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public virtual unsafe void OnTriggerEnter2D(Collider2D collision)
-    {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr* ptr = stackalloc IntPtr[1];
-        *ptr = IL2CPP.Il2CppObjectBaseToPtr(collision);
-        IntPtr zero;
-        var intPtr = IL2CPP.il2cpp_runtime_invoke(
-            IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
-                NativeMethodInfoPtr_OnTriggerEnter2D_Protected_Virtual_New_Void_Collider2D_0),
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
-        Il2CppException.RaiseExceptionIfNecessary(zero);
-    }
-
-    [CallerCount(1)]
-    [CachedScanResults(RefRangeStart = 754514, RefRangeEnd = 754515, XrefRangeStart = 754476, XrefRangeEnd = 754514,
-        MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public virtual unsafe void Stick()
-    {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr zero;
-        var intPtr = IL2CPP.il2cpp_runtime_invoke(
-            IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
-                NativeMethodInfoPtr_Stick_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
-            null, out zero);
-        Il2CppException.RaiseExceptionIfNecessary(zero);
-    }
-
-    [CallerCount(3)]
-    [CachedScanResults(RefRangeStart = 754523, RefRangeEnd = 754526, XrefRangeStart = 754515, XrefRangeEnd = 754523,
-        MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public unsafe void PlayLaunchSound()
-    {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr zero;
-        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PlayLaunchSound_Protected_Void_0,
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
-        Il2CppException.RaiseExceptionIfNecessary(zero);
-    }
-
-    [CallerCount(0)]
-    public virtual unsafe void AddToStuckList()
-    {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr zero;
-        var intPtr = IL2CPP.il2cpp_runtime_invoke(
-            IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
-                NativeMethodInfoPtr_AddToStuckList_Protected_Abstract_Virtual_New_Void_0),
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
-        Il2CppException.RaiseExceptionIfNecessary(zero);
-    }
-
-    [CallerCount(0)]
-    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 754549, XrefRangeEnd = 754566,
-        MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public unsafe void InitCenterOffset()
-    {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr zero;
-        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitCenterOffset_Private_Void_0,
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
-        Il2CppException.RaiseExceptionIfNecessary(zero);
-    }
-
-    [CallerCount(0)]
-    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 754600, XrefRangeEnd = 754606,
-        MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public unsafe UniTaskVoid CorFlashWhite(CancellationToken token)
-    {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr* ptr = stackalloc IntPtr[1];
-        *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(token));
-        IntPtr zero;
-        var intPtr = IL2CPP.il2cpp_runtime_invoke(
-            NativeMethodInfoPtr_CorFlashWhite_Protected_UniTaskVoid_CancellationToken_0,
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
-        Il2CppException.RaiseExceptionIfNecessary(zero);
-        return *(UniTaskVoid*)IL2CPP.il2cpp_object_unbox(intPtr);
-    }
-
-    [CallerCount(8)]
-    [CachedScanResults(RefRangeStart = 754618, RefRangeEnd = 754626, XrefRangeStart = 754606, XrefRangeEnd = 754618,
-        MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public unsafe void CancelTimer()
-    {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr zero;
-        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CancelTimer_Protected_Void_0,
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
-        Il2CppException.RaiseExceptionIfNecessary(zero);
-    }
-
-    [CallerCount(1)]
-    [CachedScanResults(RefRangeStart = 754626, RefRangeEnd = 754627, XrefRangeStart = 754626, XrefRangeEnd = 754626,
-        MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public unsafe void ForceRelease()
-    {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr zero;
-        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ForceRelease_Protected_Void_0,
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
-        Il2CppException.RaiseExceptionIfNecessary(zero);
-    }
-
-    [CallerCount(0)]
-    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 754673, XrefRangeEnd = 754724,
-        MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public virtual unsafe void HitTarget()
-    {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr zero;
-        var intPtr = IL2CPP.il2cpp_runtime_invoke(
-            IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
-                NativeMethodInfoPtr_HitTarget_Public_Virtual_New_Void_0),
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
-        Il2CppException.RaiseExceptionIfNecessary(zero);
-    }
-
-    [CallerCount(2)]
-    [CachedScanResults(RefRangeStart = 754753, RefRangeEnd = 754755, XrefRangeStart = 754724, XrefRangeEnd = 754753,
-        MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public unsafe void PlayReflectedHitEffect()
-    {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr zero;
-        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PlayReflectedHitEffect_Protected_Void_0,
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
-        Il2CppException.RaiseExceptionIfNecessary(zero);
-    }
-
-    [CallerCount(1)]
-    [CachedScanResults(RefRangeStart = 54455, RefRangeEnd = 54456, XrefRangeStart = 54455, XrefRangeEnd = 54456,
-        MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public virtual unsafe void HitTarget(TakeDamageInfo takeDamageInfo)
-    {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr* ptr = stackalloc IntPtr[1];
-        *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(takeDamageInfo));
-        IntPtr zero;
-        var intPtr = IL2CPP.il2cpp_runtime_invoke(
-            NativeMethodInfoPtr_HitTarget_Public_Virtual_Final_New_Void_TakeDamageInfo_0,
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
-        Il2CppException.RaiseExceptionIfNecessary(zero);
-    }
-
-    [CallerCount(0)]
-    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L,
-        MetadataInitFlagRva = 0L)]
-    public virtual unsafe Vector3 GetCenterPos()
-    {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr zero;
-        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCenterPos_Public_Virtual_Final_New_Vector3_0,
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
-        Il2CppException.RaiseExceptionIfNecessary(zero);
-        return *(Vector3*)IL2CPP.il2cpp_object_unbox(intPtr);
-    }
-
-    [CallerCount(0)]
-    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 754755, XrefRangeEnd = 754785,
-        MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public virtual unsafe void OnHitPlayer()
-    {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr zero;
-        var intPtr = IL2CPP.il2cpp_runtime_invoke(
-            IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
-                NativeMethodInfoPtr_OnHitPlayer_Protected_Virtual_New_Void_0),
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
-        Il2CppException.RaiseExceptionIfNecessary(zero);
-    }
-
-    [CallerCount(0)]
-    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 754785, XrefRangeEnd = 754795,
-        MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public unsafe bool IsFeather(Collider2D col)
-    {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr* ptr = stackalloc IntPtr[1];
-        *ptr = IL2CPP.Il2CppObjectBaseToPtr(col);
-        IntPtr zero;
-        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsFeather_Private_Boolean_Collider2D_0,
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
-        Il2CppException.RaiseExceptionIfNecessary(zero);
-        return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
-    }
-
-    [CallerCount(0)]
-    public virtual unsafe BossMonster GetBossInstance()
-    {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr zero;
-        var intPtr = IL2CPP.il2cpp_runtime_invoke(
-            IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
-                NativeMethodInfoPtr_GetBossInstance_Protected_Abstract_Virtual_New_BossMonster_0),
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
-        Il2CppException.RaiseExceptionIfNecessary(zero);
-        var intPtr2 = intPtr;
-        return intPtr2 != IntPtr.Zero ? Il2CppObjectPool.Get<BossMonster>(intPtr2) : null;
-    }
+	static unsafe HarpyFeatherBase()
+	{
+		Il2CppClassPointerStore<HarpyFeatherBase>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "TORLANEX", "HarpyFeatherBase");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<HarpyFeatherBase>.NativeClassPtr);
+		HarpyFeatherBase.NativeFieldInfoPtr_MAX_HIT_COUNT = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HarpyFeatherBase>.NativeClassPtr, "MAX_HIT_COUNT");
+		HarpyFeatherBase.NativeFieldInfoPtr_BOSS_HIT_RADIUS = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HarpyFeatherBase>.NativeClassPtr, "BOSS_HIT_RADIUS");
+		HarpyFeatherBase.NativeFieldInfoPtr_monsterAttack = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HarpyFeatherBase>.NativeClassPtr, "monsterAttack");
+		HarpyFeatherBase.NativeFieldInfoPtr_featherCollider = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HarpyFeatherBase>.NativeClassPtr, "featherCollider");
+		HarpyFeatherBase.NativeFieldInfoPtr_defaultSpeed = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HarpyFeatherBase>.NativeClassPtr, "defaultSpeed");
+		HarpyFeatherBase.NativeFieldInfoPtr_rotationOffset = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HarpyFeatherBase>.NativeClassPtr, "rotationOffset");
+		HarpyFeatherBase.NativeFieldInfoPtr_stickOffset = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HarpyFeatherBase>.NativeClassPtr, "stickOffset");
+		HarpyFeatherBase.NativeFieldInfoPtr_tipTransform = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HarpyFeatherBase>.NativeClassPtr, "tipTransform");
+		HarpyFeatherBase.NativeFieldInfoPtr_isBig = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HarpyFeatherBase>.NativeClassPtr, "isBig");
+		HarpyFeatherBase.NativeFieldInfoPtr_destroyOnHit = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HarpyFeatherBase>.NativeClassPtr, "destroyOnHit");
+		HarpyFeatherBase.NativeFieldInfoPtr_hitPlayerOnStuck = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HarpyFeatherBase>.NativeClassPtr, "hitPlayerOnStuck");
+		HarpyFeatherBase.NativeFieldInfoPtr_warningPoolName = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HarpyFeatherBase>.NativeClassPtr, "warningPoolName");
+		HarpyFeatherBase.NativeFieldInfoPtr_specialWarningPoolName = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HarpyFeatherBase>.NativeClassPtr, "specialWarningPoolName");
+		HarpyFeatherBase.NativeFieldInfoPtr_warningWidthScale = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HarpyFeatherBase>.NativeClassPtr, "warningWidthScale");
+		HarpyFeatherBase.NativeFieldInfoPtr_canBeFeatherAttacked = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HarpyFeatherBase>.NativeClassPtr, "canBeFeatherAttacked");
+		HarpyFeatherBase.NativeFieldInfoPtr_reflectChestYOffset = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HarpyFeatherBase>.NativeClassPtr, "reflectChestYOffset");
+		HarpyFeatherBase.NativeFieldInfoPtr_reflectHitEffectName = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HarpyFeatherBase>.NativeClassPtr, "reflectHitEffectName");
+		HarpyFeatherBase.NativeFieldInfoPtr_flySoundName = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HarpyFeatherBase>.NativeClassPtr, "flySoundName");
+		HarpyFeatherBase.NativeFieldInfoPtr_stickSoundName = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HarpyFeatherBase>.NativeClassPtr, "stickSoundName");
+		HarpyFeatherBase.NativeFieldInfoPtr_particleObject = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HarpyFeatherBase>.NativeClassPtr, "particleObject");
+		HarpyFeatherBase.NativeFieldInfoPtr_warningText = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HarpyFeatherBase>.NativeClassPtr, "warningText");
+		HarpyFeatherBase.NativeFieldInfoPtr_spriteRenderer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HarpyFeatherBase>.NativeClassPtr, "spriteRenderer");
+		HarpyFeatherBase.NativeFieldInfoPtr_stuckEffectPoolName = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HarpyFeatherBase>.NativeClassPtr, "stuckEffectPoolName");
+		HarpyFeatherBase.NativeFieldInfoPtr_travelDelay = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HarpyFeatherBase>.NativeClassPtr, "travelDelay");
+		HarpyFeatherBase.NativeFieldInfoPtr_offCameraDestroyDelay = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HarpyFeatherBase>.NativeClassPtr, "offCameraDestroyDelay");
+		HarpyFeatherBase.NativeFieldInfoPtr_featherLifetime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HarpyFeatherBase>.NativeClassPtr, "featherLifetime");
+		HarpyFeatherBase.NativeFieldInfoPtr_moveDirection = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HarpyFeatherBase>.NativeClassPtr, "moveDirection");
+		HarpyFeatherBase.NativeFieldInfoPtr_currentSpeed = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HarpyFeatherBase>.NativeClassPtr, "currentSpeed");
+		HarpyFeatherBase.NativeFieldInfoPtr_hitCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HarpyFeatherBase>.NativeClassPtr, "hitCount");
+		HarpyFeatherBase.NativeFieldInfoPtr_isStuck = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HarpyFeatherBase>.NativeClassPtr, "isStuck");
+		HarpyFeatherBase.NativeFieldInfoPtr_isLaunched = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HarpyFeatherBase>.NativeClassPtr, "isLaunched");
+		HarpyFeatherBase.NativeFieldInfoPtr_timerCts = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HarpyFeatherBase>.NativeClassPtr, "timerCts");
+		HarpyFeatherBase.NativeFieldInfoPtr_canStick = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HarpyFeatherBase>.NativeClassPtr, "canStick");
+		HarpyFeatherBase.NativeFieldInfoPtr_isPenetrating = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HarpyFeatherBase>.NativeClassPtr, "isPenetrating");
+		HarpyFeatherBase.NativeFieldInfoPtr_isReflected = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HarpyFeatherBase>.NativeClassPtr, "isReflected");
+		HarpyFeatherBase.NativeFieldInfoPtr_hasHitPlayer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HarpyFeatherBase>.NativeClassPtr, "hasHitPlayer");
+		HarpyFeatherBase.NativeFieldInfoPtr_destroyAfterLaunch = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HarpyFeatherBase>.NativeClassPtr, "destroyAfterLaunch");
+		HarpyFeatherBase.NativeFieldInfoPtr_destroyOnStick = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HarpyFeatherBase>.NativeClassPtr, "destroyOnStick");
+		HarpyFeatherBase.NativeFieldInfoPtr_isSpin = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HarpyFeatherBase>.NativeClassPtr, "isSpin");
+		HarpyFeatherBase.NativeFieldInfoPtr_stickLayerMask = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HarpyFeatherBase>.NativeClassPtr, "stickLayerMask");
+		HarpyFeatherBase.NativeFieldInfoPtr_playerLayerMask = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HarpyFeatherBase>.NativeClassPtr, "playerLayerMask");
+		HarpyFeatherBase.NativeFieldInfoPtr_originalMaterial = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HarpyFeatherBase>.NativeClassPtr, "originalMaterial");
+		HarpyFeatherBase.NativeFieldInfoPtr_originalLayer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HarpyFeatherBase>.NativeClassPtr, "originalLayer");
+		HarpyFeatherBase.NativeFieldInfoPtr_localCenterOffset = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HarpyFeatherBase>.NativeClassPtr, "localCenterOffset");
+		HarpyFeatherBase.NativeFieldInfoPtr_originalScale = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HarpyFeatherBase>.NativeClassPtr, "originalScale");
+		HarpyFeatherBase.NativeFieldInfoPtr_originalColor = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HarpyFeatherBase>.NativeClassPtr, "originalColor");
+		HarpyFeatherBase.NativeFieldInfoPtr_bossInstanceCache = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HarpyFeatherBase>.NativeClassPtr, "bossInstanceCache");
+		HarpyFeatherBase.NativeFieldInfoPtr_currentWarningGauge = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HarpyFeatherBase>.NativeClassPtr, "currentWarningGauge");
+		HarpyFeatherBase.NativeFieldInfoPtr_isExplosive = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HarpyFeatherBase>.NativeClassPtr, "isExplosive");
+		HarpyFeatherBase.NativeFieldInfoPtr_isHoming = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HarpyFeatherBase>.NativeClassPtr, "isHoming");
+		HarpyFeatherBase.NativeFieldInfoPtr_isHomingWarning = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HarpyFeatherBase>.NativeClassPtr, "isHomingWarning");
+		HarpyFeatherBase.NativeFieldInfoPtr_homingElapsedTime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HarpyFeatherBase>.NativeClassPtr, "homingElapsedTime");
+		HarpyFeatherBase.NativeFieldInfoPtr_launchedElapsedTime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HarpyFeatherBase>.NativeClassPtr, "launchedElapsedTime");
+		HarpyFeatherBase.NativeFieldInfoPtr_launchTime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HarpyFeatherBase>.NativeClassPtr, "launchTime");
+		HarpyFeatherBase.NativeFieldInfoPtr_homingDuration = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HarpyFeatherBase>.NativeClassPtr, "homingDuration");
+		HarpyFeatherBase.NativeFieldInfoPtr_homingSpeed = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HarpyFeatherBase>.NativeClassPtr, "homingSpeed");
+		HarpyFeatherBase.NativeMethodInfoPtr_get_IsStuck_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HarpyFeatherBase>.NativeClassPtr, 100710708u);
+		HarpyFeatherBase.NativeMethodInfoPtr_get_StickOffset_Public_get_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HarpyFeatherBase>.NativeClassPtr, 100710709u);
+		HarpyFeatherBase.NativeMethodInfoPtr_set_StickOffset_Public_set_Void_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HarpyFeatherBase>.NativeClassPtr, 100710710u);
+		HarpyFeatherBase.NativeMethodInfoPtr_get_IsBig_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HarpyFeatherBase>.NativeClassPtr, 100710711u);
+		HarpyFeatherBase.NativeMethodInfoPtr_set_IsBig_Public_set_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HarpyFeatherBase>.NativeClassPtr, 100710712u);
+		HarpyFeatherBase.NativeMethodInfoPtr_get_IsPenetrating_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HarpyFeatherBase>.NativeClassPtr, 100710713u);
+		HarpyFeatherBase.NativeMethodInfoPtr_set_IsPenetrating_Public_set_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HarpyFeatherBase>.NativeClassPtr, 100710714u);
+		HarpyFeatherBase.NativeMethodInfoPtr_get_HomingDuration_Public_get_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HarpyFeatherBase>.NativeClassPtr, 100710715u);
+		HarpyFeatherBase.NativeMethodInfoPtr_set_HomingDuration_Public_set_Void_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HarpyFeatherBase>.NativeClassPtr, 100710716u);
+		HarpyFeatherBase.NativeMethodInfoPtr_get_HomingSpeed_Public_get_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HarpyFeatherBase>.NativeClassPtr, 100710717u);
+		HarpyFeatherBase.NativeMethodInfoPtr_set_HomingSpeed_Public_set_Void_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HarpyFeatherBase>.NativeClassPtr, 100710718u);
+		HarpyFeatherBase.NativeMethodInfoPtr_Awake_Protected_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HarpyFeatherBase>.NativeClassPtr, 100710719u);
+		HarpyFeatherBase.NativeMethodInfoPtr_OnEnable_Protected_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HarpyFeatherBase>.NativeClassPtr, 100710720u);
+		HarpyFeatherBase.NativeMethodInfoPtr_OnDisable_Protected_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HarpyFeatherBase>.NativeClassPtr, 100710721u);
+		HarpyFeatherBase.NativeMethodInfoPtr_Update_Protected_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HarpyFeatherBase>.NativeClassPtr, 100710722u);
+		HarpyFeatherBase.NativeMethodInfoPtr_OnTriggerEnter2D_Protected_Virtual_New_Void_Collider2D_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HarpyFeatherBase>.NativeClassPtr, 100710723u);
+		HarpyFeatherBase.NativeMethodInfoPtr_Fire_Public_Void_Vector2_Vector2_Single_Single_Boolean_Boolean_BossMonster_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HarpyFeatherBase>.NativeClassPtr, 100710724u);
+		HarpyFeatherBase.NativeMethodInfoPtr_Fire_Public_Void_Vector2_Vector2_Single_Boolean_Boolean_Boolean_Single_Boolean_Boolean_BossMonster_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HarpyFeatherBase>.NativeClassPtr, 100710725u);
+		HarpyFeatherBase.NativeMethodInfoPtr_Fire_Public_Void_Vector2_Vector2_Single_Boolean_Boolean_Boolean_Boolean_Single_Boolean_Boolean_BossMonster_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HarpyFeatherBase>.NativeClassPtr, 100710726u);
+		HarpyFeatherBase.NativeMethodInfoPtr_FireInternal_Private_Void_Vector2_Vector2_Single_Boolean_Boolean_Boolean_Boolean_Single_Boolean_Boolean_BossMonster_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HarpyFeatherBase>.NativeClassPtr, 100710727u);
+		HarpyFeatherBase.NativeMethodInfoPtr_Stick_Protected_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HarpyFeatherBase>.NativeClassPtr, 100710728u);
+		HarpyFeatherBase.NativeMethodInfoPtr_PlayLaunchSound_Protected_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HarpyFeatherBase>.NativeClassPtr, 100710729u);
+		HarpyFeatherBase.NativeMethodInfoPtr_AddToStuckList_Protected_Abstract_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HarpyFeatherBase>.NativeClassPtr, 100710730u);
+		HarpyFeatherBase.NativeMethodInfoPtr_DisableCollisionAndReleaseDelayed_Protected_UniTaskVoid_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HarpyFeatherBase>.NativeClassPtr, 100710731u);
+		HarpyFeatherBase.NativeMethodInfoPtr_FireLifecycle_Private_UniTaskVoid_Single_Boolean_CancellationToken_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HarpyFeatherBase>.NativeClassPtr, 100710732u);
+		HarpyFeatherBase.NativeMethodInfoPtr_PlayWarningEffect_Private_UniTask_Single_CancellationToken_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HarpyFeatherBase>.NativeClassPtr, 100710733u);
+		HarpyFeatherBase.NativeMethodInfoPtr_InitCenterOffset_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HarpyFeatherBase>.NativeClassPtr, 100710734u);
+		HarpyFeatherBase.NativeMethodInfoPtr_SetRotationKeepCenter_Protected_Void_Quaternion_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HarpyFeatherBase>.NativeClassPtr, 100710735u);
+		HarpyFeatherBase.NativeMethodInfoPtr_SetRotation_Public_Void_Quaternion_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HarpyFeatherBase>.NativeClassPtr, 100710736u);
+		HarpyFeatherBase.NativeMethodInfoPtr_SetRotation_Public_Void_Quaternion_Vector2_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HarpyFeatherBase>.NativeClassPtr, 100710737u);
+		HarpyFeatherBase.NativeMethodInfoPtr_CorFlashWhite_Protected_UniTaskVoid_CancellationToken_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HarpyFeatherBase>.NativeClassPtr, 100710738u);
+		HarpyFeatherBase.NativeMethodInfoPtr_CancelTimer_Protected_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HarpyFeatherBase>.NativeClassPtr, 100710739u);
+		HarpyFeatherBase.NativeMethodInfoPtr_ForceRelease_Protected_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HarpyFeatherBase>.NativeClassPtr, 100710740u);
+		HarpyFeatherBase.NativeMethodInfoPtr_LaunchToTarget_Public_Void_Vector2_Single_Single_Boolean_Boolean_BossMonster_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HarpyFeatherBase>.NativeClassPtr, 100710741u);
+		HarpyFeatherBase.NativeMethodInfoPtr_ShowWarningAsync_Public_UniTask_Single_CancellationToken_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HarpyFeatherBase>.NativeClassPtr, 100710742u);
+		HarpyFeatherBase.NativeMethodInfoPtr_LaunchPenetrate_Public_Void_Vector2_Single_Single_Boolean_Boolean_BossMonster_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HarpyFeatherBase>.NativeClassPtr, 100710743u);
+		HarpyFeatherBase.NativeMethodInfoPtr_LaunchAndDestroy_Public_Void_Vector2_Single_Single_Boolean_Boolean_BossMonster_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HarpyFeatherBase>.NativeClassPtr, 100710744u);
+		HarpyFeatherBase.NativeMethodInfoPtr_LaunchDirectionAndDestroy_Public_Void_Vector2_Single_BossMonster_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HarpyFeatherBase>.NativeClassPtr, 100710745u);
+		HarpyFeatherBase.NativeMethodInfoPtr_HitTarget_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HarpyFeatherBase>.NativeClassPtr, 100710746u);
+		HarpyFeatherBase.NativeMethodInfoPtr_PlayReflectedHitEffect_Protected_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HarpyFeatherBase>.NativeClassPtr, 100710747u);
+		HarpyFeatherBase.NativeMethodInfoPtr_HitTarget_Public_Virtual_Final_New_Void_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HarpyFeatherBase>.NativeClassPtr, 100710748u);
+		HarpyFeatherBase.NativeMethodInfoPtr_HitTarget_Public_Virtual_Final_New_Void_TakeDamageInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HarpyFeatherBase>.NativeClassPtr, 100710749u);
+		HarpyFeatherBase.NativeMethodInfoPtr_GetCenterPos_Public_Virtual_Final_New_Vector3_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HarpyFeatherBase>.NativeClassPtr, 100710750u);
+		HarpyFeatherBase.NativeMethodInfoPtr_OnHitPlayer_Protected_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HarpyFeatherBase>.NativeClassPtr, 100710751u);
+		HarpyFeatherBase.NativeMethodInfoPtr_IsFeather_Private_Boolean_Collider2D_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HarpyFeatherBase>.NativeClassPtr, 100710752u);
+		HarpyFeatherBase.NativeMethodInfoPtr_LaunchSkyward_Public_Void_Single_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HarpyFeatherBase>.NativeClassPtr, 100710753u);
+		HarpyFeatherBase.NativeMethodInfoPtr_GetBossInstance_Protected_Abstract_Virtual_New_BossMonster_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HarpyFeatherBase>.NativeClassPtr, 100710754u);
+		HarpyFeatherBase.NativeMethodInfoPtr_OnBossHit_Protected_Abstract_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HarpyFeatherBase>.NativeClassPtr, 100710755u);
+		HarpyFeatherBase.NativeMethodInfoPtr_OnReflected_Protected_Abstract_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HarpyFeatherBase>.NativeClassPtr, 100710756u);
+		HarpyFeatherBase.NativeMethodInfoPtr_ReleaseSelf_Protected_Abstract_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HarpyFeatherBase>.NativeClassPtr, 100710757u);
+		HarpyFeatherBase.NativeMethodInfoPtr__ctor_Protected_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HarpyFeatherBase>.NativeClassPtr, 100710758u);
+		HarpyFeatherBase.NativeMethodInfoPtr__LaunchSkyward_b__106_0_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HarpyFeatherBase>.NativeClassPtr, 100710759u);
+	}
 }

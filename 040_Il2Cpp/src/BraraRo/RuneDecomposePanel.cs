@@ -1,272 +1,239 @@
 using System;
-using Il2Cpp;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Runtime;
-using Il2CppSystem.Collections.Generic;
-using Il2CppTMPro;
 using UnityEngine;
-using UnityEngine.UI;
 
-namespace BraraRo {
-  public partial class RuneDecomposePanel : MonoBehaviour {
+#nullable disable
+namespace BraraRo;
 
-    public unsafe TextMeshProUGUI dustGainText {
-      get {
-        nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dustGainText);
-        nint pointer = *(nint*)fieldAddress;
-        return pointer == 0 ? null : Il2CppObjectPool.Get<TextMeshProUGUI>(pointer);
-      }
-      set {
-        nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dustGainText), IL2CPP.Il2CppObjectBaseToPtr(value));
-      }
-    }
+public partial class RuneDecomposePanel : MonoBehaviour
+{
+  private static readonly IntPtr NativeFieldInfoPtr_SELECT_COUNT_FORMAT;
+  private static readonly IntPtr NativeFieldInfoPtr_DUST_GAIN_FORMAT;
+  private static readonly IntPtr NativeFieldInfoPtr_RANK_FILTER_OPTION_COUNT;
+  private static readonly IntPtr NativeFieldInfoPtr_RANK_FILTER_DROPDOWN_ANIMATE_TIME;
+  private static readonly IntPtr NativeFieldInfoPtr_SORT_ORDER_DESCENDING_TEXT;
+  private static readonly IntPtr NativeFieldInfoPtr_SORT_ORDER_ASCENDING_TEXT;
+  private static readonly IntPtr NativeFieldInfoPtr_UI_ERROR_SOUND;
+  private static readonly IntPtr NativeFieldInfoPtr_DECOMPOSE_SUCCESS_SOUND;
+  private static readonly IntPtr NativeFieldInfoPtr_DECOMPOSE_HELP_TITLE;
+  private static readonly IntPtr NativeFieldInfoPtr_DECOMPOSE_HELP_BODY;
+  private static readonly IntPtr NativeFieldInfoPtr_iconCatalog;
+  private static readonly IntPtr NativeFieldInfoPtr_inventoryContent;
+  private static readonly IntPtr NativeFieldInfoPtr_inventoryItemPrefab;
+  private static readonly IntPtr NativeFieldInfoPtr_inventoryCountText;
+  private static readonly IntPtr NativeFieldInfoPtr_sortOrderButton;
+  private static readonly IntPtr NativeFieldInfoPtr_sortOrderCustomButton;
+  private static readonly IntPtr NativeFieldInfoPtr_sortOrderText;
+  private static readonly IntPtr NativeFieldInfoPtr_selectedRuneView;
+  private static readonly IntPtr NativeFieldInfoPtr_selectedRuneNameText;
+  private static readonly IntPtr NativeFieldInfoPtr_optionTexts;
+  private static readonly IntPtr NativeFieldInfoPtr_optionShadows;
+  private static readonly IntPtr NativeFieldInfoPtr_selectedCountText;
+  private static readonly IntPtr NativeFieldInfoPtr_dustGainText;
+  private static readonly IntPtr NativeFieldInfoPtr_decomposeButton;
+  private static readonly IntPtr NativeFieldInfoPtr_decomposeCustomButton;
+  private static readonly IntPtr NativeFieldInfoPtr_helpButton;
+  private static readonly IntPtr NativeFieldInfoPtr_helpCustomButton;
+  private static readonly IntPtr NativeFieldInfoPtr_rankFilterButton;
+  private static readonly IntPtr NativeFieldInfoPtr_rankFilterCustomButton;
+  private static readonly IntPtr NativeFieldInfoPtr_rankFilterText;
+  private static readonly IntPtr NativeFieldInfoPtr_rankFilterDropdownBoard;
+  private static readonly IntPtr NativeFieldInfoPtr_rankFilterOptions;
+  private static readonly IntPtr NativeFieldInfoPtr_selectAllButton;
+  private static readonly IntPtr NativeFieldInfoPtr_selectAllCustomButton;
+  private static readonly IntPtr NativeFieldInfoPtr_selectAllButtonText;
+  private static readonly IntPtr NativeFieldInfoPtr_inventoryItems;
+  private static readonly IntPtr NativeFieldInfoPtr_selectedInstanceIDs;
+  private static readonly IntPtr NativeFieldInfoPtr_currentRankFilter;
+  private static readonly IntPtr NativeFieldInfoPtr_currentSortOrder;
+  private static readonly IntPtr NativeFieldInfoPtr_detailPopup;
+  private static readonly IntPtr NativeFieldInfoPtr_isInitialized;
+  private static readonly IntPtr NativeFieldInfoPtr_isInventorySubscribed;
+  private static readonly IntPtr NativeFieldInfoPtr_isRankFilterDropdownOpen;
+  private static readonly IntPtr NativeFieldInfoPtr_isRankFilterDropdownAnimating;
+  private static readonly IntPtr NativeMethodInfoPtr_Initialize_Public_Void_0;
+  private static readonly IntPtr NativeMethodInfoPtr_Activate_Public_Void_0;
+  private static readonly IntPtr NativeMethodInfoPtr_Deactivate_Public_Void_0;
+  private static readonly IntPtr NativeMethodInfoPtr_OnValidate_Private_Void_0;
+  private static readonly IntPtr NativeMethodInfoPtr_OnDestroy_Private_Void_0;
+  private static readonly IntPtr NativeMethodInfoPtr_RefreshInventory_Private_Void_0;
+  private static readonly IntPtr NativeMethodInfoPtr_OnInventoryRuneClicked_Private_Void_RuneInstance_0;
+  private static readonly IntPtr NativeMethodInfoPtr_OnRankFilterClicked_Private_Void_0;
+  private static readonly IntPtr NativeMethodInfoPtr_OnSortOrderClicked_Private_Void_0;
+  private static readonly IntPtr NativeMethodInfoPtr_SelectRankFilter_Private_Void_RuneRank_0;
+  private static readonly IntPtr NativeMethodInfoPtr_ToggleRankFilterDropdown_Private_Void_0;
+  private static readonly IntPtr NativeMethodInfoPtr_OpenRankFilterDropdown_Private_Void_0;
+  private static readonly IntPtr NativeMethodInfoPtr_CloseRankFilterDropdown_Private_Void_Boolean_0;
+  private static readonly IntPtr NativeMethodInfoPtr_OnSelectAllClicked_Private_Void_0;
+  private static readonly IntPtr NativeMethodInfoPtr_OnDecomposeClicked_Private_Void_0;
+  private static readonly IntPtr NativeMethodInfoPtr_ConfirmDecompose_Private_Void_0;
+  private static readonly IntPtr NativeMethodInfoPtr_ShowRunePowderReward_Private_Void_Int32_Int32_0;
+  private static readonly IntPtr NativeMethodInfoPtr_CreateRunePowderRewardInfo_Private_CellInfo_Int32_0;
+  private static readonly IntPtr NativeMethodInfoPtr_BuildDisplayInventory_Private_List_1_RuneInstance_IReadOnlyList_1_RuneInstance_0;
+  private static readonly IntPtr NativeMethodInfoPtr_RefreshSelectionView_Private_Void_0;
+  private static readonly IntPtr NativeMethodInfoPtr_RemoveSelectedRune_Private_Void_RuneInstance_0;
+  private static readonly IntPtr NativeMethodInfoPtr_ShowRuneDetail_Private_Void_RuneInstance_0;
+  private static readonly IntPtr NativeMethodInfoPtr_ClearSelection_Private_Void_Boolean_0;
+  private static readonly IntPtr NativeMethodInfoPtr_RemoveMissingSelectedRunes_Private_Void_0;
+  private static readonly IntPtr NativeMethodInfoPtr_GetRepresentativeRune_Private_RuneInstance_0;
+  private static readonly IntPtr NativeMethodInfoPtr_CalculateSelectedDustGain_Private_Int32_0;
+  private static readonly IntPtr NativeMethodInfoPtr_GetSelectedInstanceIDsSnapshot_Private_List_1_String_0;
+  private static readonly IntPtr NativeMethodInfoPtr_CanSelectRune_Private_Static_Boolean_RuneInstance_0;
+  private static readonly IntPtr NativeMethodInfoPtr_IsAutoSelectableRune_Private_Boolean_RuneInstance_0;
+  private static readonly IntPtr NativeMethodInfoPtr_GetSelectFailReason_Private_Static_RuneDecomposeFailReason_RuneInstance_0;
+  private static readonly IntPtr NativeMethodInfoPtr_IsSelected_Private_Boolean_RuneInstance_0;
+  private static readonly IntPtr NativeMethodInfoPtr_CompareDisplayRune_Private_Int32_RuneInstance_RuneInstance_0;
+  private static readonly IntPtr NativeMethodInfoPtr_RefreshRankFilterView_Private_Void_0;
+  private static readonly IntPtr NativeMethodInfoPtr_RefreshSortOrderView_Private_Void_0;
+  private static readonly IntPtr NativeMethodInfoPtr_UpdateInventoryCount_Private_Void_Int32_Int32_0;
+  private static readonly IntPtr NativeMethodInfoPtr_EnsureInventoryPool_Private_Void_Int32_0;
+  private static readonly IntPtr NativeMethodInfoPtr_DisableInitialInventoryContentChildren_Private_Void_0;
+  private static readonly IntPtr NativeMethodInfoPtr_SubscribeInventoryChanged_Private_Void_0;
+  private static readonly IntPtr NativeMethodInfoPtr_UnsubscribeInventoryChanged_Private_Void_0;
+  private static readonly IntPtr NativeMethodInfoPtr_ActivateRuneMoneyBox_Private_Void_Boolean_0;
+  private static readonly IntPtr NativeMethodInfoPtr_ShowNotice_Private_Void_String_0;
+  private static readonly IntPtr NativeMethodInfoPtr_OnHelpClicked_Private_Void_0;
+  private static readonly IntPtr NativeMethodInfoPtr_GetPooledRuneDetailPopup_Private_UI_RuneDetail_0;
+  private static readonly IntPtr NativeMethodInfoPtr_CloseDetailPopup_Private_Void_Boolean_0;
+  private static readonly IntPtr NativeMethodInfoPtr_CacheReferences_Private_Void_0;
+  private static readonly IntPtr NativeMethodInfoPtr_CacheRankFilterDropdownReferences_Private_Void_0;
+  private static readonly IntPtr NativeMethodInfoPtr_CacheRankFilterOption_Private_Void_Int32_RuneRank_String_0;
+  private static readonly IntPtr NativeMethodInfoPtr_CreateSelectAllButtonFallback_Private_Void_0;
+  private static readonly IntPtr NativeMethodInfoPtr_CacheOptionTexts_Private_Void_0;
+  private static readonly IntPtr NativeMethodInfoPtr_BindButtons_Private_Void_0;
+  private static readonly IntPtr NativeMethodInfoPtr_UnbindButtons_Private_Void_0;
+  private static readonly IntPtr NativeMethodInfoPtr_BindRankFilterOptions_Private_Void_0;
+  private static readonly IntPtr NativeMethodInfoPtr_UnbindRankFilterOptions_Private_Void_0;
+  private static readonly IntPtr NativeMethodInfoPtr_BindButton_Private_Static_Void_CustomButton_Button_UnityAction_0;
+  private static readonly IntPtr NativeMethodInfoPtr_UnbindButton_Private_Static_Void_CustomButton_Button_UnityAction_0;
+  private static readonly IntPtr NativeMethodInfoPtr_CacheDecomposeButtonFallback_Private_Void_0;
+  private static readonly IntPtr NativeMethodInfoPtr_FindButtonRootByText_Private_Static_Transform_Transform_String_0;
+  private static readonly IntPtr NativeMethodInfoPtr_SetButtonInteractable_Private_Static_Void_Button_Boolean_0;
+  private static readonly IntPtr NativeMethodInfoPtr_FormatRankFilterText_Private_Static_String_Int32_0;
+  private static readonly IntPtr NativeMethodInfoPtr_NormalizeSerializedArrays_Private_Void_0;
+  private static readonly IntPtr NativeMethodInfoPtr_FindDeep_Private_Static_Transform_Transform_String_0;
+  private static readonly IntPtr NativeMethodInfoPtr_FindTextByObjectName_Private_TextMeshProUGUI_String_0;
+  private static readonly IntPtr NativeMethodInfoPtr_FindTextUnder_Private_Static_TextMeshProUGUI_Transform_String_0;
+  private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+  private static readonly IntPtr NativeMethodInfoPtr__OpenRankFilterDropdown_b__55_0_Private_Void_0;
+  private static readonly IntPtr NativeMethodInfoPtr__CloseRankFilterDropdown_b__56_0_Private_Void_0;
+  static RuneDecomposePanel()
+  {
+    Il2CppClassPointerStore<RuneDecomposePanel>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "TORLANEX", "RuneDecomposePanel");
+    Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<RuneDecomposePanel>.NativeClassPtr);
 
-    public unsafe Button decomposeButton {
-      get {
-        nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_decomposeButton);
-        nint pointer = *(nint*)fieldAddress;
-        return pointer == 0 ? null : Il2CppObjectPool.Get<Button>(pointer);
-      }
-      set {
-        nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_decomposeButton), IL2CPP.Il2CppObjectBaseToPtr(value));
-      }
-    }
+    IntPtr classPtr = Il2CppClassPointerStore<RuneDecomposePanel>.NativeClassPtr;
 
-    public unsafe CustomButton decomposeCustomButton {
-      get {
-        nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_decomposeCustomButton);
-        nint pointer = *(nint*)fieldAddress;
-        return pointer == 0 ? null : Il2CppObjectPool.Get<CustomButton>(pointer);
-      }
-      set {
-        nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_decomposeCustomButton), IL2CPP.Il2CppObjectBaseToPtr(value));
-      }
-    }
+    NativeFieldInfoPtr_SELECT_COUNT_FORMAT = IL2CPP.GetIl2CppField(classPtr, "SELECT_COUNT_FORMAT");
+    NativeFieldInfoPtr_DUST_GAIN_FORMAT = IL2CPP.GetIl2CppField(classPtr, "DUST_GAIN_FORMAT");
+    NativeFieldInfoPtr_RANK_FILTER_OPTION_COUNT = IL2CPP.GetIl2CppField(classPtr, "RANK_FILTER_OPTION_COUNT");
+    NativeFieldInfoPtr_RANK_FILTER_DROPDOWN_ANIMATE_TIME = IL2CPP.GetIl2CppField(classPtr, "RANK_FILTER_DROPDOWN_ANIMATE_TIME");
+    NativeFieldInfoPtr_SORT_ORDER_DESCENDING_TEXT = IL2CPP.GetIl2CppField(classPtr, "SORT_ORDER_DESCENDING_TEXT");
+    NativeFieldInfoPtr_SORT_ORDER_ASCENDING_TEXT = IL2CPP.GetIl2CppField(classPtr, "SORT_ORDER_ASCENDING_TEXT");
+    NativeFieldInfoPtr_UI_ERROR_SOUND = IL2CPP.GetIl2CppField(classPtr, "UI_ERROR_SOUND");
+    NativeFieldInfoPtr_DECOMPOSE_SUCCESS_SOUND = IL2CPP.GetIl2CppField(classPtr, "DECOMPOSE_SUCCESS_SOUND");
+    NativeFieldInfoPtr_DECOMPOSE_HELP_TITLE = IL2CPP.GetIl2CppField(classPtr, "DECOMPOSE_HELP_TITLE");
+    NativeFieldInfoPtr_DECOMPOSE_HELP_BODY = IL2CPP.GetIl2CppField(classPtr, "DECOMPOSE_HELP_BODY");
+    NativeFieldInfoPtr_iconCatalog = IL2CPP.GetIl2CppField(classPtr, "iconCatalog");
+    NativeFieldInfoPtr_inventoryContent = IL2CPP.GetIl2CppField(classPtr, "inventoryContent");
+    NativeFieldInfoPtr_inventoryItemPrefab = IL2CPP.GetIl2CppField(classPtr, "inventoryItemPrefab");
+    NativeFieldInfoPtr_inventoryCountText = IL2CPP.GetIl2CppField(classPtr, "inventoryCountText");
+    NativeFieldInfoPtr_sortOrderButton = IL2CPP.GetIl2CppField(classPtr, "sortOrderButton");
+    NativeFieldInfoPtr_sortOrderCustomButton = IL2CPP.GetIl2CppField(classPtr, "sortOrderCustomButton");
+    NativeFieldInfoPtr_sortOrderText = IL2CPP.GetIl2CppField(classPtr, "sortOrderText");
+    NativeFieldInfoPtr_selectedRuneView = IL2CPP.GetIl2CppField(classPtr, "selectedRuneView");
+    NativeFieldInfoPtr_selectedRuneNameText = IL2CPP.GetIl2CppField(classPtr, "selectedRuneNameText");
+    NativeFieldInfoPtr_optionTexts = IL2CPP.GetIl2CppField(classPtr, "optionTexts");
+    NativeFieldInfoPtr_optionShadows = IL2CPP.GetIl2CppField(classPtr, "optionShadows");
+    NativeFieldInfoPtr_selectedCountText = IL2CPP.GetIl2CppField(classPtr, "selectedCountText");
+    NativeFieldInfoPtr_dustGainText = IL2CPP.GetIl2CppField(classPtr, "dustGainText");
+    NativeFieldInfoPtr_decomposeButton = IL2CPP.GetIl2CppField(classPtr, "decomposeButton");
+    NativeFieldInfoPtr_decomposeCustomButton = IL2CPP.GetIl2CppField(classPtr, "decomposeCustomButton");
+    NativeFieldInfoPtr_helpButton = IL2CPP.GetIl2CppField(classPtr, "helpButton");
+    NativeFieldInfoPtr_helpCustomButton = IL2CPP.GetIl2CppField(classPtr, "helpCustomButton");
+    NativeFieldInfoPtr_rankFilterButton = IL2CPP.GetIl2CppField(classPtr, "rankFilterButton");
+    NativeFieldInfoPtr_rankFilterCustomButton = IL2CPP.GetIl2CppField(classPtr, "rankFilterCustomButton");
+    NativeFieldInfoPtr_rankFilterText = IL2CPP.GetIl2CppField(classPtr, "rankFilterText");
+    NativeFieldInfoPtr_rankFilterDropdownBoard = IL2CPP.GetIl2CppField(classPtr, "rankFilterDropdownBoard");
+    NativeFieldInfoPtr_rankFilterOptions = IL2CPP.GetIl2CppField(classPtr, "rankFilterOptions");
+    NativeFieldInfoPtr_selectAllButton = IL2CPP.GetIl2CppField(classPtr, "selectAllButton");
+    NativeFieldInfoPtr_selectAllCustomButton = IL2CPP.GetIl2CppField(classPtr, "selectAllCustomButton");
+    NativeFieldInfoPtr_selectAllButtonText = IL2CPP.GetIl2CppField(classPtr, "selectAllButtonText");
+    NativeFieldInfoPtr_inventoryItems = IL2CPP.GetIl2CppField(classPtr, "inventoryItems");
+    NativeFieldInfoPtr_selectedInstanceIDs = IL2CPP.GetIl2CppField(classPtr, "selectedInstanceIDs");
+    NativeFieldInfoPtr_currentRankFilter = IL2CPP.GetIl2CppField(classPtr, "currentRankFilter");
+    NativeFieldInfoPtr_currentSortOrder = IL2CPP.GetIl2CppField(classPtr, "currentSortOrder");
+    NativeFieldInfoPtr_detailPopup = IL2CPP.GetIl2CppField(classPtr, "detailPopup");
+    NativeFieldInfoPtr_isInitialized = IL2CPP.GetIl2CppField(classPtr, "isInitialized");
+    NativeFieldInfoPtr_isInventorySubscribed = IL2CPP.GetIl2CppField(classPtr, "isInventorySubscribed");
+    NativeFieldInfoPtr_isRankFilterDropdownOpen = IL2CPP.GetIl2CppField(classPtr, "isRankFilterDropdownOpen");
+    NativeFieldInfoPtr_isRankFilterDropdownAnimating = IL2CPP.GetIl2CppField(classPtr, "isRankFilterDropdownAnimating");
 
-    public unsafe Button helpButton {
-      get {
-        nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_helpButton);
-        nint pointer = *(nint*)fieldAddress;
-        return pointer == 0 ? null : Il2CppObjectPool.Get<Button>(pointer);
-      }
-      set {
-        nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_helpButton), IL2CPP.Il2CppObjectBaseToPtr(value));
-      }
-    }
-
-    public unsafe CustomButton helpCustomButton {
-      get {
-        nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_helpCustomButton);
-        nint pointer = *(nint*)fieldAddress;
-        return pointer == 0 ? null : Il2CppObjectPool.Get<CustomButton>(pointer);
-      }
-      set {
-        nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_helpCustomButton), IL2CPP.Il2CppObjectBaseToPtr(value));
-      }
-    }
-
-    public unsafe Button rankFilterButton {
-      get {
-        nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rankFilterButton);
-        nint pointer = *(nint*)fieldAddress;
-        return pointer == 0 ? null : Il2CppObjectPool.Get<Button>(pointer);
-      }
-      set {
-        nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rankFilterButton), IL2CPP.Il2CppObjectBaseToPtr(value));
-      }
-    }
-
-    public unsafe CustomButton rankFilterCustomButton {
-      get {
-        nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rankFilterCustomButton);
-        nint pointer = *(nint*)fieldAddress;
-        return pointer == 0 ? null : Il2CppObjectPool.Get<CustomButton>(pointer);
-      }
-      set {
-        nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rankFilterCustomButton), IL2CPP.Il2CppObjectBaseToPtr(value));
-      }
-    }
-
-    public unsafe TextMeshProUGUI rankFilterText {
-      get {
-        nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rankFilterText);
-        nint pointer = *(nint*)fieldAddress;
-        return pointer == 0 ? null : Il2CppObjectPool.Get<TextMeshProUGUI>(pointer);
-      }
-      set {
-        nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rankFilterText), IL2CPP.Il2CppObjectBaseToPtr(value));
-      }
-    }
-
-    public unsafe RectTransform rankFilterDropdownBoard {
-      get {
-        nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rankFilterDropdownBoard);
-        nint pointer = *(nint*)fieldAddress;
-        return pointer == 0 ? null : Il2CppObjectPool.Get<RectTransform>(pointer);
-      }
-      set {
-        nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rankFilterDropdownBoard), IL2CPP.Il2CppObjectBaseToPtr(value));
-      }
-    }
-
-    public unsafe Il2CppReferenceArray<RuneDecomposePanel.RuneDecomposeRankFilterOption> rankFilterOptions {
-      get {
-        nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rankFilterOptions);
-        nint pointer = *(nint*)fieldAddress;
-        return pointer == 0 ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<RuneDecomposePanel.RuneDecomposeRankFilterOption>>(pointer);
-      }
-      set {
-        nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rankFilterOptions), IL2CPP.Il2CppObjectBaseToPtr(value));
-      }
-    }
-
-    public unsafe Button selectAllButton {
-      get {
-        nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_selectAllButton);
-        nint pointer = *(nint*)fieldAddress;
-        return pointer == 0 ? null : Il2CppObjectPool.Get<Button>(pointer);
-      }
-      set {
-        nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_selectAllButton), IL2CPP.Il2CppObjectBaseToPtr(value));
-      }
-    }
-
-    public unsafe CustomButton selectAllCustomButton {
-      get {
-        nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_selectAllCustomButton);
-        nint pointer = *(nint*)fieldAddress;
-        return pointer == 0 ? null : Il2CppObjectPool.Get<CustomButton>(pointer);
-      }
-      set {
-        nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_selectAllCustomButton), IL2CPP.Il2CppObjectBaseToPtr(value));
-      }
-    }
-
-    public unsafe TextMeshProUGUI selectAllButtonText {
-      get {
-        nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_selectAllButtonText);
-        nint pointer = *(nint*)fieldAddress;
-        return pointer == 0 ? null : Il2CppObjectPool.Get<TextMeshProUGUI>(pointer);
-      }
-      set {
-        nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_selectAllButtonText), IL2CPP.Il2CppObjectBaseToPtr(value));
-      }
-    }
-
-    public unsafe List<RuneDecomposeInventoryItem> inventoryItems {
-      get {
-        nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_inventoryItems);
-        nint pointer = *(nint*)fieldAddress;
-        return pointer == 0 ? null : Il2CppObjectPool.Get<List<RuneDecomposeInventoryItem>>(pointer);
-      }
-      set {
-        nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_inventoryItems), IL2CPP.Il2CppObjectBaseToPtr(value));
-      }
-    }
-
-    public unsafe List<string> selectedInstanceIDs {
-      get {
-        nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_selectedInstanceIDs);
-        nint pointer = *(nint*)fieldAddress;
-        return pointer == 0 ? null : Il2CppObjectPool.Get<List<string>>(pointer);
-      }
-      set {
-        nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_selectedInstanceIDs), IL2CPP.Il2CppObjectBaseToPtr(value));
-      }
-    }
-
-    public unsafe RuneRank currentRankFilter {
-      get {
-        nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentRankFilter);
-        return *(RuneRank*)fieldAddress;
-      }
-      set {
-        nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentRankFilter);
-        *(RuneRank*)fieldAddress = value;
-      }
-    }
-
-    public unsafe RuneInventorySortOrder currentSortOrder {
-      get {
-        nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentSortOrder);
-        return *(RuneInventorySortOrder*)fieldAddress;
-      }
-      set {
-        nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentSortOrder);
-        *(RuneInventorySortOrder*)fieldAddress = value;
-      }
-    }
-
-    public unsafe UI_RuneDetail detailPopup {
-      get {
-        nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_detailPopup);
-        nint pointer = *(nint*)fieldAddress;
-        return pointer == 0 ? null : Il2CppObjectPool.Get<UI_RuneDetail>(pointer);
-      }
-      set {
-        nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_detailPopup), IL2CPP.Il2CppObjectBaseToPtr(value));
-      }
-    }
-
-    public unsafe bool isInitialized {
-      get {
-        nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isInitialized);
-        return *(bool*)fieldAddress;
-      }
-      set {
-        nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isInitialized);
-        *(bool*)fieldAddress = value;
-      }
-    }
-
-    public unsafe bool isInventorySubscribed {
-      get {
-        nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isInventorySubscribed);
-        return *(bool*)fieldAddress;
-      }
-      set {
-        nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isInventorySubscribed);
-        *(bool*)fieldAddress = value;
-      }
-    }
-
-    public unsafe bool isRankFilterDropdownOpen {
-      get {
-        nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isRankFilterDropdownOpen);
-        return *(bool*)fieldAddress;
-      }
-      set {
-        nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isRankFilterDropdownOpen);
-        *(bool*)fieldAddress = value;
-      }
-    }
-
-    public unsafe bool isRankFilterDropdownAnimating {
-      get {
-        nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isRankFilterDropdownAnimating);
-        return *(bool*)fieldAddress;
-      }
-      set {
-        nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isRankFilterDropdownAnimating);
-        *(bool*)fieldAddress = value;
-      }
-    }
+    NativeMethodInfoPtr_Initialize_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100713009);
+    NativeMethodInfoPtr_Activate_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100713010);
+    NativeMethodInfoPtr_Deactivate_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100713011);
+    NativeMethodInfoPtr_OnValidate_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100713012);
+    NativeMethodInfoPtr_OnDestroy_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100713013);
+    NativeMethodInfoPtr_RefreshInventory_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100713014);
+    NativeMethodInfoPtr_OnInventoryRuneClicked_Private_Void_RuneInstance_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100713015);
+    NativeMethodInfoPtr_OnRankFilterClicked_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100713016);
+    NativeMethodInfoPtr_OnSortOrderClicked_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100713017);
+    NativeMethodInfoPtr_SelectRankFilter_Private_Void_RuneRank_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100713018);
+    NativeMethodInfoPtr_ToggleRankFilterDropdown_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100713019);
+    NativeMethodInfoPtr_OpenRankFilterDropdown_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100713020);
+    NativeMethodInfoPtr_CloseRankFilterDropdown_Private_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100713021);
+    NativeMethodInfoPtr_OnSelectAllClicked_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100713022);
+    NativeMethodInfoPtr_OnDecomposeClicked_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100713023);
+    NativeMethodInfoPtr_ConfirmDecompose_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100713024);
+    NativeMethodInfoPtr_ShowRunePowderReward_Private_Void_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100713025);
+    NativeMethodInfoPtr_CreateRunePowderRewardInfo_Private_CellInfo_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100713026);
+    NativeMethodInfoPtr_BuildDisplayInventory_Private_List_1_RuneInstance_IReadOnlyList_1_RuneInstance_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100713027);
+    NativeMethodInfoPtr_RefreshSelectionView_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100713028);
+    NativeMethodInfoPtr_RemoveSelectedRune_Private_Void_RuneInstance_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100713029);
+    NativeMethodInfoPtr_ShowRuneDetail_Private_Void_RuneInstance_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100713030);
+    NativeMethodInfoPtr_ClearSelection_Private_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100713031);
+    NativeMethodInfoPtr_RemoveMissingSelectedRunes_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100713032);
+    NativeMethodInfoPtr_GetRepresentativeRune_Private_RuneInstance_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100713033);
+    NativeMethodInfoPtr_CalculateSelectedDustGain_Private_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100713034);
+    NativeMethodInfoPtr_GetSelectedInstanceIDsSnapshot_Private_List_1_String_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100713035);
+    NativeMethodInfoPtr_CanSelectRune_Private_Static_Boolean_RuneInstance_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100713036);
+    NativeMethodInfoPtr_IsAutoSelectableRune_Private_Boolean_RuneInstance_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100713037);
+    NativeMethodInfoPtr_GetSelectFailReason_Private_Static_RuneDecomposeFailReason_RuneInstance_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100713038);
+    NativeMethodInfoPtr_IsSelected_Private_Boolean_RuneInstance_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100713039);
+    NativeMethodInfoPtr_CompareDisplayRune_Private_Int32_RuneInstance_RuneInstance_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100713040);
+    NativeMethodInfoPtr_RefreshRankFilterView_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100713041);
+    NativeMethodInfoPtr_RefreshSortOrderView_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100713042);
+    NativeMethodInfoPtr_UpdateInventoryCount_Private_Void_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100713043);
+    NativeMethodInfoPtr_EnsureInventoryPool_Private_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100713044);
+    NativeMethodInfoPtr_DisableInitialInventoryContentChildren_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100713045);
+    NativeMethodInfoPtr_SubscribeInventoryChanged_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100713046);
+    NativeMethodInfoPtr_UnsubscribeInventoryChanged_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100713047);
+    NativeMethodInfoPtr_ActivateRuneMoneyBox_Private_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100713048);
+    NativeMethodInfoPtr_ShowNotice_Private_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100713049);
+    NativeMethodInfoPtr_OnHelpClicked_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100713050);
+    NativeMethodInfoPtr_GetPooledRuneDetailPopup_Private_UI_RuneDetail_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100713051);
+    NativeMethodInfoPtr_CloseDetailPopup_Private_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100713052);
+    NativeMethodInfoPtr_CacheReferences_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100713053);
+    NativeMethodInfoPtr_CacheRankFilterDropdownReferences_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100713054);
+    NativeMethodInfoPtr_CacheRankFilterOption_Private_Void_Int32_RuneRank_String_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100713055);
+    NativeMethodInfoPtr_CreateSelectAllButtonFallback_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100713056);
+    NativeMethodInfoPtr_CacheOptionTexts_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100713057);
+    NativeMethodInfoPtr_BindButtons_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100713058);
+    NativeMethodInfoPtr_UnbindButtons_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100713059);
+    NativeMethodInfoPtr_BindRankFilterOptions_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100713060);
+    NativeMethodInfoPtr_UnbindRankFilterOptions_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100713061);
+    NativeMethodInfoPtr_BindButton_Private_Static_Void_CustomButton_Button_UnityAction_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100713062);
+    NativeMethodInfoPtr_UnbindButton_Private_Static_Void_CustomButton_Button_UnityAction_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100713063);
+    NativeMethodInfoPtr_CacheDecomposeButtonFallback_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100713064);
+    NativeMethodInfoPtr_FindButtonRootByText_Private_Static_Transform_Transform_String_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100713065);
+    NativeMethodInfoPtr_SetButtonInteractable_Private_Static_Void_Button_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100713066);
+    NativeMethodInfoPtr_FormatRankFilterText_Private_Static_String_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100713067);
+    NativeMethodInfoPtr_NormalizeSerializedArrays_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100713068);
+    NativeMethodInfoPtr_FindDeep_Private_Static_Transform_Transform_String_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100713069);
+    NativeMethodInfoPtr_FindTextByObjectName_Private_TextMeshProUGUI_String_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100713070);
+    NativeMethodInfoPtr_FindTextUnder_Private_Static_TextMeshProUGUI_Transform_String_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100713071);
+    NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100713072);
+    NativeMethodInfoPtr__OpenRankFilterDropdown_b__55_0_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100713073);
+    NativeMethodInfoPtr__CloseRankFilterDropdown_b__56_0_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100713074);
   }
 }

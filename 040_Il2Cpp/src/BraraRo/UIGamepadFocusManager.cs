@@ -1,372 +1,310 @@
-using System;
-using System.Runtime.CompilerServices;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Runtime;
-using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
-using UnityEngine.EventSystems;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
-using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Common;
+using UnityEngine.InputSystem;
+using UnityEngine.UI;
 
-namespace BraraRo
+namespace BraraRo;
+
+public partial class UIGamepadFocusManager : MonoBehaviour
 {
-    public partial class UIGamepadFocusManager : global::UnityEngine.MonoBehaviour
-    {
-        /// <summary>
-        /// The <c>get</c> accessor of the <c>Instance</c> property.
-        /// </summary>
-        public static unsafe UIGamepadFocusManager Instance
-        {
-            [CallerCount(24)]
-            [CachedScanResults(RefRangeStart = 830702, RefRangeEnd = 830726, XrefRangeStart = 830660, XrefRangeEnd = 830702, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-            get
-            {
-                IntPtr __exception;
-                var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Instance_Public_Static_get_UIGamepadFocusManager_0, IntPtr.Zero, null, out __exception);
-                Il2CppException.RaiseExceptionIfNecessary(__exception);
-                return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::BraraRo.UIGamepadFocusManager>(__result);
-            }
-            
-            [CallerCount(0)]
-            [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 830726, XrefRangeEnd = 830730, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-            set
-            {
-                var __args = stackalloc IntPtr[1];
-                __args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IntPtr __exception;
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Instance_Private_Static_set_Void_UIGamepadFocusManager_0, IntPtr.Zero, (void**) __args, out __exception);
-                Il2CppException.RaiseExceptionIfNecessary(__exception);
-            }
-        }
-        
-        /// <summary>
-        /// The <c>get</c> accessor of the <c>Current</c> property.
-        /// </summary>
-        public static unsafe UIGamepadFocusManager Current
-        {
-            [CallerCount(0)]
-            [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 830730, XrefRangeEnd = 830732, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-            get
-            {
-                IntPtr __exception;
-                var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Current_Public_Static_get_UIGamepadFocusManager_0, IntPtr.Zero, null, out __exception);
-                Il2CppException.RaiseExceptionIfNecessary(__exception);
-                return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::BraraRo.UIGamepadFocusManager>(__result);
-            }
-        }
-        
-        /// <summary>
-        /// The <c>get</c> accessor of the <c>HasActiveGroup</c> property.
-        /// </summary>
-        public unsafe bool HasActiveGroup
-        {
-            [CallerCount(6)]
-            [CachedScanResults(RefRangeStart = 830736, RefRangeEnd = 830742, XrefRangeStart = 830732, XrefRangeEnd = 830736, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-            get
-            {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr __exception;
-                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HasActiveGroup_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
-                Il2CppException.RaiseExceptionIfNecessary(__exception);
-                return *(bool*) IL2CPP.il2cpp_object_unbox(__result);
-            }
-        }
-        
-        /// <summary>
-        /// The <c>get</c> accessor of the <c>HasActiveDropdown</c> property.
-        /// </summary>
-        public unsafe bool HasActiveDropdown
-        {
-            [CallerCount(2)]
-            [CachedScanResults(RefRangeStart = 830750, RefRangeEnd = 830752, XrefRangeStart = 830742, XrefRangeEnd = 830750, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-            get
-            {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr __exception;
-                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HasActiveDropdown_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
-                Il2CppException.RaiseExceptionIfNecessary(__exception);
-                return *(bool*) IL2CPP.il2cpp_object_unbox(__result);
-            }
-        }
-        
-        /// <summary>
-        /// The <c>get</c> accessor of the <c>HasBlockingFocus</c> property.
-        /// </summary>
-        public unsafe bool HasBlockingFocus
-        {
-            [CallerCount(5)]
-            [CachedScanResults(RefRangeStart = 830756, RefRangeEnd = 830761, XrefRangeStart = 830752, XrefRangeEnd = 830756, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-            get
-            {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr __exception;
-                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HasBlockingFocus_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
-                Il2CppException.RaiseExceptionIfNecessary(__exception);
-                return *(bool*) IL2CPP.il2cpp_object_unbox(__result);
-            }
-        }
-        
-        /// <summary>
-        /// The <c>get</c> accessor of the <c>HasFocusedTextInput</c> property.
-        /// </summary>
-        public unsafe bool HasFocusedTextInput
-        {
-            [CallerCount(2)]
-            [CachedScanResults(RefRangeStart = 830762, RefRangeEnd = 830764, XrefRangeStart = 830761, XrefRangeEnd = 830762, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-            get
-            {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr __exception;
-                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HasFocusedTextInput_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
-                Il2CppException.RaiseExceptionIfNecessary(__exception);
-                return *(bool*) IL2CPP.il2cpp_object_unbox(__result);
-            }
-        }
-        
-        /// <summary>
-        /// The <c>TryCaptureActiveDropdown</c> method.
-        /// </summary>
-        [CallerCount(1)]
-        [CachedScanResults(RefRangeStart = 830766, RefRangeEnd = 830767, XrefRangeStart = 830764, XrefRangeEnd = 830766, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public unsafe bool TryCaptureActiveDropdown()
-        {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr __exception;
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TryCaptureActiveDropdown_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
-            Il2CppException.RaiseExceptionIfNecessary(__exception);
-            return *(bool*) IL2CPP.il2cpp_object_unbox(__result);
-        }
-        
-        /// <summary>
-        /// The <c>GetCurrentFocusTarget</c> method.
-        /// </summary>
-        [CallerCount(2)]
-        [CachedScanResults(RefRangeStart = 830785, RefRangeEnd = 830787, XrefRangeStart = 830767, XrefRangeEnd = 830785, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public unsafe global::UnityEngine.GameObject GetCurrentFocusTarget()
-        {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr __exception;
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCurrentFocusTarget_Public_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
-            Il2CppException.RaiseExceptionIfNecessary(__exception);
-            return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::UnityEngine.GameObject>(__result);
-        }
-        
-        /// <summary>
-        /// The <c>CanPreserveCurrentSelection</c> method.
-        /// </summary>
-        [CallerCount(1)]
-        [CachedScanResults(RefRangeStart = 830799, RefRangeEnd = 830800, XrefRangeStart = 830787, XrefRangeEnd = 830799, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public unsafe bool CanPreserveCurrentSelection()
-        {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr __exception;
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CanPreserveCurrentSelection_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
-            Il2CppException.RaiseExceptionIfNecessary(__exception);
-            return *(bool*) IL2CPP.il2cpp_object_unbox(__result);
-        }
-        
-        /// <summary>
-        /// The <c>OnDestroy</c> method.
-        /// </summary>
-        [CallerCount(0)]
-        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 830800, XrefRangeEnd = 830809, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public unsafe void OnDestroy()
-        {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr __exception;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDestroy_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
-            Il2CppException.RaiseExceptionIfNecessary(__exception);
-        }
-        
-        /// <summary>
-        /// The <c>Update</c> method.
-        /// </summary>
-        [CallerCount(0)]
-        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 830809, XrefRangeEnd = 830840, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public unsafe void Update()
-        {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr __exception;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
-            Il2CppException.RaiseExceptionIfNecessary(__exception);
-        }
-        
-        /// <summary>
-        /// The <c>HandleFocusedTextInput</c> method.
-        /// </summary>
-        [CallerCount(2)]
-        [CachedScanResults(RefRangeStart = 830848, RefRangeEnd = 830850, XrefRangeStart = 830840, XrefRangeEnd = 830848, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public unsafe bool HandleFocusedTextInput()
-        {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr __exception;
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleFocusedTextInput_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
-            Il2CppException.RaiseExceptionIfNecessary(__exception);
-            return *(bool*) IL2CPP.il2cpp_object_unbox(__result);
-        }
-        
-        /// <summary>
-        /// The <c>EndFocusedTextInput</c> method.
-        /// </summary>
-        [CallerCount(1)]
-        [CachedScanResults(RefRangeStart = 830871, RefRangeEnd = 830872, XrefRangeStart = 830850, XrefRangeEnd = 830871, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public unsafe bool EndFocusedTextInput()
-        {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr __exception;
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndFocusedTextInput_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
-            Il2CppException.RaiseExceptionIfNecessary(__exception);
-            return *(bool*) IL2CPP.il2cpp_object_unbox(__result);
-        }
-        
-        /// <summary>
-        /// The <c>ResetNavigationInputState</c> method.
-        /// </summary>
-        [CallerCount(1)]
-        [CachedScanResults(RefRangeStart = 830911, RefRangeEnd = 830912, XrefRangeStart = 830909, XrefRangeEnd = 830911, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public unsafe void ResetNavigationInputState()
-        {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr __exception;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetNavigationInputState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
-            Il2CppException.RaiseExceptionIfNecessary(__exception);
-        }
-        
-        /// <summary>
-        /// The <c>PreserveInactiveNavigationSelection</c> method.
-        /// </summary>
-        [CallerCount(1)]
-        [CachedScanResults(RefRangeStart = 830959, RefRangeEnd = 830960, XrefRangeStart = 830912, XrefRangeEnd = 830959, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public unsafe void PreserveInactiveNavigationSelection()
-        {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr __exception;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PreserveInactiveNavigationSelection_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
-            Il2CppException.RaiseExceptionIfNecessary(__exception);
-        }
-        
-        /// <summary>
-        /// The <c>IsCurrentSelectionOwnedBySelectInputHelper</c> method.
-        /// </summary>
-        [CallerCount(0)]
-        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 830960, XrefRangeEnd = 830977, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public unsafe bool IsCurrentSelectionOwnedBySelectInputHelper()
-        {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr __exception;
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsCurrentSelectionOwnedBySelectInputHelper_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
-            Il2CppException.RaiseExceptionIfNecessary(__exception);
-            return *(bool*) IL2CPP.il2cpp_object_unbox(__result);
-        }
-        
-        /// <summary>
-        /// The <c>HandleConfirmSubmit</c> method.
-        /// </summary>
-        [CallerCount(1)]
-        [CachedScanResults(RefRangeStart = 831045, RefRangeEnd = 831046, XrefRangeStart = 830977, XrefRangeEnd = 831045, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public unsafe void HandleConfirmSubmit()
-        {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr __exception;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleConfirmSubmit_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
-            Il2CppException.RaiseExceptionIfNecessary(__exception);
-        }
-        
-        /// <summary>
-        /// The <c>LateUpdate</c> method.
-        /// </summary>
-        [CallerCount(0)]
-        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 831046, XrefRangeEnd = 831266, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public unsafe void LateUpdate()
-        {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr __exception;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LateUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
-            Il2CppException.RaiseExceptionIfNecessary(__exception);
-        }
-        
-        /// <summary>
-        /// The <c>UpdateFocusRoot</c> method.
-        /// </summary>
-        [CallerCount(5)]
-        [CachedScanResults(RefRangeStart = 831337, RefRangeEnd = 831342, XrefRangeStart = 831266, XrefRangeEnd = 831337, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public unsafe void UpdateFocusRoot()
-        {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr __exception;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateFocusRoot_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
-            Il2CppException.RaiseExceptionIfNecessary(__exception);
-        }
-        
-        /// <summary>
-        /// The <c>HandleGroupEnterExit</c> method.
-        /// </summary>
-        [CallerCount(1)]
-        [CachedScanResults(RefRangeStart = 831358, RefRangeEnd = 831359, XrefRangeStart = 831342, XrefRangeEnd = 831358, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public unsafe void HandleGroupEnterExit()
-        {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr __exception;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleGroupEnterExit_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
-            Il2CppException.RaiseExceptionIfNecessary(__exception);
-        }
-        
-        /// <summary>
-        /// The <c>EnterGroup</c> method.
-        /// </summary>
-        [CallerCount(4)]
-        [CachedScanResults(RefRangeStart = 831374, RefRangeEnd = 831378, XrefRangeStart = 831359, XrefRangeEnd = 831374, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public unsafe void EnterGroup(global::BraraRo.UIGamepadFocusGroup group)
-        {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __args = stackalloc IntPtr[1];
-            __args[0] = IL2CPP.Il2CppObjectBaseToPtr(group);
-            IntPtr __exception;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnterGroup_Public_Void_UIGamepadFocusGroup_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out __exception);
-            Il2CppException.RaiseExceptionIfNecessary(__exception);
-        }
-        
-        /// <summary>
-        /// The <c>SuspendActiveGroup</c> method.
-        /// </summary>
-        [CallerCount(1)]
-        [CachedScanResults(RefRangeStart = 831398, RefRangeEnd = 831399, XrefRangeStart = 831378, XrefRangeEnd = 831398, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public unsafe void SuspendActiveGroup()
-        {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr __exception;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SuspendActiveGroup_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
-            Il2CppException.RaiseExceptionIfNecessary(__exception);
-        }
-        
-        /// <summary>
-        /// The <c>RestoreSuspendedGroup</c> method.
-        /// </summary>
-        [CallerCount(1)]
-        [CachedScanResults(RefRangeStart = 831423, RefRangeEnd = 831424, XrefRangeStart = 831399, XrefRangeEnd = 831423, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public unsafe void RestoreSuspendedGroup()
-        {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr __exception;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RestoreSuspendedGroup_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
-            Il2CppException.RaiseExceptionIfNecessary(__exception);
-        }
-        
-        /// <summary>
-        /// The <c>CanRestoreSuspendedGroupIn</c> method.
-        /// </summary>
-        [CallerCount(1)]
-        [CachedScanResults(RefRangeStart = 831439, RefRangeEnd = 831440, XrefRangeStart = 831424, XrefRangeEnd = 831439, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public unsafe bool CanRestoreSuspendedGroupIn(global::UnityEngine.Transform containerRoot)
-        {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __args = stackalloc IntPtr[1];
-            __args[0] = IL2CPP.Il2CppObjectBaseToPtr(containerRoot);
-            IntPtr __exception;
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CanRestoreSuspendedGroupIn_Public_Boolean_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out __exception);
-            Il2CppException.RaiseExceptionIfNecessary(__exception);
-            return *(bool*) IL2CPP.il2cpp_object_unbox(__result);
-        }
+    private static readonly System.IntPtr NativeFieldInfoPtr_ADDRESS;
+    private static readonly System.IntPtr NativeFieldInfoPtr__instance;
+    private static readonly System.IntPtr NativeFieldInfoPtr_stickRangeMinSpeed;
+    private static readonly System.IntPtr NativeFieldInfoPtr_stickRangeMaxSpeed;
+    private static readonly System.IntPtr NativeFieldInfoPtr_stickRangeAccelTime;
+    private static readonly System.IntPtr NativeFieldInfoPtr_directionalRangeStep;
+    private static readonly System.IntPtr NativeFieldInfoPtr_directionalNavigationCrossAxisWeight;
+    private static readonly System.IntPtr NativeFieldInfoPtr_directionalNavigationCrossAxisPadding;
+    private static readonly System.IntPtr NativeFieldInfoPtr_outlineSprite;
+    private static readonly System.IntPtr NativeFieldInfoPtr_outlineColor;
+    private static readonly System.IntPtr NativeFieldInfoPtr_outlinePadding;
+    private static readonly System.IntPtr NativeFieldInfoPtr_scrollSpeed;
+    private static readonly System.IntPtr NativeFieldInfoPtr_stickDeadZone;
+    private static readonly System.IntPtr NativeFieldInfoPtr_enableLeftStickNavigation;
+    private static readonly System.IntPtr NativeFieldInfoPtr_stickInitialDelay;
+    private static readonly System.IntPtr NativeFieldInfoPtr_stickRepeatRate;
+    private static readonly System.IntPtr NativeFieldInfoPtr__outlineGo;
+    private static readonly System.IntPtr NativeFieldInfoPtr__outlineClipGo;
+    private static readonly System.IntPtr NativeFieldInfoPtr__outlineRect;
+    private static readonly System.IntPtr NativeFieldInfoPtr__outlineClipRect;
+    private static readonly System.IntPtr NativeFieldInfoPtr__outlineRootRect;
+    private static readonly System.IntPtr NativeFieldInfoPtr__outlineImage;
+    private static readonly System.IntPtr NativeFieldInfoPtr__lastSelected;
+    private static readonly System.IntPtr NativeFieldInfoPtr__focusRoot;
+    private static readonly System.IntPtr NativeFieldInfoPtr__activeGroup;
+    private static readonly System.IntPtr NativeFieldInfoPtr__suspendedGroup;
+    private static readonly System.IntPtr NativeFieldInfoPtr__suspendedSelected;
+    private static readonly System.IntPtr NativeFieldInfoPtr__currentScrollRect;
+    private static readonly System.IntPtr NativeFieldInfoPtr__activeDropdown;
+    private static readonly System.IntPtr NativeFieldInfoPtr__activeDropdownOwner;
+    private static readonly System.IntPtr NativeFieldInfoPtr__activeDropdownRoot;
+    private static readonly System.IntPtr NativeFieldInfoPtr__lastDropdownSearchFrame;
+    private static readonly System.IntPtr NativeFieldInfoPtr__lastStickDir;
+    private static readonly System.IntPtr NativeFieldInfoPtr__stickRepeatTimer;
+    private static readonly System.IntPtr NativeFieldInfoPtr__lastSubmitFrame;
+    private static readonly System.IntPtr NativeFieldInfoPtr__rangeHoldTime;
+    private static readonly System.IntPtr NativeFieldInfoPtr__lastRangeAxisSign;
+    private static readonly System.IntPtr NativeFieldInfoPtr__registeredGroups;
+    private static readonly System.IntPtr NativeFieldInfoPtr__focusSeedSelectableBuffer;
+    private static readonly System.IntPtr NativeFieldInfoPtr__dropdownToggleBuffer;
+    private static readonly System.IntPtr NativeFieldInfoPtr__sourceDirectionalFocusBridgeBuffer;
+    private static readonly System.IntPtr NativeFieldInfoPtr__directionalFocusBridgeBuffer;
+    private static readonly System.IntPtr NativeFieldInfoPtr__rectMaskBuffer;
+    private static readonly System.IntPtr NativeFieldInfoPtr__maskBuffer;
+    private static readonly System.IntPtr NativeFieldInfoPtr__worldCorners;
+    private static readonly System.IntPtr NativeFieldInfoPtr__maskWorldCorners;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Instance_Public_Static_get_UIGamepadFocusManager_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_set_Instance_Private_Static_set_Void_UIGamepadFocusManager_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Current_Public_Static_get_UIGamepadFocusManager_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_HasActiveGroup_Public_get_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_HasActiveDropdown_Public_get_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_HasBlockingFocus_Public_get_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_HasFocusedTextInput_Public_get_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_TryCaptureActiveDropdown_Public_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetCurrentFocusTarget_Public_GameObject_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_CanPreserveCurrentSelection_Public_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnDestroy_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_HandleFocusedTextInput_Private_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_EndFocusedTextInput_Public_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_TryGetFocusedTextInput_Private_Static_Boolean_byref_TMP_InputField_byref_InputField_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_ResetNavigationInputState_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_PreserveInactiveNavigationSelection_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_IsCurrentSelectionOwnedBySelectInputHelper_Private_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_HandleConfirmSubmit_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_LateUpdate_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_UpdateFocusRoot_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_HandleGroupEnterExit_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_EnterGroup_Public_Void_UIGamepadFocusGroup_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SuspendActiveGroup_Public_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_RestoreSuspendedGroup_Public_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_CanRestoreSuspendedGroupIn_Public_Boolean_Transform_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetCurrentSelectedInGroup_Private_GameObject_UIGamepadFocusGroup_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_IsValidGroupFocusTarget_Private_Boolean_UIGamepadFocusGroup_GameObject_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetNavigationContainerRoot_Private_Transform_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_BeginDropdownFocusMode_Private_Void_TMP_Dropdown_GameObject_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_HandleDropdownFocusMode_Private_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_TryFocusActiveDropdownItem_Private_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetActiveDropdownSeedTarget_Private_GameObject_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_RefreshActiveDropdownRoot_Private_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_TryGetDropdownListRoot_Private_Static_Boolean_TMP_Dropdown_byref_Transform_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_TryFindDropdownListRoot_Private_Static_Boolean_Transform_RectTransform_byref_Transform_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_IsDropdownListTransform_Private_Static_Boolean_Transform_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_TryBeginExpandedDropdownFocusMode_Private_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_CloseActiveDropdown_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_ClearDropdownFocusMode_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_RestoreActiveDropdownOwner_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_IsValidFocusTarget_Private_Boolean_GameObject_Transform_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_IsActiveDropdownFocusTarget_Private_Boolean_GameObject_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetFocusSeedTarget_Private_GameObject_Transform_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetFirstValidFocusTarget_Private_GameObject_Transform_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SelectGroupTarget_Private_Static_Void_UIGamepadFocusGroup_GameObject_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_ExitActiveGroup_Public_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_ExitActiveGroup_Private_Void_EventSystem_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_RegisterGroup_Public_Void_UIGamepadFocusGroup_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_UnregisterGroup_Public_Void_UIGamepadFocusGroup_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_IsInsideInactiveGroup_Public_Boolean_GameObject_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_HandleSelectionNavigation_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_ResetStickRepeat_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_TryAdjustRangeSelectable_Private_Boolean_Vector2_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_TryAdjustRangeSelectableByDirection_Private_Boolean_Vector2_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_TryGetRangeAxis_Private_Static_Boolean_Direction_Vector2_byref_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_ComputeRangeSpeed_Private_Single_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_ResetRangeHold_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_MoveSelectionByDirection_Private_Void_Vector2_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SubmitFocusedTargetIfNeeded_Private_Void_EventSystem_GameObject_GameObject_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_TrySetToggleOnForFocus_Private_Static_Boolean_GameObject_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_ShouldSubmitOnFocus_Private_Boolean_GameObject_GameObject_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_BeginDropdownFocusModeIfNeeded_Private_Void_GameObject_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_TryRedirectNavigationEntry_Private_Boolean_GameObject_GameObject_Transform_byref_GameObject_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_TryGetDirectionalFocusBridgeTarget_Private_Boolean_GameObject_Vector2_GameObject_Transform_byref_GameObject_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_TryResolveDirectionalFocusBridge_Private_Boolean_MonoBehaviour_GameObject_Vector2_GameObject_Transform_byref_GameObject_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_IsBehaviourInsideContainer_Private_Static_Boolean_MonoBehaviour_Transform_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_IsValidNavigationRedirectTarget_Private_Boolean_GameObject_Transform_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_FindUnitySelectableInDirection_Private_Static_Selectable_Selectable_Vector2_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_TryMoveSelectionInReusableScrollList_Private_Boolean_GameObject_Vector2_byref_GameObject_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_EnsureOutlineCreated_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_IsOutlineReady_Private_Boolean_Transform_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_ReleaseOutlineObjects_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_ShowOutline_Private_Void_GameObject_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SyncOutlineTransform_Private_Void_GameObject_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_TryGetOutlineClipRect_Private_Boolean_RectTransform_RectTransform_Rect_Boolean_byref_Rect_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_IntersectRects_Private_Static_Rect_Rect_Rect_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_TryGetLocalRect_Private_Static_Boolean_RectTransform_RectTransform_Il2CppStructArray_1_Vector3_byref_Rect_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_ResolveOutlineTarget_Private_RectTransform_GameObject_byref_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_HideOutline_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_RefreshSelectedFocus_Private_Void_GameObject_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_IsPointerOverTarget_Private_Static_Boolean_GameObject_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_ResolveScrollTarget_Private_Static_RectTransform_RectTransform_ScrollRect_byref_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_ScrollToShow_Private_Void_RectTransform_ScrollRect_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_ScrollSelectedIntoView_Private_Void_GameObject_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_ScrollToCenterClamped_Private_Void_RectTransform_ScrollRect_RectTransform_RectTransform_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_HandleRightStickScroll_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_HandleTabButtons_Private_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_ProcessTabInput_Private_Boolean_GamepadTabInput_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_FindActiveTabGroup_Private_UIGamepadTabGroup_Il2CppReferenceArray_1_UIGamepadTabGroup_GamepadTabInput_GameObject_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_ProcessTabGroup_Private_Boolean_UIGamepadTabGroup_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_FindNearestSelectable_Private_Selectable_GameObject_Transform_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_FindAxisSelectableInDirection_Private_Selectable_Selectable_Vector2_Transform_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_IsWithinDirectionalCrossAxis_Private_Static_Boolean_RectTransform_RectTransform_Single_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_IsWithinDirectionalCrossAxis_Private_Static_Boolean_Selectable_Selectable_Vector2_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_FindSelectableInDirection_Private_Selectable_Selectable_Vector2_Transform_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_IsInteractable_Private_Static_Boolean_GameObject_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+    // Constructors
+    static UIGamepadFocusManager() {
+        Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "TORLANEX", "UIGamepadFocusManager");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr);
+        NativeFieldInfoPtr_ADDRESS = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, "ADDRESS");
+        NativeFieldInfoPtr__instance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, "_instance");
+        NativeFieldInfoPtr_stickRangeMinSpeed = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, "stickRangeMinSpeed");
+        NativeFieldInfoPtr_stickRangeMaxSpeed = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, "stickRangeMaxSpeed");
+        NativeFieldInfoPtr_stickRangeAccelTime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, "stickRangeAccelTime");
+        NativeFieldInfoPtr_directionalRangeStep = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, "directionalRangeStep");
+        NativeFieldInfoPtr_directionalNavigationCrossAxisWeight = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, "directionalNavigationCrossAxisWeight");
+        NativeFieldInfoPtr_directionalNavigationCrossAxisPadding = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, "directionalNavigationCrossAxisPadding");
+        NativeFieldInfoPtr_outlineSprite = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, "outlineSprite");
+        NativeFieldInfoPtr_outlineColor = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, "outlineColor");
+        NativeFieldInfoPtr_outlinePadding = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, "outlinePadding");
+        NativeFieldInfoPtr_scrollSpeed = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, "scrollSpeed");
+        NativeFieldInfoPtr_stickDeadZone = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, "stickDeadZone");
+        NativeFieldInfoPtr_enableLeftStickNavigation = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, "enableLeftStickNavigation");
+        NativeFieldInfoPtr_stickInitialDelay = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, "stickInitialDelay");
+        NativeFieldInfoPtr_stickRepeatRate = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, "stickRepeatRate");
+        NativeFieldInfoPtr__outlineGo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, "_outlineGo");
+        NativeFieldInfoPtr__outlineClipGo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, "_outlineClipGo");
+        NativeFieldInfoPtr__outlineRect = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, "_outlineRect");
+        NativeFieldInfoPtr__outlineClipRect = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, "_outlineClipRect");
+        NativeFieldInfoPtr__outlineRootRect = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, "_outlineRootRect");
+        NativeFieldInfoPtr__outlineImage = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, "_outlineImage");
+        NativeFieldInfoPtr__lastSelected = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, "_lastSelected");
+        NativeFieldInfoPtr__focusRoot = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, "_focusRoot");
+        NativeFieldInfoPtr__activeGroup = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, "_activeGroup");
+        NativeFieldInfoPtr__suspendedGroup = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, "_suspendedGroup");
+        NativeFieldInfoPtr__suspendedSelected = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, "_suspendedSelected");
+        NativeFieldInfoPtr__currentScrollRect = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, "_currentScrollRect");
+        NativeFieldInfoPtr__activeDropdown = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, "_activeDropdown");
+        NativeFieldInfoPtr__activeDropdownOwner = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, "_activeDropdownOwner");
+        NativeFieldInfoPtr__activeDropdownRoot = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, "_activeDropdownRoot");
+        NativeFieldInfoPtr__lastDropdownSearchFrame = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, "_lastDropdownSearchFrame");
+        NativeFieldInfoPtr__lastStickDir = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, "_lastStickDir");
+        NativeFieldInfoPtr__stickRepeatTimer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, "_stickRepeatTimer");
+        NativeFieldInfoPtr__lastSubmitFrame = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, "_lastSubmitFrame");
+        NativeFieldInfoPtr__rangeHoldTime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, "_rangeHoldTime");
+        NativeFieldInfoPtr__lastRangeAxisSign = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, "_lastRangeAxisSign");
+        NativeFieldInfoPtr__registeredGroups = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, "_registeredGroups");
+        NativeFieldInfoPtr__focusSeedSelectableBuffer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, "_focusSeedSelectableBuffer");
+        NativeFieldInfoPtr__dropdownToggleBuffer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, "_dropdownToggleBuffer");
+        NativeFieldInfoPtr__sourceDirectionalFocusBridgeBuffer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, "_sourceDirectionalFocusBridgeBuffer");
+        NativeFieldInfoPtr__directionalFocusBridgeBuffer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, "_directionalFocusBridgeBuffer");
+        NativeFieldInfoPtr__rectMaskBuffer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, "_rectMaskBuffer");
+        NativeFieldInfoPtr__maskBuffer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, "_maskBuffer");
+        NativeFieldInfoPtr__worldCorners = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, "_worldCorners");
+        NativeFieldInfoPtr__maskWorldCorners = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, "_maskWorldCorners");
+        NativeMethodInfoPtr_get_Instance_Public_Static_get_UIGamepadFocusManager_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, 100716174);
+        NativeMethodInfoPtr_set_Instance_Private_Static_set_Void_UIGamepadFocusManager_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, 100716175);
+        NativeMethodInfoPtr_get_Current_Public_Static_get_UIGamepadFocusManager_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, 100716176);
+        NativeMethodInfoPtr_get_HasActiveGroup_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, 100716177);
+        NativeMethodInfoPtr_get_HasActiveDropdown_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, 100716178);
+        NativeMethodInfoPtr_get_HasBlockingFocus_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, 100716179);
+        NativeMethodInfoPtr_get_HasFocusedTextInput_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, 100716180);
+        NativeMethodInfoPtr_TryCaptureActiveDropdown_Public_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, 100716181);
+        NativeMethodInfoPtr_GetCurrentFocusTarget_Public_GameObject_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, 100716182);
+        NativeMethodInfoPtr_CanPreserveCurrentSelection_Public_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, 100716183);
+        NativeMethodInfoPtr_OnDestroy_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, 100716184);
+        NativeMethodInfoPtr_Update_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, 100716185);
+        NativeMethodInfoPtr_HandleFocusedTextInput_Private_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, 100716186);
+        NativeMethodInfoPtr_EndFocusedTextInput_Public_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, 100716187);
+        NativeMethodInfoPtr_TryGetFocusedTextInput_Private_Static_Boolean_byref_TMP_InputField_byref_InputField_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, 100716188);
+        NativeMethodInfoPtr_ResetNavigationInputState_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, 100716189);
+        NativeMethodInfoPtr_PreserveInactiveNavigationSelection_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, 100716190);
+        NativeMethodInfoPtr_IsCurrentSelectionOwnedBySelectInputHelper_Private_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, 100716191);
+        NativeMethodInfoPtr_HandleConfirmSubmit_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, 100716192);
+        NativeMethodInfoPtr_LateUpdate_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, 100716193);
+        NativeMethodInfoPtr_UpdateFocusRoot_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, 100716194);
+        NativeMethodInfoPtr_HandleGroupEnterExit_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, 100716195);
+        NativeMethodInfoPtr_EnterGroup_Public_Void_UIGamepadFocusGroup_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, 100716196);
+        NativeMethodInfoPtr_SuspendActiveGroup_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, 100716197);
+        NativeMethodInfoPtr_RestoreSuspendedGroup_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, 100716198);
+        NativeMethodInfoPtr_CanRestoreSuspendedGroupIn_Public_Boolean_Transform_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, 100716199);
+        NativeMethodInfoPtr_GetCurrentSelectedInGroup_Private_GameObject_UIGamepadFocusGroup_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, 100716200);
+        NativeMethodInfoPtr_IsValidGroupFocusTarget_Private_Boolean_UIGamepadFocusGroup_GameObject_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, 100716201);
+        NativeMethodInfoPtr_GetNavigationContainerRoot_Private_Transform_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, 100716202);
+        NativeMethodInfoPtr_BeginDropdownFocusMode_Private_Void_TMP_Dropdown_GameObject_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, 100716203);
+        NativeMethodInfoPtr_HandleDropdownFocusMode_Private_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, 100716204);
+        NativeMethodInfoPtr_TryFocusActiveDropdownItem_Private_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, 100716205);
+        NativeMethodInfoPtr_GetActiveDropdownSeedTarget_Private_GameObject_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, 100716206);
+        NativeMethodInfoPtr_RefreshActiveDropdownRoot_Private_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, 100716207);
+        NativeMethodInfoPtr_TryGetDropdownListRoot_Private_Static_Boolean_TMP_Dropdown_byref_Transform_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, 100716208);
+        NativeMethodInfoPtr_TryFindDropdownListRoot_Private_Static_Boolean_Transform_RectTransform_byref_Transform_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, 100716209);
+        NativeMethodInfoPtr_IsDropdownListTransform_Private_Static_Boolean_Transform_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, 100716210);
+        NativeMethodInfoPtr_TryBeginExpandedDropdownFocusMode_Private_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, 100716211);
+        NativeMethodInfoPtr_CloseActiveDropdown_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, 100716212);
+        NativeMethodInfoPtr_ClearDropdownFocusMode_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, 100716213);
+        NativeMethodInfoPtr_RestoreActiveDropdownOwner_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, 100716214);
+        NativeMethodInfoPtr_IsValidFocusTarget_Private_Boolean_GameObject_Transform_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, 100716215);
+        NativeMethodInfoPtr_IsActiveDropdownFocusTarget_Private_Boolean_GameObject_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, 100716216);
+        NativeMethodInfoPtr_GetFocusSeedTarget_Private_GameObject_Transform_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, 100716217);
+        NativeMethodInfoPtr_GetFirstValidFocusTarget_Private_GameObject_Transform_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, 100716218);
+        NativeMethodInfoPtr_SelectGroupTarget_Private_Static_Void_UIGamepadFocusGroup_GameObject_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, 100716219);
+        NativeMethodInfoPtr_ExitActiveGroup_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, 100716220);
+        NativeMethodInfoPtr_ExitActiveGroup_Private_Void_EventSystem_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, 100716221);
+        NativeMethodInfoPtr_RegisterGroup_Public_Void_UIGamepadFocusGroup_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, 100716222);
+        NativeMethodInfoPtr_UnregisterGroup_Public_Void_UIGamepadFocusGroup_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, 100716223);
+        NativeMethodInfoPtr_IsInsideInactiveGroup_Public_Boolean_GameObject_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, 100716224);
+        NativeMethodInfoPtr_HandleSelectionNavigation_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, 100716225);
+        NativeMethodInfoPtr_ResetStickRepeat_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, 100716226);
+        NativeMethodInfoPtr_TryAdjustRangeSelectable_Private_Boolean_Vector2_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, 100716227);
+        NativeMethodInfoPtr_TryAdjustRangeSelectableByDirection_Private_Boolean_Vector2_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, 100716228);
+        NativeMethodInfoPtr_TryGetRangeAxis_Private_Static_Boolean_Direction_Vector2_byref_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, 100716229);
+        NativeMethodInfoPtr_TryGetRangeAxis_Private_Static_Boolean_Direction_Vector2_byref_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, 100716230);
+        NativeMethodInfoPtr_ComputeRangeSpeed_Private_Single_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, 100716231);
+        NativeMethodInfoPtr_ResetRangeHold_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, 100716232);
+        NativeMethodInfoPtr_MoveSelectionByDirection_Private_Void_Vector2_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, 100716233);
+        NativeMethodInfoPtr_SubmitFocusedTargetIfNeeded_Private_Void_EventSystem_GameObject_GameObject_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, 100716234);
+        NativeMethodInfoPtr_TrySetToggleOnForFocus_Private_Static_Boolean_GameObject_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, 100716235);
+        NativeMethodInfoPtr_ShouldSubmitOnFocus_Private_Boolean_GameObject_GameObject_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, 100716236);
+        NativeMethodInfoPtr_BeginDropdownFocusModeIfNeeded_Private_Void_GameObject_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, 100716237);
+        NativeMethodInfoPtr_TryRedirectNavigationEntry_Private_Boolean_GameObject_GameObject_Transform_byref_GameObject_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, 100716238);
+        NativeMethodInfoPtr_TryGetDirectionalFocusBridgeTarget_Private_Boolean_GameObject_Vector2_GameObject_Transform_byref_GameObject_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, 100716239);
+        NativeMethodInfoPtr_TryResolveDirectionalFocusBridge_Private_Boolean_MonoBehaviour_GameObject_Vector2_GameObject_Transform_byref_GameObject_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, 100716240);
+        NativeMethodInfoPtr_IsBehaviourInsideContainer_Private_Static_Boolean_MonoBehaviour_Transform_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, 100716241);
+        NativeMethodInfoPtr_IsValidNavigationRedirectTarget_Private_Boolean_GameObject_Transform_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, 100716242);
+        NativeMethodInfoPtr_FindUnitySelectableInDirection_Private_Static_Selectable_Selectable_Vector2_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, 100716243);
+        NativeMethodInfoPtr_TryMoveSelectionInReusableScrollList_Private_Boolean_GameObject_Vector2_byref_GameObject_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, 100716244);
+        NativeMethodInfoPtr_EnsureOutlineCreated_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, 100716245);
+        NativeMethodInfoPtr_IsOutlineReady_Private_Boolean_Transform_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, 100716246);
+        NativeMethodInfoPtr_ReleaseOutlineObjects_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, 100716247);
+        NativeMethodInfoPtr_ShowOutline_Private_Void_GameObject_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, 100716248);
+        NativeMethodInfoPtr_SyncOutlineTransform_Private_Void_GameObject_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, 100716249);
+        NativeMethodInfoPtr_TryGetOutlineClipRect_Private_Boolean_RectTransform_RectTransform_Rect_Boolean_byref_Rect_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, 100716250);
+        NativeMethodInfoPtr_IntersectRects_Private_Static_Rect_Rect_Rect_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, 100716251);
+        NativeMethodInfoPtr_TryGetLocalRect_Private_Static_Boolean_RectTransform_RectTransform_Il2CppStructArray_1_Vector3_byref_Rect_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, 100716252);
+        NativeMethodInfoPtr_ResolveOutlineTarget_Private_RectTransform_GameObject_byref_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, 100716253);
+        NativeMethodInfoPtr_HideOutline_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, 100716254);
+        NativeMethodInfoPtr_RefreshSelectedFocus_Private_Void_GameObject_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, 100716255);
+        NativeMethodInfoPtr_IsPointerOverTarget_Private_Static_Boolean_GameObject_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, 100716256);
+        NativeMethodInfoPtr_ResolveScrollTarget_Private_Static_RectTransform_RectTransform_ScrollRect_byref_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, 100716257);
+        NativeMethodInfoPtr_ScrollToShow_Private_Void_RectTransform_ScrollRect_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, 100716258);
+        NativeMethodInfoPtr_ScrollSelectedIntoView_Private_Void_GameObject_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, 100716259);
+        NativeMethodInfoPtr_ScrollToCenterClamped_Private_Void_RectTransform_ScrollRect_RectTransform_RectTransform_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, 100716260);
+        NativeMethodInfoPtr_HandleRightStickScroll_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, 100716261);
+        NativeMethodInfoPtr_HandleTabButtons_Private_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, 100716262);
+        NativeMethodInfoPtr_ProcessTabInput_Private_Boolean_GamepadTabInput_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, 100716263);
+        NativeMethodInfoPtr_FindActiveTabGroup_Private_UIGamepadTabGroup_Il2CppReferenceArray_1_UIGamepadTabGroup_GamepadTabInput_GameObject_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, 100716264);
+        NativeMethodInfoPtr_ProcessTabGroup_Private_Boolean_UIGamepadTabGroup_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, 100716265);
+        NativeMethodInfoPtr_FindNearestSelectable_Private_Selectable_GameObject_Transform_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, 100716266);
+        NativeMethodInfoPtr_FindAxisSelectableInDirection_Private_Selectable_Selectable_Vector2_Transform_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, 100716267);
+        NativeMethodInfoPtr_IsWithinDirectionalCrossAxis_Private_Static_Boolean_RectTransform_RectTransform_Single_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, 100716268);
+        NativeMethodInfoPtr_IsWithinDirectionalCrossAxis_Private_Static_Boolean_Selectable_Selectable_Vector2_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, 100716269);
+        NativeMethodInfoPtr_FindSelectableInDirection_Private_Selectable_Selectable_Vector2_Transform_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, 100716270);
+        NativeMethodInfoPtr_IsInteractable_Private_Static_Boolean_GameObject_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, 100716271);
+        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIGamepadFocusManager>.NativeClassPtr, 100716272);
     }
+
 }

@@ -1,518 +1,1438 @@
-using System;
-using System.Collections.Generic;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 
 namespace Il2Cpp;
 
 public partial class B301R : BossMonster
 {
-	public unsafe string bgmName
-	{
-		get
-		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(B301R.NativeFieldInfoPtr_bgmName));
-			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)intPtr);
-		}
-		set
-		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(B301R.NativeFieldInfoPtr_bgmName)), IL2CPP.ManagedStringToIl2Cpp(value));
-		}
-	}
+	private static readonly nint NativeFieldInfoPtr_usePatternPaletteForTest;
 
-	public static unsafe string TEMPEL
-	{
-		get
-		{
-			IntPtr intPtr2;
-			IL2CPP.il2cpp_field_static_get_value(B301R.NativeFieldInfoPtr_TEMPEL, &intPtr2);
-			return IL2CPP.Il2CppStringToManaged(intPtr2);
-		}
-		set
-		{
-			IL2CPP.il2cpp_field_static_set_value(B301R.NativeFieldInfoPtr_TEMPEL, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
-		}
-	}
+	private static readonly nint NativeFieldInfoPtr_patternManager;
 
-	public unsafe B301StateManager stateManager
-	{
-		get
-		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(B301R.NativeFieldInfoPtr_stateManager));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-			if (!(intPtr2 == IntPtr.Zero))
-			{
-				return Il2CppObjectPool.Get<B301StateManager>(intPtr2);
-			}
-			return null;
-		}
-		set
-		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(B301R.NativeFieldInfoPtr_stateManager)), IL2CPP.Il2CppObjectBaseToPtr(value));
-		}
-	}
+	private static readonly nint NativeFieldInfoPtr_registeredPatternTasks;
 
-	public unsafe Il2CppBehaviorDesigner.Runtime.BehaviorTree groundPhaseTree
-	{
-		get
-		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(B301R.NativeFieldInfoPtr_groundPhaseTree));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-			Il2CppBehaviorDesigner.Runtime.BehaviorTree result;
-			if (intPtr2 != IntPtr.Zero)
-			{
-				result = Il2CppObjectPool.Get<Il2CppBehaviorDesigner.Runtime.BehaviorTree>(intPtr2);
-			}
-			else
-			{
-				result = null;
-			}
-			return result;
-		}
-		set
-		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(B301R.NativeFieldInfoPtr_groundPhaseTree)), IL2CPP.Il2CppObjectBaseToPtr(value));
-		}
-	}
+	private static readonly nint NativeFieldInfoPtr_battleReady;
 
-	public unsafe Il2CppBehaviorDesigner.Runtime.BehaviorTree spacePhaseTree
-	{
-		get
-		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(B301R.NativeFieldInfoPtr_spacePhaseTree));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-			Il2CppBehaviorDesigner.Runtime.BehaviorTree result;
-			if (intPtr2 != IntPtr.Zero)
-			{
-				result = Il2CppObjectPool.Get<Il2CppBehaviorDesigner.Runtime.BehaviorTree>(intPtr2);
-			}
-			else
-			{
-				result = null;
-			}
-			return result;
-		}
-		set
-		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(B301R.NativeFieldInfoPtr_spacePhaseTree)), IL2CPP.Il2CppObjectBaseToPtr(value));
-		}
-	}
+	private static readonly nint NativeFieldInfoPtr_pendingGroundEnrage;
 
-	public unsafe Il2CppSystem.Collections.Generic.List<WarningEffect> spawnedMeleeWarnings
-	{
-		get
-		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(B301R.NativeFieldInfoPtr_spawnedMeleeWarnings));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-			if (!(intPtr2 == IntPtr.Zero))
-			{
-				return Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<WarningEffect>>(intPtr2);
-			}
-			return null;
-		}
-		set
-		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(B301R.NativeFieldInfoPtr_spawnedMeleeWarnings)), IL2CPP.Il2CppObjectBaseToPtr(value));
-		}
-	}
+	private static readonly nint NativeFieldInfoPtr_isGroundEnraged;
 
-	public static unsafe string AnimationNameTeleportOut
-	{
-		get
-		{
-			IntPtr intPtr;
-			IL2CPP.il2cpp_field_static_get_value(B301R.NativeFieldInfoPtr_AnimationNameTeleportOut, &intPtr);
-			return IL2CPP.Il2CppStringToManaged(intPtr);
-		}
-		set
-		{
-			IL2CPP.il2cpp_field_static_set_value(B301R.NativeFieldInfoPtr_AnimationNameTeleportOut, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
-		}
-	}
+	private static readonly nint NativeFieldInfoPtr_canEnterSpacePhase;
 
-	public static unsafe string AnimationNameTeleportIn
-	{
-		get
-		{
-			IntPtr intPtr;
-			IL2CPP.il2cpp_field_static_get_value(B301R.NativeFieldInfoPtr_AnimationNameTeleportIn, &intPtr);
-			return IL2CPP.Il2CppStringToManaged(intPtr);
-		}
-		set
-		{
-			IL2CPP.il2cpp_field_static_set_value(B301R.NativeFieldInfoPtr_AnimationNameTeleportIn, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
-		}
-	}
+	private static readonly nint NativeFieldInfoPtr__Phase_k__BackingField;
 
-	public static unsafe string AnimationNameSpearSwing
-	{
-		get
-		{
-			IntPtr intPtr;
-			IL2CPP.il2cpp_field_static_get_value(B301R.NativeFieldInfoPtr_AnimationNameSpearSwing, &intPtr);
-			return IL2CPP.Il2CppStringToManaged(intPtr);
-		}
-		set
-		{
-			IL2CPP.il2cpp_field_static_set_value(B301R.NativeFieldInfoPtr_AnimationNameSpearSwing, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
-		}
-	}
+	private static readonly nint NativeFieldInfoPtr_bgmName;
 
-	public static unsafe string AnimationNameFlyingTeleportIn
-	{
-		get
-		{
-			IntPtr intPtr;
-			IL2CPP.il2cpp_field_static_get_value(B301R.NativeFieldInfoPtr_AnimationNameFlyingTeleportIn, &intPtr);
-			return IL2CPP.Il2CppStringToManaged(intPtr);
-		}
-		set
-		{
-			IL2CPP.il2cpp_field_static_set_value(B301R.NativeFieldInfoPtr_AnimationNameFlyingTeleportIn, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
-		}
-	}
+	private static readonly nint NativeFieldInfoPtr_TEMPEL;
 
-	public static unsafe string AnimationNameFlyingTeleportOut
-	{
-		get
-		{
-			IntPtr intPtr;
-			IL2CPP.il2cpp_field_static_get_value(B301R.NativeFieldInfoPtr_AnimationNameFlyingTeleportOut, &intPtr);
-			return IL2CPP.Il2CppStringToManaged(intPtr);
-		}
-		set
-		{
-			IL2CPP.il2cpp_field_static_set_value(B301R.NativeFieldInfoPtr_AnimationNameFlyingTeleportOut, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
-		}
-	}
+	private static readonly nint NativeFieldInfoPtr_stateManager;
 
-	public static unsafe string AnimationNameFlyingIdle
-	{
-		get
-		{
-			IntPtr intPtr;
-			IL2CPP.il2cpp_field_static_get_value(B301R.NativeFieldInfoPtr_AnimationNameFlyingIdle, &intPtr);
-			return IL2CPP.Il2CppStringToManaged(intPtr);
-		}
-		set
-		{
-			IL2CPP.il2cpp_field_static_set_value(B301R.NativeFieldInfoPtr_AnimationNameFlyingIdle, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
-		}
-	}
+	private static readonly nint NativeFieldInfoPtr_groundPhaseTree;
 
-	public static unsafe string AnimationNameIdle
-	{
-		get
-		{
-			IntPtr intPtr;
-			IL2CPP.il2cpp_field_static_get_value(B301R.NativeFieldInfoPtr_AnimationNameIdle, &intPtr);
-			return IL2CPP.Il2CppStringToManaged(intPtr);
-		}
-		set
-		{
-			IL2CPP.il2cpp_field_static_set_value(B301R.NativeFieldInfoPtr_AnimationNameIdle, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
-		}
-	}
+	private static readonly nint NativeFieldInfoPtr_spacePhaseTree;
 
-	public static unsafe string AnimationNameRun
-	{
-		get
-		{
-			IntPtr intPtr;
-			IL2CPP.il2cpp_field_static_get_value(B301R.NativeFieldInfoPtr_AnimationNameRun, &intPtr);
-			return IL2CPP.Il2CppStringToManaged(intPtr);
-		}
-		set
-		{
-			IL2CPP.il2cpp_field_static_set_value(B301R.NativeFieldInfoPtr_AnimationNameRun, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
-		}
-	}
+	private static readonly nint NativeFieldInfoPtr_spawnedMeleeWarnings;
 
-	public unsafe B301RRoom room
-	{
-		get
-		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(B301R.NativeFieldInfoPtr_room));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-			if (!(intPtr2 == IntPtr.Zero))
-			{
-				return Il2CppObjectPool.Get<B301RRoom>(intPtr2);
-			}
-			return null;
-		}
-		set
-		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(B301R.NativeFieldInfoPtr_room)), IL2CPP.Il2CppObjectBaseToPtr(value));
-		}
-	}
+	private static readonly nint NativeFieldInfoPtr_AnimationNameTeleportOut;
 
-	public unsafe BoxCollider2D groundColl
-	{
-		get
-		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(B301R.NativeFieldInfoPtr_groundColl));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-			if (!(intPtr2 == IntPtr.Zero))
-			{
-				return Il2CppObjectPool.Get<BoxCollider2D>(intPtr2);
-			}
-			return null;
-		}
-		set
-		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(B301R.NativeFieldInfoPtr_groundColl)), IL2CPP.Il2CppObjectBaseToPtr(value));
-		}
-	}
+	private static readonly nint NativeFieldInfoPtr_AnimationNameTeleportIn;
 
-	public unsafe BoxCollider2D leftWallColl
-	{
-		get
-		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(B301R.NativeFieldInfoPtr_leftWallColl));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-			if (!(intPtr2 == IntPtr.Zero))
-			{
-				return Il2CppObjectPool.Get<BoxCollider2D>(intPtr2);
-			}
-			return null;
-		}
-		set
-		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(B301R.NativeFieldInfoPtr_leftWallColl)), IL2CPP.Il2CppObjectBaseToPtr(value));
-		}
-	}
+	private static readonly nint NativeFieldInfoPtr_AnimationNameSpearSwing;
 
-	public unsafe BoxCollider2D rightWallColl
-	{
-		get
-		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(B301R.NativeFieldInfoPtr_rightWallColl));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-			if (!(intPtr2 == IntPtr.Zero))
-			{
-				return Il2CppObjectPool.Get<BoxCollider2D>(intPtr2);
-			}
-			return null;
-		}
-		set
-		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(B301R.NativeFieldInfoPtr_rightWallColl)), IL2CPP.Il2CppObjectBaseToPtr(value));
-		}
-	}
+	private static readonly nint NativeFieldInfoPtr_AnimationNameFlyingTeleportIn;
 
-	public unsafe bool isDefeated
-	{
-		get
-		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(B301R.NativeFieldInfoPtr_isDefeated));
-			return *(bool*)(void*)intPtr;
-		}
-		set
-		{
-			*(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(B301R.NativeFieldInfoPtr_isDefeated)) = value;
-		}
-	}
+	private static readonly nint NativeFieldInfoPtr_AnimationNameFlyingTeleportOut;
 
-	public unsafe bool introHit
-	{
-		get
-		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(B301R.NativeFieldInfoPtr_introHit));
-			return *(bool*)(void*)intPtr;
-		}
-		set
-		{
-			*(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(B301R.NativeFieldInfoPtr_introHit)) = value;
-		}
-	}
+	private static readonly nint NativeFieldInfoPtr_AnimationNameFlyingIdle;
 
-	public unsafe bool isPhase2
-	{
-		get
-		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(B301R.NativeFieldInfoPtr_isPhase2));
-			return *(bool*)(void*)intPtr;
-		}
-		set
-		{
-			*(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(B301R.NativeFieldInfoPtr_isPhase2)) = value;
-		}
-	}
+	private static readonly nint NativeFieldInfoPtr_AnimationNameIdle;
 
-	public unsafe bool isPhase3
-	{
-		get
-		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(B301R.NativeFieldInfoPtr_isPhase3));
-			return *(bool*)(void*)intPtr;
-		}
-		set
-		{
-			*(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(B301R.NativeFieldInfoPtr_isPhase3)) = value;
-		}
-	}
+	private static readonly nint NativeFieldInfoPtr_AnimationNameRun;
 
-	public unsafe bool isLaser
-	{
-		get
-		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(B301R.NativeFieldInfoPtr_isLaser));
-			return *(bool*)(void*)intPtr;
-		}
-		set
-		{
-			*(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(B301R.NativeFieldInfoPtr_isLaser)) = value;
-		}
-	}
+	private static readonly nint NativeFieldInfoPtr_room;
 
-	public unsafe float field_Private_Single_0
-	{
-		get
-		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(B301R.NativeFieldInfoPtr_field_Private_Single_0));
-			return *(float*)(void*)intPtr;
-		}
-		set
-		{
-			*(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(B301R.NativeFieldInfoPtr_field_Private_Single_0)) = value;
-		}
-	}
+	private static readonly nint NativeFieldInfoPtr_groundColl;
 
-	public unsafe float field_Private_Single_1
-	{
-		get
-		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(B301R.NativeFieldInfoPtr_field_Private_Single_1));
-			return *(float*)(void*)intPtr;
-		}
-		set
-		{
-			*(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(B301R.NativeFieldInfoPtr_field_Private_Single_1)) = value;
-		}
-	}
+	private static readonly nint NativeFieldInfoPtr_leftWallColl;
 
-	public unsafe GameObject objStrikeGround
-	{
-		get
-		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(B301R.NativeFieldInfoPtr_objStrikeGround));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-			if (!(intPtr2 == IntPtr.Zero))
-			{
-				return Il2CppObjectPool.Get<GameObject>(intPtr2);
-			}
-			return null;
-		}
-		set
-		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(B301R.NativeFieldInfoPtr_objStrikeGround)), IL2CPP.Il2CppObjectBaseToPtr(value));
-		}
-	}
+	private static readonly nint NativeFieldInfoPtr_rightWallColl;
 
-	public unsafe GameObject objStrikeGroundCenterWaveEffect
-	{
-		get
-		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(B301R.NativeFieldInfoPtr_objStrikeGroundCenterWaveEffect));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-			if (!(intPtr2 == IntPtr.Zero))
-			{
-				return Il2CppObjectPool.Get<GameObject>(intPtr2);
-			}
-			return null;
-		}
-		set
-		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(B301R.NativeFieldInfoPtr_objStrikeGroundCenterWaveEffect)), IL2CPP.Il2CppObjectBaseToPtr(value));
-		}
-	}
+	private static readonly nint NativeFieldInfoPtr_isDefeated;
 
-	public unsafe Transform transformStrikeGroundDustPosition
-	{
-		get
-		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(B301R.NativeFieldInfoPtr_transformStrikeGroundDustPosition));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-			if (!(intPtr2 == IntPtr.Zero))
-			{
-				return Il2CppObjectPool.Get<Transform>(intPtr2);
-			}
-			return null;
-		}
-		set
-		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(B301R.NativeFieldInfoPtr_transformStrikeGroundDustPosition)), IL2CPP.Il2CppObjectBaseToPtr(value));
-		}
-	}
+	private static readonly nint NativeFieldInfoPtr_introHit;
 
-	public static unsafe string AnimationNameStrikeGroundReady
-	{
-		get
-		{
-			IntPtr intPtr;
-			IL2CPP.il2cpp_field_static_get_value(B301R.NativeFieldInfoPtr_AnimationNameStrikeGroundReady, &intPtr);
-			return IL2CPP.Il2CppStringToManaged(intPtr);
-		}
-		set
-		{
-			IL2CPP.il2cpp_field_static_set_value(B301R.NativeFieldInfoPtr_AnimationNameStrikeGroundReady, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
-		}
-	}
+	private static readonly nint NativeFieldInfoPtr_isPhase2;
 
-	public static unsafe string AnimationNameStrikeGroundDo
-	{
-		get
-		{
-			IntPtr intPtr;
-			IL2CPP.il2cpp_field_static_get_value(B301R.NativeFieldInfoPtr_AnimationNameStrikeGroundDo, &intPtr);
-			return IL2CPP.Il2CppStringToManaged(intPtr);
-		}
-		set
-		{
-			IL2CPP.il2cpp_field_static_set_value(B301R.NativeFieldInfoPtr_AnimationNameStrikeGroundDo, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
-		}
-	}
+	private static readonly nint NativeFieldInfoPtr_isPhase3;
 
-	public static unsafe string AnimationNameStrikeGroundEnd
-	{
-		get
-		{
-			IntPtr intPtr;
-			IL2CPP.il2cpp_field_static_get_value(B301R.NativeFieldInfoPtr_AnimationNameStrikeGroundEnd, &intPtr);
-			return IL2CPP.Il2CppStringToManaged(intPtr);
-		}
-		set
-		{
-			IL2CPP.il2cpp_field_static_set_value(B301R.NativeFieldInfoPtr_AnimationNameStrikeGroundEnd, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
-		}
-	}
+	private static readonly nint NativeFieldInfoPtr_isLaser;
 
-	public unsafe float field_Private_Single_2
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_0;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_1;
+
+	private static readonly nint NativeFieldInfoPtr_objStrikeGround;
+
+	private static readonly nint NativeFieldInfoPtr_objStrikeGroundCenterWaveEffect;
+
+	private static readonly nint NativeFieldInfoPtr_transformStrikeGroundDustPosition;
+
+	private static readonly nint NativeFieldInfoPtr_AnimationNameStrikeGroundReady;
+
+	private static readonly nint NativeFieldInfoPtr_AnimationNameStrikeGroundDo;
+
+	private static readonly nint NativeFieldInfoPtr_AnimationNameStrikeGroundEnd;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_2;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_3;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Int32_0;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_4;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_5;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_6;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_7;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_8;
+
+	private static readonly nint NativeFieldInfoPtr_objDiveAttackEffect;
+
+	private static readonly nint NativeFieldInfoPtr_objDownAttackMonsterAttack;
+
+	private static readonly nint NativeFieldInfoPtr_objDiveAttackSkyBlueEffect;
+
+	private static readonly nint NativeFieldInfoPtr_objDiveAttackDustEffect;
+
+	private static readonly nint NativeFieldInfoPtr_objDiveAttackWarningEffect;
+
+	private static readonly nint NativeFieldInfoPtr_AnimationNameDiveAttackReady;
+
+	private static readonly nint NativeFieldInfoPtr_AnimationNameDiveAttackStart;
+
+	private static readonly nint NativeFieldInfoPtr_AnimationNameDiveAttackDo;
+
+	private static readonly nint NativeFieldInfoPtr_AnimationNameDiveAttackEnd;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_9;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_10;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_11;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_12;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_13;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_14;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_15;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Static_Int32_0;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Boolean_0;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_16;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_17;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_18;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_19;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_20;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_21;
+
+	private static readonly nint NativeFieldInfoPtr_objDiagonalJumpTrailEffect;
+
+	private static readonly nint NativeFieldInfoPtr_objDiagonalDiveAttackEffect;
+
+	private static readonly nint NativeFieldInfoPtr_objDownAttackTrailEffect;
+
+	private static readonly nint NativeFieldInfoPtr_objLightDownAttackDiagonalReady;
+
+	private static readonly nint NativeFieldInfoPtr_objLightDownAttackDiagonalStart;
+
+	private static readonly nint NativeFieldInfoPtr_objLightDownAttackDiagonalEnd;
+
+	private static readonly nint NativeFieldInfoPtr_objDownAttackDiagonalMonsterAttack;
+
+	private static readonly nint NativeFieldInfoPtr_objDiagonalDiveAttackDustEffect;
+
+	private static readonly nint NativeFieldInfoPtr_objDiagonalDiveAttackWarningEffect;
+
+	private static readonly nint NativeFieldInfoPtr_transformDiagonalDustPosition;
+
+	private static readonly nint NativeFieldInfoPtr_transformDiagonalWavePosition;
+
+	private static readonly nint NativeFieldInfoPtr_AnimationNameJumpReadyFirst;
+
+	private static readonly nint NativeFieldInfoPtr_AnimationNameJumpReady;
+
+	private static readonly nint NativeFieldInfoPtr_AnimationNameDiagonalDiveAttackReady;
+
+	private static readonly nint NativeFieldInfoPtr_AnimationNameDiagonalDiveAttackStart;
+
+	private static readonly nint NativeFieldInfoPtr_AnimationNameDiagonalDiveAttackDo;
+
+	private static readonly nint NativeFieldInfoPtr_AnimationNameDiagonalDiveAttackDoEnd;
+
+	private static readonly nint NativeFieldInfoPtr_AnimationNameDiagonalDiveAttackEnd;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_22;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Int32_1;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_23;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_24;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_25;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Static_Single_0;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_26;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_27;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_28;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_29;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_30;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_31;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_32;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Int32_2;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_33;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_34;
+
+	private static readonly nint NativeFieldInfoPtr_objSpearSwing;
+
+	private static readonly nint NativeFieldInfoPtr_transformSpearSwingDustPosition;
+
+	private static readonly nint NativeFieldInfoPtr_objSpearSwingEffect;
+
+	private static readonly nint NativeFieldInfoPtr_objShortFootTrailEffect;
+
+	private static readonly nint NativeFieldInfoPtr_objSpearSwingTrailEffect;
+
+	private static readonly nint NativeFieldInfoPtr_AnimationNameSpearSwingReady;
+
+	private static readonly nint NativeFieldInfoPtr_AnimationNameSpearSwingDo;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_35;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Static_Single_1;
+
+	private static readonly nint NativeFieldInfoPtr_AnimationSpearPiercingReady;
+
+	private static readonly nint NativeFieldInfoPtr_AnimationSpearPiercingDo;
+
+	private static readonly nint NativeFieldInfoPtr_AnimationSpearDashDo;
+
+	private static readonly nint NativeFieldInfoPtr_objSpearSwingBigEffect;
+
+	private static readonly nint NativeFieldInfoPtr_objSpearPiercingFootTrailEffect;
+
+	private static readonly nint NativeFieldInfoPtr_objSpearDustEffect;
+
+	private static readonly nint NativeFieldInfoPtr_objSpearAttackEffect;
+
+	private static readonly nint NativeFieldInfoPtr_objSpearLightDownEffect;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_36;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_37;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_38;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_39;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_40;
+
+	private static readonly nint NativeFieldInfoPtr_objLightningEffect;
+
+	private static readonly nint NativeFieldInfoPtr_objFootTrailEffect;
+
+	private static readonly nint NativeFieldInfoPtr_objSpearTrailEffect;
+
+	private static readonly nint NativeFieldInfoPtr_objJavelinThrowWarningEffect;
+
+	private static readonly nint NativeFieldInfoPtr_AnimationNameJavelinThrowReady;
+
+	private static readonly nint NativeFieldInfoPtr_AnimationNameJavelinThrowDo;
+
+	private static readonly nint NativeFieldInfoPtr_AnimationNameJavelinThrowEnd;
+
+	private static readonly nint NativeFieldInfoPtr_starSpearCount;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_41;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_42;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_43;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Int32_3;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_44;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_45;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_46;
+
+	private static readonly nint NativeFieldInfoPtr_animDashAttackEffect;
+
+	private static readonly nint NativeFieldInfoPtr_objDashEffect;
+
+	private static readonly nint NativeFieldInfoPtr_objDashBackEffect;
+
+	private static readonly nint NativeFieldInfoPtr_transformStingEffectPosition;
+
+	private static readonly nint NativeFieldInfoPtr_transformStingDustPosition;
+
+	private static readonly nint NativeFieldInfoPtr_AnimationNameDashDo;
+
+	private static readonly nint NativeFieldInfoPtr_AnimationNameDashEndReady;
+
+	private static readonly nint NativeFieldInfoPtr_AnimationNameDashEnd;
+
+	private static readonly nint NativeFieldInfoPtr_AnimationNameDashReady;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Int32_4;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_47;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_48;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_49;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_50;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_51;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_52;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_53;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_54;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_55;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Int32_5;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_56;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_57;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_58;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_59;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_60;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_61;
+
+	private static readonly nint NativeFieldInfoPtr_AnimationNameSwordThrowReady;
+
+	private static readonly nint NativeFieldInfoPtr_AnimationNameSwordThrowDo;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Static_Int32_1;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Static_Single_2;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_62;
+
+	private static readonly nint NativeFieldInfoPtr_field_Public_Single_0;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Int32_6;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_63;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_64;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_65;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_66;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_67;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_68;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_69;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_70;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_71;
+
+	private static readonly nint NativeFieldInfoPtr_field_Public_Single_1;
+
+	private static readonly nint NativeFieldInfoPtr_objPhase2Nimbus;
+
+	private static readonly nint NativeFieldInfoPtr_objLightPhase2;
+
+	private static readonly nint NativeFieldInfoPtr_objPhase2Ring;
+
+	private static readonly nint NativeFieldInfoPtr_objPhase2Back;
+
+	private static readonly nint NativeFieldInfoPtr_objMeteorStarBarrier;
+
+	private static readonly nint NativeFieldInfoPtr_objPullSpace;
+
+	private static readonly nint NativeFieldInfoPtr_b301SpaceAnimController;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_72;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_73;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Static_Single_3;
+
+	private static readonly nint NativeFieldInfoPtr_AnimationNamePhase02;
+
+	private static readonly nint NativeFieldInfoPtr_AnimationNamePhase02End;
+
+	private static readonly nint NativeFieldInfoPtr_continueTrigger;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_74;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_75;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_76;
+
+	private static readonly nint NativeFieldInfoPtr_isDarkPattern;
+
+	private static readonly nint NativeFieldInfoPtr_AnimationNameWarpReady;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_77;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_78;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Int32_7;
+
+	private static readonly nint NativeFieldInfoPtr_AnimationNameMeteoritefallDo;
+
+	private static readonly nint NativeFieldInfoPtr_objFragPullingSpace;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_79;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_80;
+
+	private static readonly nint NativeFieldInfoPtr_AnimationNamePullingDo;
+
+	private static readonly nint NativeFieldInfoPtr_objFragEjectWarning;
+
+	private static readonly nint NativeFieldInfoPtr_objFragEjectBlueWaveEffects;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_81;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_82;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Static_Single_4;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Static_Single_5;
+
+	private static readonly nint NativeFieldInfoPtr_AnimationNameMeteorsejectionReady;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_83;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_84;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_85;
+
+	private static readonly nint NativeFieldInfoPtr_AnimationNameMeteorsOrbitDo;
+
+	private static readonly nint NativeFieldInfoPtr_isGravityRing;
+
+	private static readonly nint NativeFieldInfoPtr_meteorAngle;
+
+	private static readonly nint NativeFieldInfoPtr_objLaserEffects;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_86;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_87;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_88;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_89;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_90;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_91;
+
+	private static readonly nint NativeFieldInfoPtr_platforms;
+
+	private static readonly nint NativeFieldInfoPtr_isGroggy;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_92;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_93;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Static_Single_6;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Static_Single_7;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Int32_8;
+
+	private static readonly nint NativeFieldInfoPtr_field_Public_Single_2;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_94;
+
+	private static readonly nint NativeFieldInfoPtr_field_Public_Single_3;
+
+	private static readonly nint NativeFieldInfoPtr_isSpaceDiving;
+
+	private static readonly nint NativeFieldInfoPtr_dashMeteorRoutine;
+
+	private static readonly nint NativeFieldInfoPtr_isSpaceGroundBroken;
+
+	private static readonly nint NativeFieldInfoPtr_spaceGroundBrokenID;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_95;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Int32_9;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_96;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_97;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_98;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_99;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_100;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_101;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_102;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_103;
+
+	private static readonly nint NativeFieldInfoPtr_field_Public_Single_4;
+
+	private static readonly nint NativeFieldInfoPtr_field_Public_Single_5;
+
+	private static readonly nint NativeFieldInfoPtr_field_Public_Single_6;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_104;
+
+	private static readonly nint NativeFieldInfoPtr_field_Private_Single_105;
+
+	private static readonly nint NativeFieldInfoPtr_listSwords;
+
+	private static readonly nint NativeFieldInfoPtr_corSwordSpin;
+
+	private static readonly nint NativeFieldInfoPtr_corSwordAttack;
+
+	private static readonly nint NativeFieldInfoPtr_corSwordChase;
+
+	private static readonly nint NativeFieldInfoPtr_swordRadius;
+
+	private static readonly nint NativeFieldInfoPtr_swordSpinTimer;
+
+	private static readonly nint NativeMethodInfoPtr_PatternSwingSpear_Private_IEnumerator_0;
+
+	private static readonly nint NativeMethodInfoPtr_IntroPatternSwingSpear_Private_IEnumerator_0;
+
+	private static readonly nint NativeMethodInfoPtr_PatternSpearDown_Private_IEnumerator_0;
+
+	private static readonly nint NativeMethodInfoPtr_PatternSpearDownDash_Private_IEnumerator_0;
+
+	private static readonly nint NativeMethodInfoPtr_JavelinThrowWarning_Private_IEnumerator_0;
+
+	private static readonly nint NativeMethodInfoPtr_PatternAdvancedDash_Private_IEnumerator_0;
+
+	private static readonly nint NativeMethodInfoPtr_DoPhase03Pattern_Private_IEnumerator_0;
+
+	private static readonly nint NativeMethodInfoPtr_Phase03Intro_Private_IEnumerator_UnityAction_0;
+
+	private static readonly nint NativeMethodInfoPtr_DelMonster_Private_IEnumerator_0;
+
+	private static readonly nint NativeMethodInfoPtr_PullingRocksAndPlayer_Public_IEnumerator_0;
+
+	private static readonly nint NativeMethodInfoPtr_MeteorsEjection_Public_IEnumerator_0;
+
+	private static readonly nint NativeMethodInfoPtr_OrbitMeteors_Public_IEnumerator_0;
+
+	private static readonly nint NativeMethodInfoPtr_OrbitPattern_Public_IEnumerator_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_AnimationCorssLaserDo_Private_get_String_0;
+
+	private static readonly nint NativeMethodInfoPtr_CrossLaser_Public_IEnumerator_0;
+
+	private static readonly nint NativeMethodInfoPtr_Meteor360DegreesStorm_Private_IEnumerator_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_AnimationNameSwordemissionReady_Private_get_String_0;
+
+	private static readonly nint NativeMethodInfoPtr_SpaceDash_Public_IEnumerator_0;
+
+	private static readonly nint NativeMethodInfoPtr_SpaceDashMeteor_Private_IEnumerator_0;
+
+	private static readonly nint NativeMethodInfoPtr_IsPlayerUnderGround_Public_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_SpaceDiveAttackWaveWarning_Private_IEnumerator_GameObject_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_groundY_Private_get_Single_0;
+
+	private static readonly nint NativeMethodInfoPtr_DoSwordThrow_Public_IEnumerator_0;
+
+	private static readonly nint NativeMethodInfoPtr_DoSwordThrowAir_Public_IEnumerator_0;
+
+	private static readonly nint NativeMethodInfoPtr_DoSwordThrowRush_Public_IEnumerator_0;
+
+	private static readonly nint NativeMethodInfoPtr_DoSpearDownDash_Public_IEnumerator_0;
+
+	private static readonly nint NativeMethodInfoPtr_DoGroundJavelinMeteorEnrage_Public_IEnumerator_0;
+
+	private static readonly nint NativeMethodInfoPtr_DoSpaceDive_Public_IEnumerator_0;
+
+	private static readonly nint NativeMethodInfoPtr_DoSpaceDiagonalDive_Public_IEnumerator_0;
+
+	private static readonly nint NativeMethodInfoPtr_DoSpaceSpearDownDash_Public_IEnumerator_0;
+
+	private static readonly nint NativeMethodInfoPtr_DoSpaceDashCombo_Public_IEnumerator_0;
+
+	private static readonly nint NativeMethodInfoPtr_DoSwordEmissionCombo_Public_IEnumerator_0;
+
+	private static readonly nint NativeMethodInfoPtr_DoCrossLaserCombo_Public_IEnumerator_0;
+
+	private static readonly nint NativeMethodInfoPtr_DoSpaceGravityRing_Public_IEnumerator_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_UseBossTakeDamagePercentUI_Public_Virtual_get_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_BossMonster_Public_Virtual_Final_New_get_BossMonster_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_CurrentHp_Public_Virtual_Final_New_get_Single_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_MaxHp_Public_Virtual_Final_New_get_Single_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_MeteorAngle_Public_Virtual_Final_New_get_Single_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_IsLaser_Public_Virtual_Final_New_get_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_IsGravityRing_Public_Virtual_Final_New_get_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_IsSpaceDiving_Public_Virtual_Final_New_get_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_IsSpaceGroundBroken_Public_Virtual_Final_New_get_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_SpaceGroundBrokenID_Public_Virtual_Final_New_get_Int32_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_Platforms_Public_Virtual_Final_New_get_IList_1_B301SpacePlatform_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_Phase_Public_get_B301RCombatPhase_0;
+
+	private static readonly nint NativeMethodInfoPtr_set_Phase_Private_set_Void_B301RCombatPhase_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_UsePatternPaletteForTest_Public_get_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_IsBattleReady_Public_get_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_CanPlayPattern_Public_get_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_HasPendingGroundEnrage_Public_get_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_CacheComponents_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_ResetBTState_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_RegisterPatternTask_Public_Void_IB301RPatternTask_0;
+
+	private static readonly nint NativeMethodInfoPtr_UnregisterPatternTask_Public_Void_IB301RPatternTask_0;
+
+	private static readonly nint NativeMethodInfoPtr_ForceStopAllPatternTasks_Public_Void_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_EnterIdleState_Public_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_DisableAllBehaviorTrees_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_EnableGroundPhaseTree_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_DisableGroundPhaseTree_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_EnableSpacePhaseTree_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_DisableSpacePhaseTree_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_StartGroundBattle_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_CoStartGroundBattle_Private_IEnumerator_0;
+
+	private static readonly nint NativeMethodInfoPtr_StartSpaceBattle_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_EvaluatePendingGroundEnrage_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_CheckPlayerUnderBoss_Public_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_DoGroundDash_Public_IEnumerator_0;
+
+	private static readonly nint NativeMethodInfoPtr_DoGroundDiveCombo_Public_IEnumerator_0;
+
+	private static readonly nint NativeMethodInfoPtr_DoGroundDiagonalDiveCombo_Public_IEnumerator_0;
+
+	private static readonly nint NativeMethodInfoPtr_DoMoveToCenter_Public_IEnumerator_0;
+
+	private static readonly nint NativeMethodInfoPtr_DoSpearDown_Public_IEnumerator_0;
+
+	private static readonly nint NativeMethodInfoPtr_DoStrikeGround_Public_IEnumerator_0;
+
+	private static readonly nint NativeMethodInfoPtr_DoSpaceMeteoriteFall_Public_IEnumerator_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_set_IsLaser_Public_Virtual_Final_New_set_Void_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_set_IsSpaceGroundBroken_Public_Virtual_Final_New_set_Void_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_set_SpaceGroundBrokenID_Public_Virtual_Final_New_set_Void_Int32_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_OwnerMonster_Public_Virtual_Final_New_get_Monster_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_SpinSwordRotateSpeed_Public_Virtual_Final_New_get_Single_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_AirSwordDashSpeed_Public_Virtual_Final_New_get_Single_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_RushSwordTrackSpeed_Public_Virtual_Final_New_get_Single_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_SpaceSwordShotSpeed_Public_Virtual_Final_New_get_Single_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_Phase2RingObject_Public_Virtual_Final_New_get_GameObject_0;
+
+	private static readonly nint NativeMethodInfoPtr_Set_Public_Void_B301RRoom_BoxCollider2D_BoxCollider2D_BoxCollider2D_0;
+
+	private static readonly nint NativeMethodInfoPtr_Init_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_SpawnMeleeFillWarning_Private_WarningEffect_Vector2_Vector2_Single_0;
+
+	private static readonly nint NativeMethodInfoPtr_ClearSpawnedMeleeWarnings_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_Intro_Private_IEnumerator_0;
+
+	private static readonly nint NativeMethodInfoPtr_IsPlayingIntro_Private_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_DoPattern_Private_IEnumerator_0;
+
+	private static readonly nint NativeMethodInfoPtr_OldPattern_Private_IEnumerator_0;
+
+	private static readonly nint NativeMethodInfoPtr_WaitFirstPattern_Private_IEnumerator_0;
+
+	private static readonly nint NativeMethodInfoPtr_PlayEncounterPattern_Private_IEnumerator_0;
+
+	private static readonly nint NativeMethodInfoPtr_Dialogue_Private_Void_String_Single_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_ShowDialogue_Private_ChatBubble_UI_String_Single_0;
+
+	private static readonly nint NativeMethodInfoPtr_NotifyNoHitFailed_Public_Virtual_Final_New_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_TakeRealHitDamageMethod_Protected_Virtual_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_StartPattern_Private_IEnumerator_IEnumerator_Single_0;
+
+	private static readonly nint NativeMethodInfoPtr_MoveToCenter_Private_IEnumerator_0;
+
+	private static readonly nint NativeMethodInfoPtr_PatternStrikeGround_Private_IEnumerator_Boolean_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_PatternDiveAttack_Private_IEnumerator_Int32_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_PatternFakeDiveAttack_Private_IEnumerator_Int32_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_PatternDiveAttacks_Private_IEnumerator_Int32_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_PatternDiveAttackMapCenter_Private_IEnumerator_Boolean_Int32_0;
+
+	private static readonly nint NativeMethodInfoPtr_DiveAttackWarning_Private_IEnumerator_0;
+
+	private static readonly nint NativeMethodInfoPtr_PatternNewDiagonalDiveAttack_Private_IEnumerator_Int32_Boolean_Single_Int32_0;
+
+	private static readonly nint NativeMethodInfoPtr_HardMakeWaveCor_Private_IEnumerator_0;
+
+	private static readonly nint NativeMethodInfoPtr_PatternNewDiagonalDiveAttackMapCenter_Private_IEnumerator_Int32_0;
+
+	private static readonly nint NativeMethodInfoPtr_PatternFakeDiagonalDiveAttack_Private_IEnumerator_Int32_Boolean_Single_Int32_0;
+
+	private static readonly nint NativeMethodInfoPtr_PatternNewDiagonalDiveAttacks_Private_IEnumerator_Int32_Boolean_Single_Int32_0;
+
+	private static readonly nint NativeMethodInfoPtr_CoHoldDiagonalDiveGroggy_Private_IEnumerator_Single_Int32_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_ClearDiagonalDiveGroggyState_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_DiagonalDiveAttackWarning_Private_IEnumerator_0;
+
+	private static readonly nint NativeMethodInfoPtr_PatternDiagonalDiveAttack_Private_IEnumerator_Int32_0;
+
+	private static readonly nint NativeMethodInfoPtr_PatternDiagonalDiveAttackMapCenter_Private_IEnumerator_0;
+
+	private static readonly nint NativeMethodInfoPtr_MakePatternDownAttackDiagonalWave_Private_IEnumerator_Int32_0;
+
+	private static readonly nint NativeMethodInfoPtr_PatternJavelinThrow_Private_IEnumerator_Int32_0;
+
+	private static readonly nint NativeMethodInfoPtr_MakeRainOfJavelin_Private_IEnumerator_Int32_0;
+
+	private static readonly nint NativeMethodInfoPtr_PatternDash_Private_IEnumerator_Int32_0;
+
+	private static readonly nint NativeMethodInfoPtr_PatternSwordThrow_Private_IEnumerator_Int32_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_PatternMultipleSwordsThrows_Private_IEnumerator_Int32_Int32_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_PatternSwordThrowsRush_Private_IEnumerator_Int32_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_PatternSwordThrowAir_Private_IEnumerator_Int32_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_WarpToPlayer_Public_IEnumerator_Boolean_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_WarpToCenter_Private_IEnumerator_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_MeteoriteFall_Public_IEnumerator_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_MakeRandomMeteor_Private_IEnumerator_Single_0;
+
+	private static readonly nint NativeMethodInfoPtr_RandomMeteorStorm_Private_IEnumerator_Single_0;
+
+	private static readonly nint NativeMethodInfoPtr_Make360DegreesMeteor_Private_IEnumerator_Vector2_Single_0;
+
+	private static readonly nint NativeMethodInfoPtr_SwordsEmission_Public_IEnumerator_Single_0;
+
+	private static readonly nint NativeMethodInfoPtr_SpaceDive_Public_IEnumerator_Int32_Single_Boolean_Int32_0;
+
+	private static readonly nint NativeMethodInfoPtr_MakeFallingMeteor_Private_IEnumerator_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_FallingMeteor_Private_IEnumerator_Int32_0;
+
+	private static readonly nint NativeMethodInfoPtr_SpaceDiagonalDive_Public_IEnumerator_Single_Int32_0;
+
+	private static readonly nint NativeMethodInfoPtr_PatternSpaceSpearDownDash_Public_IEnumerator_0;
+
+	private static readonly nint NativeMethodInfoPtr_TestPatternSpinSword_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_PatternSpinSword_Private_IEnumerator_0;
+
+	private static readonly nint NativeMethodInfoPtr_SetSwordSpin_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_SwordSpin_Private_IEnumerator_0;
+
+	private static readonly nint NativeMethodInfoPtr_StopSwordSpin_Private_IEnumerator_0;
+
+	private static readonly nint NativeMethodInfoPtr_SetSwordSpinAttack_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_SwordSpinAttack_Private_IEnumerator_0;
+
+	private static readonly nint NativeMethodInfoPtr_SwordShot_Private_IEnumerator_0;
+
+	private static readonly nint NativeMethodInfoPtr_Old_03Phase_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_DoPhase03_Private_IEnumerator_0;
+
+	private static readonly nint NativeMethodInfoPtr_RandListGenerater_Public_List_1_Int32_0;
+
+	private static readonly nint NativeMethodInfoPtr_RandListPop_Public_T_List_1_T_0;
+
+	private static readonly nint NativeMethodInfoPtr_Method_Public_Void_PDM_0;
+
+	private static readonly nint NativeMethodInfoPtr_Method_Private_Void_PDM_0;
+
+	private static readonly nint NativeMethodInfoPtr_PlayAnimationAndWaitEnd_Private_IEnumerator_String_0;
+
+	private static readonly nint NativeMethodInfoPtr_SetGravity_Private_Void_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_SetLookMapCenter_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_B301Die_Private_IEnumerator_UnityAction_0;
+
+	private static readonly nint NativeMethodInfoPtr_B301OldDie_Private_IEnumerator_UnityAction_0;
+
+	private static readonly nint NativeMethodInfoPtr_bossHPZero_Protected_Virtual_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_SetPhase02Buff_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_ResetPhase02Buff_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_AnimIntroDownAttack_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_AnimIntroSwingSpear_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_AnimSpearDownSting_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_AnimSwingSpear_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_AnimSwingSpearAttack_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_AnimLightPhase2_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_AnimLightSpearSwing_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_AnimLightDownSpear_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_AnimLightSwingAttack_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_MakeDownAttackDust01_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_MakeDownAttackDust02_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_MakeDownAttackDust03Intro_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_MakeDownAttackWave_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr__Intro_b__120_0_Private_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr__PatternDiveAttack_b__173_1_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr__PatternDiveAttack_b__173_0_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr__PatternFakeDiveAttack_b__174_0_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr__PatternFakeDiveAttack_b__174_1_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr__PatternFakeDiveAttack_b__174_2_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr__PatternDiveAttackMapCenter_b__176_1_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr__PatternDiveAttackMapCenter_b__176_0_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr__DiveAttackWarning_b__177_0_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr__PatternNewDiagonalDiveAttack_b__209_1_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr__PatternNewDiagonalDiveAttack_b__209_0_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr__PatternNewDiagonalDiveAttackMapCenter_b__211_1_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr__PatternNewDiagonalDiveAttackMapCenter_b__211_0_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr__PatternFakeDiagonalDiveAttack_b__212_1_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr__PatternFakeDiagonalDiveAttack_b__212_0_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr__DiagonalDiveAttackWarning_b__216_0_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr__PatternSwingSpear_b__232_0_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr__IntroPatternSwingSpear_b__233_0_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr__PatternSpearDown_b__247_0_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr__PatternSpearDown_b__247_1_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr__PatternSpearDownDash_b__248_0_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr__PatternSpearDownDash_b__248_1_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr__PatternJavelinThrow_b__264_0_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr__JavelinThrowWarning_b__266_0_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr__PatternAdvancedDash_b__285_0_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr__PatternDash_b__286_0_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr__SpaceDash_b__396_0_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr__SpaceDash_b__396_1_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr__SpaceDive_b__398_1_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr__SpaceDive_b__398_0_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr__SpaceDiagonalDive_b__403_0_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr__SpaceDiagonalDive_b__403_1_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr__PatternSpaceSpearDownDash_b__404_0_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr__PatternSpaceSpearDownDash_b__404_1_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr__PatternSpinSword_b__427_0_Private_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr___n__0_Private_Void_TakeDamageInfo_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_MonsterDead_Public_Virtual_Void_TakeDamageInfo_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+
+	static B301R()
 	{
-		get
-		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(B301R.NativeFieldInfoPtr_field_Private_Single_2));
-			return *(float*)(void*)intPtr;
-		}
-		set
-		{
-			*(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(B301R.NativeFieldInfoPtr_field_Private_Single_2)) = value;
-		}
+		Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "B301R");
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr);
+		B301R.NativeFieldInfoPtr_usePatternPaletteForTest = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "usePatternPaletteForTest");
+		B301R.NativeFieldInfoPtr_patternManager = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "patternManager");
+		B301R.NativeFieldInfoPtr_registeredPatternTasks = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "registeredPatternTasks");
+		B301R.NativeFieldInfoPtr_battleReady = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "battleReady");
+		B301R.NativeFieldInfoPtr_pendingGroundEnrage = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "pendingGroundEnrage");
+		B301R.NativeFieldInfoPtr_isGroundEnraged = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "isGroundEnraged");
+		B301R.NativeFieldInfoPtr_canEnterSpacePhase = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "canEnterSpacePhase");
+		B301R.NativeFieldInfoPtr__Phase_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "<Phase>k__BackingField");
+		B301R.NativeFieldInfoPtr_bgmName = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "bgmName");
+		B301R.NativeFieldInfoPtr_TEMPEL = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "TEMPEL");
+		B301R.NativeFieldInfoPtr_stateManager = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "stateManager");
+		B301R.NativeFieldInfoPtr_groundPhaseTree = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "groundPhaseTree");
+		B301R.NativeFieldInfoPtr_spacePhaseTree = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "spacePhaseTree");
+		B301R.NativeFieldInfoPtr_spawnedMeleeWarnings = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "spawnedMeleeWarnings");
+		B301R.NativeFieldInfoPtr_AnimationNameTeleportOut = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "AnimationNameTeleportOut");
+		B301R.NativeFieldInfoPtr_AnimationNameTeleportIn = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "AnimationNameTeleportIn");
+		B301R.NativeFieldInfoPtr_AnimationNameSpearSwing = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "AnimationNameSpearSwing");
+		B301R.NativeFieldInfoPtr_AnimationNameFlyingTeleportIn = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "AnimationNameFlyingTeleportIn");
+		B301R.NativeFieldInfoPtr_AnimationNameFlyingTeleportOut = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "AnimationNameFlyingTeleportOut");
+		B301R.NativeFieldInfoPtr_AnimationNameFlyingIdle = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "AnimationNameFlyingIdle");
+		B301R.NativeFieldInfoPtr_AnimationNameIdle = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "AnimationNameIdle");
+		B301R.NativeFieldInfoPtr_AnimationNameRun = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "AnimationNameRun");
+		B301R.NativeFieldInfoPtr_room = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "room");
+		B301R.NativeFieldInfoPtr_groundColl = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "groundColl");
+		B301R.NativeFieldInfoPtr_leftWallColl = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "leftWallColl");
+		B301R.NativeFieldInfoPtr_rightWallColl = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "rightWallColl");
+		B301R.NativeFieldInfoPtr_isDefeated = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "isDefeated");
+		B301R.NativeFieldInfoPtr_introHit = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "introHit");
+		B301R.NativeFieldInfoPtr_isPhase2 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "isPhase2");
+		B301R.NativeFieldInfoPtr_isPhase3 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "isPhase3");
+		B301R.NativeFieldInfoPtr_isLaser = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "isLaser");
+		B301R.NativeFieldInfoPtr_field_Private_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "맵중앙_이동속도");
+		B301R.NativeFieldInfoPtr_field_Private_Single_1 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "맵중앙_이동시간");
+		B301R.NativeFieldInfoPtr_objStrikeGround = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "objStrikeGround");
+		B301R.NativeFieldInfoPtr_objStrikeGroundCenterWaveEffect = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "objStrikeGroundCenterWaveEffect");
+		B301R.NativeFieldInfoPtr_transformStrikeGroundDustPosition = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "transformStrikeGroundDustPosition");
+		B301R.NativeFieldInfoPtr_AnimationNameStrikeGroundReady = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "AnimationNameStrikeGroundReady");
+		B301R.NativeFieldInfoPtr_AnimationNameStrikeGroundDo = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "AnimationNameStrikeGroundDo");
+		B301R.NativeFieldInfoPtr_AnimationNameStrikeGroundEnd = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "AnimationNameStrikeGroundEnd");
+		B301R.NativeFieldInfoPtr_field_Private_Single_2 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "내려찍기_준비시간");
+		B301R.NativeFieldInfoPtr_field_Private_Single_3 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "내려찍기_종료대기시간");
+		B301R.NativeFieldInfoPtr_field_Private_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "내려찍기_충격파_횟수");
+		B301R.NativeFieldInfoPtr_field_Private_Single_4 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "내려찍기_충격파_시간간격");
+		B301R.NativeFieldInfoPtr_field_Private_Single_5 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "내려찍기_충격파_최소사이간격");
+		B301R.NativeFieldInfoPtr_field_Private_Single_6 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "내려찍기_충격파_최대사이간격");
+		B301R.NativeFieldInfoPtr_field_Private_Single_7 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "내려찍기_충격파_최대속도도달시간");
+		B301R.NativeFieldInfoPtr_field_Private_Single_8 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "내려찍기_충격파_생성간격");
+		B301R.NativeFieldInfoPtr_objDiveAttackEffect = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "objDiveAttackEffect");
+		B301R.NativeFieldInfoPtr_objDownAttackMonsterAttack = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "objDownAttackMonsterAttack");
+		B301R.NativeFieldInfoPtr_objDiveAttackSkyBlueEffect = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "objDiveAttackSkyBlueEffect");
+		B301R.NativeFieldInfoPtr_objDiveAttackDustEffect = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "objDiveAttackDustEffect");
+		B301R.NativeFieldInfoPtr_objDiveAttackWarningEffect = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "objDiveAttackWarningEffect");
+		B301R.NativeFieldInfoPtr_AnimationNameDiveAttackReady = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "AnimationNameDiveAttackReady");
+		B301R.NativeFieldInfoPtr_AnimationNameDiveAttackStart = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "AnimationNameDiveAttackStart");
+		B301R.NativeFieldInfoPtr_AnimationNameDiveAttackDo = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "AnimationNameDiveAttackDo");
+		B301R.NativeFieldInfoPtr_AnimationNameDiveAttackEnd = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "AnimationNameDiveAttackEnd");
+		B301R.NativeFieldInfoPtr_field_Private_Single_9 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "낙하_땅과의_높이");
+		B301R.NativeFieldInfoPtr_field_Private_Single_10 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "낙하_텔레포트_추가높이");
+		B301R.NativeFieldInfoPtr_field_Private_Single_11 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "낙하_텔레포트_사라지는시간");
+		B301R.NativeFieldInfoPtr_field_Private_Single_12 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "낙하_등장좌우오프셋");
+		B301R.NativeFieldInfoPtr_field_Private_Single_13 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "낙하_좌우추적_최소거리");
+		B301R.NativeFieldInfoPtr_field_Private_Single_14 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "낙하_좌우추적_이동속도");
+		B301R.NativeFieldInfoPtr_field_Private_Single_15 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "낙하_좌우추적_하강이동속도");
+		B301R.NativeFieldInfoPtr_field_Private_Static_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "낙하_횟수");
+		B301R.NativeFieldInfoPtr_field_Private_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "낙하_충격파");
+		B301R.NativeFieldInfoPtr_field_Private_Single_16 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "낙하_충격파_시간간격");
+		B301R.NativeFieldInfoPtr_field_Private_Single_17 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "낙하_충격파_경고시간");
+		B301R.NativeFieldInfoPtr_field_Private_Single_18 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "낙하_공중추적시간");
+		B301R.NativeFieldInfoPtr_field_Private_Single_19 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "낙하_하강시간");
+		B301R.NativeFieldInfoPtr_field_Private_Single_20 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "낙하_지상대기시간");
+		B301R.NativeFieldInfoPtr_field_Private_Single_21 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "낙하_우주충격파_생성간격");
+		B301R.NativeFieldInfoPtr_objDiagonalJumpTrailEffect = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "objDiagonalJumpTrailEffect");
+		B301R.NativeFieldInfoPtr_objDiagonalDiveAttackEffect = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "objDiagonalDiveAttackEffect");
+		B301R.NativeFieldInfoPtr_objDownAttackTrailEffect = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "objDownAttackTrailEffect");
+		B301R.NativeFieldInfoPtr_objLightDownAttackDiagonalReady = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "objLightDownAttackDiagonalReady");
+		B301R.NativeFieldInfoPtr_objLightDownAttackDiagonalStart = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "objLightDownAttackDiagonalStart");
+		B301R.NativeFieldInfoPtr_objLightDownAttackDiagonalEnd = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "objLightDownAttackDiagonalEnd");
+		B301R.NativeFieldInfoPtr_objDownAttackDiagonalMonsterAttack = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "objDownAttackDiagonalMonsterAttack");
+		B301R.NativeFieldInfoPtr_objDiagonalDiveAttackDustEffect = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "objDiagonalDiveAttackDustEffect");
+		B301R.NativeFieldInfoPtr_objDiagonalDiveAttackWarningEffect = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "objDiagonalDiveAttackWarningEffect");
+		B301R.NativeFieldInfoPtr_transformDiagonalDustPosition = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "transformDiagonalDustPosition");
+		B301R.NativeFieldInfoPtr_transformDiagonalWavePosition = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "transformDiagonalWavePosition");
+		B301R.NativeFieldInfoPtr_AnimationNameJumpReadyFirst = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "AnimationNameJumpReadyFirst");
+		B301R.NativeFieldInfoPtr_AnimationNameJumpReady = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "AnimationNameJumpReady");
+		B301R.NativeFieldInfoPtr_AnimationNameDiagonalDiveAttackReady = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "AnimationNameDiagonalDiveAttackReady");
+		B301R.NativeFieldInfoPtr_AnimationNameDiagonalDiveAttackStart = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "AnimationNameDiagonalDiveAttackStart");
+		B301R.NativeFieldInfoPtr_AnimationNameDiagonalDiveAttackDo = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "AnimationNameDiagonalDiveAttackDo");
+		B301R.NativeFieldInfoPtr_AnimationNameDiagonalDiveAttackDoEnd = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "AnimationNameDiagonalDiveAttackDoEnd");
+		B301R.NativeFieldInfoPtr_AnimationNameDiagonalDiveAttackEnd = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "AnimationNameDiagonalDiveAttackEnd");
+		B301R.NativeFieldInfoPtr_field_Private_Single_22 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "대각선낙하_플레이어_거리");
+		B301R.NativeFieldInfoPtr_field_Private_Int32_1 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "대각선낙하_공격횟수");
+		B301R.NativeFieldInfoPtr_field_Private_Single_23 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "대각선낙하_땅과의_높이");
+		B301R.NativeFieldInfoPtr_field_Private_Single_24 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "대각선낙하_텔레포트_추가높이");
+		B301R.NativeFieldInfoPtr_field_Private_Single_25 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "대각선낙하_점프시간");
+		B301R.NativeFieldInfoPtr_field_Private_Static_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "대각선낙하_공중좌우오프셋");
+		B301R.NativeFieldInfoPtr_field_Private_Single_26 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "대각선낙하_공중대기시간");
+		B301R.NativeFieldInfoPtr_field_Private_Single_27 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "대각선낙하_공중추적시간");
+		B301R.NativeFieldInfoPtr_field_Private_Single_28 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "대각선낙하_공중추적_이동속도");
+		B301R.NativeFieldInfoPtr_field_Private_Single_29 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "대각선낙하_공중추적_하강속도");
+		B301R.NativeFieldInfoPtr_field_Private_Single_30 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "대각선낙하_착지거리");
+		B301R.NativeFieldInfoPtr_field_Private_Single_31 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "대각선낙하_하강시간");
+		B301R.NativeFieldInfoPtr_field_Private_Single_32 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "대각선낙하_지상대기시간");
+		B301R.NativeFieldInfoPtr_field_Private_Int32_2 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "대각선낙하_웨이브_공격_개수");
+		B301R.NativeFieldInfoPtr_field_Private_Single_33 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "대각선낙하_웨이브_공격_간격");
+		B301R.NativeFieldInfoPtr_field_Private_Single_34 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "대각선낙하_웨이브_공격_간격시간");
+		B301R.NativeFieldInfoPtr_objSpearSwing = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "objSpearSwing");
+		B301R.NativeFieldInfoPtr_transformSpearSwingDustPosition = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "transformSpearSwingDustPosition");
+		B301R.NativeFieldInfoPtr_objSpearSwingEffect = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "objSpearSwingEffect");
+		B301R.NativeFieldInfoPtr_objShortFootTrailEffect = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "objShortFootTrailEffect");
+		B301R.NativeFieldInfoPtr_objSpearSwingTrailEffect = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "objSpearSwingTrailEffect");
+		B301R.NativeFieldInfoPtr_AnimationNameSpearSwingReady = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "AnimationNameSpearSwingReady");
+		B301R.NativeFieldInfoPtr_AnimationNameSpearSwingDo = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "AnimationNameSpearSwingDo");
+		B301R.NativeFieldInfoPtr_field_Private_Single_35 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "창휘두르기전_대기시간");
+		B301R.NativeFieldInfoPtr_field_Private_Static_Single_1 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "창휘두르기후_대기시간");
+		B301R.NativeFieldInfoPtr_AnimationSpearPiercingReady = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "AnimationSpearPiercingReady");
+		B301R.NativeFieldInfoPtr_AnimationSpearPiercingDo = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "AnimationSpearPiercingDo");
+		B301R.NativeFieldInfoPtr_AnimationSpearDashDo = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "AnimationSpearDashDo");
+		B301R.NativeFieldInfoPtr_objSpearSwingBigEffect = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "objSpearSwingBigEffect");
+		B301R.NativeFieldInfoPtr_objSpearPiercingFootTrailEffect = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "objSpearPiercingFootTrailEffect");
+		B301R.NativeFieldInfoPtr_objSpearDustEffect = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "objSpearDustEffect");
+		B301R.NativeFieldInfoPtr_objSpearAttackEffect = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "objSpearAttackEffect");
+		B301R.NativeFieldInfoPtr_objSpearLightDownEffect = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "objSpearLightDownEffect");
+		B301R.NativeFieldInfoPtr_field_Private_Single_36 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "창찌르기전_대기시간");
+		B301R.NativeFieldInfoPtr_field_Private_Single_37 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "창찌르기후_대기시간");
+		B301R.NativeFieldInfoPtr_field_Private_Single_38 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "창찌르기_접근시간");
+		B301R.NativeFieldInfoPtr_field_Private_Single_39 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "창찌르기_접근후대기시간");
+		B301R.NativeFieldInfoPtr_field_Private_Single_40 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "창찌르기_돌진시간");
+		B301R.NativeFieldInfoPtr_objLightningEffect = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "objLightningEffect");
+		B301R.NativeFieldInfoPtr_objFootTrailEffect = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "objFootTrailEffect");
+		B301R.NativeFieldInfoPtr_objSpearTrailEffect = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "objSpearTrailEffect");
+		B301R.NativeFieldInfoPtr_objJavelinThrowWarningEffect = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "objJavelinThrowWarningEffect");
+		B301R.NativeFieldInfoPtr_AnimationNameJavelinThrowReady = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "AnimationNameJavelinThrowReady");
+		B301R.NativeFieldInfoPtr_AnimationNameJavelinThrowDo = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "AnimationNameJavelinThrowDo");
+		B301R.NativeFieldInfoPtr_AnimationNameJavelinThrowEnd = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "AnimationNameJavelinThrowEnd");
+		B301R.NativeFieldInfoPtr_starSpearCount = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "starSpearCount");
+		B301R.NativeFieldInfoPtr_field_Private_Single_41 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "창투척_대기시간");
+		B301R.NativeFieldInfoPtr_field_Private_Single_42 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "창투척_유성창_대기시간");
+		B301R.NativeFieldInfoPtr_field_Private_Single_43 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "창투척_낙하_대기시간");
+		B301R.NativeFieldInfoPtr_field_Private_Int32_3 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "창투척_낙하_개수");
+		B301R.NativeFieldInfoPtr_field_Private_Single_44 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "창투척_낙하_높이");
+		B301R.NativeFieldInfoPtr_field_Private_Single_45 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "창투척_낙하_시간");
+		B301R.NativeFieldInfoPtr_field_Private_Single_46 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "창투척_낙하_간격");
+		B301R.NativeFieldInfoPtr_animDashAttackEffect = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "animDashAttackEffect");
+		B301R.NativeFieldInfoPtr_objDashEffect = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "objDashEffect");
+		B301R.NativeFieldInfoPtr_objDashBackEffect = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "objDashBackEffect");
+		B301R.NativeFieldInfoPtr_transformStingEffectPosition = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "transformStingEffectPosition");
+		B301R.NativeFieldInfoPtr_transformStingDustPosition = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "transformStingDustPosition");
+		B301R.NativeFieldInfoPtr_AnimationNameDashDo = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "AnimationNameDashDo");
+		B301R.NativeFieldInfoPtr_AnimationNameDashEndReady = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "AnimationNameDashEndReady");
+		B301R.NativeFieldInfoPtr_AnimationNameDashEnd = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "AnimationNameDashEnd");
+		B301R.NativeFieldInfoPtr_AnimationNameDashReady = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "AnimationNameDashReady");
+		B301R.NativeFieldInfoPtr_field_Private_Int32_4 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "돌진_횟수");
+		B301R.NativeFieldInfoPtr_field_Private_Single_47 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "돌진_대기시간");
+		B301R.NativeFieldInfoPtr_field_Private_Single_48 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "돌진_연계대기시간");
+		B301R.NativeFieldInfoPtr_field_Private_Single_49 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "돌진_시작속도");
+		B301R.NativeFieldInfoPtr_field_Private_Single_50 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "돌진_최종속도");
+		B301R.NativeFieldInfoPtr_field_Private_Single_51 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "돌진_최종속도도달시간");
+		B301R.NativeFieldInfoPtr_field_Private_Single_52 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "돌진_벽과충돌거리");
+		B301R.NativeFieldInfoPtr_field_Private_Single_53 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "돌진_충돌후대기시간");
+		B301R.NativeFieldInfoPtr_field_Private_Single_54 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "돌진_준비시간");
+		B301R.NativeFieldInfoPtr_field_Private_Single_55 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "검투척_경고시간");
+		B301R.NativeFieldInfoPtr_field_Private_Int32_5 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "검투척_투척갯수");
+		B301R.NativeFieldInfoPtr_field_Private_Single_56 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "검투척_발사간격");
+		B301R.NativeFieldInfoPtr_field_Private_Single_57 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "검투척_발사대기시간");
+		B301R.NativeFieldInfoPtr_field_Private_Single_58 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "검투척_회전대기시간");
+		B301R.NativeFieldInfoPtr_field_Private_Single_59 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "검투척_발사위치이동시간");
+		B301R.NativeFieldInfoPtr_field_Private_Single_60 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "검투척_회전시간");
+		B301R.NativeFieldInfoPtr_field_Private_Single_61 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "검투척_종료시간");
+		B301R.NativeFieldInfoPtr_AnimationNameSwordThrowReady = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "AnimationNameSwordThrowReady");
+		B301R.NativeFieldInfoPtr_AnimationNameSwordThrowDo = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "AnimationNameSwordThrowDo");
+		B301R.NativeFieldInfoPtr_field_Private_Static_Int32_1 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "연속검투척_시행횟수");
+		B301R.NativeFieldInfoPtr_field_Private_Static_Single_2 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "연속검투척_최초시행간격");
+		B301R.NativeFieldInfoPtr_field_Private_Single_62 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "연속검투척_시행간격");
+		B301R.NativeFieldInfoPtr_field_Public_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "연속검투척_추적속도");
+		B301R.NativeFieldInfoPtr_field_Private_Int32_6 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "공중검투척_투척갯수");
+		B301R.NativeFieldInfoPtr_field_Private_Single_63 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "공중검투척_최소간격");
+		B301R.NativeFieldInfoPtr_field_Private_Single_64 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "공중검투척_경고시간");
+		B301R.NativeFieldInfoPtr_field_Private_Single_65 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "공중검투척_발사속도");
+		B301R.NativeFieldInfoPtr_field_Private_Single_66 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "공중검투척_투척높이");
+		B301R.NativeFieldInfoPtr_field_Private_Single_67 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "공중검투척_공중대기시간");
+		B301R.NativeFieldInfoPtr_field_Private_Single_68 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "공중검투척_궤도회전시간");
+		B301R.NativeFieldInfoPtr_field_Private_Single_69 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "공중검투척_플레이어추적시간");
+		B301R.NativeFieldInfoPtr_field_Private_Single_70 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "공중검투척_플레이어추적간격");
+		B301R.NativeFieldInfoPtr_field_Private_Single_71 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "공중검투척_발사준비시간");
+		B301R.NativeFieldInfoPtr_field_Public_Single_1 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "공중검투척_돌진속도");
+		B301R.NativeFieldInfoPtr_objPhase2Nimbus = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "objPhase2Nimbus");
+		B301R.NativeFieldInfoPtr_objLightPhase2 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "objLightPhase2");
+		B301R.NativeFieldInfoPtr_objPhase2Ring = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "objPhase2Ring");
+		B301R.NativeFieldInfoPtr_objPhase2Back = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "objPhase2Back");
+		B301R.NativeFieldInfoPtr_objMeteorStarBarrier = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "objMeteorStarBarrier");
+		B301R.NativeFieldInfoPtr_objPullSpace = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "objPullSpace");
+		B301R.NativeFieldInfoPtr_b301SpaceAnimController = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "b301SpaceAnimController");
+		B301R.NativeFieldInfoPtr_field_Private_Single_72 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "페이즈3_진입시간");
+		B301R.NativeFieldInfoPtr_field_Private_Single_73 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "페이즈3_페이드아웃시간");
+		B301R.NativeFieldInfoPtr_field_Private_Static_Single_3 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "페이즈3_대기시간");
+		B301R.NativeFieldInfoPtr_AnimationNamePhase02 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "AnimationNamePhase02");
+		B301R.NativeFieldInfoPtr_AnimationNamePhase02End = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "AnimationNamePhase02End");
+		B301R.NativeFieldInfoPtr_continueTrigger = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "continueTrigger");
+		B301R.NativeFieldInfoPtr_field_Private_Single_74 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "워프_준비시간");
+		B301R.NativeFieldInfoPtr_field_Private_Single_75 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "워프_추적시간");
+		B301R.NativeFieldInfoPtr_field_Private_Single_76 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "워프_종료시간");
+		B301R.NativeFieldInfoPtr_isDarkPattern = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "isDarkPattern");
+		B301R.NativeFieldInfoPtr_AnimationNameWarpReady = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "AnimationNameWarpReady");
+		B301R.NativeFieldInfoPtr_field_Private_Single_77 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "운석낙하_시전시간");
+		B301R.NativeFieldInfoPtr_field_Private_Single_78 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "운석낙하_종료시간");
+		B301R.NativeFieldInfoPtr_field_Private_Int32_7 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "운석낙하_갯수");
+		B301R.NativeFieldInfoPtr_AnimationNameMeteoritefallDo = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "AnimationNameMeteoritefallDo");
+		B301R.NativeFieldInfoPtr_objFragPullingSpace = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "objFragPullingSpace");
+		B301R.NativeFieldInfoPtr_field_Private_Single_79 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "운석당기기_시전시간");
+		B301R.NativeFieldInfoPtr_field_Private_Single_80 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "운석당기기_종료시간");
+		B301R.NativeFieldInfoPtr_AnimationNamePullingDo = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "AnimationNamePullingDo");
+		B301R.NativeFieldInfoPtr_objFragEjectWarning = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "objFragEjectWarning");
+		B301R.NativeFieldInfoPtr_objFragEjectBlueWaveEffects = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "objFragEjectBlueWaveEffects");
+		B301R.NativeFieldInfoPtr_field_Private_Single_81 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "운석방출_준비시간");
+		B301R.NativeFieldInfoPtr_field_Private_Single_82 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "운석방출_종료시간");
+		B301R.NativeFieldInfoPtr_field_Private_Static_Single_4 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "운석방출_최대사거리");
+		B301R.NativeFieldInfoPtr_field_Private_Static_Single_5 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "운석방출_속도");
+		B301R.NativeFieldInfoPtr_AnimationNameMeteorsejectionReady = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "AnimationNameMeteorsejectionReady");
+		B301R.NativeFieldInfoPtr_field_Private_Single_83 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "운석회전_준비시간");
+		B301R.NativeFieldInfoPtr_field_Private_Single_84 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "운석회전_시전시간");
+		B301R.NativeFieldInfoPtr_field_Private_Single_85 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "운석회전_종료시간");
+		B301R.NativeFieldInfoPtr_AnimationNameMeteorsOrbitDo = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "AnimationNameMeteorsOrbitDo");
+		B301R.NativeFieldInfoPtr_isGravityRing = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "isGravityRing");
+		B301R.NativeFieldInfoPtr_meteorAngle = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "meteorAngle");
+		B301R.NativeFieldInfoPtr_objLaserEffects = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "objLaserEffects");
+		B301R.NativeFieldInfoPtr_field_Private_Single_86 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "레이저_대기시간");
+		B301R.NativeFieldInfoPtr_field_Private_Single_87 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "레이저_준비시간");
+		B301R.NativeFieldInfoPtr_field_Private_Single_88 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "레이저_시전시간");
+		B301R.NativeFieldInfoPtr_field_Private_Single_89 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "레이저_종료시간");
+		B301R.NativeFieldInfoPtr_field_Private_Single_90 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "레이저_회전속도");
+		B301R.NativeFieldInfoPtr_field_Private_Single_91 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "레이저_추적속도");
+		B301R.NativeFieldInfoPtr_platforms = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "platforms");
+		B301R.NativeFieldInfoPtr_isGroggy = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "isGroggy");
+		B301R.NativeFieldInfoPtr_field_Private_Single_92 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "칼날방출_준비시간");
+		B301R.NativeFieldInfoPtr_field_Private_Single_93 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "칼날방출_시전시간");
+		B301R.NativeFieldInfoPtr_field_Private_Static_Single_6 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "칼날방출_대기시간");
+		B301R.NativeFieldInfoPtr_field_Private_Static_Single_7 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "칼날방출_종료시간");
+		B301R.NativeFieldInfoPtr_field_Private_Int32_8 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "칼날방출_갯수");
+		B301R.NativeFieldInfoPtr_field_Public_Single_2 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "칼날방출_속도");
+		B301R.NativeFieldInfoPtr_field_Private_Single_94 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "우주돌진_준비시간");
+		B301R.NativeFieldInfoPtr_field_Public_Single_3 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "우주돌진_돌진시간");
+		B301R.NativeFieldInfoPtr_isSpaceDiving = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "isSpaceDiving");
+		B301R.NativeFieldInfoPtr_dashMeteorRoutine = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "dashMeteorRoutine");
+		B301R.NativeFieldInfoPtr_isSpaceGroundBroken = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "isSpaceGroundBroken");
+		B301R.NativeFieldInfoPtr_spaceGroundBrokenID = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "spaceGroundBrokenID");
+		B301R.NativeFieldInfoPtr_field_Private_Single_95 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "회전칼날_몸체높이");
+		B301R.NativeFieldInfoPtr_field_Private_Int32_9 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "회전칼날_검_개수");
+		B301R.NativeFieldInfoPtr_field_Private_Single_96 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "회전칼날_검_퍼져나가는_속도");
+		B301R.NativeFieldInfoPtr_field_Private_Single_97 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "회전칼날_검_퍼지고_대기시간");
+		B301R.NativeFieldInfoPtr_field_Private_Single_98 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "회전칼날_검_회전시간");
+		B301R.NativeFieldInfoPtr_field_Private_Single_99 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "회전칼날_회전유지시간");
+		B301R.NativeFieldInfoPtr_field_Private_Single_100 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "회전칼날_회전크기");
+		B301R.NativeFieldInfoPtr_field_Private_Single_101 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "회전칼날_회전최고속도");
+		B301R.NativeFieldInfoPtr_field_Private_Single_102 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "회전칼날_회전증가가속도");
+		B301R.NativeFieldInfoPtr_field_Private_Single_103 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "회전칼날_회전감소가속도");
+		B301R.NativeFieldInfoPtr_field_Public_Single_4 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "회전칼날_검_회전속도");
+		B301R.NativeFieldInfoPtr_field_Public_Single_5 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "회전칼날_검_이동속도");
+		B301R.NativeFieldInfoPtr_field_Public_Single_6 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "회전칼날_검_돌격속도");
+		B301R.NativeFieldInfoPtr_field_Private_Single_104 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "회전칼날_검_바라보는시간");
+		B301R.NativeFieldInfoPtr_field_Private_Single_105 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "회전칼날_검_이동_시간");
+		B301R.NativeFieldInfoPtr_listSwords = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "listSwords");
+		B301R.NativeFieldInfoPtr_corSwordSpin = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "corSwordSpin");
+		B301R.NativeFieldInfoPtr_corSwordAttack = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "corSwordAttack");
+		B301R.NativeFieldInfoPtr_corSwordChase = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "corSwordChase");
+		B301R.NativeFieldInfoPtr_swordRadius = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "swordRadius");
+		B301R.NativeFieldInfoPtr_swordSpinTimer = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, "swordSpinTimer");
+		B301R.NativeMethodInfoPtr_get_Phase_Public_get_B301RCombatPhase_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100664902);
+		B301R.NativeMethodInfoPtr_set_Phase_Private_set_Void_B301RCombatPhase_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100664903);
+		B301R.NativeMethodInfoPtr_get_UsePatternPaletteForTest_Public_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100664904);
+		B301R.NativeMethodInfoPtr_get_IsBattleReady_Public_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100664905);
+		B301R.NativeMethodInfoPtr_get_CanPlayPattern_Public_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100664906);
+		B301R.NativeMethodInfoPtr_get_HasPendingGroundEnrage_Public_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100664907);
+		B301R.NativeMethodInfoPtr_CacheComponents_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100664908);
+		B301R.NativeMethodInfoPtr_ResetBTState_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100664909);
+		B301R.NativeMethodInfoPtr_RegisterPatternTask_Public_Void_IB301RPatternTask_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100664910);
+		B301R.NativeMethodInfoPtr_UnregisterPatternTask_Public_Void_IB301RPatternTask_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100664911);
+		B301R.NativeMethodInfoPtr_ForceStopAllPatternTasks_Public_Void_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100664912);
+		B301R.NativeMethodInfoPtr_EnterIdleState_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100664913);
+		B301R.NativeMethodInfoPtr_DisableAllBehaviorTrees_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100664914);
+		B301R.NativeMethodInfoPtr_EnableGroundPhaseTree_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100664915);
+		B301R.NativeMethodInfoPtr_DisableGroundPhaseTree_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100664916);
+		B301R.NativeMethodInfoPtr_EnableSpacePhaseTree_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100664917);
+		B301R.NativeMethodInfoPtr_DisableSpacePhaseTree_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100664918);
+		B301R.NativeMethodInfoPtr_StartGroundBattle_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100664919);
+		B301R.NativeMethodInfoPtr_CoStartGroundBattle_Private_IEnumerator_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100664920);
+		B301R.NativeMethodInfoPtr_StartSpaceBattle_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100664921);
+		B301R.NativeMethodInfoPtr_EvaluatePendingGroundEnrage_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100664922);
+		B301R.NativeMethodInfoPtr_CheckPlayerUnderBoss_Public_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100664923);
+		B301R.NativeMethodInfoPtr_DoGroundDash_Public_IEnumerator_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100664924);
+		B301R.NativeMethodInfoPtr_DoGroundDiveCombo_Public_IEnumerator_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100664925);
+		B301R.NativeMethodInfoPtr_DoGroundDiagonalDiveCombo_Public_IEnumerator_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100664926);
+		B301R.NativeMethodInfoPtr_DoMoveToCenter_Public_IEnumerator_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100664927);
+		B301R.NativeMethodInfoPtr_DoSpearDown_Public_IEnumerator_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100664928);
+		B301R.NativeMethodInfoPtr_DoStrikeGround_Public_IEnumerator_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100664929);
+		B301R.NativeMethodInfoPtr_DoSwordThrow_Public_IEnumerator_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100664930);
+		B301R.NativeMethodInfoPtr_DoSwordThrowAir_Public_IEnumerator_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100664931);
+		B301R.NativeMethodInfoPtr_DoSwordThrowRush_Public_IEnumerator_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100664932);
+		B301R.NativeMethodInfoPtr_DoSpearDownDash_Public_IEnumerator_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100664933);
+		B301R.NativeMethodInfoPtr_DoGroundJavelinMeteorEnrage_Public_IEnumerator_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100664934);
+		B301R.NativeMethodInfoPtr_DoSpaceMeteoriteFall_Public_IEnumerator_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100664935);
+		B301R.NativeMethodInfoPtr_DoSpaceDive_Public_IEnumerator_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100664936);
+		B301R.NativeMethodInfoPtr_DoSpaceDiagonalDive_Public_IEnumerator_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100664937);
+		B301R.NativeMethodInfoPtr_DoSpaceSpearDownDash_Public_IEnumerator_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100664938);
+		B301R.NativeMethodInfoPtr_DoSpaceDashCombo_Public_IEnumerator_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100664939);
+		B301R.NativeMethodInfoPtr_DoSwordEmissionCombo_Public_IEnumerator_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100664940);
+		B301R.NativeMethodInfoPtr_DoCrossLaserCombo_Public_IEnumerator_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100664941);
+		B301R.NativeMethodInfoPtr_DoSpaceGravityRing_Public_IEnumerator_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100664942);
+		B301R.NativeMethodInfoPtr_get_UseBossTakeDamagePercentUI_Public_Virtual_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100664943);
+		B301R.NativeMethodInfoPtr_get_groundY_Private_get_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100664944);
+		B301R.NativeMethodInfoPtr_get_BossMonster_Public_Virtual_Final_New_get_BossMonster_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100664945);
+		B301R.NativeMethodInfoPtr_get_CurrentHp_Public_Virtual_Final_New_get_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100664946);
+		B301R.NativeMethodInfoPtr_get_MaxHp_Public_Virtual_Final_New_get_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100664947);
+		B301R.NativeMethodInfoPtr_get_MeteorAngle_Public_Virtual_Final_New_get_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100664948);
+		B301R.NativeMethodInfoPtr_get_IsLaser_Public_Virtual_Final_New_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100664949);
+		B301R.NativeMethodInfoPtr_set_IsLaser_Public_Virtual_Final_New_set_Void_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100664950);
+		B301R.NativeMethodInfoPtr_get_IsGravityRing_Public_Virtual_Final_New_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100664951);
+		B301R.NativeMethodInfoPtr_get_IsSpaceDiving_Public_Virtual_Final_New_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100664952);
+		B301R.NativeMethodInfoPtr_get_IsSpaceGroundBroken_Public_Virtual_Final_New_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100664953);
+		B301R.NativeMethodInfoPtr_set_IsSpaceGroundBroken_Public_Virtual_Final_New_set_Void_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100664954);
+		B301R.NativeMethodInfoPtr_get_SpaceGroundBrokenID_Public_Virtual_Final_New_get_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100664955);
+		B301R.NativeMethodInfoPtr_set_SpaceGroundBrokenID_Public_Virtual_Final_New_set_Void_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100664956);
+		B301R.NativeMethodInfoPtr_get_Platforms_Public_Virtual_Final_New_get_IList_1_B301SpacePlatform_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100664957);
+		B301R.NativeMethodInfoPtr_get_OwnerMonster_Public_Virtual_Final_New_get_Monster_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100664958);
+		B301R.NativeMethodInfoPtr_get_SpinSwordRotateSpeed_Public_Virtual_Final_New_get_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100664959);
+		B301R.NativeMethodInfoPtr_get_AirSwordDashSpeed_Public_Virtual_Final_New_get_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100664960);
+		B301R.NativeMethodInfoPtr_get_RushSwordTrackSpeed_Public_Virtual_Final_New_get_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100664961);
+		B301R.NativeMethodInfoPtr_get_SpaceSwordShotSpeed_Public_Virtual_Final_New_get_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100664962);
+		B301R.NativeMethodInfoPtr_get_Phase2RingObject_Public_Virtual_Final_New_get_GameObject_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100664963);
+		B301R.NativeMethodInfoPtr_Set_Public_Void_B301RRoom_BoxCollider2D_BoxCollider2D_BoxCollider2D_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100664964);
+		B301R.NativeMethodInfoPtr_Init_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100664965);
+		B301R.NativeMethodInfoPtr_SpawnMeleeFillWarning_Private_WarningEffect_Vector2_Vector2_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100664966);
+		B301R.NativeMethodInfoPtr_ClearSpawnedMeleeWarnings_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100664967);
+		B301R.NativeMethodInfoPtr_Intro_Private_IEnumerator_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100664968);
+		B301R.NativeMethodInfoPtr_IsPlayingIntro_Private_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100664969);
+		B301R.NativeMethodInfoPtr_DoPattern_Private_IEnumerator_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100664970);
+		B301R.NativeMethodInfoPtr_OldPattern_Private_IEnumerator_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100664971);
+		B301R.NativeMethodInfoPtr_WaitFirstPattern_Private_IEnumerator_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100664972);
+		B301R.NativeMethodInfoPtr_PlayEncounterPattern_Private_IEnumerator_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100664973);
+		B301R.NativeMethodInfoPtr_Dialogue_Private_Void_String_Single_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100664974);
+		B301R.NativeMethodInfoPtr_ShowDialogue_Private_ChatBubble_UI_String_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100664975);
+		B301R.NativeMethodInfoPtr_NotifyNoHitFailed_Public_Virtual_Final_New_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100664976);
+		B301R.NativeMethodInfoPtr_TakeRealHitDamageMethod_Protected_Virtual_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100664977);
+		B301R.NativeMethodInfoPtr_StartPattern_Private_IEnumerator_IEnumerator_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100664978);
+		B301R.NativeMethodInfoPtr_MoveToCenter_Private_IEnumerator_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100664979);
+		B301R.NativeMethodInfoPtr_PatternStrikeGround_Private_IEnumerator_Boolean_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100664980);
+		B301R.NativeMethodInfoPtr_PatternDiveAttack_Private_IEnumerator_Int32_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100664981);
+		B301R.NativeMethodInfoPtr_PatternFakeDiveAttack_Private_IEnumerator_Int32_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100664982);
+		B301R.NativeMethodInfoPtr_PatternDiveAttacks_Private_IEnumerator_Int32_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100664983);
+		B301R.NativeMethodInfoPtr_PatternDiveAttackMapCenter_Private_IEnumerator_Boolean_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100664984);
+		B301R.NativeMethodInfoPtr_DiveAttackWarning_Private_IEnumerator_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100664985);
+		B301R.NativeMethodInfoPtr_PatternNewDiagonalDiveAttack_Private_IEnumerator_Int32_Boolean_Single_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100664986);
+		B301R.NativeMethodInfoPtr_HardMakeWaveCor_Private_IEnumerator_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100664987);
+		B301R.NativeMethodInfoPtr_PatternNewDiagonalDiveAttackMapCenter_Private_IEnumerator_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100664988);
+		B301R.NativeMethodInfoPtr_PatternFakeDiagonalDiveAttack_Private_IEnumerator_Int32_Boolean_Single_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100664989);
+		B301R.NativeMethodInfoPtr_PatternNewDiagonalDiveAttacks_Private_IEnumerator_Int32_Boolean_Single_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100664990);
+		B301R.NativeMethodInfoPtr_CoHoldDiagonalDiveGroggy_Private_IEnumerator_Single_Int32_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100664991);
+		B301R.NativeMethodInfoPtr_ClearDiagonalDiveGroggyState_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100664992);
+		B301R.NativeMethodInfoPtr_DiagonalDiveAttackWarning_Private_IEnumerator_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100664993);
+		B301R.NativeMethodInfoPtr_PatternDiagonalDiveAttack_Private_IEnumerator_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100664994);
+		B301R.NativeMethodInfoPtr_PatternDiagonalDiveAttackMapCenter_Private_IEnumerator_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100664995);
+		B301R.NativeMethodInfoPtr_MakePatternDownAttackDiagonalWave_Private_IEnumerator_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100664996);
+		B301R.NativeMethodInfoPtr_PatternSwingSpear_Private_IEnumerator_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100664997);
+		B301R.NativeMethodInfoPtr_IntroPatternSwingSpear_Private_IEnumerator_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100664998);
+		B301R.NativeMethodInfoPtr_PatternSpearDown_Private_IEnumerator_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100664999);
+		B301R.NativeMethodInfoPtr_PatternSpearDownDash_Private_IEnumerator_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100665000);
+		B301R.NativeMethodInfoPtr_PatternJavelinThrow_Private_IEnumerator_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100665001);
+		B301R.NativeMethodInfoPtr_MakeRainOfJavelin_Private_IEnumerator_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100665002);
+		B301R.NativeMethodInfoPtr_JavelinThrowWarning_Private_IEnumerator_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100665003);
+		B301R.NativeMethodInfoPtr_PatternAdvancedDash_Private_IEnumerator_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100665004);
+		B301R.NativeMethodInfoPtr_PatternDash_Private_IEnumerator_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100665005);
+		B301R.NativeMethodInfoPtr_PatternSwordThrow_Private_IEnumerator_Int32_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100665006);
+		B301R.NativeMethodInfoPtr_PatternMultipleSwordsThrows_Private_IEnumerator_Int32_Int32_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100665007);
+		B301R.NativeMethodInfoPtr_PatternSwordThrowsRush_Private_IEnumerator_Int32_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100665008);
+		B301R.NativeMethodInfoPtr_PatternSwordThrowAir_Private_IEnumerator_Int32_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100665009);
+		B301R.NativeMethodInfoPtr_DoPhase03Pattern_Private_IEnumerator_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100665010);
+		B301R.NativeMethodInfoPtr_Phase03Intro_Private_IEnumerator_UnityAction_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100665011);
+		B301R.NativeMethodInfoPtr_DelMonster_Private_IEnumerator_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100665012);
+		B301R.NativeMethodInfoPtr_WarpToPlayer_Public_IEnumerator_Boolean_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100665013);
+		B301R.NativeMethodInfoPtr_WarpToCenter_Private_IEnumerator_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100665014);
+		B301R.NativeMethodInfoPtr_MeteoriteFall_Public_IEnumerator_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100665015);
+		B301R.NativeMethodInfoPtr_PullingRocksAndPlayer_Public_IEnumerator_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100665016);
+		B301R.NativeMethodInfoPtr_MeteorsEjection_Public_IEnumerator_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100665017);
+		B301R.NativeMethodInfoPtr_OrbitMeteors_Public_IEnumerator_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100665018);
+		B301R.NativeMethodInfoPtr_OrbitPattern_Public_IEnumerator_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100665019);
+		B301R.NativeMethodInfoPtr_MakeRandomMeteor_Private_IEnumerator_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100665020);
+		B301R.NativeMethodInfoPtr_RandomMeteorStorm_Private_IEnumerator_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100665021);
+		B301R.NativeMethodInfoPtr_get_AnimationCorssLaserDo_Private_get_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100665022);
+		B301R.NativeMethodInfoPtr_CrossLaser_Public_IEnumerator_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100665023);
+		B301R.NativeMethodInfoPtr_Make360DegreesMeteor_Private_IEnumerator_Vector2_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100665024);
+		B301R.NativeMethodInfoPtr_Meteor360DegreesStorm_Private_IEnumerator_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100665025);
+		B301R.NativeMethodInfoPtr_get_AnimationNameSwordemissionReady_Private_get_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100665026);
+		B301R.NativeMethodInfoPtr_SwordsEmission_Public_IEnumerator_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100665027);
+		B301R.NativeMethodInfoPtr_SpaceDash_Public_IEnumerator_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100665028);
+		B301R.NativeMethodInfoPtr_SpaceDashMeteor_Private_IEnumerator_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100665029);
+		B301R.NativeMethodInfoPtr_SpaceDive_Public_IEnumerator_Int32_Single_Boolean_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100665030);
+		B301R.NativeMethodInfoPtr_MakeFallingMeteor_Private_IEnumerator_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100665031);
+		B301R.NativeMethodInfoPtr_FallingMeteor_Private_IEnumerator_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100665032);
+		B301R.NativeMethodInfoPtr_IsPlayerUnderGround_Public_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100665033);
+		B301R.NativeMethodInfoPtr_SpaceDiveAttackWaveWarning_Private_IEnumerator_GameObject_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100665034);
+		B301R.NativeMethodInfoPtr_SpaceDiagonalDive_Public_IEnumerator_Single_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100665035);
+		B301R.NativeMethodInfoPtr_PatternSpaceSpearDownDash_Public_IEnumerator_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100665036);
+		B301R.NativeMethodInfoPtr_TestPatternSpinSword_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100665037);
+		B301R.NativeMethodInfoPtr_PatternSpinSword_Private_IEnumerator_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100665038);
+		B301R.NativeMethodInfoPtr_SetSwordSpin_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100665039);
+		B301R.NativeMethodInfoPtr_SwordSpin_Private_IEnumerator_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100665040);
+		B301R.NativeMethodInfoPtr_StopSwordSpin_Private_IEnumerator_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100665041);
+		B301R.NativeMethodInfoPtr_SetSwordSpinAttack_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100665042);
+		B301R.NativeMethodInfoPtr_SwordSpinAttack_Private_IEnumerator_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100665043);
+		B301R.NativeMethodInfoPtr_SwordShot_Private_IEnumerator_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100665044);
+		B301R.NativeMethodInfoPtr_Old_03Phase_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100665045);
+		B301R.NativeMethodInfoPtr_DoPhase03_Private_IEnumerator_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100665046);
+		B301R.NativeMethodInfoPtr_RandListGenerater_Public_List_1_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100665047);
+		B301R.NativeMethodInfoPtr_RandListPop_Public_T_List_1_T_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100665048);
+		B301R.NativeMethodInfoPtr_Method_Public_Void_PDM_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100665049);
+		B301R.NativeMethodInfoPtr_Method_Private_Void_PDM_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100665050);
+		B301R.NativeMethodInfoPtr_PlayAnimationAndWaitEnd_Private_IEnumerator_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100665051);
+		B301R.NativeMethodInfoPtr_SetGravity_Private_Void_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100665052);
+		B301R.NativeMethodInfoPtr_SetLookMapCenter_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100665053);
+		B301R.NativeMethodInfoPtr_MonsterDead_Public_Virtual_Void_TakeDamageInfo_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100665054);
+		B301R.NativeMethodInfoPtr_B301Die_Private_IEnumerator_UnityAction_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100665055);
+		B301R.NativeMethodInfoPtr_B301OldDie_Private_IEnumerator_UnityAction_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100665056);
+		B301R.NativeMethodInfoPtr_bossHPZero_Protected_Virtual_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100665057);
+		B301R.NativeMethodInfoPtr_SetPhase02Buff_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100665058);
+		B301R.NativeMethodInfoPtr_ResetPhase02Buff_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100665059);
+		B301R.NativeMethodInfoPtr_AnimIntroDownAttack_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100665060);
+		B301R.NativeMethodInfoPtr_AnimIntroSwingSpear_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100665061);
+		B301R.NativeMethodInfoPtr_AnimSpearDownSting_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100665062);
+		B301R.NativeMethodInfoPtr_AnimSwingSpear_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100665063);
+		B301R.NativeMethodInfoPtr_AnimSwingSpearAttack_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100665064);
+		B301R.NativeMethodInfoPtr_AnimLightPhase2_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100665065);
+		B301R.NativeMethodInfoPtr_AnimLightSpearSwing_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100665066);
+		B301R.NativeMethodInfoPtr_AnimLightDownSpear_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100665067);
+		B301R.NativeMethodInfoPtr_AnimLightSwingAttack_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100665068);
+		B301R.NativeMethodInfoPtr_MakeDownAttackDust01_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100665069);
+		B301R.NativeMethodInfoPtr_MakeDownAttackDust02_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100665070);
+		B301R.NativeMethodInfoPtr_MakeDownAttackDust03Intro_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100665071);
+		B301R.NativeMethodInfoPtr_MakeDownAttackWave_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100665072);
+		B301R.NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100665073);
+		B301R.NativeMethodInfoPtr__Intro_b__120_0_Private_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100665074);
+		B301R.NativeMethodInfoPtr__PatternDiveAttack_b__173_1_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100665075);
+		B301R.NativeMethodInfoPtr__PatternDiveAttack_b__173_0_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100665076);
+		B301R.NativeMethodInfoPtr__PatternFakeDiveAttack_b__174_0_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100665077);
+		B301R.NativeMethodInfoPtr__PatternFakeDiveAttack_b__174_1_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100665078);
+		B301R.NativeMethodInfoPtr__PatternFakeDiveAttack_b__174_2_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100665079);
+		B301R.NativeMethodInfoPtr__PatternDiveAttackMapCenter_b__176_1_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100665080);
+		B301R.NativeMethodInfoPtr__PatternDiveAttackMapCenter_b__176_0_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100665081);
+		B301R.NativeMethodInfoPtr__DiveAttackWarning_b__177_0_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100665082);
+		B301R.NativeMethodInfoPtr__PatternNewDiagonalDiveAttack_b__209_1_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100665083);
+		B301R.NativeMethodInfoPtr__PatternNewDiagonalDiveAttack_b__209_0_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100665084);
+		B301R.NativeMethodInfoPtr__PatternNewDiagonalDiveAttackMapCenter_b__211_1_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100665085);
+		B301R.NativeMethodInfoPtr__PatternNewDiagonalDiveAttackMapCenter_b__211_0_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100665086);
+		B301R.NativeMethodInfoPtr__PatternFakeDiagonalDiveAttack_b__212_1_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100665087);
+		B301R.NativeMethodInfoPtr__PatternFakeDiagonalDiveAttack_b__212_0_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100665088);
+		B301R.NativeMethodInfoPtr__DiagonalDiveAttackWarning_b__216_0_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100665089);
+		B301R.NativeMethodInfoPtr__PatternSwingSpear_b__232_0_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100665090);
+		B301R.NativeMethodInfoPtr__IntroPatternSwingSpear_b__233_0_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100665091);
+		B301R.NativeMethodInfoPtr__PatternSpearDown_b__247_0_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100665092);
+		B301R.NativeMethodInfoPtr__PatternSpearDown_b__247_1_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100665093);
+		B301R.NativeMethodInfoPtr__PatternSpearDownDash_b__248_0_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100665094);
+		B301R.NativeMethodInfoPtr__PatternSpearDownDash_b__248_1_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100665095);
+		B301R.NativeMethodInfoPtr__PatternJavelinThrow_b__264_0_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100665096);
+		B301R.NativeMethodInfoPtr__JavelinThrowWarning_b__266_0_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100665097);
+		B301R.NativeMethodInfoPtr__PatternAdvancedDash_b__285_0_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100665098);
+		B301R.NativeMethodInfoPtr__PatternDash_b__286_0_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100665099);
+		B301R.NativeMethodInfoPtr__SpaceDash_b__396_0_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100665100);
+		B301R.NativeMethodInfoPtr__SpaceDash_b__396_1_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100665101);
+		B301R.NativeMethodInfoPtr__SpaceDive_b__398_1_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100665102);
+		B301R.NativeMethodInfoPtr__SpaceDive_b__398_0_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100665103);
+		B301R.NativeMethodInfoPtr__SpaceDiagonalDive_b__403_0_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100665104);
+		B301R.NativeMethodInfoPtr__SpaceDiagonalDive_b__403_1_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100665105);
+		B301R.NativeMethodInfoPtr__PatternSpaceSpearDownDash_b__404_0_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100665106);
+		B301R.NativeMethodInfoPtr__PatternSpaceSpearDownDash_b__404_1_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100665107);
+		B301R.NativeMethodInfoPtr__PatternSpinSword_b__427_0_Private_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100665108);
+		B301R.NativeMethodInfoPtr___n__0_Private_Void_TakeDamageInfo_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<B301R>.NativeClassPtr, 100665109);
 	}
 }

@@ -1,169 +1,244 @@
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
-
-namespace Il2Cpp;
-
-public partial class Box : MonoBehaviour
+namespace Il2Cpp
 {
-    // Properties
-    public Il2CppSystem.Collections.Generic.List<Box.BoxInfo> eventBoxInfo
+    public partial class Box : MonoBehaviour
     {
-        get => GetObjectField<Il2CppSystem.Collections.Generic.List<Box.BoxInfo>>(NativeFieldInfoPtr_eventBoxInfo);
-        set => SetObjectField(NativeFieldInfoPtr_eventBoxInfo, value);
-    }
+        private static readonly System.IntPtr NativeFieldInfoPtr__animator;
+        private static readonly System.IntPtr NativeFieldInfoPtr__checkOnce;
+        private static readonly System.IntPtr NativeFieldInfoPtr__dropItem;
+        private static readonly System.IntPtr NativeFieldInfoPtr__isReopened;
+        private static readonly System.IntPtr NativeFieldInfoPtr__opened;
+        private static readonly System.IntPtr NativeFieldInfoPtr__unknown;
+        private static readonly System.IntPtr NativeFieldInfoPtr_arenaClearBox;
+        private static readonly System.IntPtr NativeFieldInfoPtr_arti219;
+        private static readonly System.IntPtr NativeFieldInfoPtr_banID;
+        private static readonly System.IntPtr NativeFieldInfoPtr_bossBoxArtifactCounts;
+        private static readonly System.IntPtr NativeFieldInfoPtr_bossBoxDropChances;
+        private static readonly System.IntPtr NativeFieldInfoPtr_boxArtifactChances;
+        private static readonly System.IntPtr NativeFieldInfoPtr_Boxcollider;
+        private static readonly System.IntPtr NativeFieldInfoPtr_boxInfo;
+        private static readonly System.IntPtr NativeFieldInfoPtr_boxRank;
+        private static readonly System.IntPtr NativeFieldInfoPtr_boxType;
+        private static readonly System.IntPtr NativeFieldInfoPtr_callStart;
+        private static readonly System.IntPtr NativeFieldInfoPtr_canShake;
+        private static readonly System.IntPtr NativeFieldInfoPtr_dropArtifactCount;
+        private static readonly System.IntPtr NativeFieldInfoPtr_dropItems;
+        private static readonly System.IntPtr NativeFieldInfoPtr_duration;
+        private static readonly System.IntPtr NativeFieldInfoPtr_eventBoxInfo;
+        private static readonly System.IntPtr NativeFieldInfoPtr_eventBoxOpened;
+        private static readonly System.IntPtr NativeFieldInfoPtr_freeRerollCount;
+        private static readonly System.IntPtr NativeFieldInfoPtr_goldRerollItem;
+        private static readonly System.IntPtr NativeFieldInfoPtr_haveSale;
+        private static readonly System.IntPtr NativeFieldInfoPtr_isHuntingEventBox;
+        private static readonly System.IntPtr NativeFieldInfoPtr_ItemArtifact;
+        private static readonly System.IntPtr NativeFieldInfoPtr_itemCountForView;
+        private static readonly System.IntPtr NativeFieldInfoPtr_ItemCurseArtifact;
+        private static readonly System.IntPtr NativeFieldInfoPtr_itemDuration;
+        private static readonly System.IntPtr NativeFieldInfoPtr_ItemHeart;
+        private static readonly System.IntPtr NativeFieldInfoPtr_itemPosition01;
+        private static readonly System.IntPtr NativeFieldInfoPtr_ItemShield;
+        private static readonly System.IntPtr NativeFieldInfoPtr_ItemSkillCard;
+        private static readonly System.IntPtr NativeFieldInfoPtr_ItemSkillCardSelect;
+        private static readonly System.IntPtr NativeFieldInfoPtr_legendaryBoxArtifactCounts;
+        private static readonly System.IntPtr NativeFieldInfoPtr_legendaryBoxDropChances;
+        private static readonly System.IntPtr NativeFieldInfoPtr_listAdsBoxes;
+        private static readonly System.IntPtr NativeFieldInfoPtr_newTutorial;
+        private static readonly System.IntPtr NativeFieldInfoPtr_normalBoxArtifactCounts;
+        private static readonly System.IntPtr NativeFieldInfoPtr_normalBoxDropChances;
+        private static readonly System.IntPtr NativeFieldInfoPtr_npcNameViewer;
+        private static readonly System.IntPtr NativeFieldInfoPtr_pos;
+        private static readonly System.IntPtr NativeFieldInfoPtr_rankLock;
+        private static readonly System.IntPtr NativeFieldInfoPtr_rankUpCount;
+        private static readonly System.IntPtr NativeFieldInfoPtr_rareBoxArtifactCounts;
+        private static readonly System.IntPtr NativeFieldInfoPtr_rareBoxDropChances;
+        private static readonly System.IntPtr NativeFieldInfoPtr_replaceChances;
+        private static readonly System.IntPtr NativeFieldInfoPtr_rerollCount;
+        private static readonly System.IntPtr NativeFieldInfoPtr_spawnedArtifactIDs;
+        private static readonly System.IntPtr NativeFieldInfoPtr_sprMinimapIcon;
+        private static readonly System.IntPtr NativeFieldInfoPtr_sprUnknown;
+        private static readonly System.IntPtr NativeFieldInfoPtr_sr;
+        private static readonly System.IntPtr NativeFieldInfoPtr_tutorial;
+        private static readonly System.IntPtr NativeFieldInfoPtr_uniqueBoxArtifactCounts;
+        private static readonly System.IntPtr NativeFieldInfoPtr_uniqueBoxDropChances;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__OpenAni_b__87_0_Private_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_add_eventBoxOpened_Public_add_Void_UnityAction_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_AllDeactiveDropItems_Public_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Awake_Private_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_BoxSpawn_Public_Void_Nullable_1_BoxRank_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_CheckDropArtifact354_Public_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_CheckHuntingEventArtifactID_Private_Boolean_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_ClearDropItems_Public_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_DropItem_Private_Void_Int32_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_DropItemSet_Private_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_DropItemSuperFast_Private_Void_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_DropSelectSkillCard_Private_Void_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_DropSkillCard_Private_Void_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_DropSynergyBonusArtifacts_Private_Void_byref_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_EndRankUp_Public_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_CheckOnce_Public_get_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_curBoxRank_Public_get_BoxRank_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_DropItems_Public_get_List_1_GameObject_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_HaveSale_Public_get_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetArtifactCount_Private_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetArtifactRankToBoxRank_Public_Rank_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetBonusArtifactId_Private_Int32_List_1_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetBoxArtifactCount_Private_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetBoxInfo_Private_BoxInfo_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetChanceList_Private_List_1_Single_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetDropPosition_Private_Vector2_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetEventBoxInfo_Private_BoxInfo_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetHealthItem_Private_GameObject_HPType_Vector2_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetItem_Public_Void_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetNeedGold_Private_Int32_BoxRank_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetNeedGold_Private_Int32_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetUniqueFromSeed_Public_Int32_Func_1_Int32_List_1_Int32_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GoldReroll_Public_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_IsAnyRankUpInProgress_Public_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_OnDrawGizmos_Private_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_OnEnable_Private_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_OpenAni_Private_IEnumerator_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_OpenBox_Private_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_PlaySoundArtifactSpawn_Private_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_RegisterSpawnedArtifactID_Public_Void_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_remove_eventBoxOpened_Public_rem_Void_UnityAction_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_ReOpen_Public_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_ReplaceDropItem_Public_Void_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_SetBoxRank_Public_Void_BoxRank_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_SetSprite_Public_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Start_Private_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_StartRankUp_Public_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_TORLANEX_IInteractable_get_CanInteract_Private_Virtual_Final_New_get_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_TORLANEX_IInteractable_get_GameObject_Private_Virtual_Final_New_get_GameObject_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_TORLANEX_IInteractable_get_Icon_Private_Virtual_Final_New_get_InteractionIcon_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_TORLANEX_IInteractable_get_InteractionAnchor_Private_Virtual_Final_New_get_Transform_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_TORLANEX_IInteractable_get_Priority_Private_Virtual_Final_New_get_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_TORLANEX_IInteractable_Interact_Private_Virtual_Final_New_Void_GameObject_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_TORLANEX_IInteractable_SetHighlighted_Private_Virtual_Final_New_Void_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
 
-    public UnityEngine.Transform pos
-    {
-        get => GetObjectField<UnityEngine.Transform>(NativeFieldInfoPtr_pos);
-        set => SetObjectField(NativeFieldInfoPtr_pos, value);
-    }
-
-    public Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<int> normalBoxArtifactCounts
-    {
-        get => GetObjectField<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<int>>(NativeFieldInfoPtr_normalBoxArtifactCounts);
-        set => SetObjectField(NativeFieldInfoPtr_normalBoxArtifactCounts, value);
-    }
-
-    public Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<int> rareBoxArtifactCounts
-    {
-        get => GetObjectField<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<int>>(NativeFieldInfoPtr_rareBoxArtifactCounts);
-        set => SetObjectField(NativeFieldInfoPtr_rareBoxArtifactCounts, value);
-    }
-
-    public Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<int> uniqueBoxArtifactCounts
-    {
-        get => GetObjectField<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<int>>(NativeFieldInfoPtr_uniqueBoxArtifactCounts);
-        set => SetObjectField(NativeFieldInfoPtr_uniqueBoxArtifactCounts, value);
-    }
-
-    public Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<int> legendaryBoxArtifactCounts
-    {
-        get => GetObjectField<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<int>>(NativeFieldInfoPtr_legendaryBoxArtifactCounts);
-        set => SetObjectField(NativeFieldInfoPtr_legendaryBoxArtifactCounts, value);
-    }
-
-    public Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<int> bossBoxArtifactCounts
-    {
-        get => GetObjectField<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<int>>(NativeFieldInfoPtr_bossBoxArtifactCounts);
-        set => SetObjectField(NativeFieldInfoPtr_bossBoxArtifactCounts, value);
-    }
-
-    public Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<float> boxArtifactChances
-    {
-        get => GetObjectField<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<float>>(NativeFieldInfoPtr_boxArtifactChances);
-        set => SetObjectField(NativeFieldInfoPtr_boxArtifactChances, value);
-    }
-
-    public Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<float> normalBoxDropChances
-    {
-        get => GetObjectField<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<float>>(NativeFieldInfoPtr_normalBoxDropChances);
-        set => SetObjectField(NativeFieldInfoPtr_normalBoxDropChances, value);
-    }
-
-    public Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<float> rareBoxDropChances
-    {
-        get => GetObjectField<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<float>>(NativeFieldInfoPtr_rareBoxDropChances);
-        set => SetObjectField(NativeFieldInfoPtr_rareBoxDropChances, value);
-    }
-
-    public Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<float> uniqueBoxDropChances
-    {
-        get => GetObjectField<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<float>>(NativeFieldInfoPtr_uniqueBoxDropChances);
-        set => SetObjectField(NativeFieldInfoPtr_uniqueBoxDropChances, value);
-    }
-
-    public Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<float> legendaryBoxDropChances
-    {
-        get => GetObjectField<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<float>>(NativeFieldInfoPtr_legendaryBoxDropChances);
-        set => SetObjectField(NativeFieldInfoPtr_legendaryBoxDropChances, value);
-    }
-
-    public Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<float> bossBoxDropChances
-    {
-        get => GetObjectField<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<float>>(NativeFieldInfoPtr_bossBoxDropChances);
-        set => SetObjectField(NativeFieldInfoPtr_bossBoxDropChances, value);
-    }
-
-    public Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<float> replaceChances
-    {
-        get => GetObjectField<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<float>>(NativeFieldInfoPtr_replaceChances);
-        set => SetObjectField(NativeFieldInfoPtr_replaceChances, value);
-    }
-
-    public UnityEngine.Transform itemPosition01
-    {
-        get => GetObjectField<UnityEngine.Transform>(NativeFieldInfoPtr_itemPosition01);
-        set => SetObjectField(NativeFieldInfoPtr_itemPosition01, value);
-    }
-
-    public float itemDuration
-    {
-        get => GetValueField<float>(NativeFieldInfoPtr_itemDuration);
-        set => SetValueField(NativeFieldInfoPtr_itemDuration, value);
-    }
-
-    public int itemCountForView
-    {
-        get => GetValueField<int>(NativeFieldInfoPtr_itemCountForView);
-        set => SetValueField(NativeFieldInfoPtr_itemCountForView, value);
-    }
-
-    public UnityEngine.Collider2D Boxcollider
-    {
-        get => GetObjectField<UnityEngine.Collider2D>(NativeFieldInfoPtr_Boxcollider);
-        set => SetObjectField(NativeFieldInfoPtr_Boxcollider, value);
-    }
-
-    public UnityEngine.Sprite sprUnknown
-    {
-        get => GetObjectField<UnityEngine.Sprite>(NativeFieldInfoPtr_sprUnknown);
-        set => SetObjectField(NativeFieldInfoPtr_sprUnknown, value);
-    }
-
-    public Il2CppSystem.Collections.Generic.List<Box.BoxInfo> boxInfo
-    {
-        get => GetObjectField<Il2CppSystem.Collections.Generic.List<Box.BoxInfo>>(NativeFieldInfoPtr_boxInfo);
-        set => SetObjectField(NativeFieldInfoPtr_boxInfo, value);
-    }
-
-    public Il2CppSystem.Collections.Generic.List<VideoBox> listAdsBoxes
-    {
-        get => GetObjectField<Il2CppSystem.Collections.Generic.List<VideoBox>>(NativeFieldInfoPtr_listAdsBoxes);
-        set => SetObjectField(NativeFieldInfoPtr_listAdsBoxes, value);
-    }
-
-    public bool _checkOnce
-    {
-        get => GetValueField<bool>(NativeFieldInfoPtr__checkOnce);
-        set => SetValueField(NativeFieldInfoPtr__checkOnce, value);
-    }
-
-    private unsafe byte* FieldAddress(nint fieldInfo)
-    {
-        return (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(fieldInfo);
-    }
-
-    private unsafe T GetObjectField<T>(nint fieldInfo) where T : Il2CppObjectBase
-    {
-        nint pointer = *(nint*)FieldAddress(fieldInfo);
-        return pointer == 0 ? null : Il2CppObjectPool.Get<T>(pointer);
-    }
-
-    private unsafe void SetObjectField(nint fieldInfo, Il2CppObjectBase value)
-    {
-        nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IL2CPP.il2cpp_gc_wbarrier_set_field(self, (nint)FieldAddress(fieldInfo), IL2CPP.Il2CppObjectBaseToPtr(value));
-    }
-
-    private unsafe T GetValueField<T>(nint fieldInfo) where T : unmanaged
-    {
-        return *(T*)FieldAddress(fieldInfo);
-    }
-
-    private unsafe void SetValueField<T>(nint fieldInfo, T value) where T : unmanaged
-    {
-        *(T*)FieldAddress(fieldInfo) = value;
+        static Box()
+        {
+            // Cache class and field infos
+            Il2CppClassPointerStore<Box>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Box");
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Box>.NativeClassPtr);
+            NativeFieldInfoPtr_ItemHeart = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Box>.NativeClassPtr, "ItemHeart");
+            NativeFieldInfoPtr_ItemShield = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Box>.NativeClassPtr, "ItemShield");
+            NativeFieldInfoPtr_ItemArtifact = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Box>.NativeClassPtr, "ItemArtifact");
+            NativeFieldInfoPtr_ItemCurseArtifact = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Box>.NativeClassPtr, "ItemCurseArtifact");
+            NativeFieldInfoPtr_ItemSkillCard = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Box>.NativeClassPtr, "ItemSkillCard");
+            NativeFieldInfoPtr_ItemSkillCardSelect = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Box>.NativeClassPtr, "ItemSkillCardSelect");
+            NativeFieldInfoPtr_callStart = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Box>.NativeClassPtr, "callStart");
+            NativeFieldInfoPtr_canShake = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Box>.NativeClassPtr, "canShake");
+            NativeFieldInfoPtr_rerollCount = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Box>.NativeClassPtr, "rerollCount");
+            NativeFieldInfoPtr_dropArtifactCount = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Box>.NativeClassPtr, "dropArtifactCount");
+            NativeFieldInfoPtr_haveSale = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Box>.NativeClassPtr, "haveSale");
+            NativeFieldInfoPtr_sr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Box>.NativeClassPtr, "sr");
+            NativeFieldInfoPtr_sprMinimapIcon = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Box>.NativeClassPtr, "sprMinimapIcon");
+            NativeFieldInfoPtr__animator = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Box>.NativeClassPtr, "_animator");
+            NativeFieldInfoPtr_npcNameViewer = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Box>.NativeClassPtr, "npcNameViewer");
+            NativeFieldInfoPtr_rankLock = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Box>.NativeClassPtr, "rankLock");
+            NativeFieldInfoPtr_boxRank = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Box>.NativeClassPtr, "boxRank");
+            NativeFieldInfoPtr_boxType = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Box>.NativeClassPtr, "boxType");
+            NativeFieldInfoPtr_isHuntingEventBox = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Box>.NativeClassPtr, "isHuntingEventBox");
+            NativeFieldInfoPtr_eventBoxInfo = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Box>.NativeClassPtr, "eventBoxInfo");
+            NativeFieldInfoPtr_pos = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Box>.NativeClassPtr, "pos");
+            NativeFieldInfoPtr_normalBoxArtifactCounts = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Box>.NativeClassPtr, "normalBoxArtifactCounts");
+            NativeFieldInfoPtr_rareBoxArtifactCounts = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Box>.NativeClassPtr, "rareBoxArtifactCounts");
+            NativeFieldInfoPtr_uniqueBoxArtifactCounts = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Box>.NativeClassPtr, "uniqueBoxArtifactCounts");
+            NativeFieldInfoPtr_legendaryBoxArtifactCounts = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Box>.NativeClassPtr, "legendaryBoxArtifactCounts");
+            NativeFieldInfoPtr_bossBoxArtifactCounts = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Box>.NativeClassPtr, "bossBoxArtifactCounts");
+            NativeFieldInfoPtr_boxArtifactChances = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Box>.NativeClassPtr, "boxArtifactChances");
+            NativeFieldInfoPtr_normalBoxDropChances = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Box>.NativeClassPtr, "normalBoxDropChances");
+            NativeFieldInfoPtr_rareBoxDropChances = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Box>.NativeClassPtr, "rareBoxDropChances");
+            NativeFieldInfoPtr_uniqueBoxDropChances = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Box>.NativeClassPtr, "uniqueBoxDropChances");
+            NativeFieldInfoPtr_legendaryBoxDropChances = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Box>.NativeClassPtr, "legendaryBoxDropChances");
+            NativeFieldInfoPtr_bossBoxDropChances = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Box>.NativeClassPtr, "bossBoxDropChances");
+            NativeFieldInfoPtr_replaceChances = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Box>.NativeClassPtr, "replaceChances");
+            NativeFieldInfoPtr_itemPosition01 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Box>.NativeClassPtr, "itemPosition01");
+            NativeFieldInfoPtr_itemDuration = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Box>.NativeClassPtr, "itemDuration");
+            NativeFieldInfoPtr_itemCountForView = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Box>.NativeClassPtr, "itemCountForView");
+            NativeFieldInfoPtr_Boxcollider = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Box>.NativeClassPtr, "Boxcollider");
+            NativeFieldInfoPtr_sprUnknown = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Box>.NativeClassPtr, "sprUnknown");
+            NativeFieldInfoPtr_boxInfo = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Box>.NativeClassPtr, "boxInfo");
+            NativeFieldInfoPtr_listAdsBoxes = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Box>.NativeClassPtr, "listAdsBoxes");
+            NativeFieldInfoPtr__checkOnce = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Box>.NativeClassPtr, "_checkOnce");
+            NativeFieldInfoPtr__opened = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Box>.NativeClassPtr, "_opened");
+            NativeFieldInfoPtr__isReopened = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Box>.NativeClassPtr, "_isReopened");
+            NativeFieldInfoPtr__dropItem = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Box>.NativeClassPtr, "_dropItem");
+            NativeFieldInfoPtr__unknown = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Box>.NativeClassPtr, "_unknown");
+            NativeFieldInfoPtr_arenaClearBox = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Box>.NativeClassPtr, "arenaClearBox");
+            NativeFieldInfoPtr_tutorial = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Box>.NativeClassPtr, "tutorial");
+            NativeFieldInfoPtr_newTutorial = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Box>.NativeClassPtr, "newTutorial");
+            NativeFieldInfoPtr_dropItems = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Box>.NativeClassPtr, "dropItems");
+            NativeFieldInfoPtr_spawnedArtifactIDs = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Box>.NativeClassPtr, "spawnedArtifactIDs");
+            NativeFieldInfoPtr_duration = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Box>.NativeClassPtr, "duration");
+            NativeFieldInfoPtr_arti219 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Box>.NativeClassPtr, "arti219");
+            NativeFieldInfoPtr_goldRerollItem = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Box>.NativeClassPtr, "goldRerollItem");
+            NativeFieldInfoPtr_freeRerollCount = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Box>.NativeClassPtr, "freeRerollCount");
+            NativeFieldInfoPtr_rankUpCount = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Box>.NativeClassPtr, "rankUpCount");
+            NativeFieldInfoPtr_banID = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Box>.NativeClassPtr, "banID");
+            NativeFieldInfoPtr_eventBoxOpened = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Box>.NativeClassPtr, "eventBoxOpened");
+            NativeMethodInfoPtr_get_HaveSale_Public_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Box>.NativeClassPtr, 100670767);
+            NativeMethodInfoPtr_get_curBoxRank_Public_get_BoxRank_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Box>.NativeClassPtr, 100670768);
+            NativeMethodInfoPtr_get_CheckOnce_Public_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Box>.NativeClassPtr, 100670769);
+            NativeMethodInfoPtr_get_DropItems_Public_get_List_1_GameObject_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Box>.NativeClassPtr, 100670770);
+            NativeMethodInfoPtr_add_eventBoxOpened_Public_add_Void_UnityAction_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Box>.NativeClassPtr, 100670771);
+            NativeMethodInfoPtr_remove_eventBoxOpened_Public_rem_Void_UnityAction_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Box>.NativeClassPtr, 100670772);
+            NativeMethodInfoPtr_Awake_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Box>.NativeClassPtr, 100670773);
+            NativeMethodInfoPtr_Start_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Box>.NativeClassPtr, 100670774);
+            NativeMethodInfoPtr_OnEnable_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Box>.NativeClassPtr, 100670775);
+            NativeMethodInfoPtr_Update_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Box>.NativeClassPtr, 100670776);
+            NativeMethodInfoPtr_GetChanceList_Private_List_1_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Box>.NativeClassPtr, 100670777);
+            NativeMethodInfoPtr_SetBoxRank_Public_Void_BoxRank_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Box>.NativeClassPtr, 100670778);
+            NativeMethodInfoPtr_BoxSpawn_Public_Void_Nullable_1_BoxRank_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Box>.NativeClassPtr, 100670779);
+            NativeMethodInfoPtr_SetSprite_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Box>.NativeClassPtr, 100670780);
+            NativeMethodInfoPtr_GetBoxInfo_Private_BoxInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Box>.NativeClassPtr, 100670781);
+            NativeMethodInfoPtr_GetEventBoxInfo_Private_BoxInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Box>.NativeClassPtr, 100670782);
+            NativeMethodInfoPtr_ReOpen_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Box>.NativeClassPtr, 100670783);
+            NativeMethodInfoPtr_GoldReroll_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Box>.NativeClassPtr, 100670784);
+            NativeMethodInfoPtr_ClearDropItems_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Box>.NativeClassPtr, 100670785);
+            NativeMethodInfoPtr_AllDeactiveDropItems_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Box>.NativeClassPtr, 100670786);
+            NativeMethodInfoPtr_OpenBox_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Box>.NativeClassPtr, 100670787);
+            NativeMethodInfoPtr_GetNeedGold_Private_Int32_BoxRank_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Box>.NativeClassPtr, 100670788);
+            NativeMethodInfoPtr_GetNeedGold_Private_Int32_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Box>.NativeClassPtr, 100670789);
+            NativeMethodInfoPtr_OpenAni_Private_IEnumerator_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Box>.NativeClassPtr, 100670790);
+            NativeMethodInfoPtr_DropSkillCard_Private_Void_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Box>.NativeClassPtr, 100670791);
+            NativeMethodInfoPtr_DropSelectSkillCard_Private_Void_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Box>.NativeClassPtr, 100670792);
+            NativeMethodInfoPtr_DropItem_Private_Void_Int32_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Box>.NativeClassPtr, 100670793);
+            NativeMethodInfoPtr_GetBoxArtifactCount_Private_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Box>.NativeClassPtr, 100670794);
+            NativeMethodInfoPtr_ReplaceDropItem_Public_Void_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Box>.NativeClassPtr, 100670795);
+            NativeMethodInfoPtr_GetArtifactRankToBoxRank_Public_Rank_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Box>.NativeClassPtr, 100670796);
+            NativeMethodInfoPtr_DropItemSuperFast_Private_Void_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Box>.NativeClassPtr, 100670797);
+            NativeMethodInfoPtr_RegisterSpawnedArtifactID_Public_Void_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Box>.NativeClassPtr, 100670798);
+            NativeMethodInfoPtr_StartRankUp_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Box>.NativeClassPtr, 100670799);
+            NativeMethodInfoPtr_EndRankUp_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Box>.NativeClassPtr, 100670800);
+            NativeMethodInfoPtr_IsAnyRankUpInProgress_Public_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Box>.NativeClassPtr, 100670801);
+            NativeMethodInfoPtr_DropSynergyBonusArtifacts_Private_Void_byref_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Box>.NativeClassPtr, 100670802);
+            NativeMethodInfoPtr_GetBonusArtifactId_Private_Int32_List_1_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Box>.NativeClassPtr, 100670803);
+            NativeMethodInfoPtr_CheckDropArtifact354_Public_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Box>.NativeClassPtr, 100670804);
+            NativeMethodInfoPtr_GetUniqueFromSeed_Public_Int32_Func_1_Int32_List_1_Int32_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Box>.NativeClassPtr, 100670805);
+            NativeMethodInfoPtr_CheckHuntingEventArtifactID_Private_Boolean_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Box>.NativeClassPtr, 100670806);
+            NativeMethodInfoPtr_GetArtifactCount_Private_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Box>.NativeClassPtr, 100670807);
+            NativeMethodInfoPtr_PlaySoundArtifactSpawn_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Box>.NativeClassPtr, 100670808);
+            NativeMethodInfoPtr_GetItem_Public_Void_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Box>.NativeClassPtr, 100670809);
+            NativeMethodInfoPtr_DropItemSet_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Box>.NativeClassPtr, 100670810);
+            NativeMethodInfoPtr_GetDropPosition_Private_Vector2_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Box>.NativeClassPtr, 100670811);
+            NativeMethodInfoPtr_GetHealthItem_Private_GameObject_HPType_Vector2_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Box>.NativeClassPtr, 100670812);
+            NativeMethodInfoPtr_OnDrawGizmos_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Box>.NativeClassPtr, 100670813);
+            NativeMethodInfoPtr_TORLANEX_IInteractable_get_GameObject_Private_Virtual_Final_New_get_GameObject_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Box>.NativeClassPtr, 100670814);
+            NativeMethodInfoPtr_TORLANEX_IInteractable_get_InteractionAnchor_Private_Virtual_Final_New_get_Transform_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Box>.NativeClassPtr, 100670815);
+            NativeMethodInfoPtr_TORLANEX_IInteractable_get_Icon_Private_Virtual_Final_New_get_InteractionIcon_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Box>.NativeClassPtr, 100670816);
+            NativeMethodInfoPtr_TORLANEX_IInteractable_get_Priority_Private_Virtual_Final_New_get_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Box>.NativeClassPtr, 100670817);
+            NativeMethodInfoPtr_TORLANEX_IInteractable_get_CanInteract_Private_Virtual_Final_New_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Box>.NativeClassPtr, 100670818);
+            NativeMethodInfoPtr_TORLANEX_IInteractable_SetHighlighted_Private_Virtual_Final_New_Void_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Box>.NativeClassPtr, 100670819);
+            NativeMethodInfoPtr_TORLANEX_IInteractable_Interact_Private_Virtual_Final_New_Void_GameObject_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Box>.NativeClassPtr, 100670820);
+            NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Box>.NativeClassPtr, 100670821);
+            NativeMethodInfoPtr__OpenAni_b__87_0_Private_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Box>.NativeClassPtr, 100670822);
+        }
     }
 }

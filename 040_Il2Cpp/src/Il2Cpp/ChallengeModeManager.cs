@@ -1,313 +1,354 @@
-using System;
-using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
-using Il2CppInterop.Runtime.InteropTypes;
-using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using UnityEngine;
 
-namespace Il2Cpp
+namespace Il2Cpp;
+
+public partial class ChallengeModeManager : MonoBehaviour
 {
-    public unsafe partial class ChallengeModeManager : MonoBehaviour
+    private static readonly System.IntPtr NativeFieldInfoPtr__applyTier123;
+    private static readonly System.IntPtr NativeFieldInfoPtr__loadedMode;
+    private static readonly System.IntPtr NativeFieldInfoPtr_BOSS_HARD_TIER;
+    private static readonly System.IntPtr NativeFieldInfoPtr_BOSS_HUNTER_FIXED_GEM;
+    private static readonly System.IntPtr NativeFieldInfoPtr_BOSS_HUNTER_MOD_ID;
+    private static readonly System.IntPtr NativeFieldInfoPtr_isApply;
+    private static readonly System.IntPtr NativeFieldInfoPtr_isValid;
+    private static readonly System.IntPtr NativeFieldInfoPtr_MaxTier;
+    private static readonly System.IntPtr NativeFieldInfoPtr_modeInfos;
+    private static readonly System.IntPtr NativeFieldInfoPtr_TestCount;
+    private static readonly System.IntPtr NativeFieldInfoPtr_TestID;
+    private static readonly System.IntPtr NativeFieldInfoPtr_TestPercent;
+    private static readonly System.IntPtr NativeFieldInfoPtr_TestResultPercent;
+    private static readonly System.IntPtr NativeFieldInfoPtr_TestTargetCount;
+    private static readonly System.IntPtr NativeFieldInfoPtr_TestTargetTier;
+    private static readonly System.IntPtr NativeFieldInfoPtr_TestTier;
+    private static readonly System.IntPtr NativeFieldInfoPtr_tierMinValue;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_AwakeningValue_Public_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_BuildModeFormatArguments_Private_Il2CppReferenceArray_1_Object_Single_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_CanBossHunterAppear_Public_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_CanGetBossMonsterDropGem_Public_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_ChallengeModeApply_Public_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_CheckAwakening_Public_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_CheckBatLord_Public_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_CheckBossHardTier_Public_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_CheckBossHardTier_Public_Boolean_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_CheckBroodLord_Public_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_CheckBundle_Private_Boolean_List_1_Int32_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_CheckCanGet_Private_Boolean_Int32_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_CheckCanGetTier_Private_Boolean_Int32_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_CheckCantDamageByTag_Public_Boolean_SkillTag_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_CheckCantGetConsumeArtifact_Public_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_CheckCantPlayerHeal_Public_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_CheckCantShowPlayerHealthPoint_Public_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_CheckCantShowWarning_Public_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_CheckCantSpawnShopDoor_Public_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_CheckCantSpawnVenti_Public_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_CheckCanUseMode_Public_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_CheckChickenKing_Public_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_CheckDemiGod_Public_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_CheckDesertCalamity_Public_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_CheckMagicAge_Public_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_CheckMagicArea_Public_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_CheckModeBoxAddict_Public_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_CheckModeCantShow_Public_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_CheckModeTwoSun_Public_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_CheckSkeletonArea_Public_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_CheckSkeletonSpace_Public_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_CheckTarnished_Public_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_CheckToadArea_Public_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_CheckToadLord_Public_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_CheckToadWorld_Public_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_CheckToadZone_Public_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_CheckUseModeConstraint_Public_Boolean_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_ConsumeBossHunterWeekly_Public_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_CreateChallengeModeInfo_Private_ChallengeModeInfo_Int32_ChallengeModeTier_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get__applyTier_Private_get_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_IsApply_Public_get_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_ModeInfos_Public_get_List_1_ModeTierInfo_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetAppliedTier_Public_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetBasicModeSimpleText_Public_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetBasicSpawnPercentMonster_Public_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetBlockDamage_Public_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetBossHunterWeeklyRemaining_Public_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetBossMonsterDropGem_Public_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetBrawlRandomVariancePercent_Private_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetBreachStoneMag_Public_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetCanUseMaxTier_Public_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetChanceEvadeSkill_Public_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetChanceImmuneStatusEffect_Public_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetChanceModeBeastHeart_Public_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetChanceModeBerserk_Public_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetChanceModeBoxAddict_Public_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetChanceModeElectricHeart_Public_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetChanceModeFlameHeart_Public_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetChanceModeFrozenHeart_Public_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetChanceModeGiant_Public_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetChanceModeHeroStar_Public_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetChanceModeMeagerProduct_Public_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetChanceModeMimic_Public_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetChanceModeTruth_Public_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetChanceSkeletonArea_Public_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetChanceSkeletonSpace_Public_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetColorCode_Public_String_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetConstraintValue_Public_Single_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetCoolTimeFrozenArea_Public_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetCoolTimeLightningArea_Public_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetCoolTimeMagicArea_Public_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetCountBatLord_Public_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetCountProjectile_Public_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetCountShopItem_Public_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetCountToadLord_Public_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetCountTotem_Public_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetHitRecoveryMag_Public_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetHitRecoveryMagBasic_Private_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetInfoRandomValue_Public_Single_Int32_Int32_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetInfoText_Private_String_String_Single_Il2CppStringArray_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetModeIDs_Public_List_1_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetModeIDs_Public_List_1_Int32_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetModeInfo_Private_ChallengeModeInfo_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetModeList_Public_Void_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetModeText_Public_List_1_ChallengeModeInfo_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetModeTiers_Public_List_1_ChallengeModeTier_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetMoreBreachStone_Public_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetPercentAttackSpeed_Public_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetPercentBasicHealthPoint_Private_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetPercentBlockSkillByMagicTag_Public_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetPercentBlockSkillByPhysicsTag_Public_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetPercentBurnPlace_Public_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetPercentCriticalDamage_Public_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetPercentGasZone_Public_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetPercentHealthPoint_Public_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetPercentMagicAge_Public_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetPercentModeHealthPoint_Private_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetPercentMonsterBleedChance_Public_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetPercentMonsterBurnChance_Public_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetPercentMonsterDropGemChance_Public_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetPercentMonsterElectricShockChance_Public_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetPercentMonsterFrostChance_Public_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetPercentMonsterPoisonChance_Public_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetPercentMovementSpeed_Public_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetPercentScale_Public_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetPercentScaleModeHeart_Public_Single_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetPercentShieldPoint_Public_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetPlayerDashCoolTime_Public_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetPlayerPercentAttackSpeed_Public_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetPlayerPercentBuffPower_Public_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetPlayerPercentCurseDown_Public_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetPlayerPercentDamageSkillDownByTag_Public_Single_SkillTag_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetPlayerPercentDamageSkillUpByTag_Public_Single_SkillTag_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetPlayerPercentMovementSpeed_Public_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetPlayerPercentSkillRangeDown_Public_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetPlayerPercentStatDamageDown_Public_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetPlayerSight_Public_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetPlayerSkillChance_Public_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetPlayerSkillHaste_Public_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetPlayerWeaponSkillHaste_Public_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetRandomTier_Private_Int32_Int32_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetSaveData_Public_ChallengeModeTierList_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetSightMag_Public_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetSightMagBasic_Private_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetSimpleText_Public_List_1_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetSpawnChanceGang_Public_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetSpawnChanceSuperArmor_Public_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetSpawnChanceTeleport_Public_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetSpawnCountGang_Public_Int32_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetSpawnPercentMonster_Public_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetTier_Public_Int32_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetTimeBroodLord_Public_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetTimeChickenKing_Public_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetTimeInvisible_Public_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetTimeRecover_Public_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetTotemScale_Public_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetWeightList_Private_List_1_Single_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Init_Public_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_InitSeed_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_IsBossHunterActive_Public_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_IsModeActivated_Public_Boolean_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_LoadAutoSaveData_Public_Void_AutoSaveDataContainer_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_ReRoll_Public_Void_Int32_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_ResetAppliedTier_Private_Void_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_ResetSeed_Public_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_set__applyTier_Private_set_Void_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SetAppliedTier_Public_Void_Int32_ChallengeModeTierList_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SetTierDown_Public_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SetTierUp_Public_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Start_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_TestModePercent_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_TryGetConstraintValue_Public_Boolean_Int32_byref_Single_0;
+
+    static unsafe ChallengeModeManager()
     {
-        [CallerCount(2)]
-        [CachedScanResults(RefRangeStart = 442659, RefRangeEnd = 442661, XrefRangeStart = 442641, XrefRangeEnd = 442659, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe float GetSightMagBasic()
-        {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ex;
-            IntPtr* param = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ChallengeModeManager.NativeMethodInfoPtr_GetSightMagBasic_Private_Single_0, (IntPtr)this.Pointer, (void**)param, out ex);
-            Il2CppException.RaiseExceptionIfNecessary(ex);
-            return *(float*)((void*)IL2CPP.il2cpp_object_unbox((IntPtr)intPtr));
-        }
-
-        [CallerCount(5)]
-        [CachedScanResults(RefRangeStart = 442676, RefRangeEnd = 442681, XrefRangeStart = 442661, XrefRangeEnd = 442676, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe float GetSightMag()
-        {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ex;
-            IntPtr* param = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ChallengeModeManager.NativeMethodInfoPtr_GetSightMag_Public_Single_0, (IntPtr)this.Pointer, (void**)param, out ex);
-            Il2CppException.RaiseExceptionIfNecessary(ex);
-            return *(float*)((void*)IL2CPP.il2cpp_object_unbox((IntPtr)intPtr));
-        }
-
-        [CallerCount(3)]
-        [CachedScanResults(RefRangeStart = 442699, RefRangeEnd = 442702, XrefRangeStart = 442681, XrefRangeEnd = 442699, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe float GetHitRecoveryMagBasic()
-        {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ex;
-            IntPtr* param = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ChallengeModeManager.NativeMethodInfoPtr_GetHitRecoveryMagBasic_Private_Single_0, (IntPtr)this.Pointer, (void**)param, out ex);
-            Il2CppException.RaiseExceptionIfNecessary(ex);
-            return *(float*)((void*)IL2CPP.il2cpp_object_unbox((IntPtr)intPtr));
-        }
-
-        [CallerCount(2)]
-        [CachedScanResults(RefRangeStart = 442704, RefRangeEnd = 442706, XrefRangeStart = 442702, XrefRangeEnd = 442704, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe float GetHitRecoveryMag()
-        {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ex;
-            IntPtr* param = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ChallengeModeManager.NativeMethodInfoPtr_GetHitRecoveryMag_Public_Single_0, (IntPtr)this.Pointer, (void**)param, out ex);
-            Il2CppException.RaiseExceptionIfNecessary(ex);
-            return *(float*)((void*)IL2CPP.il2cpp_object_unbox((IntPtr)intPtr));
-        }
-
-        [CallerCount(2)]
-        [CachedScanResults(RefRangeStart = 442751, RefRangeEnd = 442753, XrefRangeStart = 442737, XrefRangeEnd = 442751, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe float GetTimeRecover()
-        {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ex;
-            IntPtr* param = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ChallengeModeManager.NativeMethodInfoPtr_GetTimeRecover_Public_Single_0, (IntPtr)this.Pointer, (void**)param, out ex);
-            Il2CppException.RaiseExceptionIfNecessary(ex);
-            return *(float*)((void*)IL2CPP.il2cpp_object_unbox((IntPtr)intPtr));
-        }
-
-        [CallerCount(2)]
-        [CachedScanResults(RefRangeStart = 442767, RefRangeEnd = 442769, XrefRangeStart = 442753, XrefRangeEnd = 442767, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe float GetTimeInvisible()
-        {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ex;
-            IntPtr* param = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ChallengeModeManager.NativeMethodInfoPtr_GetTimeInvisible_Public_Single_0, (IntPtr)this.Pointer, (void**)param, out ex);
-            Il2CppException.RaiseExceptionIfNecessary(ex);
-            return *(float*)((void*)IL2CPP.il2cpp_object_unbox((IntPtr)intPtr));
-        }
-
-        [CallerCount(1)]
-        [CachedScanResults(RefRangeStart = 442783, RefRangeEnd = 442784, XrefRangeStart = 442769, XrefRangeEnd = 442783, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe float GetPlayerPercentMovementSpeed()
-        {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ex;
-            IntPtr* param = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ChallengeModeManager.NativeMethodInfoPtr_GetPlayerPercentMovementSpeed_Public_Single_0, (IntPtr)this.Pointer, (void**)param, out ex);
-            Il2CppException.RaiseExceptionIfNecessary(ex);
-            return *(float*)((void*)IL2CPP.il2cpp_object_unbox((IntPtr)intPtr));
-        }
-
-        [CallerCount(1)]
-        [CachedScanResults(RefRangeStart = 442798, RefRangeEnd = 442799, XrefRangeStart = 442784, XrefRangeEnd = 442798, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe float GetPlayerPercentAttackSpeed()
-        {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ex;
-            IntPtr* param = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ChallengeModeManager.NativeMethodInfoPtr_GetPlayerPercentAttackSpeed_Public_Single_0, (IntPtr)this.Pointer, (void**)param, out ex);
-            Il2CppException.RaiseExceptionIfNecessary(ex);
-            return *(float*)((void*)IL2CPP.il2cpp_object_unbox((IntPtr)intPtr));
-        }
-
-        [CallerCount(1)]
-        [CachedScanResults(RefRangeStart = 442813, RefRangeEnd = 442814, XrefRangeStart = 442799, XrefRangeEnd = 442813, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe int GetPlayerWeaponSkillHaste()
-        {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ex;
-            IntPtr* param = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ChallengeModeManager.NativeMethodInfoPtr_GetPlayerWeaponSkillHaste_Public_Int32_0, (IntPtr)this.Pointer, (void**)param, out ex);
-            Il2CppException.RaiseExceptionIfNecessary(ex);
-            return *(int*)((void*)IL2CPP.il2cpp_object_unbox((IntPtr)intPtr));
-        }
-
-        [CallerCount(2)]
-        [CachedScanResults(RefRangeStart = 442828, RefRangeEnd = 442830, XrefRangeStart = 442814, XrefRangeEnd = 442828, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe float GetPlayerDashCoolTime()
-        {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ex;
-            IntPtr* param = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ChallengeModeManager.NativeMethodInfoPtr_GetPlayerDashCoolTime_Public_Single_0, (IntPtr)this.Pointer, (void**)param, out ex);
-            Il2CppException.RaiseExceptionIfNecessary(ex);
-            return *(float*)((void*)IL2CPP.il2cpp_object_unbox((IntPtr)intPtr));
-        }
-
-        [CallerCount(3)]
-        [CachedScanResults(RefRangeStart = 442844, RefRangeEnd = 442847, XrefRangeStart = 442830, XrefRangeEnd = 442844, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe float GetPlayerPercentBuffPower()
-        {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ex;
-            IntPtr* param = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ChallengeModeManager.NativeMethodInfoPtr_GetPlayerPercentBuffPower_Public_Single_0, (IntPtr)this.Pointer, (void**)param, out ex);
-            Il2CppException.RaiseExceptionIfNecessary(ex);
-            return *(float*)((void*)IL2CPP.il2cpp_object_unbox((IntPtr)intPtr));
-        }
-
-        [CallerCount(0)]
-        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 442847, XrefRangeEnd = 442852, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe float GetPlayerSight()
-        {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ex;
-            IntPtr* param = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ChallengeModeManager.NativeMethodInfoPtr_GetPlayerSight_Public_Single_0, (IntPtr)this.Pointer, (void**)param, out ex);
-            Il2CppException.RaiseExceptionIfNecessary(ex);
-            return *(float*)((void*)IL2CPP.il2cpp_object_unbox((IntPtr)intPtr));
-        }
-
-        [CallerCount(2)]
-        [CachedScanResults(RefRangeStart = 443050, RefRangeEnd = 443052, XrefRangeStart = 443036, XrefRangeEnd = 443050, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe float GetPlayerPercentStatDamageDown()
-        {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ex;
-            IntPtr* param = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ChallengeModeManager.NativeMethodInfoPtr_GetPlayerPercentStatDamageDown_Public_Single_0, (IntPtr)this.Pointer, (void**)param, out ex);
-            Il2CppException.RaiseExceptionIfNecessary(ex);
-            return *(float*)((void*)IL2CPP.il2cpp_object_unbox((IntPtr)intPtr));
-        }
-
-        [CallerCount(2)]
-        [CachedScanResults(RefRangeStart = 443066, RefRangeEnd = 443068, XrefRangeStart = 443052, XrefRangeEnd = 443066, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe float GetPlayerPercentSkillRangeDown()
-        {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ex;
-            IntPtr* param = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ChallengeModeManager.NativeMethodInfoPtr_GetPlayerPercentSkillRangeDown_Public_Single_0, (IntPtr)this.Pointer, (void**)param, out ex);
-            Il2CppException.RaiseExceptionIfNecessary(ex);
-            return *(float*)((void*)IL2CPP.il2cpp_object_unbox((IntPtr)intPtr));
-        }
-
-        [CallerCount(1)]
-        [CachedScanResults(RefRangeStart = 443082, RefRangeEnd = 443083, XrefRangeStart = 443068, XrefRangeEnd = 443082, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe float GetPlayerSkillChance()
-        {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ex;
-            IntPtr* param = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ChallengeModeManager.NativeMethodInfoPtr_GetPlayerSkillChance_Public_Single_0, (IntPtr)this.Pointer, (void**)param, out ex);
-            Il2CppException.RaiseExceptionIfNecessary(ex);
-            return *(float*)((void*)IL2CPP.il2cpp_object_unbox((IntPtr)intPtr));
-        }
-
-        [CallerCount(1)]
-        [CachedScanResults(RefRangeStart = 443097, RefRangeEnd = 443098, XrefRangeStart = 443083, XrefRangeEnd = 443097, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe int GetPlayerSkillHaste()
-        {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ex;
-            IntPtr* param = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ChallengeModeManager.NativeMethodInfoPtr_GetPlayerSkillHaste_Public_Int32_0, (IntPtr)this.Pointer, (void**)param, out ex);
-            Il2CppException.RaiseExceptionIfNecessary(ex);
-            return *(int*)((void*)IL2CPP.il2cpp_object_unbox((IntPtr)intPtr));
-        }
-
-        [CallerCount(0)]
-        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 443098, XrefRangeEnd = 443103, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe float GetPlayerPercentCurseDown()
-        {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ex;
-            IntPtr* param = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ChallengeModeManager.NativeMethodInfoPtr_GetPlayerPercentCurseDown_Public_Single_0, (IntPtr)this.Pointer, (void**)param, out ex);
-            Il2CppException.RaiseExceptionIfNecessary(ex);
-            return *(float*)((void*)IL2CPP.il2cpp_object_unbox((IntPtr)intPtr));
-        }
-
-        [CallerCount(2)]
-        [CachedScanResults(RefRangeStart = 443117, RefRangeEnd = 443119, XrefRangeStart = 443103, XrefRangeEnd = 443117, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe int GetCountTotem()
-        {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ex;
-            IntPtr* param = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ChallengeModeManager.NativeMethodInfoPtr_GetCountTotem_Public_Int32_0, (IntPtr)this.Pointer, (void**)param, out ex);
-            Il2CppException.RaiseExceptionIfNecessary(ex);
-            return *(int*)((void*)IL2CPP.il2cpp_object_unbox((IntPtr)intPtr));
-        }
-
-        [CallerCount(3)]
-        [CachedScanResults(RefRangeStart = 443133, RefRangeEnd = 443136, XrefRangeStart = 443119, XrefRangeEnd = 443133, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe float GetTotemScale()
-        {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ex;
-            IntPtr* param = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ChallengeModeManager.NativeMethodInfoPtr_GetTotemScale_Public_Single_0, (IntPtr)this.Pointer, (void**)param, out ex);
-            Il2CppException.RaiseExceptionIfNecessary(ex);
-            return *(float*)((void*)IL2CPP.il2cpp_object_unbox((IntPtr)intPtr));
-        }
-
-        [CallerCount(1)]
-        [CachedScanResults(RefRangeStart = 443143, RefRangeEnd = 443144, XrefRangeStart = 443136, XrefRangeEnd = 443143, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe bool CheckToadZone()
-        {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ex;
-            IntPtr* param = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ChallengeModeManager.NativeMethodInfoPtr_CheckToadZone_Public_Boolean_0, (IntPtr)this.Pointer, (void**)param, out ex);
-            Il2CppException.RaiseExceptionIfNecessary(ex);
-            return *(bool*)((void*)IL2CPP.il2cpp_object_unbox((IntPtr)intPtr));
-        }
-
-        [CallerCount(1)]
-        [CachedScanResults(RefRangeStart = 443151, RefRangeEnd = 443152, XrefRangeStart = 443144, XrefRangeEnd = 443151, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe bool CheckToadArea()
-        {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ex;
-            IntPtr* param = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ChallengeModeManager.NativeMethodInfoPtr_CheckToadArea_Public_Boolean_0, (IntPtr)this.Pointer, (void**)param, out ex);
-            Il2CppException.RaiseExceptionIfNecessary(ex);
-            return *(bool*)((void*)IL2CPP.il2cpp_object_unbox((IntPtr)intPtr));
-        }
-
-        [CallerCount(1)]
-        [CachedScanResults(RefRangeStart = 443159, RefRangeEnd = 443160, XrefRangeStart = 443152, XrefRangeEnd = 443159, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe bool CheckToadWorld()
-        {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ex;
-            IntPtr* param = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ChallengeModeManager.NativeMethodInfoPtr_CheckToadWorld_Public_Boolean_0, (IntPtr)this.Pointer, (void**)param, out ex);
-            Il2CppException.RaiseExceptionIfNecessary(ex);
-            return *(bool*)((void*)IL2CPP.il2cpp_object_unbox((IntPtr)intPtr));
-        }
-
-        [CallerCount(1)]
-        [CachedScanResults(RefRangeStart = 443165, RefRangeEnd = 443166, XrefRangeStart = 443160, XrefRangeEnd = 443165, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe bool CheckDesertCalamity()
-        {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ex;
-            IntPtr* param = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ChallengeModeManager.NativeMethodInfoPtr_CheckDesertCalamity_Public_Boolean_0, (IntPtr)this.Pointer, (void**)param, out ex);
-            Il2CppException.RaiseExceptionIfNecessary(ex);
-            return *(bool*)((void*)IL2CPP.il2cpp_object_unbox((IntPtr)intPtr));
-        }
-
-        [CallerCount(0)]
-        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 443166, XrefRangeEnd = 443171, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe bool CheckSkeletonSpace()
-        {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ex;
-            IntPtr* param = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ChallengeModeManager.NativeMethodInfoPtr_CheckSkeletonSpace_Public_Boolean_0, (IntPtr)this.Pointer, (void**)param, out ex);
-            Il2CppException.RaiseExceptionIfNecessary(ex);
-            return *(bool*)((void*)IL2CPP.il2cpp_object_unbox((IntPtr)intPtr));
-        }
-
-        [CallerCount(0)]
-        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 443171, XrefRangeEnd = 443176, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe float GetChanceSkeletonSpace()
-        {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ex;
-            IntPtr* param = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ChallengeModeManager.NativeMethodInfoPtr_GetChanceSkeletonSpace_Public_Single_0, (IntPtr)this.Pointer, (void**)param, out ex);
-            Il2CppException.RaiseExceptionIfNecessary(ex);
-            return *(float*)((void*)IL2CPP.il2cpp_object_unbox((IntPtr)intPtr));
-        }
+        Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ChallengeModeManager");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr);
+        NativeFieldInfoPtr_modeInfos = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, "modeInfos");
+        NativeFieldInfoPtr__loadedMode = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, "_loadedMode");
+        NativeFieldInfoPtr_MaxTier = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, "MaxTier");
+        NativeFieldInfoPtr_BOSS_HARD_TIER = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, "BOSS_HARD_TIER");
+        NativeFieldInfoPtr__applyTier123 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, "_applyTier123");
+        NativeFieldInfoPtr_isValid = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, "isValid");
+        NativeFieldInfoPtr_isApply = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, "isApply");
+        NativeFieldInfoPtr_TestTargetCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, "TestTargetCount");
+        NativeFieldInfoPtr_TestTargetTier = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, "TestTargetTier");
+        NativeFieldInfoPtr_TestCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, "TestCount");
+        NativeFieldInfoPtr_TestPercent = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, "TestPercent");
+        NativeFieldInfoPtr_TestResultPercent = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, "TestResultPercent");
+        NativeFieldInfoPtr_TestID = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, "TestID");
+        NativeFieldInfoPtr_TestTier = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, "TestTier");
+        NativeFieldInfoPtr_tierMinValue = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, "tierMinValue");
+        NativeFieldInfoPtr_BOSS_HUNTER_MOD_ID = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, "BOSS_HUNTER_MOD_ID");
+        NativeFieldInfoPtr_BOSS_HUNTER_FIXED_GEM = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, "BOSS_HUNTER_FIXED_GEM");
+        NativeMethodInfoPtr_Start_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689306);
+        NativeMethodInfoPtr_get_ModeInfos_Public_get_List_1_ModeTierInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689307);
+        NativeMethodInfoPtr_get__applyTier_Private_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689308);
+        NativeMethodInfoPtr_set__applyTier_Private_set_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689309);
+        NativeMethodInfoPtr_get_IsApply_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689310);
+        NativeMethodInfoPtr_Init_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689311);
+        NativeMethodInfoPtr_ChallengeModeApply_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689312);
+        NativeMethodInfoPtr_LoadAutoSaveData_Public_Void_AutoSaveDataContainer_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689313);
+        NativeMethodInfoPtr_TestModePercent_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689314);
+        NativeMethodInfoPtr_ResetAppliedTier_Private_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689315);
+        NativeMethodInfoPtr_SetAppliedTier_Public_Void_Int32_ChallengeModeTierList_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689316);
+        NativeMethodInfoPtr_GetCanUseMaxTier_Public_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689317);
+        NativeMethodInfoPtr_GetAppliedTier_Public_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689318);
+        NativeMethodInfoPtr_CheckBossHardTier_Public_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689319);
+        NativeMethodInfoPtr_CheckBossHardTier_Public_Boolean_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689320);
+        NativeMethodInfoPtr_GetTier_Public_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689321);
+        NativeMethodInfoPtr_GetInfoRandomValue_Public_Single_Int32_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689322);
+        NativeMethodInfoPtr_SetTierUp_Public_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689323);
+        NativeMethodInfoPtr_SetTierDown_Public_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689324);
+        NativeMethodInfoPtr_GetRandomTier_Private_Int32_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689325);
+        NativeMethodInfoPtr_ReRoll_Public_Void_Int32_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689326);
+        NativeMethodInfoPtr_GetModeList_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689327);
+        NativeMethodInfoPtr_GetSaveData_Public_ChallengeModeTierList_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689328);
+        NativeMethodInfoPtr_InitSeed_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689329);
+        NativeMethodInfoPtr_ResetSeed_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689330);
+        NativeMethodInfoPtr_GetWeightList_Private_List_1_Single_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689331);
+        NativeMethodInfoPtr_CheckCanGet_Private_Boolean_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689332);
+        NativeMethodInfoPtr_CheckCanGetTier_Private_Boolean_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689333);
+        NativeMethodInfoPtr_CheckBundle_Private_Boolean_List_1_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689334);
+        NativeMethodInfoPtr_CheckCanUseMode_Public_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689335);
+        NativeMethodInfoPtr_GetModeInfo_Private_ChallengeModeInfo_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689336);
+        NativeMethodInfoPtr_GetBreachStoneMag_Public_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689337);
+        NativeMethodInfoPtr_GetModeIDs_Public_List_1_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689338);
+        NativeMethodInfoPtr_GetModeIDs_Public_List_1_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689339);
+        NativeMethodInfoPtr_IsModeActivated_Public_Boolean_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689340);
+        NativeMethodInfoPtr_GetModeTiers_Public_List_1_ChallengeModeTier_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689341);
+        NativeMethodInfoPtr_GetColorCode_Public_String_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689342);
+        NativeMethodInfoPtr_GetBasicModeSimpleText_Public_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689343);
+        NativeMethodInfoPtr_GetModeText_Public_List_1_ChallengeModeInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689344);
+        NativeMethodInfoPtr_CreateChallengeModeInfo_Private_ChallengeModeInfo_Int32_ChallengeModeTier_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689345);
+        NativeMethodInfoPtr_BuildModeFormatArguments_Private_Il2CppReferenceArray_1_Object_Single_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689346);
+        NativeMethodInfoPtr_GetSimpleText_Public_List_1_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689347);
+        NativeMethodInfoPtr_GetInfoText_Private_String_String_Single_Il2CppStringArray_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689348);
+        NativeMethodInfoPtr_CheckUseModeConstraint_Public_Boolean_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689349);
+        NativeMethodInfoPtr_TryGetConstraintValue_Public_Boolean_Int32_byref_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689350);
+        NativeMethodInfoPtr_GetConstraintValue_Public_Single_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689351);
+        NativeMethodInfoPtr_CheckModeTwoSun_Public_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689352);
+        NativeMethodInfoPtr_GetChanceModeFrozenHeart_Public_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689353);
+        NativeMethodInfoPtr_GetChanceModeFlameHeart_Public_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689354);
+        NativeMethodInfoPtr_GetChanceModeElectricHeart_Public_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689355);
+        NativeMethodInfoPtr_GetChanceModeBerserk_Public_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689356);
+        NativeMethodInfoPtr_GetChanceModeGiant_Public_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689357);
+        NativeMethodInfoPtr_GetChanceModeTruth_Public_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689358);
+        NativeMethodInfoPtr_GetChanceModeBeastHeart_Public_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689359);
+        NativeMethodInfoPtr_GetChanceModeHeroStar_Public_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689360);
+        NativeMethodInfoPtr_CheckCantShowPlayerHealthPoint_Public_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689361);
+        NativeMethodInfoPtr_CheckCantShowWarning_Public_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689362);
+        NativeMethodInfoPtr_CheckCantSpawnShopDoor_Public_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689363);
+        NativeMethodInfoPtr_CheckCantSpawnVenti_Public_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689364);
+        NativeMethodInfoPtr_CheckCantPlayerHeal_Public_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689365);
+        NativeMethodInfoPtr_CheckAwakening_Public_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689366);
+        NativeMethodInfoPtr_AwakeningValue_Public_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689367);
+        NativeMethodInfoPtr_CheckCantDamageByTag_Public_Boolean_SkillTag_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689368);
+        NativeMethodInfoPtr_CheckModeCantShow_Public_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689369);
+        NativeMethodInfoPtr_GetMoreBreachStone_Public_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689370);
+        NativeMethodInfoPtr_GetChanceModeMimic_Public_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689371);
+        NativeMethodInfoPtr_CheckModeBoxAddict_Public_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689372);
+        NativeMethodInfoPtr_GetChanceModeBoxAddict_Public_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689373);
+        NativeMethodInfoPtr_GetChanceModeMeagerProduct_Public_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689374);
+        NativeMethodInfoPtr_CheckCantGetConsumeArtifact_Public_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689375);
+        NativeMethodInfoPtr_GetChanceEvadeSkill_Public_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689376);
+        NativeMethodInfoPtr_GetChanceImmuneStatusEffect_Public_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689377);
+        NativeMethodInfoPtr_GetSpawnChanceSuperArmor_Public_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689378);
+        NativeMethodInfoPtr_GetSpawnChanceTeleport_Public_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689379);
+        NativeMethodInfoPtr_GetSpawnChanceGang_Public_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689380);
+        NativeMethodInfoPtr_GetSpawnCountGang_Public_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689381);
+        NativeMethodInfoPtr_GetBasicSpawnPercentMonster_Public_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689382);
+        NativeMethodInfoPtr_GetSpawnPercentMonster_Public_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689383);
+        NativeMethodInfoPtr_GetPercentMonsterFrostChance_Public_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689384);
+        NativeMethodInfoPtr_GetPercentMonsterBurnChance_Public_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689385);
+        NativeMethodInfoPtr_GetPercentMonsterPoisonChance_Public_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689386);
+        NativeMethodInfoPtr_GetPercentMonsterBleedChance_Public_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689387);
+        NativeMethodInfoPtr_GetPercentMonsterElectricShockChance_Public_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689388);
+        NativeMethodInfoPtr_GetPercentMonsterDropGemChance_Public_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689389);
+        NativeMethodInfoPtr_GetBossMonsterDropGem_Public_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689390);
+        NativeMethodInfoPtr_CanGetBossMonsterDropGem_Public_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689391);
+        NativeMethodInfoPtr_IsBossHunterActive_Public_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689392);
+        NativeMethodInfoPtr_GetBossHunterWeeklyRemaining_Public_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689393);
+        NativeMethodInfoPtr_CanBossHunterAppear_Public_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689394);
+        NativeMethodInfoPtr_ConsumeBossHunterWeekly_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689395);
+        NativeMethodInfoPtr_GetPercentAttackSpeed_Public_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689396);
+        NativeMethodInfoPtr_GetPercentMovementSpeed_Public_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689397);
+        NativeMethodInfoPtr_GetPercentBasicHealthPoint_Private_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689398);
+        NativeMethodInfoPtr_GetPercentModeHealthPoint_Private_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689399);
+        NativeMethodInfoPtr_GetPercentHealthPoint_Public_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689400);
+        NativeMethodInfoPtr_GetPercentScale_Public_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689401);
+        NativeMethodInfoPtr_GetCountProjectile_Public_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689402);
+        NativeMethodInfoPtr_GetBlockDamage_Public_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689403);
+        NativeMethodInfoPtr_GetPercentCriticalDamage_Public_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689404);
+        NativeMethodInfoPtr_GetPercentShieldPoint_Public_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689405);
+        NativeMethodInfoPtr_GetPercentBlockSkillByPhysicsTag_Public_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689406);
+        NativeMethodInfoPtr_GetPercentBlockSkillByMagicTag_Public_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689407);
+        NativeMethodInfoPtr_GetSightMagBasic_Private_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689408);
+        NativeMethodInfoPtr_GetSightMag_Public_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689409);
+        NativeMethodInfoPtr_GetHitRecoveryMagBasic_Private_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689410);
+        NativeMethodInfoPtr_GetHitRecoveryMag_Public_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689411);
+        NativeMethodInfoPtr_GetPercentScaleModeHeart_Public_Single_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689412);
+        NativeMethodInfoPtr_GetTimeRecover_Public_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689413);
+        NativeMethodInfoPtr_GetTimeInvisible_Public_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689414);
+        NativeMethodInfoPtr_GetPlayerPercentMovementSpeed_Public_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689415);
+        NativeMethodInfoPtr_GetPlayerPercentAttackSpeed_Public_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689416);
+        NativeMethodInfoPtr_GetPlayerWeaponSkillHaste_Public_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689417);
+        NativeMethodInfoPtr_GetPlayerDashCoolTime_Public_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689418);
+        NativeMethodInfoPtr_GetPlayerPercentBuffPower_Public_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689419);
+        NativeMethodInfoPtr_GetPlayerSight_Public_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689420);
+        NativeMethodInfoPtr_GetPlayerPercentDamageSkillUpByTag_Public_Single_SkillTag_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689421);
+        NativeMethodInfoPtr_GetPlayerPercentDamageSkillDownByTag_Public_Single_SkillTag_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689422);
+        NativeMethodInfoPtr_GetPlayerPercentStatDamageDown_Public_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689423);
+        NativeMethodInfoPtr_GetPlayerPercentSkillRangeDown_Public_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689424);
+        NativeMethodInfoPtr_GetPlayerSkillChance_Public_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689425);
+        NativeMethodInfoPtr_GetPlayerSkillHaste_Public_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689426);
+        NativeMethodInfoPtr_GetPlayerPercentCurseDown_Public_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689427);
+        NativeMethodInfoPtr_GetCountTotem_Public_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689428);
+        NativeMethodInfoPtr_GetTotemScale_Public_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689429);
+        NativeMethodInfoPtr_CheckToadZone_Public_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689430);
+        NativeMethodInfoPtr_CheckToadArea_Public_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689431);
+        NativeMethodInfoPtr_CheckToadWorld_Public_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689432);
+        NativeMethodInfoPtr_CheckDesertCalamity_Public_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689433);
+        NativeMethodInfoPtr_CheckSkeletonSpace_Public_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689434);
+        NativeMethodInfoPtr_GetChanceSkeletonSpace_Public_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689435);
+        NativeMethodInfoPtr_CheckSkeletonArea_Public_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689436);
+        NativeMethodInfoPtr_GetChanceSkeletonArea_Public_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689437);
+        NativeMethodInfoPtr_CheckTarnished_Public_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689438);
+        NativeMethodInfoPtr_CheckDemiGod_Public_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689439);
+        NativeMethodInfoPtr_CheckChickenKing_Public_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689440);
+        NativeMethodInfoPtr_GetTimeChickenKing_Public_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689441);
+        NativeMethodInfoPtr_CheckBatLord_Public_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689442);
+        NativeMethodInfoPtr_GetCountBatLord_Public_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689443);
+        NativeMethodInfoPtr_CheckToadLord_Public_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689444);
+        NativeMethodInfoPtr_GetCountToadLord_Public_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689445);
+        NativeMethodInfoPtr_CheckBroodLord_Public_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689446);
+        NativeMethodInfoPtr_GetTimeBroodLord_Public_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689447);
+        NativeMethodInfoPtr_GetCoolTimeFrozenArea_Public_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689448);
+        NativeMethodInfoPtr_GetPercentBurnPlace_Public_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689449);
+        NativeMethodInfoPtr_GetCoolTimeLightningArea_Public_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689450);
+        NativeMethodInfoPtr_GetPercentGasZone_Public_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689451);
+        NativeMethodInfoPtr_CheckMagicAge_Public_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689452);
+        NativeMethodInfoPtr_GetPercentMagicAge_Public_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689453);
+        NativeMethodInfoPtr_CheckMagicArea_Public_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689454);
+        NativeMethodInfoPtr_GetCoolTimeMagicArea_Public_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689455);
+        NativeMethodInfoPtr_GetCountShopItem_Public_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689456);
+        NativeMethodInfoPtr_GetBrawlRandomVariancePercent_Private_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689457);
+        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChallengeModeManager>.NativeClassPtr, 100689458);
     }
 }

@@ -1,69 +1,322 @@
-using System;
-using System.Runtime.CompilerServices;
-using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.InteropTypes;
-using Il2CppInterop.Runtime.Runtime;
-using Il2CppTMPro;
-using UnityEngine;
-using UnityEngine.UI;
+namespace Il2Cpp;
 
-namespace Il2Cpp
+public partial class ClearScreen : Popup
 {
-    public partial class ClearScreen : Popup
+    private static readonly nint NativeFieldInfoPtr_popupName;
+    private static readonly nint NativeFieldInfoPtr_DEFAULT_BATTLE_SCORE_TITLE;
+    private static readonly nint NativeFieldInfoPtr_DEFAULT_CLEAR_MISSIONS_TITLE;
+    private static readonly nint NativeFieldInfoPtr_imgTitle;
+    private static readonly nint NativeFieldInfoPtr_sprClear;
+    private static readonly nint NativeFieldInfoPtr_sprDie;
+    private static readonly nint NativeFieldInfoPtr_txtGetSoulStoneBig;
+    private static readonly nint NativeFieldInfoPtr_txtGetPrayerStoneBig;
+    private static readonly nint NativeFieldInfoPtr_objGetBreachStoneBig;
+    private static readonly nint NativeFieldInfoPtr_txtGetBreachStoneBig;
+    private static readonly nint NativeFieldInfoPtr_objGetSoul;
+    private static readonly nint NativeFieldInfoPtr_objGetLeftSoul;
+    private static readonly nint NativeFieldInfoPtr_objGetGem;
+    private static readonly nint NativeFieldInfoPtr_txtGetGem;
+    private static readonly nint NativeFieldInfoPtr_objGetLeftGem;
+    private static readonly nint NativeFieldInfoPtr_txtGetLeftGem;
+    private static readonly nint NativeFieldInfoPtr_objGetRune;
+    private static readonly nint NativeFieldInfoPtr_txtGetRune;
+    private static readonly nint NativeFieldInfoPtr_imgGetRuneIcon;
+    private static readonly nint NativeFieldInfoPtr_sprGetRuneDefaultIcon;
+    private static readonly nint NativeFieldInfoPtr_skillAndArtifactRoot;
+    private static readonly nint NativeFieldInfoPtr_missionListRoot;
+    private static readonly nint NativeFieldInfoPtr_bossRushRewardRoot;
+    private static readonly nint NativeFieldInfoPtr_bossRushRewardInfoRoot;
+    private static readonly nint NativeFieldInfoPtr_txtBattleScoreTitle;
+    private static readonly nint NativeFieldInfoPtr_txtClearMissionsTitle;
+    private static readonly nint NativeFieldInfoPtr_txtModeInfo;
+    private static readonly nint NativeFieldInfoPtr_txtMapName;
+    private static readonly nint NativeFieldInfoPtr_txtPlayTime;
+    private static readonly nint NativeFieldInfoPtr_txtGetSoulStone;
+    private static readonly nint NativeFieldInfoPtr_txtGetPrayerStone;
+    private static readonly nint NativeFieldInfoPtr_objGetBreachStone;
+    private static readonly nint NativeFieldInfoPtr_txtGetBreachStone;
+    private static readonly nint NativeFieldInfoPtr_objGetEventGoods;
+    private static readonly nint NativeFieldInfoPtr_txtGetEventGoods;
+    private static readonly nint NativeFieldInfoPtr_imgEventGoodsIcon;
+    private static readonly nint NativeFieldInfoPtr_objGetEventGoodsPlus;
+    private static readonly nint NativeFieldInfoPtr_txtGetEventGoodsPlus;
+    private static readonly nint NativeFieldInfoPtr_imgEventGoodsPlusIcon;
+    private static readonly nint NativeFieldInfoPtr_curHuntingEvent;
+    private static readonly nint NativeFieldInfoPtr_huntingEventGoodsSlots;
+    private static readonly nint NativeFieldInfoPtr_periodGoodsSlots;
+    private static readonly nint NativeFieldInfoPtr_objGetScoreEventPoints;
+    private static readonly nint NativeFieldInfoPtr_txtGetScoreEventPoints;
+    private static readonly nint NativeFieldInfoPtr_objGetScoreEventPointsIcon;
+    private static readonly nint NativeFieldInfoPtr_objGetScoreEventPointsPlus;
+    private static readonly nint NativeFieldInfoPtr_txtGetScoreEventPointsPlus;
+    private static readonly nint NativeFieldInfoPtr_objGetScoreEventPointsPlusIcon;
+    private static readonly nint NativeFieldInfoPtr_curScoreEvent;
+    private static readonly nint NativeFieldInfoPtr_txtDefeatEnemyCount;
+    private static readonly nint NativeFieldInfoPtr_fabMission;
+    private static readonly nint NativeFieldInfoPtr_traMission;
+    private static readonly nint NativeFieldInfoPtr_traMissionNullObject;
+    private static readonly nint NativeFieldInfoPtr_btnWithoutReward;
+    private static readonly nint NativeFieldInfoPtr_objCantRewardText;
+    private static readonly nint NativeFieldInfoPtr_btnRewardGet;
+    private static readonly nint NativeFieldInfoPtr_txtRewardCount;
+    private static readonly nint NativeFieldInfoPtr_btnRemoveAds;
+    private static readonly nint NativeFieldInfoPtr_objRemoveAds;
+    private static readonly nint NativeFieldInfoPtr_btnPrayerStoneCoupon;
+    private static readonly nint NativeFieldInfoPtr_objCouponAds;
+    private static readonly nint NativeFieldInfoPtr_txtCouponAdsCount;
+    private static readonly nint NativeFieldInfoPtr_soulStoneCoupon;
+    private static readonly nint NativeFieldInfoPtr_canvasGroupClear;
+    private static readonly nint NativeFieldInfoPtr_canvasGroupItems;
+    private static readonly nint NativeFieldInfoPtr_canvasGroupPlayer;
+    private static readonly nint NativeFieldInfoPtr_canvasGroupMiddle;
+    private static readonly nint NativeFieldInfoPtr_canvasGroupMission;
+    private static readonly nint NativeFieldInfoPtr_canvasGroupButton;
+    private static readonly nint NativeFieldInfoPtr_illustParent;
+    private static readonly nint NativeFieldInfoPtr_TextBackground;
+    private static readonly nint NativeFieldInfoPtr_charBackground;
+    private static readonly nint NativeFieldInfoPtr_objMissionShadow;
+    private static readonly nint NativeFieldInfoPtr_currentIllustInstance;
+    private static readonly nint NativeFieldInfoPtr_btnDirectingEnd;
+    private static readonly nint NativeFieldInfoPtr__canReward;
+    private static readonly nint NativeFieldInfoPtr__listMissions;
+    private static readonly nint NativeMethodInfoPtr_Awake_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_Start_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_OnEnable_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_OnDisable_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_CheckOnOffRemoveAds_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_OnDestroy_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_ClosePopup_Public_Virtual_Void_0;
+    private static readonly nint NativeMethodInfoPtr_Set_Public_Void_Boolean_0;
+    private static readonly nint NativeMethodInfoPtr_UpdateReward_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_SetRewardGetAndGoLobby_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_CheckClearReward_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_SetHuntingEventClearReward_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_EnsureHuntingEventGoodsSlots_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_FindChildComponent_Private_Static_T_GameObject_String_0;
+    private static readonly nint NativeMethodInfoPtr_SetScoreEventClearReward_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_SetPeriodEventClearReward_Private_Void_EPeriodEvent_0;
+    private static readonly nint NativeMethodInfoPtr_SetClearReward_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_SetRuneRewardSlot_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_SetRuneRewardSlotIcon_Private_Void_Sprite_0;
+    private static readonly nint NativeMethodInfoPtr_GetRuneRewardSlotIcon_Private_Image_0;
+    private static readonly nint NativeMethodInfoPtr_RefreshBossRushRuneRewardUI_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_RefreshClearModeContentRoots_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_EnsureLegacyBossRushRuneRewardRoots_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_EnsureClearModeContentRoots_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_SetClearModeTitles_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_SetCouponSelector_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_GetHuntingEventReward_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_CommitBossRushEvent2606ChecklistRewardIfNeeded_Private_Void_EHuntingEventType_Int32_0;
+    private static readonly nint NativeMethodInfoPtr_SettleChallengeBossRushEvent2606RewardOnly_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_GetPeriodEventReward_Private_Void_EPeriodEvent_0;
+    private static readonly nint NativeMethodInfoPtr_CanUseHuntingEventClearReward_Private_Boolean_0;
+    private static readonly nint NativeMethodInfoPtr_GetClearRewardHuntingEventTypes_Private_List_1_EHuntingEventType_0;
+    private static readonly nint NativeMethodInfoPtr_GetScoreEventReward_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_GetClearReward_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_GoToLobby_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_GetTranslationOrFallback_Private_Static_String_String_String_0;
+    private static readonly nint NativeMethodInfoPtr_SetActiveIfNotNull_Private_Static_Void_GameObject_Boolean_0;
+    private static readonly nint NativeMethodInfoPtr_FindDeep_Private_Static_Transform_Transform_String_0;
+    private static readonly nint NativeMethodInfoPtr_MoveToLobby_Private_Void_Boolean_0;
+    private static readonly nint NativeMethodInfoPtr_GetBossRushHuntingEventRewardAndClearBuffer_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_ClearBossRushEvent2606PendingChecklistIfNeeded_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_IsBossRushEvent2606ChecklistRewardMode_Private_Boolean_0;
+    private static readonly nint NativeMethodInfoPtr_GrantChallengeRuneRewardIfNeeded_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_GrantBossRushRuneRewardIfNeeded_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_ShowIntersAdsAndMoveToLobby_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_SceneMoveLobby_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_CheckMissionCount_Private_Void_Int32_0;
+    private static readonly nint NativeMethodInfoPtr_OpenCouponSelector_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_SetButtonImage_Public_Void_Boolean_0;
+    private static readonly nint NativeMethodInfoPtr_Directing_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_SetCharIlustEffect_Private_Void_Single_Single_0;
+    private static readonly nint NativeMethodInfoPtr_CleanupIllustInstance_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_StopDirecting_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_GetBuffValueByInfiniteMode_Public_Static_Single_0;
+    private static readonly nint NativeMethodInfoPtr_GetSoulStoneOrigin_Private_Int32_0;
+    private static readonly nint NativeMethodInfoPtr_GetSoulStone_Private_Int32_0;
+    private static readonly nint NativeMethodInfoPtr_GetBreachStoneOrigin_Private_Int32_0;
+    private static readonly nint NativeMethodInfoPtr_GetBreachStone_Private_Int32_0;
+    private static readonly nint NativeMethodInfoPtr_GetPrayerStoneOrigin_Private_Int32_0;
+    private static readonly nint NativeMethodInfoPtr_GetPrayerStone_Private_Int32_0;
+    private static readonly nint NativeMethodInfoPtr_GetGem_Private_Int32_0;
+    private static readonly nint NativeMethodInfoPtr_GetUniqueRuneGachaCoupon_Private_Int32_0;
+    private static readonly nint NativeMethodInfoPtr_SaveBossRushFinalTrialUniqueRuneGachaCouponRewardIfNeeded_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_GetEventGoodsOrigin_Private_Int32_EHuntingEventType_0;
+    private static readonly nint NativeMethodInfoPtr_GetEventGoodsPlus_Private_Int32_EHuntingEventType_Int32_0;
+    private static readonly nint NativeMethodInfoPtr_GetFinalEventGoods_Private_Int32_EHuntingEventType_Int32_0;
+    private static readonly nint NativeMethodInfoPtr_GetScoreEventPointsOrigin_Private_Int32_0;
+    private static readonly nint NativeMethodInfoPtr_GetScoreEventPointsPlus_Private_Int32_0;
+    private static readonly nint NativeMethodInfoPtr_GetFinalScoreEventPoints_Private_Int32_0;
+    private static readonly nint NativeMethodInfoPtr_GetCurrentPeriodEventForClear_Private_EPeriodEvent_0;
+    private static readonly nint NativeMethodInfoPtr_GetPeriodEventGoodsOrigin_Private_Int32_EPeriodEvent_Int32_0;
+    private static readonly nint NativeMethodInfoPtr_GetPeriodEventGoodsPlus_Private_Int32_Int32_EPeriodEvent_0;
+    private static readonly nint NativeMethodInfoPtr_GetFinalPeriodEventGoods_Private_Int32_Int32_EPeriodEvent_0;
+    private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+    private static readonly nint NativeMethodInfoPtr__GoToLobby_b__113_0_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr__ShowIntersAdsAndMoveToLobby_b__123_0_Private_Void_0;
+
+    static ClearScreen()
     {
-        public GameObject objGetRune { get => GetNativeObjectField<GameObject>(NativeFieldInfoPtr_objGetRune); set => SetNativeObjectField(NativeFieldInfoPtr_objGetRune, value); }
-        
-        public TextMeshProUGUI txtGetRune { get => GetNativeObjectField<TextMeshProUGUI>(NativeFieldInfoPtr_txtGetRune); set => SetNativeObjectField(NativeFieldInfoPtr_txtGetRune, value); }
-        
-        public Image imgGetRuneIcon { get => GetNativeObjectField<Image>(NativeFieldInfoPtr_imgGetRuneIcon); set => SetNativeObjectField(NativeFieldInfoPtr_imgGetRuneIcon, value); }
-        
-        public Sprite sprGetRuneDefaultIcon { get => GetNativeObjectField<Sprite>(NativeFieldInfoPtr_sprGetRuneDefaultIcon); set => SetNativeObjectField(NativeFieldInfoPtr_sprGetRuneDefaultIcon, value); }
-        
-        public GameObject skillAndArtifactRoot { get => GetNativeObjectField<GameObject>(NativeFieldInfoPtr_skillAndArtifactRoot); set => SetNativeObjectField(NativeFieldInfoPtr_skillAndArtifactRoot, value); }
-        
-        public GameObject missionListRoot { get => GetNativeObjectField<GameObject>(NativeFieldInfoPtr_missionListRoot); set => SetNativeObjectField(NativeFieldInfoPtr_missionListRoot, value); }
-        
-        public GameObject bossRushRewardRoot { get => GetNativeObjectField<GameObject>(NativeFieldInfoPtr_bossRushRewardRoot); set => SetNativeObjectField(NativeFieldInfoPtr_bossRushRewardRoot, value); }
-        
-        public GameObject bossRushRewardInfoRoot { get => GetNativeObjectField<GameObject>(NativeFieldInfoPtr_bossRushRewardInfoRoot); set => SetNativeObjectField(NativeFieldInfoPtr_bossRushRewardInfoRoot, value); }
-        
-        public TextMeshProUGUI txtBattleScoreTitle { get => GetNativeObjectField<TextMeshProUGUI>(NativeFieldInfoPtr_txtBattleScoreTitle); set => SetNativeObjectField(NativeFieldInfoPtr_txtBattleScoreTitle, value); }
-        
-        public TextMeshProUGUI txtClearMissionsTitle { get => GetNativeObjectField<TextMeshProUGUI>(NativeFieldInfoPtr_txtClearMissionsTitle); set => SetNativeObjectField(NativeFieldInfoPtr_txtClearMissionsTitle, value); }
-        
-        public TextMeshProUGUI txtModeInfo { get => GetNativeObjectField<TextMeshProUGUI>(NativeFieldInfoPtr_txtModeInfo); set => SetNativeObjectField(NativeFieldInfoPtr_txtModeInfo, value); }
-        
-        public TextMeshProUGUI txtMapName { get => GetNativeObjectField<TextMeshProUGUI>(NativeFieldInfoPtr_txtMapName); set => SetNativeObjectField(NativeFieldInfoPtr_txtMapName, value); }
-        
-        public TextMeshProUGUI txtPlayTime { get => GetNativeObjectField<TextMeshProUGUI>(NativeFieldInfoPtr_txtPlayTime); set => SetNativeObjectField(NativeFieldInfoPtr_txtPlayTime, value); }
-        
-        public TextMeshProUGUI txtGetSoulStone { get => GetNativeObjectField<TextMeshProUGUI>(NativeFieldInfoPtr_txtGetSoulStone); set => SetNativeObjectField(NativeFieldInfoPtr_txtGetSoulStone, value); }
-        
-        public TextMeshProUGUI txtGetPrayerStone { get => GetNativeObjectField<TextMeshProUGUI>(NativeFieldInfoPtr_txtGetPrayerStone); set => SetNativeObjectField(NativeFieldInfoPtr_txtGetPrayerStone, value); }
-        
-        public GameObject objGetBreachStone { get => GetNativeObjectField<GameObject>(NativeFieldInfoPtr_objGetBreachStone); set => SetNativeObjectField(NativeFieldInfoPtr_objGetBreachStone, value); }
-        
-        public TextMeshProUGUI txtGetBreachStone { get => GetNativeObjectField<TextMeshProUGUI>(NativeFieldInfoPtr_txtGetBreachStone); set => SetNativeObjectField(NativeFieldInfoPtr_txtGetBreachStone, value); }
-        
-        public GameObject objGetEventGoods { get => GetNativeObjectField<GameObject>(NativeFieldInfoPtr_objGetEventGoods); set => SetNativeObjectField(NativeFieldInfoPtr_objGetEventGoods, value); }
-        
-        public TextMeshProUGUI txtGetEventGoods { get => GetNativeObjectField<TextMeshProUGUI>(NativeFieldInfoPtr_txtGetEventGoods); set => SetNativeObjectField(NativeFieldInfoPtr_txtGetEventGoods, value); }
-        
-        public Image imgEventGoodsIcon { get => GetNativeObjectField<Image>(NativeFieldInfoPtr_imgEventGoodsIcon); set => SetNativeObjectField(NativeFieldInfoPtr_imgEventGoodsIcon, value); }
-        
-        public GameObject objGetEventGoodsPlus { get => GetNativeObjectField<GameObject>(NativeFieldInfoPtr_objGetEventGoodsPlus); set => SetNativeObjectField(NativeFieldInfoPtr_objGetEventGoodsPlus, value); }
+        Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ClearScreen");
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr);
+        NativeFieldInfoPtr_popupName = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, "popupName");
+        NativeFieldInfoPtr_DEFAULT_BATTLE_SCORE_TITLE = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, "DEFAULT_BATTLE_SCORE_TITLE");
+        NativeFieldInfoPtr_DEFAULT_CLEAR_MISSIONS_TITLE = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, "DEFAULT_CLEAR_MISSIONS_TITLE");
+        NativeFieldInfoPtr_imgTitle = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, "imgTitle");
+        NativeFieldInfoPtr_sprClear = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, "sprClear");
+        NativeFieldInfoPtr_sprDie = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, "sprDie");
+        NativeFieldInfoPtr_txtGetSoulStoneBig = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, "txtGetSoulStoneBig");
+        NativeFieldInfoPtr_txtGetPrayerStoneBig = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, "txtGetPrayerStoneBig");
+        NativeFieldInfoPtr_objGetBreachStoneBig = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, "objGetBreachStoneBig");
+        NativeFieldInfoPtr_txtGetBreachStoneBig = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, "txtGetBreachStoneBig");
+        NativeFieldInfoPtr_objGetSoul = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, "objGetSoul");
+        NativeFieldInfoPtr_objGetLeftSoul = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, "objGetLeftSoul");
+        NativeFieldInfoPtr_objGetGem = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, "objGetGem");
+        NativeFieldInfoPtr_txtGetGem = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, "txtGetGem");
+        NativeFieldInfoPtr_objGetLeftGem = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, "objGetLeftGem");
+        NativeFieldInfoPtr_txtGetLeftGem = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, "txtGetLeftGem");
+        NativeFieldInfoPtr_objGetRune = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, "objGetRune");
+        NativeFieldInfoPtr_txtGetRune = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, "txtGetRune");
+        NativeFieldInfoPtr_imgGetRuneIcon = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, "imgGetRuneIcon");
+        NativeFieldInfoPtr_sprGetRuneDefaultIcon = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, "sprGetRuneDefaultIcon");
+        NativeFieldInfoPtr_skillAndArtifactRoot = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, "skillAndArtifactRoot");
+        NativeFieldInfoPtr_missionListRoot = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, "missionListRoot");
+        NativeFieldInfoPtr_bossRushRewardRoot = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, "bossRushRewardRoot");
+        NativeFieldInfoPtr_bossRushRewardInfoRoot = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, "bossRushRewardInfoRoot");
+        NativeFieldInfoPtr_txtBattleScoreTitle = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, "txtBattleScoreTitle");
+        NativeFieldInfoPtr_txtClearMissionsTitle = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, "txtClearMissionsTitle");
+        NativeFieldInfoPtr_txtModeInfo = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, "txtModeInfo");
+        NativeFieldInfoPtr_txtMapName = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, "txtMapName");
+        NativeFieldInfoPtr_txtPlayTime = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, "txtPlayTime");
+        NativeFieldInfoPtr_txtGetSoulStone = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, "txtGetSoulStone");
+        NativeFieldInfoPtr_txtGetPrayerStone = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, "txtGetPrayerStone");
+        NativeFieldInfoPtr_objGetBreachStone = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, "objGetBreachStone");
+        NativeFieldInfoPtr_txtGetBreachStone = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, "txtGetBreachStone");
+        NativeFieldInfoPtr_objGetEventGoods = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, "objGetEventGoods");
+        NativeFieldInfoPtr_txtGetEventGoods = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, "txtGetEventGoods");
+        NativeFieldInfoPtr_imgEventGoodsIcon = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, "imgEventGoodsIcon");
+        NativeFieldInfoPtr_objGetEventGoodsPlus = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, "objGetEventGoodsPlus");
+        NativeFieldInfoPtr_txtGetEventGoodsPlus = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, "txtGetEventGoodsPlus");
+        NativeFieldInfoPtr_imgEventGoodsPlusIcon = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, "imgEventGoodsPlusIcon");
+        NativeFieldInfoPtr_curHuntingEvent = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, "curHuntingEvent");
+        NativeFieldInfoPtr_huntingEventGoodsSlots = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, "huntingEventGoodsSlots");
+        NativeFieldInfoPtr_periodGoodsSlots = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, "periodGoodsSlots");
+        NativeFieldInfoPtr_objGetScoreEventPoints = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, "objGetScoreEventPoints");
+        NativeFieldInfoPtr_txtGetScoreEventPoints = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, "txtGetScoreEventPoints");
+        NativeFieldInfoPtr_objGetScoreEventPointsIcon = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, "objGetScoreEventPointsIcon");
+        NativeFieldInfoPtr_objGetScoreEventPointsPlus = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, "objGetScoreEventPointsPlus");
+        NativeFieldInfoPtr_txtGetScoreEventPointsPlus = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, "txtGetScoreEventPointsPlus");
+        NativeFieldInfoPtr_objGetScoreEventPointsPlusIcon = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, "objGetScoreEventPointsPlusIcon");
+        NativeFieldInfoPtr_curScoreEvent = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, "curScoreEvent");
+        NativeFieldInfoPtr_txtDefeatEnemyCount = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, "txtDefeatEnemyCount");
+        NativeFieldInfoPtr_fabMission = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, "fabMission");
+        NativeFieldInfoPtr_traMission = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, "traMission");
+        NativeFieldInfoPtr_traMissionNullObject = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, "traMissionNullObject");
+        NativeFieldInfoPtr_btnWithoutReward = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, "btnWithoutReward");
+        NativeFieldInfoPtr_objCantRewardText = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, "objCantRewardText");
+        NativeFieldInfoPtr_btnRewardGet = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, "btnRewardGet");
+        NativeFieldInfoPtr_txtRewardCount = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, "txtRewardCount");
+        NativeFieldInfoPtr_btnRemoveAds = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, "btnRemoveAds");
+        NativeFieldInfoPtr_objRemoveAds = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, "objRemoveAds");
+        NativeFieldInfoPtr_btnPrayerStoneCoupon = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, "btnPrayerStoneCoupon");
+        NativeFieldInfoPtr_objCouponAds = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, "objCouponAds");
+        NativeFieldInfoPtr_txtCouponAdsCount = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, "txtCouponAdsCount");
+        NativeFieldInfoPtr_soulStoneCoupon = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, "soulStoneCoupon");
+        NativeFieldInfoPtr_canvasGroupClear = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, "canvasGroupClear");
+        NativeFieldInfoPtr_canvasGroupItems = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, "canvasGroupItems");
+        NativeFieldInfoPtr_canvasGroupPlayer = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, "canvasGroupPlayer");
+        NativeFieldInfoPtr_canvasGroupMiddle = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, "canvasGroupMiddle");
+        NativeFieldInfoPtr_canvasGroupMission = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, "canvasGroupMission");
+        NativeFieldInfoPtr_canvasGroupButton = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, "canvasGroupButton");
+        NativeFieldInfoPtr_illustParent = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, "illustParent");
+        NativeFieldInfoPtr_TextBackground = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, "TextBackground");
+        NativeFieldInfoPtr_charBackground = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, "charBackground");
+        NativeFieldInfoPtr_objMissionShadow = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, "objMissionShadow");
+        NativeFieldInfoPtr_currentIllustInstance = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, "currentIllustInstance");
+        NativeFieldInfoPtr_btnDirectingEnd = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, "btnDirectingEnd");
+        NativeFieldInfoPtr__canReward = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, "_canReward");
+        NativeFieldInfoPtr__listMissions = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, "_listMissions");
+        NativeMethodInfoPtr_Awake_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, false, "Awake", "System.Void");
+        NativeMethodInfoPtr_Start_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, false, "Start", "System.Void");
+        NativeMethodInfoPtr_OnEnable_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, false, "OnEnable", "System.Void");
+        NativeMethodInfoPtr_OnDisable_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, false, "OnDisable", "System.Void");
+        NativeMethodInfoPtr_CheckOnOffRemoveAds_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, false, "CheckOnOffRemoveAds", "System.Void");
+        NativeMethodInfoPtr_OnDestroy_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, false, "OnDestroy", "System.Void");
+        NativeMethodInfoPtr_ClosePopup_Public_Virtual_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, false, "ClosePopup", "System.Void");
+        NativeMethodInfoPtr_Set_Public_Void_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, false, "Set", "System.Void", "System.Boolean");
+        NativeMethodInfoPtr_UpdateReward_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, false, "UpdateReward", "System.Void");
+        NativeMethodInfoPtr_SetRewardGetAndGoLobby_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, false, "SetRewardGetAndGoLobby", "System.Void");
+        NativeMethodInfoPtr_CheckClearReward_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, false, "CheckClearReward", "System.Void");
+        NativeMethodInfoPtr_SetHuntingEventClearReward_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, false, "SetHuntingEventClearReward", "System.Void");
+        NativeMethodInfoPtr_EnsureHuntingEventGoodsSlots_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, false, "EnsureHuntingEventGoodsSlots", "System.Void");
+        NativeMethodInfoPtr_FindChildComponent_Private_Static_T_GameObject_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, true, "FindChildComponent", "T", "GameObject", "System.String");
+        NativeMethodInfoPtr_SetScoreEventClearReward_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, false, "SetScoreEventClearReward", "System.Void");
+        NativeMethodInfoPtr_SetPeriodEventClearReward_Private_Void_EPeriodEvent_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, false, "SetPeriodEventClearReward", "System.Void", "EPeriodEvent");
+        NativeMethodInfoPtr_SetClearReward_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, false, "SetClearReward", "System.Void");
+        NativeMethodInfoPtr_SetRuneRewardSlot_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, false, "SetRuneRewardSlot", "System.Void");
+        NativeMethodInfoPtr_SetRuneRewardSlotIcon_Private_Void_Sprite_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, false, "SetRuneRewardSlotIcon", "System.Void", "UnityEngine.Sprite");
+        NativeMethodInfoPtr_GetRuneRewardSlotIcon_Private_Image_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, false, "GetRuneRewardSlotIcon", "UnityEngine.UI.Image");
+        NativeMethodInfoPtr_RefreshBossRushRuneRewardUI_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, false, "RefreshBossRushRuneRewardUI", "System.Void");
+        NativeMethodInfoPtr_RefreshClearModeContentRoots_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, false, "RefreshClearModeContentRoots", "System.Void");
+        NativeMethodInfoPtr_EnsureLegacyBossRushRuneRewardRoots_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, false, "EnsureLegacyBossRushRuneRewardRoots", "System.Void");
+        NativeMethodInfoPtr_EnsureClearModeContentRoots_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, false, "EnsureClearModeContentRoots", "System.Void");
+        NativeMethodInfoPtr_SetClearModeTitles_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, false, "SetClearModeTitles", "System.Void");
+        NativeMethodInfoPtr_SetCouponSelector_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, false, "SetCouponSelector", "System.Void");
+        NativeMethodInfoPtr_GetHuntingEventReward_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, false, "GetHuntingEventReward", "System.Void");
+        NativeMethodInfoPtr_CommitBossRushEvent2606ChecklistRewardIfNeeded_Private_Void_EHuntingEventType_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, false, "CommitBossRushEvent2606ChecklistRewardIfNeeded", "System.Void", "EHuntingEventType", "System.Int32");
+        NativeMethodInfoPtr_SettleChallengeBossRushEvent2606RewardOnly_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, false, "SettleChallengeBossRushEvent2606RewardOnly", "System.Void");
+        NativeMethodInfoPtr_GetPeriodEventReward_Private_Void_EPeriodEvent_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, false, "GetPeriodEventReward", "System.Void", "EPeriodEvent");
+        NativeMethodInfoPtr_CanUseHuntingEventClearReward_Private_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, false, "CanUseHuntingEventClearReward", "System.Boolean");
+        NativeMethodInfoPtr_GetClearRewardHuntingEventTypes_Private_List_1_EHuntingEventType_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, false, "GetClearRewardHuntingEventTypes", "System.Collections.Generic.List<EHuntingEventType>");
+        NativeMethodInfoPtr_GetScoreEventReward_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, false, "GetScoreEventReward", "System.Void");
+        NativeMethodInfoPtr_GetClearReward_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, false, "GetClearReward", "System.Void");
+        NativeMethodInfoPtr_GoToLobby_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, false, "GoToLobby", "System.Void");
+        NativeMethodInfoPtr_GetTranslationOrFallback_Private_Static_String_String_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, false, "GetTranslationOrFallback", "System.String", "System.String", "System.String");
+        NativeMethodInfoPtr_SetActiveIfNotNull_Private_Static_Void_GameObject_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, false, "SetActiveIfNotNull", "System.Void", "GameObject", "System.Boolean");
+        NativeMethodInfoPtr_FindDeep_Private_Static_Transform_Transform_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, false, "FindDeep", "UnityEngine.Transform", "UnityEngine.Transform", "System.String");
+        NativeMethodInfoPtr_MoveToLobby_Private_Void_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, false, "MoveToLobby", "System.Void", "System.Boolean");
+        NativeMethodInfoPtr_GetBossRushHuntingEventRewardAndClearBuffer_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, false, "GetBossRushHuntingEventRewardAndClearBuffer", "System.Void");
+        NativeMethodInfoPtr_ClearBossRushEvent2606PendingChecklistIfNeeded_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, false, "ClearBossRushEvent2606PendingChecklistIfNeeded", "System.Void");
+        NativeMethodInfoPtr_IsBossRushEvent2606ChecklistRewardMode_Private_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, false, "IsBossRushEvent2606ChecklistRewardMode", "System.Boolean");
+        NativeMethodInfoPtr_GrantChallengeRuneRewardIfNeeded_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, false, "GrantChallengeRuneRewardIfNeeded", "System.Void");
+        NativeMethodInfoPtr_GrantBossRushRuneRewardIfNeeded_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, false, "GrantBossRushRuneRewardIfNeeded", "System.Void");
+        NativeMethodInfoPtr_ShowIntersAdsAndMoveToLobby_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, false, "ShowIntersAdsAndMoveToLobby", "System.Void");
+        NativeMethodInfoPtr_SceneMoveLobby_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, false, "SceneMoveLobby", "System.Void");
+        NativeMethodInfoPtr_CheckMissionCount_Private_Void_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, false, "CheckMissionCount", "System.Void", "System.Int32");
+        NativeMethodInfoPtr_OpenCouponSelector_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, false, "OpenCouponSelector", "System.Void");
+        NativeMethodInfoPtr_SetButtonImage_Public_Void_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, false, "SetButtonImage", "System.Void", "System.Boolean");
+        NativeMethodInfoPtr_Directing_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, false, "Directing", "System.Void");
+        NativeMethodInfoPtr_SetCharIlustEffect_Private_Void_Single_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, false, "SetCharIlustEffect", "System.Void", "System.Single", "System.Single");
+        NativeMethodInfoPtr_CleanupIllustInstance_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, false, "CleanupIllustInstance", "System.Void");
+        NativeMethodInfoPtr_StopDirecting_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, false, "StopDirecting", "System.Void");
+        NativeMethodInfoPtr_GetBuffValueByInfiniteMode_Public_Static_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, false, "GetBuffValueByInfiniteMode", "System.Single");
+        NativeMethodInfoPtr_GetSoulStoneOrigin_Private_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, false, "GetSoulStoneOrigin", "System.Int32");
+        NativeMethodInfoPtr_GetSoulStone_Private_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, false, "GetSoulStone", "System.Int32");
+        NativeMethodInfoPtr_GetBreachStoneOrigin_Private_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, false, "GetBreachStoneOrigin", "System.Int32");
+        NativeMethodInfoPtr_GetBreachStone_Private_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, false, "GetBreachStone", "System.Int32");
+        NativeMethodInfoPtr_GetPrayerStoneOrigin_Private_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, false, "GetPrayerStoneOrigin", "System.Int32");
+        NativeMethodInfoPtr_GetPrayerStone_Private_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, false, "GetPrayerStone", "System.Int32");
+        NativeMethodInfoPtr_GetGem_Private_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, false, "GetGem", "System.Int32");
+        NativeMethodInfoPtr_GetUniqueRuneGachaCoupon_Private_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, false, "GetUniqueRuneGachaCoupon", "System.Int32");
+        NativeMethodInfoPtr_SaveBossRushFinalTrialUniqueRuneGachaCouponRewardIfNeeded_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, false, "SaveBossRushFinalTrialUniqueRuneGachaCouponRewardIfNeeded", "System.Void");
+        NativeMethodInfoPtr_GetEventGoodsOrigin_Private_Int32_EHuntingEventType_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, false, "GetEventGoodsOrigin", "System.Int32", "EHuntingEventType");
+        NativeMethodInfoPtr_GetEventGoodsPlus_Private_Int32_EHuntingEventType_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, false, "GetEventGoodsPlus", "System.Int32", "EHuntingEventType", "System.Int32");
+        NativeMethodInfoPtr_GetFinalEventGoods_Private_Int32_EHuntingEventType_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, false, "GetFinalEventGoods", "System.Int32", "EHuntingEventType", "System.Int32");
+        NativeMethodInfoPtr_GetScoreEventPointsOrigin_Private_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, false, "GetScoreEventPointsOrigin", "System.Int32");
+        NativeMethodInfoPtr_GetScoreEventPointsPlus_Private_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, false, "GetScoreEventPointsPlus", "System.Int32");
+        NativeMethodInfoPtr_GetFinalScoreEventPoints_Private_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, false, "GetFinalScoreEventPoints", "System.Int32");
+        NativeMethodInfoPtr_GetCurrentPeriodEventForClear_Private_EPeriodEvent_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, false, "GetCurrentPeriodEventForClear", "EPeriodEvent");
+        NativeMethodInfoPtr_GetPeriodEventGoodsOrigin_Private_Int32_EPeriodEvent_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, false, "GetPeriodEventGoodsOrigin", "System.Int32", "EPeriodEvent", "System.Int32");
+        NativeMethodInfoPtr_GetPeriodEventGoodsPlus_Private_Int32_Int32_EPeriodEvent_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, false, "GetPeriodEventGoodsPlus", "System.Int32", "System.Int32", "EPeriodEvent");
+        NativeMethodInfoPtr_GetFinalPeriodEventGoods_Private_Int32_Int32_EPeriodEvent_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, false, "GetFinalPeriodEventGoods", "System.Int32", "System.Int32", "EPeriodEvent");
+        NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, false, ".ctor", "System.Void");
+        NativeMethodInfoPtr__GoToLobby_b__113_0_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, false, "<GoToLobby>b__113_0", "System.Void");
+        NativeMethodInfoPtr__ShowIntersAdsAndMoveToLobby_b__123_0_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr, false, "<ShowIntersAdsAndMoveToLobby>b__123_0", "System.Void");
+    }
 
-        private unsafe T GetNativeObjectField<T>(nint fieldInfo) where T : Il2CppObjectBase
-        {
-            nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(fieldInfo);
-            nint objectPointer = *(nint*)fieldAddress;
-            return objectPointer == 0 ? null : Il2CppObjectPool.Get<T>(objectPointer);
-        }
-
-        private void SetNativeObjectField(nint fieldInfo, Il2CppObjectBase value)
-        {
-            nint selfPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(selfPointer, selfPointer + (int)IL2CPP.il2cpp_field_get_offset(fieldInfo), IL2CPP.Il2CppObjectBaseToPtr(value));
-        }
+    private sealed class MethodInfoStoreGeneric_FindChildComponent_Private_Static_T_GameObject_String_0<T>
+    {
+        internal static nint Pointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_FindChildComponent_Private_Static_T_GameObject_String_0, Il2CppInterop.Runtime.Il2CppClassPointerStore<ClearScreen>.NativeClassPtr)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
     }
 }

@@ -1,501 +1,231 @@
 using System;
+using System.Reflection;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using UnityEngine;
+using BraraRo;
 
 namespace Il2Cpp;
 
 public partial class P19_WS01_WeaponSkill : P19_WeaponSkillBase
 {
-    public string weaponSkillSoundName
+    private static readonly nint NativeFieldInfoPtr_effectName;
+
+    private static readonly nint NativeFieldInfoPtr_weaponSkillSoundName;
+
+    private static readonly nint NativeFieldInfoPtr_handSettings;
+
+    private static readonly nint NativeFieldInfoPtr_attackQueue;
+
+    private static readonly nint NativeFieldInfoPtr_burstAttackCoroutine;
+
+    private static readonly nint NativeFieldInfoPtr_isBurstAttacking;
+
+    private static readonly nint NativeFieldInfoPtr_currentAttackStep;
+
+    private static readonly nint NativeFieldInfoPtr_baseAttackInterval;
+
+    private static readonly nint NativeFieldInfoPtr_minAttackInterval;
+
+    private static readonly nint NativeFieldInfoPtr_maxAttackStep;
+
+    private static readonly nint NativeFieldInfoPtr_isShowdownActive;
+
+    private static readonly nint NativeFieldInfoPtr_showdownResults;
+
+    private static readonly nint NativeFieldInfoPtr_showdownPresenters;
+
+    private static readonly nint NativeFieldInfoPtr_isProcessingShowdowns;
+
+    private static readonly nint NativeFieldInfoPtr__overlapResults;
+
+    private static readonly nint NativeFieldInfoPtr_effectPosition;
+
+    private static readonly nint NativeFieldInfoPtr__cachedOnAttackAction;
+
+    private static readonly nint NativeMethodInfoPtr_Start_Private_Void_0;
+
+    private static readonly nint NativeMethodInfoPtr_PreloadObject_Private_Void_String_Int32_0;
+
+    private static readonly nint NativeMethodInfoPtr_get_highRollerLv30_Private_get_HighRollerLv30_0;
+
+    private static readonly nint NativeMethodInfoPtr_OnEnable_Protected_Virtual_Void_0;
+
+    private static readonly nint NativeMethodInfoPtr_OnDisable_Protected_Virtual_Void_0;
+
+    private static readonly nint NativeMethodInfoPtr_EventInitRoomStartEvent_Private_Void_0;
+
+    private static readonly nint NativeMethodInfoPtr_GetAllHandSettings_Public_Il2CppReferenceArray_1_HwatuHandSettings_0;
+
+    private static readonly nint NativeMethodInfoPtr_GetResultObject_Protected_Virtual_GameObject_0;
+
+    private static readonly nint NativeMethodInfoPtr_EvaluateResult_Protected_Virtual_Object_Boolean_0;
+
+    private static readonly nint NativeMethodInfoPtr_EvaluateHwatuResult_Private_HwatuHandResult_Boolean_0;
+
+    private static readonly nint NativeMethodInfoPtr_OnPresenterAttack_Private_Void_HwatuHandResult_0;
+
+    private static readonly nint NativeMethodInfoPtr_ExecuteAttack_Protected_Virtual_IEnumerator_Object_0;
+
+    private static readonly nint NativeMethodInfoPtr_ExecuteHwatuAttack_Private_IEnumerator_HwatuHandResult_0;
+
+    private static readonly nint NativeMethodInfoPtr_EnqueueAttack_Private_Void_byref_HwatuHandResult_0;
+
+    private static readonly nint NativeMethodInfoPtr_BurstAttackLoop_Private_IEnumerator_0;
+
+    private static readonly nint NativeMethodInfoPtr_CalculateAttackInterval_Private_Single_Int32_0;
+
+    private static readonly nint NativeMethodInfoPtr_GetRuneAppliedAttackInterval_Private_Single_Int32_0;
+
+    private static readonly nint NativeMethodInfoPtr_ApplyAdditionalEffects_Protected_Virtual_Void_Object_0;
+
+    private static readonly nint NativeMethodInfoPtr_ApplyHwatuAdditionalEffects_Private_Void_byref_HwatuHandResult_0;
+
+    private static readonly nint NativeMethodInfoPtr_GetExtraShowdowns_Protected_Virtual_Int32_Object_0;
+
+    private static readonly nint NativeMethodInfoPtr_GetHwatuExtraShowdowns_Private_Int32_byref_HwatuHandResult_0;
+
+    private static readonly nint NativeMethodInfoPtr_MakeWeaponSkill_Public_Virtual_Void_Boolean_0;
+
+    private static readonly nint NativeMethodInfoPtr_ProcessShowdownQueue_Private_IEnumerator_Boolean_0;
+
+    private static readonly nint NativeMethodInfoPtr_ExecuteShowdown_Protected_IEnumerator_Boolean_0;
+
+    private static readonly nint NativeMethodInfoPtr_ProcessShowdownResults_Private_IEnumerator_0;
+
+    private static readonly nint NativeMethodInfoPtr_SetEffectPos_Private_Void_GameObject_0;
+
+    private static readonly nint NativeMethodInfoPtr_GetCharacterPos_Private_Vector3_0;
+
+    private static readonly nint NativeMethodInfoPtr_GetEffectPos_Private_Vector3_0;
+
+    private static readonly nint NativeMethodInfoPtr_GetAndResetNextBettingLuck_Public_Single_0;
+
+    private static readonly nint NativeMethodInfoPtr_ApplyLv30Bonuses_Private_Void_byref_HwatuHandResult_0;
+
+    private static readonly nint NativeMethodInfoPtr_TriggerExplosion_Private_Void_byref_HwatuHandResult_0;
+
+    private static readonly nint NativeMethodInfoPtr_HitAfterFirstMob_Private_Void_Monster_HwatuHandResult_0;
+
+    private static readonly nint NativeMethodInfoPtr_GetBaseDamage_Private_Single_0;
+
+    private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+
+    static P19_WS01_WeaponSkill()
     {
-        get
-        {
-            unsafe
-            {
-                var mem = IntPtr.Add(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
-                    (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_weaponSkillSoundName));
-                return IL2CPP.Il2CppStringToManaged((*((IntPtr*) (void*) mem)));
-            }
-        }
-        set
-        {
-            unsafe
-            {
-                var intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(
-                    intPtr,
-                    IntPtr.Add(intPtr,
-                        (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_weaponSkillSoundName)),
-                    IL2CPP.ManagedStringToIl2Cpp(value));
-            }
-        }
+        Il2CppClassPointerStore<P19_WS01_WeaponSkill>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "P19_WS01_WeaponSkill");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<P19_WS01_WeaponSkill>.NativeClassPtr);
+        NativeFieldInfoPtr_effectName = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<P19_WS01_WeaponSkill>.NativeClassPtr, "effectName");
+        NativeFieldInfoPtr_weaponSkillSoundName = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<P19_WS01_WeaponSkill>.NativeClassPtr, "weaponSkillSoundName");
+        NativeFieldInfoPtr_handSettings = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<P19_WS01_WeaponSkill>.NativeClassPtr, "handSettings");
+        NativeFieldInfoPtr_attackQueue = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<P19_WS01_WeaponSkill>.NativeClassPtr, "attackQueue");
+        NativeFieldInfoPtr_burstAttackCoroutine = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<P19_WS01_WeaponSkill>.NativeClassPtr, "burstAttackCoroutine");
+        NativeFieldInfoPtr_isBurstAttacking = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<P19_WS01_WeaponSkill>.NativeClassPtr, "isBurstAttacking");
+        NativeFieldInfoPtr_currentAttackStep = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<P19_WS01_WeaponSkill>.NativeClassPtr, "currentAttackStep");
+        NativeFieldInfoPtr_baseAttackInterval = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<P19_WS01_WeaponSkill>.NativeClassPtr, "baseAttackInterval");
+        NativeFieldInfoPtr_minAttackInterval = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<P19_WS01_WeaponSkill>.NativeClassPtr, "minAttackInterval");
+        NativeFieldInfoPtr_maxAttackStep = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<P19_WS01_WeaponSkill>.NativeClassPtr, "maxAttackStep");
+        NativeFieldInfoPtr_isShowdownActive = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<P19_WS01_WeaponSkill>.NativeClassPtr, "isShowdownActive");
+        NativeFieldInfoPtr_showdownResults = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<P19_WS01_WeaponSkill>.NativeClassPtr, "showdownResults");
+        NativeFieldInfoPtr_showdownPresenters = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<P19_WS01_WeaponSkill>.NativeClassPtr, "showdownPresenters");
+        NativeFieldInfoPtr_isProcessingShowdowns = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<P19_WS01_WeaponSkill>.NativeClassPtr, "isProcessingShowdowns");
+        NativeFieldInfoPtr__overlapResults = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<P19_WS01_WeaponSkill>.NativeClassPtr, "_overlapResults");
+        NativeFieldInfoPtr_effectPosition = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<P19_WS01_WeaponSkill>.NativeClassPtr, "effectPosition");
+        NativeFieldInfoPtr__cachedOnAttackAction = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<P19_WS01_WeaponSkill>.NativeClassPtr, "_cachedOnAttackAction");
+        NativeMethodInfoPtr_Start_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<P19_WS01_WeaponSkill>.NativeClassPtr, 100681548);
+        NativeMethodInfoPtr_PreloadObject_Private_Void_String_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<P19_WS01_WeaponSkill>.NativeClassPtr, 100681549);
+        NativeMethodInfoPtr_get_highRollerLv30_Private_get_HighRollerLv30_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<P19_WS01_WeaponSkill>.NativeClassPtr, 100681550);
+        NativeMethodInfoPtr_OnEnable_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<P19_WS01_WeaponSkill>.NativeClassPtr, 100681551);
+        NativeMethodInfoPtr_OnDisable_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<P19_WS01_WeaponSkill>.NativeClassPtr, 100681552);
+        NativeMethodInfoPtr_EventInitRoomStartEvent_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<P19_WS01_WeaponSkill>.NativeClassPtr, 100681553);
+        NativeMethodInfoPtr_GetAllHandSettings_Public_Il2CppReferenceArray_1_HwatuHandSettings_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<P19_WS01_WeaponSkill>.NativeClassPtr, 100681554);
+        NativeMethodInfoPtr_GetResultObject_Protected_Virtual_GameObject_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<P19_WS01_WeaponSkill>.NativeClassPtr, 100681555);
+        NativeMethodInfoPtr_EvaluateResult_Protected_Virtual_Object_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<P19_WS01_WeaponSkill>.NativeClassPtr, 100681556);
+        NativeMethodInfoPtr_EvaluateHwatuResult_Private_HwatuHandResult_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<P19_WS01_WeaponSkill>.NativeClassPtr, 100681557);
+        NativeMethodInfoPtr_OnPresenterAttack_Private_Void_HwatuHandResult_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<P19_WS01_WeaponSkill>.NativeClassPtr, 100681558);
+        NativeMethodInfoPtr_ExecuteAttack_Protected_Virtual_IEnumerator_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<P19_WS01_WeaponSkill>.NativeClassPtr, 100681559);
+        NativeMethodInfoPtr_ExecuteHwatuAttack_Private_IEnumerator_HwatuHandResult_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<P19_WS01_WeaponSkill>.NativeClassPtr, 100681560);
+        NativeMethodInfoPtr_EnqueueAttack_Private_Void_byref_HwatuHandResult_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<P19_WS01_WeaponSkill>.NativeClassPtr, 100681561);
+        NativeMethodInfoPtr_BurstAttackLoop_Private_IEnumerator_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<P19_WS01_WeaponSkill>.NativeClassPtr, 100681562);
+        NativeMethodInfoPtr_CalculateAttackInterval_Private_Single_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<P19_WS01_WeaponSkill>.NativeClassPtr, 100681563);
+        NativeMethodInfoPtr_GetRuneAppliedAttackInterval_Private_Single_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<P19_WS01_WeaponSkill>.NativeClassPtr, 100681564);
+        NativeMethodInfoPtr_ApplyAdditionalEffects_Protected_Virtual_Void_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<P19_WS01_WeaponSkill>.NativeClassPtr, 100681565);
+        NativeMethodInfoPtr_ApplyHwatuAdditionalEffects_Private_Void_byref_HwatuHandResult_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<P19_WS01_WeaponSkill>.NativeClassPtr, 100681566);
+        NativeMethodInfoPtr_GetExtraShowdowns_Protected_Virtual_Int32_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<P19_WS01_WeaponSkill>.NativeClassPtr, 100681567);
+        NativeMethodInfoPtr_GetHwatuExtraShowdowns_Private_Int32_byref_HwatuHandResult_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<P19_WS01_WeaponSkill>.NativeClassPtr, 100681568);
+        NativeMethodInfoPtr_MakeWeaponSkill_Public_Virtual_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<P19_WS01_WeaponSkill>.NativeClassPtr, 100681569);
+        NativeMethodInfoPtr_ProcessShowdownQueue_Private_IEnumerator_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<P19_WS01_WeaponSkill>.NativeClassPtr, 100681570);
+        NativeMethodInfoPtr_ExecuteShowdown_Protected_IEnumerator_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<P19_WS01_WeaponSkill>.NativeClassPtr, 100681571);
+        NativeMethodInfoPtr_ProcessShowdownResults_Private_IEnumerator_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<P19_WS01_WeaponSkill>.NativeClassPtr, 100681572);
+        NativeMethodInfoPtr_SetEffectPos_Private_Void_GameObject_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<P19_WS01_WeaponSkill>.NativeClassPtr, 100681573);
+        NativeMethodInfoPtr_GetCharacterPos_Private_Vector3_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<P19_WS01_WeaponSkill>.NativeClassPtr, 100681574);
+        NativeMethodInfoPtr_GetEffectPos_Private_Vector3_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<P19_WS01_WeaponSkill>.NativeClassPtr, 100681575);
+        NativeMethodInfoPtr_GetAndResetNextBettingLuck_Public_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<P19_WS01_WeaponSkill>.NativeClassPtr, 100681576);
+        NativeMethodInfoPtr_ApplyLv30Bonuses_Private_Void_byref_HwatuHandResult_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<P19_WS01_WeaponSkill>.NativeClassPtr, 100681577);
+        NativeMethodInfoPtr_TriggerExplosion_Private_Void_byref_HwatuHandResult_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<P19_WS01_WeaponSkill>.NativeClassPtr, 100681578);
+        NativeMethodInfoPtr_HitAfterFirstMob_Private_Void_Monster_HwatuHandResult_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<P19_WS01_WeaponSkill>.NativeClassPtr, 100681579);
+        NativeMethodInfoPtr_GetBaseDamage_Private_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<P19_WS01_WeaponSkill>.NativeClassPtr, 100681580);
+        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<P19_WS01_WeaponSkill>.NativeClassPtr, 100681581);
     }
 
-    public Il2CppReferenceArray<BraraRo.HwatuHandSettings> handSettings
+    [CallerCount(0)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 343228, XrefRangeEnd = 343240, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    public unsafe void Start()
     {
-        get
-        {
-            unsafe
-            {
-                var mem = IntPtr.Add(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
-                    (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_handSettings));
-                var pointer = *(IntPtr*)(void*)mem;
-                Il2CppReferenceArray<BraraRo.HwatuHandSettings> result;
-                if (pointer == IntPtr.Zero)
-                    result = null;
-                else
-                    result = Il2CppObjectPool.Get<Il2CppReferenceArray<BraraRo.HwatuHandSettings>>(pointer);
-                return result;
-            }
-        }
-        set
-        {
-            unsafe
-            {
-                var intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(
-                    intPtr,
-                    IntPtr.Add(intPtr,
-                        (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_handSettings)),
-                    Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
-            }
-        }
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out nint exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
-    public Il2CppSystem.Collections.Generic.Queue<BraraRo.HwatuHandResult> attackQueue
+    public unsafe HighRollerLv30 highRollerLv30
     {
-        get
-        {
-            unsafe
-            {
-                var mem = IntPtr.Add(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
-                    (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_attackQueue));
-                var pointer = *(IntPtr*)(void*)mem;
-                Il2CppSystem.Collections.Generic.Queue<BraraRo.HwatuHandResult> result;
-                if (pointer == IntPtr.Zero)
-                    result = null;
-                else
-                    result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Queue<BraraRo.HwatuHandResult>>(pointer);
-                return result;
-            }
-        }
-        set
-        {
-            unsafe
-            {
-                var intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(
-                    intPtr,
-                    IntPtr.Add(intPtr,
-                        (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_attackQueue)),
-                    Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
-            }
-        }
-    }
-
-    public UnityEngine.Coroutine burstAttackCoroutine
-    {
-        get
-        {
-            unsafe
-            {
-                var mem = IntPtr.Add(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
-                    (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_burstAttackCoroutine));
-                var pointer = *(IntPtr*)(void*)mem;
-                UnityEngine.Coroutine result;
-                if (pointer == IntPtr.Zero)
-                    result = null;
-                else
-                    result = Il2CppObjectPool.Get<UnityEngine.Coroutine>(pointer);
-                return result;
-            }
-        }
-        set
-        {
-            unsafe
-            {
-                var intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(
-                    intPtr,
-                    IntPtr.Add(intPtr,
-                        (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_burstAttackCoroutine)),
-                    Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
-            }
-        }
-    }
-
-    public bool isBurstAttacking
-    {
-        get
-        {
-            unsafe
-            {
-                var mem = IntPtr.Add(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
-                    (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isBurstAttacking));
-                return *(bool*)(void*)mem;
-            }
-        }
-        set
-        {
-            unsafe
-            {
-                *((bool*) (void*) IntPtr.Add(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
-                    (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isBurstAttacking))) = value;
-            }
-        }
-    }
-
-    public int currentAttackStep
-    {
-        get
-        {
-            unsafe
-            {
-                var mem = IntPtr.Add(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
-                    (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentAttackStep));
-                return *(int*)(void*)mem;
-            }
-        }
-        set
-        {
-            unsafe
-            {
-                *((int*) (void*) IntPtr.Add(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
-                    (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentAttackStep))) = value;
-            }
-        }
-    }
-
-    public static float baseAttackInterval
-    {
-        get
-        {
-            unsafe
-            {
-                float value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_baseAttackInterval, &value);
-                return value;
-            }
-        }
-    }
-
-    public static float minAttackInterval
-    {
-        get
-        {
-            unsafe
-            {
-                float value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_minAttackInterval, &value);
-                return value;
-            }
-        }
-    }
-
-    public static int maxAttackStep
-    {
-        get
-        {
-            unsafe
-            {
-                int value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_maxAttackStep, &value);
-                return value;
-            }
-        }
-    }
-
-    public bool isShowdownActive
-    {
-        get
-        {
-            unsafe
-            {
-                var mem = IntPtr.Add(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
-                    (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isShowdownActive));
-                return *(bool*)(void*)mem;
-            }
-        }
-        set
-        {
-            unsafe
-            {
-                *((bool*) (void*) IntPtr.Add(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
-                    (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isShowdownActive))) = value;
-            }
-        }
-    }
-
-    public Il2CppSystem.Collections.Generic.List<BraraRo.HwatuHandResult> showdownResults
-    {
-        get
-        {
-            unsafe
-            {
-                var mem = IntPtr.Add(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
-                    (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_showdownResults));
-                var pointer = *(IntPtr*)(void*)mem;
-                Il2CppSystem.Collections.Generic.List<BraraRo.HwatuHandResult> result;
-                if (pointer == IntPtr.Zero)
-                    result = null;
-                else
-                    result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<BraraRo.HwatuHandResult>>(pointer);
-                return result;
-            }
-        }
-        set
-        {
-            unsafe
-            {
-                var intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(
-                    intPtr,
-                    IntPtr.Add(intPtr,
-                        (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_showdownResults)),
-                    Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
-            }
-        }
-    }
-
-    public Il2CppSystem.Collections.Generic.List<Il2CppSystem.Object> showdownPresenters
-    {
-        get
-        {
-            unsafe
-            {
-                var mem = IntPtr.Add(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
-                    (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_showdownPresenters));
-                var pointer = *(IntPtr*)(void*)mem;
-                Il2CppSystem.Collections.Generic.List<Il2CppSystem.Object> result;
-                if (pointer == IntPtr.Zero)
-                    result = null;
-                else
-                    result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Il2CppSystem.Object>>(pointer);
-                return result;
-            }
-        }
-        set
-        {
-            unsafe
-            {
-                var intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(
-                    intPtr,
-                    IntPtr.Add(intPtr,
-                        (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_showdownPresenters)),
-                    Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
-            }
-        }
-    }
-
-    public bool isProcessingShowdowns
-    {
-        get
-        {
-            unsafe
-            {
-                var mem = IntPtr.Add(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
-                    (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isProcessingShowdowns));
-                return *(bool*)(void*)mem;
-            }
-        }
-        set
-        {
-            unsafe
-            {
-                *((bool*) (void*) IntPtr.Add(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
-                    (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isProcessingShowdowns))) = value;
-            }
-        }
-    }
-
-    public Il2CppReferenceArray<UnityEngine.Collider2D> _overlapResults
-    {
-        get
-        {
-            unsafe
-            {
-                var mem = IntPtr.Add(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
-                    (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__overlapResults));
-                var pointer = *(IntPtr*)(void*)mem;
-                Il2CppReferenceArray<UnityEngine.Collider2D> result;
-                if (pointer == IntPtr.Zero)
-                    result = null;
-                else
-                    result = Il2CppObjectPool.Get<Il2CppReferenceArray<UnityEngine.Collider2D>>(pointer);
-                return result;
-            }
-        }
-        set
-        {
-            unsafe
-            {
-                var intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(
-                    intPtr,
-                    IntPtr.Add(intPtr,
-                        (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__overlapResults)),
-                    Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
-            }
-        }
-    }
-
-    public UnityEngine.Vector3 effectPosition
-    {
-        get
-        {
-            unsafe
-            {
-                var mem = IntPtr.Add(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
-                    (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_effectPosition));
-                return *(UnityEngine.Vector3*)(void*)mem;
-            }
-        }
-        set
-        {
-            unsafe
-            {
-                *((UnityEngine.Vector3*) (void*)IntPtr.Add(
-                        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
-                        (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_effectPosition))) =
-                    value;
-            }
-        }
-    }
-
-    public Il2CppSystem.Action<BraraRo.HwatuHandResult> _cachedOnAttackAction
-    {
-        get
-        {
-            unsafe
-            {
-                var mem = IntPtr.Add(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
-                    (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__cachedOnAttackAction));
-                var pointer = *(IntPtr*)(void*)mem;
-                Il2CppSystem.Action<BraraRo.HwatuHandResult> result;
-                if (pointer == IntPtr.Zero)
-                    result = null;
-                else
-                    result = Il2CppObjectPool.Get<Il2CppSystem.Action<BraraRo.HwatuHandResult>>(pointer);
-                return result;
-            }
-        }
-        set
-        {
-            unsafe
-            {
-                var intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(
-                    intPtr,
-                    IntPtr.Add(intPtr,
-                        (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__cachedOnAttackAction)),
-                    Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
-            }
-        }
-    }
-
-    [ObfuscatedName("P19_WS01_WeaponSkill+<>c__DisplayClass48_0")]
-    public sealed class __c__DisplayClass48_0 : Il2CppSystem.Object
-    {
-        private static readonly IntPtr NativeFieldInfoPtr_res;
-        private static readonly IntPtr NativeFieldInfoPtr___4__this;
-        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
-        private static readonly IntPtr NativeMethodInfoPtr__TriggerExplosion_b__0_Internal_Void_Monster_0;
-
-        static __c__DisplayClass48_0()
-        {
-            Il2CppClassPointerStore<P19_WS01_WeaponSkill.__c__DisplayClass48_0>.NativeClassPtr =
-                Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(
-                    Il2CppClassPointerStore<P19_WS01_WeaponSkill>.NativeClassPtr, "<>c__DisplayClass48_0");
-            var nativeClassPtr = Il2CppClassPointerStore<P19_WS01_WeaponSkill.__c__DisplayClass48_0>.NativeClassPtr;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(nativeClassPtr);
-            P19_WS01_WeaponSkill.__c__DisplayClass48_0.NativeFieldInfoPtr_res =
-                IL2CPP.GetIl2CppField(nativeClassPtr, "res");
-            P19_WS01_WeaponSkill.__c__DisplayClass48_0.NativeFieldInfoPtr___4__this =
-                IL2CPP.GetIl2CppField(nativeClassPtr, "<>4__this");
-            P19_WS01_WeaponSkill.__c__DisplayClass48_0.NativeMethodInfoPtr__ctor_Public_Void_0 =
-                Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(
-                    Il2CppClassPointerStore<P19_WS01_WeaponSkill.__c__DisplayClass48_0>.NativeClassPtr, 100681582U);
-            P19_WS01_WeaponSkill.__c__DisplayClass48_0.NativeMethodInfoPtr__TriggerExplosion_b__0_Internal_Void_Monster_0
-                = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(
-                    Il2CppClassPointerStore<P19_WS01_WeaponSkill.__c__DisplayClass48_0>.NativeClassPtr, 100681583U);
-        }
-
-        [CachedScanResults(RefRangeStart = 46, RefRangeEnd = 3555, XrefRangeStart = 46, XrefRangeEnd = 3555,
-            MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        [CallerCount(3509)]
-        public unsafe __c__DisplayClass48_0() : this(
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(
-                Il2CppClassPointerStore<P19_WS01_WeaponSkill.__c__DisplayClass48_0>.NativeClassPtr))
-        {
-            var exceptionPtr = (System.IntPtr)IntPtr.Zero;
-            var objPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(
-                P19_WS01_WeaponSkill.__c__DisplayClass48_0.NativeMethodInfoPtr__ctor_Public_Void_0,
-                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)IntPtr.Zero,
-                out exceptionPtr);
-            Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
-        }
-
-        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 343067, XrefRangeEnd = 343075, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         [CallerCount(0)]
-        public unsafe void _TriggerExplosion_b__0(Monster mob)
+        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 343264, XrefRangeEnd = 343266, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        get
         {
-            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var exceptionPtr = (System.IntPtr)IntPtr.Zero;
-            IntPtr* args = stackalloc IntPtr[1];
-            args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(mob);
-            var objPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(
-                P19_WS01_WeaponSkill.__c__DisplayClass48_0
-                    .NativeMethodInfoPtr__TriggerExplosion_b__0_Internal_Void_Monster_0,
-                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args,
-                out exceptionPtr);
-            Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
-        }
-
-        public __c__DisplayClass48_0(IntPtr pointer) : base(pointer)
-        {
-        }
-
-        public unsafe BraraRo.HwatuHandResult res
-        {
-            get
-            {
-                return new BraraRo.HwatuHandResult(IL2CPP.il2cpp_value_box(
-                    Il2CppClassPointerStore<BraraRo.HwatuHandResult>.NativeClassPtr,
-                    IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
-                        (int)IL2CPP.il2cpp_field_get_offset(
-                            P19_WS01_WeaponSkill.__c__DisplayClass48_0.NativeFieldInfoPtr_res))));
-            }
-        }
-
-        public unsafe P19_WS01_WeaponSkill __4__this
-        {
-            get
-            {
-                IntPtr mem = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
-                    (int)IL2CPP.il2cpp_field_get_offset(
-                        P19_WS01_WeaponSkill.__c__DisplayClass48_0.NativeFieldInfoPtr___4__this));
-                IntPtr pointer = *(IntPtr*)(void*)mem;
-                P19_WS01_WeaponSkill result;
-                if (pointer == IntPtr.Zero)
-                    result = null;
-                else
-                    result = Il2CppObjectPool.Get<P19_WS01_WeaponSkill>(pointer);
-                return result;
-            }
-            set
-            {
-                IntPtr mem = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(mem,
-                    IntPtr.Add(mem,
-                        (int)IL2CPP.il2cpp_field_get_offset(
-                            P19_WS01_WeaponSkill.__c__DisplayClass48_0.NativeFieldInfoPtr___4__this)),
-                    IL2CPP.Il2CppObjectBaseToPtr(value));
-            }
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_highRollerLv30_Private_get_HighRollerLv30_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out nint exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return result == 0 ? null : Il2CppObjectPool.Get<HighRollerLv30>(result);
         }
     }
+
+    [CallerCount(0)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 343266, XrefRangeEnd = 343288, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    public override unsafe void OnEnable()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnEnable_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out nint exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+	}
+
+	[CallerCount(0)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 343288, XrefRangeEnd = 343304, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    public override unsafe void OnDisable()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnDisable_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out nint exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+	}
+
+	[CallerCount(0)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 343304, XrefRangeEnd = 343310, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    public unsafe void EventInitRoomStartEvent()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EventInitRoomStartEvent_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out nint exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+	}
+
+	[CallerCount(0)]
+    public unsafe Il2CppReferenceArray<HwatuHandSettings> GetAllHandSettings()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAllHandSettings_Public_Il2CppReferenceArray_1_HwatuHandSettings_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out nint exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+		return result == 0 ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<HwatuHandSettings>>(result);
+	}
 }

@@ -1,297 +1,693 @@
-using Il2CppInterop.Runtime;
-
-namespace Il2Cpp;
-
-public unsafe partial class SkillManager : UnityEngine.MonoBehaviour {
-    public class TraitInfo : Il2CppSystem.Object {
-        [Il2CppInterop.Common.Attributes.CallerCount(3509)]
-        [Il2CppInterop.Common.Attributes.CachedScanResults(
-            RefRangeStart = 46,
-            RefRangeEnd = 3555,
-            XrefRangeStart = 46,
-            XrefRangeEnd = 3555,
-            MetadataInitTokenRva = 0L,
-            MetadataInitFlagRva = 0L)]
-        public TraitInfo()
-            : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TraitInfo>.NativeClassPtr)) {
-            _ = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)null, out var exception);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+namespace Il2Cpp
+{
+    public partial class SkillManager : UnityEngine.MonoBehaviour
+    {
+        public SkillManager(System.IntPtr pointer) : base(pointer)
+        {
         }
 
-        public TraitInfo(nint pointer) : base(pointer) {
+        private static readonly System.IntPtr NativeFieldInfoPtr_anotherSkillCooltimeValue;
+        private static readonly System.IntPtr NativeFieldInfoPtr_questionMarkSprite;
+        private static readonly System.IntPtr NativeFieldInfoPtr_skillModBackground;
+        private static readonly System.IntPtr NativeFieldInfoPtr_skillInfos;
+        private static readonly System.IntPtr NativeFieldInfoPtr_skillInfoDatabase;
+        private static readonly System.IntPtr NativeFieldInfoPtr_skillInventory;
+        private static readonly System.IntPtr NativeFieldInfoPtr_skill13PlusChance;
+        private static readonly System.IntPtr NativeFieldInfoPtr_listSkills;
+        private static readonly System.IntPtr NativeFieldInfoPtr_removedSkills;
+        private static readonly System.IntPtr NativeFieldInfoPtr_otherSkillTagDict;
+        private static readonly System.IntPtr NativeFieldInfoPtr_skillCount;
+        private static readonly System.IntPtr NativeFieldInfoPtr__Instance_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__IsValid_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__SkillHasteDict_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__SkillChanceDict_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__SkillDamageDict_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr_listBackgrounds;
+        private static readonly System.IntPtr NativeFieldInfoPtr_DEFAULT_SKILL_CHANCE;
+        private static readonly System.IntPtr NativeFieldInfoPtr_countTrait;
+        private static readonly System.IntPtr NativeFieldInfoPtr_LVTrait;
+        private static readonly System.IntPtr NativeFieldInfoPtr_DebugLVTrait;
+        private static readonly System.IntPtr NativeFieldInfoPtr_debugForcedTraitValues;
+        private static readonly System.IntPtr NativeFieldInfoPtr_checkFlameTrait;
+        private static readonly System.IntPtr NativeFieldInfoPtr_checkA153FlameTrait;
+        private static readonly System.IntPtr NativeFieldInfoPtr_synergyIcons;
+        private static readonly System.IntPtr NativeFieldInfoPtr_synergyFrames;
+        private static readonly System.IntPtr NativeFieldInfoPtr_traitLightningCharge;
+        private static readonly System.IntPtr NativeFieldInfoPtr_poisonExplosionObj;
+        private static readonly System.IntPtr NativeFieldInfoPtr_AIM_SYNERGY_MAX_DISTANCE;
+        private static readonly System.IntPtr NativeFieldInfoPtr_AIM_SYNERGY_MIN_DISTANCE;
+        private static readonly System.IntPtr NativeFieldInfoPtr_corpseExplosionObj;
+        private static readonly System.IntPtr NativeFieldInfoPtr_bomberSynergyIDs;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_SkillInfoDatabase_Public_get_SkillInfoDatabase_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetOtherSkillTagDict_Public_List_1_SkillOtherDict_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_Instance_Public_Static_get_SkillManager_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_Instance_Private_Static_set_Void_SkillManager_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_DB_Public_Static_get_List_1_SkillManagerInfo_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_IsValid_Public_get_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_IsValid_Private_set_Void_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_QuestionMarkSprite_Public_get_Sprite_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_SkillModBackground_Public_get_List_1_Sprite_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_SkillInfos_Public_get_List_1_SkillManagerInfo_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_SkillInventory_Public_get_List_1_SkillDataNew_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_SkillHasteDict_Public_get_Dictionary_2_String_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_SkillHasteDict_Private_set_Void_Dictionary_2_String_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetCharacterData_Private_PlayerCharacterDataSO_CharacterName_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_SkillChanceDict_Public_get_Dictionary_2_String_Single_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_SkillChanceDict_Private_set_Void_Dictionary_2_String_Single_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_SkillDamageDict_Public_get_Dictionary_2_String_Single_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Awake_Private_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Start_Private_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_InitSkillInfosFromDB_Private_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_OnDestroy_Private_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_AddEvent_Private_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_RemoveEvent_Private_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetMap_Public_Static_Dictionary_2_Int32_SkillData_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetTableDataByBaseID_Public_Static_SkillData_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetTableDataByID_Public_Static_SkillData_Int32_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetSkillCodeName_Public_Static_String_Int32_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetIsDefaultUnlockSkill_Public_Static_Boolean_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_SetSkillModWord_Private_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GameReset_Public_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Init_Private_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_ReloadAllAssetsHaveSkills_Public_UniTask_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_LoadSkillResources_Private_UniTask_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_ReserveUnloadSkillResources_Private_Void_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_LoadAutoSaveData_Public_Void_AutoSaveDataContainer_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_LoadAutoSaveDataLater_Public_Void_AutoSaveDataContainer_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_DeleteSkillSaveData_Public_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetSkillAutoSaveData_Public_List_1_SkillAutoSaveData_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetCheck_Public_Boolean_Int32_Int32_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetCheckCount_Public_Int32_Int32_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetCheckMod3_Public_Boolean_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_CheckGetModCount_Public_Boolean_Int32_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_CheckGetModCountAll_Public_Boolean_Int32_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_CheckEquipModCount_Public_Boolean_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_CheckDontMod3Check_Public_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetRandomSkillForMod3_Public_SkillDataNew_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_CheckGetMod3Index_Public_Boolean_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetListIndexCanMod_Public_List_1_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetIndexCanModSkill_Public_Int32_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetIndexEquipByID_Public_Int32_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetCountIllegalEquipByID_Public_Int32_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetEquipSameSkillCount_Public_Int32_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetRandomSkillCard_Public_Void_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_SetSkillByAutoSaveData_Private_Void_Int32_Int32_List_1_Boolean_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_SwapSkill_Public_Boolean_Int32_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_SkillGet_Public_Int32_Int32_List_1_Boolean_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_SkillGetInven_Public_Void_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_SkillChangedFunc_Private_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_SkillEquipCheck_Public_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_EquipAfter_Private_Void_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_UnlockSet_Public_Void_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_UnlockSet_Public_Void_SkillMod_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_DoSkillEvent_Public_Void_SkillTag_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_DoCurseSkillEvent_Public_Void_DoSkillEventParam_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetSkillTagByID_Public_SkillTag_Int32_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetSkillTag_Public_SkillTag_Int32_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_InitSkillTagOrigin_Private_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_CheckCanResetSkill_Public_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetListResetSkill_Public_List_1_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetPrayerStoneResetSkill_Public_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetPrice_Public_Static_Int32_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_BanCount_Public_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_BanCheck_Public_Boolean_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetBanList_Public_List_1_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_RemoveCheck_Public_Boolean_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetAvailableSkillIDList_Public_List_1_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_ResetList_Private_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_CheckCanGetForCharacter_Public_Boolean_CharacterName_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_CheckCanGetForCharacter_Public_Boolean_CharacterName_Int32_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_CheckIgnoreMercenaryW05PoisonMeleeAcquireRule_Private_Boolean_CharacterName_Int32_SkillAcquireRule_SkillTag_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_CheckCanUseForCharacter_Public_Boolean_CharacterName_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetOriginalSkillType_Private_SkillTag_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetOriginalAttributeType_Private_SkillTag_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetOriginalTagType_Private_SkillTag_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetOriginalAttackType_Private_SkillTag_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_CheckCanGetForCharacter_Private_Boolean_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetSkillTagFlags_Public_SkillTag_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_CheckTagHave_Public_Boolean_Int32_SkillTag_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetRandomSkill3_Public_List_1_CardInfo_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetRandomSkillsByTag_Public_List_1_CardInfo_Int32_SkillTag_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetRandCardRank_Private_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetHaveSkills_Private_List_1_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetRandomSkill_Public_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetRandomSkillExcepteBuff_Public_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetSkillPool_Public_List_1_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetSkillPoolExcepteBuff_Public_List_1_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_CheckCanGetSkill_Public_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetRandomSkillMod_Public_List_1_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetSkillMod3_Public_List_1_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetRandomOneSkillMod_Public_List_1_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetRandomTwoSkillMods_Public_List_1_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetRandomThreeSkillMods_Public_List_1_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetAllFalseSkillMods_Public_List_1_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_CheckUseArti_Private_Boolean_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_CheckSynergy_Private_Boolean_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_CheckSkillUse_Public_Boolean_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetSkillID_Public_Int32_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetMaxEquipCountAll_Public_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetMaxEquipCount_Public_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetMaxBuffEquipCount_Public_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetMaxInventoryCount_Public_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetEquipCount_Public_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetNonEquipCount_Private_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetEmptyEquipIndex_Public_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetEmptyBuffEquipIndex_Public_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetEmptyInventoryIndex_Public_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_CheckIsEquip_Public_Boolean_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_CheckBuffEquipIndexByID_Public_Int32_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_CheckIsEquipByID_Public_Boolean_Int32_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_CheckCanEquipBuffSkill_Public_Boolean_Int32_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_CheckCanUseSkill_Public_Boolean_SkillDataNew_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_CheckIsEquipByIDAndMod_Public_Boolean_Int32_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_CheckIsHaveByIDAndMod_Public_Boolean_Int32_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_CheckIsNonEquip_Public_Boolean_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_CheckIsHave_Public_Boolean_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_CheckIsHaveByID_Public_Boolean_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_CheckIsHaveCanModByID_Public_Int32_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetHaveCount_Public_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetHaveCount_Public_Int32_SkillTag_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetSkillMax_Private_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_CheckEquipFull_Public_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_CheckBuffEquipFull_Public_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_CheckInventoryFull_Public_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_CheckInventoryOver_Public_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetListIllegal_Public_List_1_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetCountSkillsType_Public_Int32_SkillType_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetCountEquipAttackSkills_Public_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetFirstEquippedSkill_Public_SkillDataNew_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetEquippedSkills_Public_List_1_SkillDataNew_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetEquippedSkills_Public_List_1_SkillDataNew_Il2CppStructArray_1_SkillTag_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetTotalModCount_Public_Int32_List_1_SkillDataNew_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_CheckModCount_Private_Int32_SkillTag_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetTraitList_Public_List_1_TraitInfo_Trait_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_CheckModCount_Private_Boolean_SkillTag_Int32_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetModCount_Public_Int32_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_TakeDamage_Private_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetIcon_Public_Static_Sprite_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetFirstIndexByType_Public_Int32_SkillTag_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetSkillModCountByIndex_Public_Int32_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetSkillModCountByID_Public_Int32_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetAllSKillModCount_Public_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetEquipSKillModCount_Public_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetEquipMainSkillModCount_Public_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetEquipSubSkillModCount_Public_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetEquipActivitySkillModCount_Public_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetEquipSkillModCountExcludingIndex_Public_Int32_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetEquipActivitySkillModCountExcludingIndex_Public_Int32_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetInventoryHighMods_Public_SkillDataNew_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetStarByCount_Public_Sprite_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetStarByCount_Public_Sprite_List_1_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetNonIllegalModSkillList_Public_List_1_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetModCountAll_Public_Int32_Int32_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetModCountAll_Public_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetModedCount_Public_Int32_Int32_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetModCount_Public_Int32_Int32_Int32_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetModAllCount_Public_Int32_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetIllegalModCount_Public_Int32_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetCountTag_Public_Int32_SkillTag_Int32_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Skill025Mod1Set_Public_Void_SkillDataNew_Single_Vector2_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Skill025Mod1_Private_IEnumerator_SkillDataNew_Single_Vector2_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Arti002Mod1Set_Public_Void_Single_Vector2_Single_Single_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Arti002Mod1_Private_IEnumerator_Single_Vector2_Single_Single_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Skill13Chance_Public_Void_SkillDataNew_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_ResetSkill13Chance_Private_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_SetSkillHaste_Public_Void_String_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_SetSkillChance_Public_Void_String_Single_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_SetSkillDamage_Public_Void_String_Single_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_RemoveSkillDamage_Public_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_CheckOtherDict_Public_Void_SkillTag_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetSkillType_Public_SkillType_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetSkillTypeByIndex_Public_SkillType_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetSkillBackground_Public_Sprite_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetSkillCountByType_Public_Int32_SkillType_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetKey_Public_Static_Int32_Int32_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_CanGet_Public_Boolean_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetModInfo_Public_Static_SkillModData_Int32_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetSkillName_Public_Static_String_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetSkillNameKorean_Public_Static_String_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetSkillTypeName_Public_Static_String_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetColorType_Public_Static_String_SkillType_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetSkillModName_Public_Static_String_Int32_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetSkillModPowerText_Private_Static_String_Int32_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetSkillModInfo_Public_Static_String_Int32_Int32_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetSkillModInfoByValue_Private_Static_String_Int32_Int32_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetSkillInfo_Public_Static_String_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetSkillEasyInfoByID_Public_Static_String_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetSkillUnlockText_Public_Static_String_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetSkillUnlockCount_Public_Static_String_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetUnlockReward_Public_Static_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetUnlockReward_Public_CellInfo_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetAllUnlockRewards_Public_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_SkillConversionPower_Public_Single_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_SkillConversionRealtime_Public_ValueTuple_2_Int32_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_SkillConversionRealtimeForSkill_Public_Int32_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetSkillPercentBreakdown_Public_SkillPercentBreakdown_SkillTag_SkillTag_SkillTag_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_SkillPercent_Public_Int32_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_SkillPercent_Private_Int32_SkillDamageInfo_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetSkillPercent_Public_Single_SkillTag_SkillPlus_Boolean_Boolean_Int32_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetMercenaryW05DrunkenPoisonSkillDamageBonus_Private_Single_SkillPlus_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_SkillDamage_Public_Single_SkillDamageInfo_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetSkillHasteByTag_Public_Single_SkillTag_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_SkillCoolTime_Public_Single_Int32_Skills_SkillDataNew_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_SkillCoolTimeRealtime_Public_Single_Int32_Skills_SkillDataNew_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetSkillHaste_Public_Single_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_ResetRandomSkillCoolTime_Public_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_SkillRange_Public_Single_Skills_Single_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_SkillRange_Public_Single_Int32_Single_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_SkillRange_Public_Single_SkillDataNew_Single_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_SkillRangeByID_Public_Single_Int32_Single_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetSkillRange_Public_Single_Single_SkillTag_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetTagDamageMag_Public_Single_SkillTag_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__SkillRange_Private_Single_Int32_Single_Skills_Int32_SkillDataNew_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetBasicSize_Private_Single_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetSkillSize_Public_Single_SkillTag_SkillPlus_Boolean_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_SkillChance_Public_Single_Int32_Skills_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetSkillChance_Public_Single_SkillTag_SkillPlus_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetOriginalCount_Public_Int32_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetOriginalCount_Public_Int32_SkillDataNew_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_SkillCount_Public_Int32_Skills_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_SkillCount_Public_Int32_SkillDataNew_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetSkillCountForSummon_Public_Int32_SkillDataNew_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__SkillCount_Private_Int32_Int32_Skills_Int32_SkillDataNew_SkillPlus_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetSkillCount_Public_Int32_Int32_SkillTag_SkillPlus_SkillDataNew_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_SkillChain_Public_Int32_Skills_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_SkillChain_Public_Int32_Int32_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_SkillChain_Public_Int32_SkillDataNew_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_SkillChainByID_Public_Int32_Int32_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__SkillChain_Private_Int32_Int32_Skills_Int32_Int32_SkillDataNew_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetProjectileMoreSpeed_Public_Single_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetBuffMag_Public_Single_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetSkillText_Public_SkillTextInfo_Int32_Int32_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_SkillInfoDamageString_Private_String_Int32_Int32_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_AddOrangeCode_Private_String_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetCountSkillTags_Public_Int32_SkillTag_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_CheckUseTagByInventory_Public_Boolean_Int32_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_CheckUseTagByID_Public_Boolean_Int32_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetTagByIDNew_Public_String_Int32_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetW05DisplayTagTranslation_Private_String_Int32_String_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetW05DrunkenTagColorText_Private_String_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_CheckDisplayPoisonTagAsDrunken_Private_Boolean_Int32_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetSkillTagChange_Public_Static_SkillTag_SkillTag_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_ChangeAttribute_Private_Static_SkillTag_SkillTag_SkillTag_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetTraitTypeTagBySkillTag_Public_Static_SkillTag_SkillTag_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetTraitBySkillTag_Public_Static_Trait_SkillTag_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetSkillTagByTrait_Public_Static_SkillTag_Trait_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_IsElementalAttributeTrait_Public_Static_Boolean_Trait_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetSynergyName_Public_Static_String_Trait_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetTraitTypeByData_Public_Static_Trait_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_GetDebugLVTrait_Public_get_Dictionary_2_Trait_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_GetDebugForcedTraitValues_Public_get_Dictionary_2_ValueTuple_2_Trait_Int32_Single_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_TraitInit_Private_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetTraitMaxLv_Public_Int32_Trait_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_SetTrait_Private_Void_Trait_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_CheckAndSetTrait_Private_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetTraitMaxCount_Public_Int32_Trait_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetTraitIcon_Public_Sprite_Trait_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetTraitFrame_Public_Sprite_Trait_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetTraitTypeCount_Private_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_RandomTrait_Public_Trait_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetCountTraitSynergyType_Public_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetCountTagSynergyType_Public_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetTraitLv_Public_Int32_Trait_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetTraitCount_Public_Int32_Trait_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_CheckUseTraitDebug_Private_Boolean_Trait_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetTraitValue_Public_Single_Trait_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetTraitValue_Public_Static_Single_Trait_Int32_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetNeedTraitCount_Public_Int32_Trait_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_CheckCanTrait_Public_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_CheckTrait_Private_Int32_Trait_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetCountTrait_Public_Int32_Trait_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_CheckUseTrait_Public_Boolean_Trait_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetProjectilePassCountBonus_Public_Static_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetProjectilePassDamageBonusMag_Public_Static_Single_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetFormattingTraitText_Public_Static_String_Trait_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetFormattingTraitAddInfoText_Public_Static_String_Trait_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_MakeFlameTrait_Public_Void_Vector2_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_MakeFlameTraitCor_Private_IEnumerator_Vector2_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_MakeA153Flame_Public_Void_Vector2_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_MakeA153FlameCor_Private_IEnumerator_Vector2_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_FlameTraitCoolTime_Private_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_A153FlameTraitCoolTime_Private_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_MakePoisonExplosion_Public_Void_Monster_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_MakePoisonExplosionMultiple_Public_Void_Monster_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_MakeDivinityLasers_Public_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_MakeDivinityLasersCor_Private_IEnumerator_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetReviveCountDivinity_Public_Int32_ReviveCountMode_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_CalcAimSynergyBonus_Public_Single_Vector2_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_CheckImmediateExplosion_Public_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetBomberSynergySizeMag_Public_Single_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_MakeCorpseExplosion_Public_Void_Monster_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_MakeCorpseExplosiomnCor_Private_IEnumerator_Vector2_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ReloadAllAssetsHaveSkills_b__59_1_Private_IEnumerable_1_Int32_SkillDataNew_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ReloadAllAssetsHaveSkills_b__59_2_Private_IEnumerable_1_AddressableGameObject_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__LoadSkillResources_b__60_0_Private_IEnumerable_1_AddressableGameObject_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Static_Single_Int32_byref___c__DisplayClass330_0_PDM_0;
+        static SkillManager()
+        {
+            Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "SkillManager");
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr);
+            NativeFieldInfoPtr_anotherSkillCooltimeValue = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, "anotherSkillCooltimeValue");
+            NativeFieldInfoPtr_questionMarkSprite = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, "questionMarkSprite");
+            NativeFieldInfoPtr_skillModBackground = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, "skillModBackground");
+            NativeFieldInfoPtr_skillInfos = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, "skillInfos");
+            NativeFieldInfoPtr_skillInfoDatabase = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, "skillInfoDatabase");
+            NativeFieldInfoPtr_skillInventory = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, "skillInventory");
+            NativeFieldInfoPtr_skill13PlusChance = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, "skill13PlusChance");
+            NativeFieldInfoPtr_listSkills = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, "listSkills");
+            NativeFieldInfoPtr_removedSkills = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, "removedSkills");
+            NativeFieldInfoPtr_otherSkillTagDict = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, "otherSkillTagDict");
+            NativeFieldInfoPtr_skillCount = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, "skillCount");
+            NativeFieldInfoPtr__Instance_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, "<Instance>k__BackingField");
+            NativeFieldInfoPtr__IsValid_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, "<IsValid>k__BackingField");
+            NativeFieldInfoPtr__SkillHasteDict_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, "<SkillHasteDict>k__BackingField");
+            NativeFieldInfoPtr__SkillChanceDict_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, "<SkillChanceDict>k__BackingField");
+            NativeFieldInfoPtr__SkillDamageDict_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, "<SkillDamageDict>k__BackingField");
+            NativeFieldInfoPtr_listBackgrounds = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, "listBackgrounds");
+            NativeFieldInfoPtr_DEFAULT_SKILL_CHANCE = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, "DEFAULT_SKILL_CHANCE");
+            NativeFieldInfoPtr_countTrait = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, "countTrait");
+            NativeFieldInfoPtr_LVTrait = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, "LVTrait");
+            NativeFieldInfoPtr_DebugLVTrait = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, "DebugLVTrait");
+            NativeFieldInfoPtr_debugForcedTraitValues = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, "debugForcedTraitValues");
+            NativeFieldInfoPtr_checkFlameTrait = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, "checkFlameTrait");
+            NativeFieldInfoPtr_checkA153FlameTrait = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, "checkA153FlameTrait");
+            NativeFieldInfoPtr_synergyIcons = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, "synergyIcons");
+            NativeFieldInfoPtr_synergyFrames = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, "synergyFrames");
+            NativeFieldInfoPtr_traitLightningCharge = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, "traitLightningCharge");
+            NativeFieldInfoPtr_poisonExplosionObj = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, "poisonExplosionObj");
+            NativeFieldInfoPtr_AIM_SYNERGY_MAX_DISTANCE = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, "AIM_SYNERGY_MAX_DISTANCE");
+            NativeFieldInfoPtr_AIM_SYNERGY_MIN_DISTANCE = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, "AIM_SYNERGY_MIN_DISTANCE");
+            NativeFieldInfoPtr_corpseExplosionObj = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, "corpseExplosionObj");
+            NativeFieldInfoPtr_bomberSynergyIDs = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, "bomberSynergyIDs");
+            NativeMethodInfoPtr_get_SkillInfoDatabase_Public_get_SkillInfoDatabase_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673134);
+            NativeMethodInfoPtr_GetOtherSkillTagDict_Public_List_1_SkillOtherDict_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673135);
+            NativeMethodInfoPtr_get_Instance_Public_Static_get_SkillManager_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673136);
+            NativeMethodInfoPtr_set_Instance_Private_Static_set_Void_SkillManager_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673137);
+            NativeMethodInfoPtr_get_DB_Public_Static_get_List_1_SkillManagerInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673138);
+            NativeMethodInfoPtr_get_IsValid_Public_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673139);
+            NativeMethodInfoPtr_set_IsValid_Private_set_Void_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673140);
+            NativeMethodInfoPtr_get_QuestionMarkSprite_Public_get_Sprite_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673141);
+            NativeMethodInfoPtr_get_SkillModBackground_Public_get_List_1_Sprite_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673142);
+            NativeMethodInfoPtr_get_SkillInfos_Public_get_List_1_SkillManagerInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673143);
+            NativeMethodInfoPtr_get_SkillInventory_Public_get_List_1_SkillDataNew_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673144);
+            NativeMethodInfoPtr_get_SkillHasteDict_Public_get_Dictionary_2_String_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673145);
+            NativeMethodInfoPtr_set_SkillHasteDict_Private_set_Void_Dictionary_2_String_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673146);
+            NativeMethodInfoPtr_GetCharacterData_Private_PlayerCharacterDataSO_CharacterName_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673147);
+            NativeMethodInfoPtr_get_SkillChanceDict_Public_get_Dictionary_2_String_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673148);
+            NativeMethodInfoPtr_set_SkillChanceDict_Private_set_Void_Dictionary_2_String_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673149);
+            NativeMethodInfoPtr_get_SkillDamageDict_Public_get_Dictionary_2_String_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673150);
+            NativeMethodInfoPtr_Awake_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673151);
+            NativeMethodInfoPtr_Start_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673152);
+            NativeMethodInfoPtr_InitSkillInfosFromDB_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673153);
+            NativeMethodInfoPtr_OnDestroy_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673154);
+            NativeMethodInfoPtr_AddEvent_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673155);
+            NativeMethodInfoPtr_RemoveEvent_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673156);
+            NativeMethodInfoPtr_Update_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673157);
+            NativeMethodInfoPtr_GetMap_Public_Static_Dictionary_2_Int32_SkillData_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673158);
+            NativeMethodInfoPtr_GetTableDataByBaseID_Public_Static_SkillData_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673159);
+            NativeMethodInfoPtr_GetTableDataByID_Public_Static_SkillData_Int32_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673160);
+            NativeMethodInfoPtr_GetSkillCodeName_Public_Static_String_Int32_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673161);
+            NativeMethodInfoPtr_GetIsDefaultUnlockSkill_Public_Static_Boolean_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673162);
+            NativeMethodInfoPtr_SetSkillModWord_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673163);
+            NativeMethodInfoPtr_GameReset_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673164);
+            NativeMethodInfoPtr_Init_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673165);
+            NativeMethodInfoPtr_ReloadAllAssetsHaveSkills_Public_UniTask_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673166);
+            NativeMethodInfoPtr_LoadSkillResources_Private_UniTask_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673167);
+            NativeMethodInfoPtr_ReserveUnloadSkillResources_Private_Void_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673168);
+            NativeMethodInfoPtr_LoadAutoSaveData_Public_Void_AutoSaveDataContainer_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673169);
+            NativeMethodInfoPtr_LoadAutoSaveDataLater_Public_Void_AutoSaveDataContainer_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673170);
+            NativeMethodInfoPtr_DeleteSkillSaveData_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673171);
+            NativeMethodInfoPtr_GetSkillAutoSaveData_Public_List_1_SkillAutoSaveData_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673172);
+            NativeMethodInfoPtr_GetCheck_Public_Boolean_Int32_Int32_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673173);
+            NativeMethodInfoPtr_GetCheckCount_Public_Int32_Int32_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673174);
+            NativeMethodInfoPtr_GetCheckMod3_Public_Boolean_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673175);
+            NativeMethodInfoPtr_CheckGetModCount_Public_Boolean_Int32_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673176);
+            NativeMethodInfoPtr_CheckGetModCountAll_Public_Boolean_Int32_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673177);
+            NativeMethodInfoPtr_CheckEquipModCount_Public_Boolean_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673178);
+            NativeMethodInfoPtr_CheckDontMod3Check_Public_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673179);
+            NativeMethodInfoPtr_GetRandomSkillForMod3_Public_SkillDataNew_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673180);
+            NativeMethodInfoPtr_CheckGetMod3Index_Public_Boolean_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673181);
+            NativeMethodInfoPtr_GetListIndexCanMod_Public_List_1_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673182);
+            NativeMethodInfoPtr_GetIndexCanModSkill_Public_Int32_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673183);
+            NativeMethodInfoPtr_GetIndexEquipByID_Public_Int32_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673184);
+            NativeMethodInfoPtr_GetCountIllegalEquipByID_Public_Int32_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673185);
+            NativeMethodInfoPtr_GetEquipSameSkillCount_Public_Int32_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673186);
+            NativeMethodInfoPtr_GetRandomSkillCard_Public_Void_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673187);
+            NativeMethodInfoPtr_SetSkillByAutoSaveData_Private_Void_Int32_Int32_List_1_Boolean_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673188);
+            NativeMethodInfoPtr_SwapSkill_Public_Boolean_Int32_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673189);
+            NativeMethodInfoPtr_SkillGet_Public_Int32_Int32_List_1_Boolean_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673190);
+            NativeMethodInfoPtr_SkillGetInven_Public_Void_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673191);
+            NativeMethodInfoPtr_SkillChangedFunc_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673192);
+            NativeMethodInfoPtr_SkillEquipCheck_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673193);
+            NativeMethodInfoPtr_EquipAfter_Private_Void_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673194);
+            NativeMethodInfoPtr_UnlockSet_Public_Void_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673195);
+            NativeMethodInfoPtr_UnlockSet_Public_Void_SkillMod_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673196);
+            NativeMethodInfoPtr_DoSkillEvent_Public_Void_SkillTag_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673197);
+            NativeMethodInfoPtr_DoCurseSkillEvent_Public_Void_DoSkillEventParam_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673198);
+            NativeMethodInfoPtr_GetSkillTagByID_Public_SkillTag_Int32_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673199);
+            NativeMethodInfoPtr_GetSkillTag_Public_SkillTag_Int32_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673200);
+            NativeMethodInfoPtr_InitSkillTagOrigin_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673201);
+            NativeMethodInfoPtr_CheckCanResetSkill_Public_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673202);
+            NativeMethodInfoPtr_GetListResetSkill_Public_List_1_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673203);
+            NativeMethodInfoPtr_GetPrayerStoneResetSkill_Public_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673204);
+            NativeMethodInfoPtr_GetPrice_Public_Static_Int32_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673205);
+            NativeMethodInfoPtr_BanCount_Public_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673206);
+            NativeMethodInfoPtr_BanCheck_Public_Boolean_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673207);
+            NativeMethodInfoPtr_GetBanList_Public_List_1_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673208);
+            NativeMethodInfoPtr_RemoveCheck_Public_Boolean_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673209);
+            NativeMethodInfoPtr_GetAvailableSkillIDList_Public_List_1_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673210);
+            NativeMethodInfoPtr_ResetList_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673211);
+            NativeMethodInfoPtr_CheckCanGetForCharacter_Public_Boolean_CharacterName_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673212);
+            NativeMethodInfoPtr_CheckCanGetForCharacter_Public_Boolean_CharacterName_Int32_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673213);
+            NativeMethodInfoPtr_CheckIgnoreMercenaryW05PoisonMeleeAcquireRule_Private_Boolean_CharacterName_Int32_SkillAcquireRule_SkillTag_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673214);
+            NativeMethodInfoPtr_CheckCanUseForCharacter_Public_Boolean_CharacterName_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673215);
+            NativeMethodInfoPtr_GetOriginalSkillType_Private_SkillTag_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673216);
+            NativeMethodInfoPtr_GetOriginalAttributeType_Private_SkillTag_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673217);
+            NativeMethodInfoPtr_GetOriginalTagType_Private_SkillTag_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673218);
+            NativeMethodInfoPtr_GetOriginalAttackType_Private_SkillTag_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673219);
+            NativeMethodInfoPtr_CheckCanGetForCharacter_Private_Boolean_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673220);
+            NativeMethodInfoPtr_GetSkillTagFlags_Public_SkillTag_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673221);
+            NativeMethodInfoPtr_CheckTagHave_Public_Boolean_Int32_SkillTag_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673222);
+            NativeMethodInfoPtr_GetRandomSkill3_Public_List_1_CardInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673223);
+            NativeMethodInfoPtr_GetRandomSkillsByTag_Public_List_1_CardInfo_Int32_SkillTag_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673224);
+            NativeMethodInfoPtr_GetRandCardRank_Private_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673225);
+            NativeMethodInfoPtr_GetHaveSkills_Private_List_1_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673226);
+            NativeMethodInfoPtr_GetRandomSkill_Public_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673227);
+            NativeMethodInfoPtr_GetRandomSkillExcepteBuff_Public_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673228);
+            NativeMethodInfoPtr_GetSkillPool_Public_List_1_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673229);
+            NativeMethodInfoPtr_GetSkillPoolExcepteBuff_Public_List_1_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673230);
+            NativeMethodInfoPtr_CheckCanGetSkill_Public_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673231);
+            NativeMethodInfoPtr_GetRandomSkillMod_Public_List_1_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673232);
+            NativeMethodInfoPtr_GetSkillMod3_Public_List_1_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673233);
+            NativeMethodInfoPtr_GetRandomOneSkillMod_Public_List_1_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673234);
+            NativeMethodInfoPtr_GetRandomTwoSkillMods_Public_List_1_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673235);
+            NativeMethodInfoPtr_GetRandomThreeSkillMods_Public_List_1_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673236);
+            NativeMethodInfoPtr_GetAllFalseSkillMods_Public_List_1_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673237);
+            NativeMethodInfoPtr_CheckUseArti_Private_Boolean_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673238);
+            NativeMethodInfoPtr_CheckSynergy_Private_Boolean_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673239);
+            NativeMethodInfoPtr_CheckSkillUse_Public_Boolean_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673240);
+            NativeMethodInfoPtr_GetSkillID_Public_Int32_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673241);
+            NativeMethodInfoPtr_GetMaxEquipCountAll_Public_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673242);
+            NativeMethodInfoPtr_GetMaxEquipCount_Public_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673243);
+            NativeMethodInfoPtr_GetMaxBuffEquipCount_Public_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673244);
+            NativeMethodInfoPtr_GetMaxInventoryCount_Public_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673245);
+            NativeMethodInfoPtr_GetEquipCount_Public_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673246);
+            NativeMethodInfoPtr_GetNonEquipCount_Private_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673247);
+            NativeMethodInfoPtr_GetEmptyEquipIndex_Public_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673248);
+            NativeMethodInfoPtr_GetEmptyBuffEquipIndex_Public_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673249);
+            NativeMethodInfoPtr_GetEmptyInventoryIndex_Public_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673250);
+            NativeMethodInfoPtr_CheckIsEquip_Public_Boolean_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673251);
+            NativeMethodInfoPtr_CheckBuffEquipIndexByID_Public_Int32_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673252);
+            NativeMethodInfoPtr_CheckIsEquipByID_Public_Boolean_Int32_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673253);
+            NativeMethodInfoPtr_CheckCanEquipBuffSkill_Public_Boolean_Int32_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673254);
+            NativeMethodInfoPtr_CheckCanUseSkill_Public_Boolean_SkillDataNew_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673255);
+            NativeMethodInfoPtr_CheckIsEquipByIDAndMod_Public_Boolean_Int32_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673256);
+            NativeMethodInfoPtr_CheckIsHaveByIDAndMod_Public_Boolean_Int32_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673257);
+            NativeMethodInfoPtr_CheckIsNonEquip_Public_Boolean_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673258);
+            NativeMethodInfoPtr_CheckIsHave_Public_Boolean_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673259);
+            NativeMethodInfoPtr_CheckIsHaveByID_Public_Boolean_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673260);
+            NativeMethodInfoPtr_CheckIsHaveCanModByID_Public_Int32_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673261);
+            NativeMethodInfoPtr_GetHaveCount_Public_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673262);
+            NativeMethodInfoPtr_GetHaveCount_Public_Int32_SkillTag_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673263);
+            NativeMethodInfoPtr_GetSkillMax_Private_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673264);
+            NativeMethodInfoPtr_CheckEquipFull_Public_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673265);
+            NativeMethodInfoPtr_CheckBuffEquipFull_Public_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673266);
+            NativeMethodInfoPtr_CheckInventoryFull_Public_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673267);
+            NativeMethodInfoPtr_CheckInventoryOver_Public_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673268);
+            NativeMethodInfoPtr_GetListIllegal_Public_List_1_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673269);
+            NativeMethodInfoPtr_GetCountSkillsType_Public_Int32_SkillType_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673270);
+            NativeMethodInfoPtr_GetCountEquipAttackSkills_Public_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673271);
+            NativeMethodInfoPtr_GetFirstEquippedSkill_Public_SkillDataNew_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673272);
+            NativeMethodInfoPtr_GetEquippedSkills_Public_List_1_SkillDataNew_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673273);
+            NativeMethodInfoPtr_GetEquippedSkills_Public_List_1_SkillDataNew_Il2CppStructArray_1_SkillTag_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673274);
+            NativeMethodInfoPtr_GetTotalModCount_Public_Int32_List_1_SkillDataNew_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673275);
+            NativeMethodInfoPtr_CheckModCount_Private_Int32_SkillTag_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673276);
+            NativeMethodInfoPtr_GetTraitList_Public_List_1_TraitInfo_Trait_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673277);
+            NativeMethodInfoPtr_CheckModCount_Private_Boolean_SkillTag_Int32_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673278);
+            NativeMethodInfoPtr_GetModCount_Public_Int32_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673279);
+            NativeMethodInfoPtr_TakeDamage_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673280);
+            NativeMethodInfoPtr_GetIcon_Public_Static_Sprite_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673281);
+            NativeMethodInfoPtr_GetFirstIndexByType_Public_Int32_SkillTag_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673282);
+            NativeMethodInfoPtr_GetSkillModCountByIndex_Public_Int32_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673283);
+            NativeMethodInfoPtr_GetSkillModCountByID_Public_Int32_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673284);
+            NativeMethodInfoPtr_GetAllSKillModCount_Public_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673285);
+            NativeMethodInfoPtr_GetEquipSKillModCount_Public_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673286);
+            NativeMethodInfoPtr_GetEquipMainSkillModCount_Public_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673287);
+            NativeMethodInfoPtr_GetEquipSubSkillModCount_Public_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673288);
+            NativeMethodInfoPtr_GetEquipActivitySkillModCount_Public_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673289);
+            NativeMethodInfoPtr_GetEquipSkillModCountExcludingIndex_Public_Int32_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673290);
+            NativeMethodInfoPtr_GetEquipActivitySkillModCountExcludingIndex_Public_Int32_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673291);
+            NativeMethodInfoPtr_GetInventoryHighMods_Public_SkillDataNew_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673292);
+            NativeMethodInfoPtr_GetStarByCount_Public_Sprite_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673293);
+            NativeMethodInfoPtr_GetStarByCount_Public_Sprite_List_1_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673294);
+            NativeMethodInfoPtr_GetNonIllegalModSkillList_Public_List_1_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673295);
+            NativeMethodInfoPtr_GetModCountAll_Public_Int32_Int32_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673296);
+            NativeMethodInfoPtr_GetModCountAll_Public_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673297);
+            NativeMethodInfoPtr_GetModedCount_Public_Int32_Int32_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673298);
+            NativeMethodInfoPtr_GetModCount_Public_Int32_Int32_Int32_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673299);
+            NativeMethodInfoPtr_GetModAllCount_Public_Int32_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673300);
+            NativeMethodInfoPtr_GetIllegalModCount_Public_Int32_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673301);
+            NativeMethodInfoPtr_GetCountTag_Public_Int32_SkillTag_Int32_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673302);
+            NativeMethodInfoPtr_Skill025Mod1Set_Public_Void_SkillDataNew_Single_Vector2_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673303);
+            NativeMethodInfoPtr_Skill025Mod1_Private_IEnumerator_SkillDataNew_Single_Vector2_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673304);
+            NativeMethodInfoPtr_Arti002Mod1Set_Public_Void_Single_Vector2_Single_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673305);
+            NativeMethodInfoPtr_Arti002Mod1_Private_IEnumerator_Single_Vector2_Single_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673306);
+            NativeMethodInfoPtr_Skill13Chance_Public_Void_SkillDataNew_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673307);
+            NativeMethodInfoPtr_ResetSkill13Chance_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673308);
+            NativeMethodInfoPtr_SetSkillHaste_Public_Void_String_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673309);
+            NativeMethodInfoPtr_SetSkillChance_Public_Void_String_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673310);
+            NativeMethodInfoPtr_SetSkillDamage_Public_Void_String_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673311);
+            NativeMethodInfoPtr_RemoveSkillDamage_Public_Void_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673312);
+            NativeMethodInfoPtr_CheckOtherDict_Public_Void_SkillTag_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673313);
+            NativeMethodInfoPtr_GetSkillType_Public_SkillType_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673314);
+            NativeMethodInfoPtr_GetSkillTypeByIndex_Public_SkillType_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673315);
+            NativeMethodInfoPtr_GetSkillBackground_Public_Sprite_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673316);
+            NativeMethodInfoPtr_GetSkillCountByType_Public_Int32_SkillType_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673317);
+            NativeMethodInfoPtr_GetKey_Public_Static_Int32_Int32_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673318);
+            NativeMethodInfoPtr_CanGet_Public_Boolean_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673319);
+            NativeMethodInfoPtr_GetModInfo_Public_Static_SkillModData_Int32_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673320);
+            NativeMethodInfoPtr_GetSkillName_Public_Static_String_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673321);
+            NativeMethodInfoPtr_GetSkillNameKorean_Public_Static_String_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673322);
+            NativeMethodInfoPtr_GetSkillTypeName_Public_Static_String_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673323);
+            NativeMethodInfoPtr_GetColorType_Public_Static_String_SkillType_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673324);
+            NativeMethodInfoPtr_GetSkillModName_Public_Static_String_Int32_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673325);
+            NativeMethodInfoPtr_GetSkillModPowerText_Private_Static_String_Int32_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673326);
+            NativeMethodInfoPtr_GetSkillModInfo_Public_Static_String_Int32_Int32_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673327);
+            NativeMethodInfoPtr_GetSkillModInfoByValue_Private_Static_String_Int32_Int32_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673328);
+            NativeMethodInfoPtr_GetSkillInfo_Public_Static_String_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673329);
+            NativeMethodInfoPtr_GetSkillEasyInfoByID_Public_Static_String_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673330);
+            NativeMethodInfoPtr_GetSkillUnlockText_Public_Static_String_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673331);
+            NativeMethodInfoPtr_GetSkillUnlockCount_Public_Static_String_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673332);
+            NativeMethodInfoPtr_GetUnlockReward_Public_Static_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673333);
+            NativeMethodInfoPtr_GetUnlockReward_Public_CellInfo_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673334);
+            NativeMethodInfoPtr_GetAllUnlockRewards_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673335);
+            NativeMethodInfoPtr_SkillConversionPower_Public_Single_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673336);
+            NativeMethodInfoPtr_SkillConversionRealtime_Public_ValueTuple_2_Int32_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673337);
+            NativeMethodInfoPtr_SkillConversionRealtimeForSkill_Public_Int32_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673338);
+            NativeMethodInfoPtr_GetSkillPercentBreakdown_Public_SkillPercentBreakdown_SkillTag_SkillTag_SkillTag_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673339);
+            NativeMethodInfoPtr_SkillPercent_Public_Int32_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673340);
+            NativeMethodInfoPtr_SkillPercent_Private_Int32_SkillDamageInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673341);
+            NativeMethodInfoPtr_GetSkillPercent_Public_Single_SkillTag_SkillPlus_Boolean_Boolean_Int32_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673342);
+            NativeMethodInfoPtr_GetMercenaryW05DrunkenPoisonSkillDamageBonus_Private_Single_SkillPlus_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673343);
+            NativeMethodInfoPtr_SkillDamage_Public_Single_SkillDamageInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673344);
+            NativeMethodInfoPtr_GetSkillHasteByTag_Public_Single_SkillTag_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673345);
+            NativeMethodInfoPtr_SkillCoolTime_Public_Single_Int32_Skills_SkillDataNew_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673346);
+            NativeMethodInfoPtr_SkillCoolTimeRealtime_Public_Single_Int32_Skills_SkillDataNew_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673347);
+            NativeMethodInfoPtr_GetSkillHaste_Public_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673348);
+            NativeMethodInfoPtr_ResetRandomSkillCoolTime_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673349);
+            NativeMethodInfoPtr_SkillRange_Public_Single_Skills_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673350);
+            NativeMethodInfoPtr_SkillRange_Public_Single_Int32_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673351);
+            NativeMethodInfoPtr_SkillRange_Public_Single_SkillDataNew_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673352);
+            NativeMethodInfoPtr_SkillRangeByID_Public_Single_Int32_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673353);
+            NativeMethodInfoPtr_GetSkillRange_Public_Single_Single_SkillTag_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673354);
+            NativeMethodInfoPtr_GetTagDamageMag_Public_Single_SkillTag_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673355);
+            NativeMethodInfoPtr__SkillRange_Private_Single_Int32_Single_Skills_Int32_SkillDataNew_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673356);
+            NativeMethodInfoPtr_GetBasicSize_Private_Single_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673357);
+            NativeMethodInfoPtr_GetSkillSize_Public_Single_SkillTag_SkillPlus_Boolean_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673358);
+            NativeMethodInfoPtr_SkillChance_Public_Single_Int32_Skills_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673359);
+            NativeMethodInfoPtr_GetSkillChance_Public_Single_SkillTag_SkillPlus_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673360);
+            NativeMethodInfoPtr_GetOriginalCount_Public_Int32_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673361);
+            NativeMethodInfoPtr_GetOriginalCount_Public_Int32_SkillDataNew_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673362);
+            NativeMethodInfoPtr_SkillCount_Public_Int32_Skills_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673363);
+            NativeMethodInfoPtr_SkillCount_Public_Int32_SkillDataNew_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673364);
+            NativeMethodInfoPtr_GetSkillCountForSummon_Public_Int32_SkillDataNew_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673365);
+            NativeMethodInfoPtr__SkillCount_Private_Int32_Int32_Skills_Int32_SkillDataNew_SkillPlus_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673366);
+            NativeMethodInfoPtr_GetSkillCount_Public_Int32_Int32_SkillTag_SkillPlus_SkillDataNew_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673367);
+            NativeMethodInfoPtr_SkillChain_Public_Int32_Skills_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673368);
+            NativeMethodInfoPtr_SkillChain_Public_Int32_Int32_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673369);
+            NativeMethodInfoPtr_SkillChain_Public_Int32_SkillDataNew_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673370);
+            NativeMethodInfoPtr_SkillChainByID_Public_Int32_Int32_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673371);
+            NativeMethodInfoPtr__SkillChain_Private_Int32_Int32_Skills_Int32_Int32_SkillDataNew_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673372);
+            NativeMethodInfoPtr_GetProjectileMoreSpeed_Public_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673373);
+            NativeMethodInfoPtr_GetBuffMag_Public_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673374);
+            NativeMethodInfoPtr_GetSkillText_Public_SkillTextInfo_Int32_Int32_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673375);
+            NativeMethodInfoPtr_SkillInfoDamageString_Private_String_Int32_Int32_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673376);
+            NativeMethodInfoPtr_AddOrangeCode_Private_String_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673377);
+            NativeMethodInfoPtr_GetCountSkillTags_Public_Int32_SkillTag_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673378);
+            NativeMethodInfoPtr_CheckUseTagByInventory_Public_Boolean_Int32_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673379);
+            NativeMethodInfoPtr_CheckUseTagByID_Public_Boolean_Int32_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673380);
+            NativeMethodInfoPtr_GetTagByIDNew_Public_String_Int32_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673381);
+            NativeMethodInfoPtr_GetW05DisplayTagTranslation_Private_String_Int32_String_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673382);
+            NativeMethodInfoPtr_GetW05DrunkenTagColorText_Private_String_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673383);
+            NativeMethodInfoPtr_CheckDisplayPoisonTagAsDrunken_Private_Boolean_Int32_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673384);
+            NativeMethodInfoPtr_GetSkillTagChange_Public_Static_SkillTag_SkillTag_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673385);
+            NativeMethodInfoPtr_ChangeAttribute_Private_Static_SkillTag_SkillTag_SkillTag_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673386);
+            NativeMethodInfoPtr_GetTraitTypeTagBySkillTag_Public_Static_SkillTag_SkillTag_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673387);
+            NativeMethodInfoPtr_GetTraitBySkillTag_Public_Static_Trait_SkillTag_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673388);
+            NativeMethodInfoPtr_GetSkillTagByTrait_Public_Static_SkillTag_Trait_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673389);
+            NativeMethodInfoPtr_IsElementalAttributeTrait_Public_Static_Boolean_Trait_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673390);
+            NativeMethodInfoPtr_GetSynergyName_Public_Static_String_Trait_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673391);
+            NativeMethodInfoPtr_GetTraitTypeByData_Public_Static_Trait_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673392);
+            NativeMethodInfoPtr_get_GetDebugLVTrait_Public_get_Dictionary_2_Trait_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673393);
+            NativeMethodInfoPtr_get_GetDebugForcedTraitValues_Public_get_Dictionary_2_ValueTuple_2_Trait_Int32_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673394);
+            NativeMethodInfoPtr_TraitInit_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673395);
+            NativeMethodInfoPtr_GetTraitMaxLv_Public_Int32_Trait_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673396);
+            NativeMethodInfoPtr_SetTrait_Private_Void_Trait_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673397);
+            NativeMethodInfoPtr_CheckAndSetTrait_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673398);
+            NativeMethodInfoPtr_GetTraitMaxCount_Public_Int32_Trait_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673399);
+            NativeMethodInfoPtr_GetTraitIcon_Public_Sprite_Trait_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673400);
+            NativeMethodInfoPtr_GetTraitFrame_Public_Sprite_Trait_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673401);
+            NativeMethodInfoPtr_GetTraitTypeCount_Private_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673402);
+            NativeMethodInfoPtr_RandomTrait_Public_Trait_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673403);
+            NativeMethodInfoPtr_GetCountTraitSynergyType_Public_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673404);
+            NativeMethodInfoPtr_GetCountTagSynergyType_Public_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673405);
+            NativeMethodInfoPtr_GetTraitLv_Public_Int32_Trait_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673406);
+            NativeMethodInfoPtr_GetTraitCount_Public_Int32_Trait_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673407);
+            NativeMethodInfoPtr_CheckUseTraitDebug_Private_Boolean_Trait_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673408);
+            NativeMethodInfoPtr_GetTraitValue_Public_Single_Trait_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673409);
+            NativeMethodInfoPtr_GetTraitValue_Public_Static_Single_Trait_Int32_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673410);
+            NativeMethodInfoPtr_GetNeedTraitCount_Public_Int32_Trait_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673411);
+            NativeMethodInfoPtr_CheckCanTrait_Public_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673412);
+            NativeMethodInfoPtr_CheckTrait_Private_Int32_Trait_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673413);
+            NativeMethodInfoPtr_GetCountTrait_Public_Int32_Trait_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673414);
+            NativeMethodInfoPtr_CheckUseTrait_Public_Boolean_Trait_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673415);
+            NativeMethodInfoPtr_GetProjectilePassCountBonus_Public_Static_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673416);
+            NativeMethodInfoPtr_GetProjectilePassDamageBonusMag_Public_Static_Single_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673417);
+            NativeMethodInfoPtr_GetFormattingTraitText_Public_Static_String_Trait_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673418);
+            NativeMethodInfoPtr_GetFormattingTraitAddInfoText_Public_Static_String_Trait_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673419);
+            NativeMethodInfoPtr_MakeFlameTrait_Public_Void_Vector2_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673420);
+            NativeMethodInfoPtr_MakeFlameTraitCor_Private_IEnumerator_Vector2_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673421);
+            NativeMethodInfoPtr_MakeA153Flame_Public_Void_Vector2_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673422);
+            NativeMethodInfoPtr_MakeA153FlameCor_Private_IEnumerator_Vector2_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673423);
+            NativeMethodInfoPtr_FlameTraitCoolTime_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673424);
+            NativeMethodInfoPtr_A153FlameTraitCoolTime_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673425);
+            NativeMethodInfoPtr_MakePoisonExplosion_Public_Void_Monster_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673426);
+            NativeMethodInfoPtr_MakePoisonExplosionMultiple_Public_Void_Monster_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673427);
+            NativeMethodInfoPtr_MakeDivinityLasers_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673428);
+            NativeMethodInfoPtr_MakeDivinityLasersCor_Private_IEnumerator_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673429);
+            NativeMethodInfoPtr_GetReviveCountDivinity_Public_Int32_ReviveCountMode_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673430);
+            NativeMethodInfoPtr_CalcAimSynergyBonus_Public_Single_Vector2_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673431);
+            NativeMethodInfoPtr_CheckImmediateExplosion_Public_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673432);
+            NativeMethodInfoPtr_GetBomberSynergySizeMag_Public_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673433);
+            NativeMethodInfoPtr_MakeCorpseExplosion_Public_Void_Monster_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673434);
+            NativeMethodInfoPtr_MakeCorpseExplosiomnCor_Private_IEnumerator_Vector2_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673435);
+            NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673436);
+            NativeMethodInfoPtr__ReloadAllAssetsHaveSkills_b__59_1_Private_IEnumerable_1_Int32_SkillDataNew_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673438);
+            NativeMethodInfoPtr__ReloadAllAssetsHaveSkills_b__59_2_Private_IEnumerable_1_AddressableGameObject_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673439);
+            NativeMethodInfoPtr__LoadSkillResources_b__60_0_Private_IEnumerable_1_AddressableGameObject_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673440);
+            NativeMethodInfoPtr_Method_Internal_Static_Single_Int32_byref___c__DisplayClass330_0_PDM_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SkillManager>.NativeClassPtr, 100673441);
         }
-
-        public int id {
-            get => (*(int*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)
-                            + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_id)))!;
-            set => *(int*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)
-                           + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_id)) = value;
-        }
-
-        public Type type {
-            get => (*(Type*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)
-                             + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_type)))!;
-            set => *(Type*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)
-                            + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_type)) = value;
-        }
-
-        [Il2CppInterop.Common.Attributes.OriginalName("Assembly-CSharp.dll", "", "Type")]
-        public enum Type {
-            Skill,
-            Weapon,
-            Artifact,
-            Synergy,
-            Character,
-            Pet,
-            Special,
-        }
-
-        private static readonly nint NativeFieldInfoPtr_id;
-        private static readonly nint NativeFieldInfoPtr_type;
-        private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
-
-        static TraitInfo() {
-            Il2CppClassPointerStore<TraitInfo>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<SkillManager>.NativeClassPtr, nameof(TraitInfo));
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TraitInfo>.NativeClassPtr);
-            NativeFieldInfoPtr_id = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TraitInfo>.NativeClassPtr, nameof(id));
-            NativeFieldInfoPtr_type = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TraitInfo>.NativeClassPtr, nameof(type));
-            NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TraitInfo>.NativeClassPtr, 100673442);
-        }
-    }
-
-    public TraitLightningCharge traitLightningCharge {
-        get =>
-            (*(nint*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)
-                      + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_traitLightningCharge))) is var value && value != 0
-                ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<TraitLightningCharge>(value)!
-                : null;
-        set {
-            var value_ = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(value_, (nint)((byte*)value_ + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_traitLightningCharge)),
-                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
-        }
-    }
-
-    public Il2CppSystem.Collections.Generic.Dictionary<Il2CppSystem.ValueTuple<SkillManager.Trait, int>, float> debugForcedTraitValues {
-        get =>
-            (*(nint*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)
-                      + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_debugForcedTraitValues))) is var value && value != 0
-                ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<Il2CppSystem.ValueTuple<SkillManager.Trait, int>, float>>(value)!
-                : null;
-        set {
-            var value_ = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(value_, (nint)((byte*)value_ + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_debugForcedTraitValues)),
-                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
-        }
-    }
-
-    public bool checkFlameTrait {
-        get => *(bool*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)
-                        + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_checkFlameTrait));
-        set => *(bool*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)
-                        + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_checkFlameTrait)) = value;
-    }
-
-    public bool checkA153FlameTrait {
-        get => *(bool*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)
-                        + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_checkA153FlameTrait));
-        set => *(bool*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)
-                        + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_checkA153FlameTrait)) = value;
-    }
-
-    [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Explicit)]
-    public struct SkillPercentBreakdown {
-        private static readonly nint NativeFieldInfoPtr_AttributeMag;
-        private static readonly nint NativeFieldInfoPtr_ArtifactMag;
-        private static readonly nint NativeFieldInfoPtr_TagSynergyMag;
-
-        [System.Runtime.InteropServices.FieldOffset(0)]
-        public float AttributeMag;
-
-        [System.Runtime.InteropServices.FieldOffset(4)]
-        public float ArtifactMag;
-
-        [System.Runtime.InteropServices.FieldOffset(8)]
-        public float TagSynergyMag;
-
-        static SkillPercentBreakdown() {
-            Il2CppClassPointerStore<SkillPercentBreakdown>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<SkillManager>.NativeClassPtr, nameof(SkillPercentBreakdown));
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SkillPercentBreakdown>.NativeClassPtr);
-            NativeFieldInfoPtr_AttributeMag = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SkillPercentBreakdown>.NativeClassPtr, nameof(AttributeMag));
-            NativeFieldInfoPtr_ArtifactMag = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SkillPercentBreakdown>.NativeClassPtr, nameof(ArtifactMag));
-            NativeFieldInfoPtr_TagSynergyMag = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SkillPercentBreakdown>.NativeClassPtr, nameof(TagSynergyMag));
-        }
-    }
-
-    public class SkillPlus : Il2CppSystem.Object {
-        [Il2CppInterop.Common.Attributes.CallerCount(8)]
-        [Il2CppInterop.Common.Attributes.CachedScanResults(
-            RefRangeStart = 215187,
-            RefRangeEnd = 215195,
-            XrefRangeStart = 215186,
-            XrefRangeEnd = 215187,
-            MetadataInitTokenRva = 0L,
-            MetadataInitFlagRva = 0L)]
-        public SkillPlus()
-            : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SkillPlus>.NativeClassPtr)) {
-            _ = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)null, out var exception);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
-        }
-
-        public SkillPlus(nint pointer) : base(pointer) {
-        }
-
-        public float artifactPlus {
-            get => (*(float*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)
-                              + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_artifactPlus)))!;
-            set => *(float*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)
-                             + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_artifactPlus)) = value;
-        }
-
-        public float otherPlus {
-            get => (*(float*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)
-                              + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_otherPlus)))!;
-            set => *(float*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)
-                             + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_otherPlus)) = value;
-        }
-
-        public int skillID {
-            get => (*(int*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)
-                            + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_skillID)))!;
-            set => *(int*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)
-                           + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_skillID)) = value;
-        }
-
-        public float skillPlus {
-            get => (*(float*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)
-                              + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_skillPlus)))!;
-            set => *(float*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)
-                             + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_skillPlus)) = value;
-        }
-
-        public float synergyPlus {
-            get => (*(float*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)
-                              + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_synergyPlus)))!;
-            set => *(float*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)
-                             + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_synergyPlus)) = value;
-        }
-
-        public bool arti259Before {
-            get => (*(bool*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)
-                             + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_arti259Before)))!;
-            set => *(bool*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)
-                            + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_arti259Before)) = value;
-        }
-
-        public int skillIndex {
-            get => (*(int*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)
-                            + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_skillIndex)))!;
-            set => *(int*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)
-                           + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_skillIndex)) = value;
-        }
-
-        private static readonly nint NativeFieldInfoPtr_artifactPlus;
-        private static readonly nint NativeFieldInfoPtr_otherPlus;
-        private static readonly nint NativeFieldInfoPtr_skillID;
-        private static readonly nint NativeFieldInfoPtr_skillPlus;
-        private static readonly nint NativeFieldInfoPtr_synergyPlus;
-        private static readonly nint NativeFieldInfoPtr_arti259Before;
-        private static readonly nint NativeFieldInfoPtr_skillIndex;
-        private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
-
-        static SkillPlus() {
-            Il2CppClassPointerStore<SkillPlus>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<SkillManager>.NativeClassPtr, nameof(SkillPlus));
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SkillPlus>.NativeClassPtr);
-            NativeFieldInfoPtr_artifactPlus = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SkillPlus>.NativeClassPtr, nameof(artifactPlus));
-            NativeFieldInfoPtr_otherPlus = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SkillPlus>.NativeClassPtr, nameof(otherPlus));
-            NativeFieldInfoPtr_skillID = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SkillPlus>.NativeClassPtr, nameof(skillID));
-            NativeFieldInfoPtr_skillPlus = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SkillPlus>.NativeClassPtr, nameof(skillPlus));
-            NativeFieldInfoPtr_synergyPlus = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SkillPlus>.NativeClassPtr, nameof(synergyPlus));
-            NativeFieldInfoPtr_arti259Before = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SkillPlus>.NativeClassPtr, nameof(arti259Before));
-            NativeFieldInfoPtr_skillIndex = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SkillPlus>.NativeClassPtr, nameof(skillIndex));
-            NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SkillPlus>.NativeClassPtr, 100673443);
-        }
-    }
-
-    public Il2CppSystem.Collections.Generic.List<UnityEngine.Sprite> synergyIcons {
-        get =>
-            (*(nint*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)
-                      + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_synergyIcons))) is var value && value != 0
-                ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<UnityEngine.Sprite>>(value)!
-                : null;
-        set {
-            var value_ = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(value_, (nint)((byte*)value_ + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_synergyIcons)),
-                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
-        }
-    }
-
-    public Il2CppSystem.Collections.Generic.List<UnityEngine.Sprite> synergyFrames {
-        get =>
-            (*(nint*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)
-                      + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_synergyFrames))) is var value && value != 0
-                ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<UnityEngine.Sprite>>(value)!
-                : null;
-        set {
-            var value_ = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(value_, (nint)((byte*)value_ + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_synergyFrames)),
-                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
-        }
-    }
-
-    public partial class SkillDamageInfo : Il2CppSystem.Object {
-        private static readonly nint NativeFieldInfoPtr_Index;
-        private static readonly nint NativeFieldInfoPtr_Data;
-        private static readonly nint NativeFieldInfoPtr_Skills;
-        private static readonly nint NativeFieldInfoPtr_OriginalDamage;
-        private static readonly nint NativeFieldInfoPtr_ID;
-        private static readonly nint NativeFieldInfoPtr_BaseDamageMag;
-        private static readonly nint NativeFieldInfoPtr_BaseDamagePlus;
-        private static readonly nint NativeFieldInfoPtr_UseOnlyBaseDamage;
-        private static readonly nint NativeFieldInfoPtr_newIndex;
-        private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
-    }
-
-    public static string poisonExplosionObj {
-        get {
-            nint value;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_poisonExplosionObj, &value);
-            return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(value)!;
-        }
-        set => Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_poisonExplosionObj, (void*)Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value));
-    }
-
-    public static float AIM_SYNERGY_MAX_DISTANCE {
-        get {
-            float value;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_AIM_SYNERGY_MAX_DISTANCE, &value);
-            return value;
-        }
-    }
-
-    public static float AIM_SYNERGY_MIN_DISTANCE {
-        get {
-            float value;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_AIM_SYNERGY_MIN_DISTANCE, &value);
-            return value;
-        }
-    }
-
-    public static string corpseExplosionObj {
-        get {
-            nint value;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_corpseExplosionObj, &value);
-            return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(value)!;
-        }
-        set => Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_corpseExplosionObj, (void*)Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value));
-    }
-
-    public static Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<int> bomberSynergyIDs {
-        get {
-            nint value;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_bomberSynergyIDs, &value);
-            return value is var value_ && value != 0 ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<int>>(value_) : null;
-        }
-        set => Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_bomberSynergyIDs, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
     }
 }

@@ -1,503 +1,299 @@
-using System;
-using System.Runtime.CompilerServices;
-using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
-using Il2CppInterop.Runtime.InteropTypes;
-using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Runtime;
-using Il2CppTMPro;
-using UnityEngine;
-using UnityEngine.UI;
 namespace Il2Cpp;
 
 public partial class StatusEffects : Il2CppSystem.Object
 {
-	public static unsafe float DRUNK_TIMER_MIN_FILL_AMOUNT
-	{
-		get
-		{
-			float result = default(float);
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_DRUNK_TIMER_MIN_FILL_AMOUNT, &result);
-			return result;
-		}
-	}
+	private static readonly System.IntPtr NativeFieldInfoPtr_AttackLock;
+	private static readonly System.IntPtr NativeFieldInfoPtr_bleedCountBoard;
+	private static readonly System.IntPtr NativeFieldInfoPtr_bleedCountPanel;
+	private static readonly System.IntPtr NativeFieldInfoPtr_bleedPanel;
+	private static readonly System.IntPtr NativeFieldInfoPtr_Burning;
+	private static readonly System.IntPtr NativeFieldInfoPtr_BurningEffect;
+	private static readonly System.IntPtr NativeFieldInfoPtr_BurnNeedTime;
+	private static readonly System.IntPtr NativeFieldInfoPtr_BurnNowTime;
+	private static readonly System.IntPtr NativeFieldInfoPtr_cvsStatus;
+	private static readonly System.IntPtr NativeFieldInfoPtr_DRUNK_TIMER_MAX_FILL_AMOUNT;
+	private static readonly System.IntPtr NativeFieldInfoPtr_DRUNK_TIMER_MIN_FILL_AMOUNT;
+	private static readonly System.IntPtr NativeFieldInfoPtr_drunkPanel;
+	private static readonly System.IntPtr NativeFieldInfoPtr_EffectAttackLock;
+	private static readonly System.IntPtr NativeFieldInfoPtr_EffectFear;
+	private static readonly System.IntPtr NativeFieldInfoPtr_EffectPoison;
+	private static readonly System.IntPtr NativeFieldInfoPtr_EffectSlow;
+	private static readonly System.IntPtr NativeFieldInfoPtr_Fear;
+	private static readonly System.IntPtr NativeFieldInfoPtr_FrozenCoolTimer;
+	private static readonly System.IntPtr NativeFieldInfoPtr_FrozendID;
+	private static readonly System.IntPtr NativeFieldInfoPtr_FrozenParticle;
+	private static readonly System.IntPtr NativeFieldInfoPtr_HealEffect;
+	private static readonly System.IntPtr NativeFieldInfoPtr_IconBurn;
+	private static readonly System.IntPtr NativeFieldInfoPtr_IconBurnTimer;
+	private static readonly System.IntPtr NativeFieldInfoPtr_IconPoison;
+	private static readonly System.IntPtr NativeFieldInfoPtr_IconPoisonTimer;
+	private static readonly System.IntPtr NativeFieldInfoPtr_IconShock;
+	private static readonly System.IntPtr NativeFieldInfoPtr_IconStun;
+	private static readonly System.IntPtr NativeFieldInfoPtr_isAttacking;
+	private static readonly System.IntPtr NativeFieldInfoPtr_isAttackLock;
+	private static readonly System.IntPtr NativeFieldInfoPtr_isBurn;
+	private static readonly System.IntPtr NativeFieldInfoPtr_isChargeBurn;
+	private static readonly System.IntPtr NativeFieldInfoPtr_isFear;
+	private static readonly System.IntPtr NativeFieldInfoPtr_isInPoisonSpace;
+	private static readonly System.IntPtr NativeFieldInfoPtr_isInWhere;
+	private static readonly System.IntPtr NativeFieldInfoPtr_isPoison;
+	private static readonly System.IntPtr NativeFieldInfoPtr_isShocked;
+	private static readonly System.IntPtr NativeFieldInfoPtr_isSlow;
+	private static readonly System.IntPtr NativeFieldInfoPtr_isSpeicalStatus;
+	private static readonly System.IntPtr NativeFieldInfoPtr_isStun;
+	private static readonly System.IntPtr NativeFieldInfoPtr_ListSlowinfo;
+	private static readonly System.IntPtr NativeFieldInfoPtr_objBuffDamage;
+	private static readonly System.IntPtr NativeFieldInfoPtr_objBuffSpeed;
+	private static readonly System.IntPtr NativeFieldInfoPtr_objPurpleShield;
+	private static readonly System.IntPtr NativeFieldInfoPtr_objUpper;
+	private static readonly System.IntPtr NativeFieldInfoPtr_onFrozen;
+	private static readonly System.IntPtr NativeFieldInfoPtr_Poison;
+	private static readonly System.IntPtr NativeFieldInfoPtr_PoisonDamageFixed;
+	private static readonly System.IntPtr NativeFieldInfoPtr_poisonMaxStack;
+	private static readonly System.IntPtr NativeFieldInfoPtr_PoisonNeedTime;
+	private static readonly System.IntPtr NativeFieldInfoPtr_PoisonNowTime;
+	private static readonly System.IntPtr NativeFieldInfoPtr_poisonPanel;
+	private static readonly System.IntPtr NativeFieldInfoPtr_PoisonSpaceSourceID;
+	private static readonly System.IntPtr NativeFieldInfoPtr_PoisonSpaceStack;
+	private static readonly System.IntPtr NativeFieldInfoPtr_PoisonStack;
+	private static readonly System.IntPtr NativeFieldInfoPtr_PoisonTime;
+	private static readonly System.IntPtr NativeFieldInfoPtr_PoisonWaitTime;
+	private static readonly System.IntPtr NativeFieldInfoPtr_PosionSpaceSpeed;
+	private static readonly System.IntPtr NativeFieldInfoPtr_Shock;
+	private static readonly System.IntPtr NativeFieldInfoPtr_ShockMaxStack;
+	private static readonly System.IntPtr NativeFieldInfoPtr_shockPanel;
+	private static readonly System.IntPtr NativeFieldInfoPtr_ShockStack;
+	private static readonly System.IntPtr NativeFieldInfoPtr_slowMonster;
+	private static readonly System.IntPtr NativeFieldInfoPtr_SlowMoveSpeedKey;
+	private static readonly System.IntPtr NativeFieldInfoPtr_slowOwner;
+	private static readonly System.IntPtr NativeFieldInfoPtr_slowPlayer;
+	private static readonly System.IntPtr NativeFieldInfoPtr_sprPurpleShield;
+	private static readonly System.IntPtr NativeFieldInfoPtr_Stun;
+	private static readonly System.IntPtr NativeFieldInfoPtr_StunEndTime;
+	private static readonly System.IntPtr NativeFieldInfoPtr_txtPoisonCount;
+	private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_AddPlayerBleed_Public_Boolean_Single_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_AddSlow_Public_Void_Single_Single_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_ApplySlowMultiplier_Private_Void_Single_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_BleedAllStop_Public_Void_SpriteMask_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_BleedSet_Private_Void_Collider2D_Int32_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_BleedStart_Public_BleedInfo_Single_SpriteMask_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_BleedStop_Public_Void_SpriteMask_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_BurningEffectOff_Public_Void_Monster_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_BurningEffectOn_Public_Void_Monster_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_BurningSet_Private_Void_Collider2D_Int32_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_BurningStart_Public_Void_SpriteMask_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_BurningStop_Public_Void_SpriteMask_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_CanvasCheck_Public_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_CheckBleedIcon_Public_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_CheckIsBleeding_Private_Boolean_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_CheckIsDrunk_Private_Boolean_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_CheckIsPoison_Private_Boolean_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_CheckIsRonin_Public_Boolean_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_CheckIsShock_Private_Boolean_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_CheckIsVampire_Private_Boolean_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_CheckPoisonMaxStack_Public_Boolean_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_CheckStatusOn_Public_Boolean_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_ConfigureSlowOwner_Public_Void_Monster_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_ConfigureSlowOwner_Public_Void_PlayerMovement_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_DrunkStop_Public_Void_Boolean_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_FrostbiteStart_Public_Void_Int32_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_FrostbiteStop_Public_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_FrozenSet_Private_Void_Collider2D_Vector2_Int32_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_FrozenStart_Public_Void_SpriteMask_Int32_Int32_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_FrozenStop_Public_Void_SpriteMask_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetBleedCount_Public_Int32_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetBleedDamage_Public_Single_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetBurnGaugeGainMultiplier_Public_Single_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetMaxPoisonStack_Public_Int32_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetMaxShockStack_Public_Int32_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetPoisonExplosionDamage_Public_Int32_Int32_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetPoisonGaugeGainMultiplier_Public_Single_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetStabBleedDamage_Public_Single_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetStatusChanceBySkillTag_Public_Static_Single_SkillTag_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetStatusTypeBySkillTag_Public_Static_StatusType_SkillTag_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Heal_Public_Void_Boolean_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_HealSet_Private_Void_Collider2D_Int32_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_NormalizeSlowPercent_Private_Static_Single_Single_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_NotifySlowEnded_Private_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_PoisonDamage_Public_Int32_Single_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_PoisonStackDown_Public_Void_Int32_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_PoisonStackUp_Public_Void_Int32_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_PoisonStop_Public_Void_Boolean_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_ResetEffect_Public_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_SetBurningEffect_Private_Void_Boolean_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_SetDrunkStack_Public_Void_Int32_Boolean_Nullable_1_Color_Nullable_1_Color_Single_Boolean_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_SetDrunkTimer_Private_Void_Single_Boolean_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_SetEffectSize_Public_Void_Collider2D_Vector2_Int32_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_SetPoisonTimePercent_Public_Void_Single_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_SetSlowActive_Private_Void_Boolean_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_ShockStackUp_Public_Void_Int32_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_ShockStop_Public_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_SpriteMaskSet_Private_Void_SpriteMask_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_SpriteMaskSetCheck_Private_Boolean_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_StopSlow_Public_Void_Boolean_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_UpdateSlow_Public_Void_Single_0;
 
-	public static unsafe float DRUNK_TIMER_MAX_FILL_AMOUNT
+	static StatusEffects()
 	{
-		get
-		{
-			float result = default(float);
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_DRUNK_TIMER_MAX_FILL_AMOUNT, &result);
-			return result;
-		}
-	}
-
-	public unsafe GameObject objUpper
-	{
-		get
-		{
-			IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr fieldValue = *(IntPtr*)((nint)objectPtr + (nint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_objUpper));
-			GameObject result;
-			if (fieldValue == IntPtr.Zero)
-			{
-				result = null;
-			}
-			else
-			{
-				result = Il2CppObjectPool.Get<GameObject>(fieldValue);
-			}
-			return result;
-		}
-		set
-		{
-			IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)((byte*)objectPtr + (nint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_objUpper)), IL2CPP.Il2CppObjectBaseToPtr(value));
-		}
-	}
-
-	public unsafe GameObject bleedPanel
-	{
-		get
-		{
-			IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr fieldValue = *(IntPtr*)((nint)objectPtr + (nint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bleedPanel));
-			GameObject result;
-			if (fieldValue == IntPtr.Zero)
-			{
-				result = null;
-			}
-			else
-			{
-				result = Il2CppObjectPool.Get<GameObject>(fieldValue);
-			}
-			return result;
-		}
-		set
-		{
-			IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)((byte*)objectPtr + (nint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bleedPanel)), IL2CPP.Il2CppObjectBaseToPtr(value));
-		}
-	}
-
-	public unsafe GameObject shockPanel
-	{
-		get
-		{
-			IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr fieldValue = *(IntPtr*)((nint)objectPtr + (nint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_shockPanel));
-			GameObject result;
-			if (fieldValue == IntPtr.Zero)
-			{
-				result = null;
-			}
-			else
-			{
-				result = Il2CppObjectPool.Get<GameObject>(fieldValue);
-			}
-			return result;
-		}
-		set
-		{
-			IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)((byte*)objectPtr + (nint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_shockPanel)), IL2CPP.Il2CppObjectBaseToPtr(value));
-		}
-	}
-
-	public unsafe GameObject poisonPanel
-	{
-		get
-		{
-			IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr fieldValue = *(IntPtr*)((nint)objectPtr + (nint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_poisonPanel));
-			GameObject result;
-			if (fieldValue == IntPtr.Zero)
-			{
-				result = null;
-			}
-			else
-			{
-				result = Il2CppObjectPool.Get<GameObject>(fieldValue);
-			}
-			return result;
-		}
-		set
-		{
-			IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)((byte*)objectPtr + (nint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_poisonPanel)), IL2CPP.Il2CppObjectBaseToPtr(value));
-		}
-	}
-
-	public unsafe GameObject drunkPanel
-	{
-		get
-		{
-			IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr fieldValue = *(IntPtr*)((nint)objectPtr + (nint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_drunkPanel));
-			GameObject result;
-			if (fieldValue == IntPtr.Zero)
-			{
-				result = null;
-			}
-			else
-			{
-				result = Il2CppObjectPool.Get<GameObject>(fieldValue);
-			}
-			return result;
-		}
-		set
-		{
-			IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)((byte*)objectPtr + (nint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_drunkPanel)), IL2CPP.Il2CppObjectBaseToPtr(value));
-		}
-	}
-
-	public unsafe GameObject cvsStatus
-	{
-		get
-		{
-			IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr fieldValue = *(IntPtr*)((nint)objectPtr + (nint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cvsStatus));
-			GameObject result;
-			if (fieldValue == IntPtr.Zero)
-			{
-				result = null;
-			}
-			else
-			{
-				result = Il2CppObjectPool.Get<GameObject>(fieldValue);
-			}
-			return result;
-		}
-		set
-		{
-			IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)((byte*)objectPtr + (nint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cvsStatus)), IL2CPP.Il2CppObjectBaseToPtr(value));
-		}
-	}
-
-	public unsafe GameObject bleedCountPanel
-	{
-		get
-		{
-			IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr fieldValue = *(IntPtr*)((nint)objectPtr + (nint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bleedCountPanel));
-			GameObject result;
-			if (fieldValue == IntPtr.Zero)
-			{
-				result = null;
-			}
-			else
-			{
-				result = Il2CppObjectPool.Get<GameObject>(fieldValue);
-			}
-			return result;
-		}
-		set
-		{
-			IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)((byte*)objectPtr + (nint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bleedCountPanel)), IL2CPP.Il2CppObjectBaseToPtr(value));
-		}
-	}
-
-	public unsafe GameObject bleedCountBoard
-	{
-		get
-		{
-			IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr fieldValue = *(IntPtr*)((nint)objectPtr + (nint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bleedCountBoard));
-			GameObject result;
-			if (fieldValue == IntPtr.Zero)
-			{
-				result = null;
-			}
-			else
-			{
-				result = Il2CppObjectPool.Get<GameObject>(fieldValue);
-			}
-			return result;
-		}
-		set
-		{
-			IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)((byte*)objectPtr + (nint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bleedCountBoard)), IL2CPP.Il2CppObjectBaseToPtr(value));
-		}
-	}
-
-	public unsafe WhereIn isInWhere
-	{
-		get
-		{
-			IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			return *(WhereIn*)((nint)objectPtr + (nint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isInWhere));
-		}
-		set
-		{
-			IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			*(WhereIn*)((nint)objectPtr + (nint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isInWhere)) = value;
-		}
-	}
-
-	public unsafe bool isBurn
-	{
-		get
-		{
-			IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			return *(bool*)((nint)objectPtr + (nint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isBurn));
-		}
-		set
-		{
-			IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			*(bool*)((nint)objectPtr + (nint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isBurn)) = value;
-		}
-	}
-
-	public unsafe GameObject IconBurn
-	{
-		get
-		{
-			IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr fieldValue = *(IntPtr*)((nint)objectPtr + (nint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IconBurn));
-			GameObject result;
-			if (fieldValue == IntPtr.Zero)
-			{
-				result = null;
-			}
-			else
-			{
-				result = Il2CppObjectPool.Get<GameObject>(fieldValue);
-			}
-			return result;
-		}
-		set
-		{
-			IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)((byte*)objectPtr + (nint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IconBurn)), IL2CPP.Il2CppObjectBaseToPtr(value));
-		}
-	}
-
-	public unsafe Image IconBurnTimer
-	{
-		get
-		{
-			IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr fieldValue = *(IntPtr*)((nint)objectPtr + (nint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IconBurnTimer));
-			Image result;
-			if (fieldValue == IntPtr.Zero)
-			{
-				result = null;
-			}
-			else
-			{
-				result = Il2CppObjectPool.Get<Image>(fieldValue);
-			}
-			return result;
-		}
-		set
-		{
-			IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)((byte*)objectPtr + (nint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IconBurnTimer)), IL2CPP.Il2CppObjectBaseToPtr(value));
-		}
-	}
-
-	public unsafe Coroutine Burning
-	{
-		get
-		{
-			IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr fieldValue = *(IntPtr*)((nint)objectPtr + (nint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Burning));
-			Coroutine result;
-			if (fieldValue == IntPtr.Zero)
-			{
-				result = null;
-			}
-			else
-			{
-				result = Il2CppObjectPool.Get<Coroutine>(fieldValue);
-			}
-			return result;
-		}
-		set
-		{
-			IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)((byte*)objectPtr + (nint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Burning)), IL2CPP.Il2CppObjectBaseToPtr(value));
-		}
-	}
-
-	public unsafe SpriteRenderer BurningEffect
-	{
-		get
-		{
-			IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr fieldValue = *(IntPtr*)((nint)objectPtr + (nint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BurningEffect));
-			SpriteRenderer result;
-			if (fieldValue == IntPtr.Zero)
-			{
-				result = null;
-			}
-			else
-			{
-				result = Il2CppObjectPool.Get<SpriteRenderer>(fieldValue);
-			}
-			return result;
-		}
-		set
-		{
-			IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)((byte*)objectPtr + (nint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BurningEffect)), IL2CPP.Il2CppObjectBaseToPtr(value));
-		}
-	}
-
-	public unsafe bool isChargeBurn
-	{
-		get
-		{
-			IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			return *(bool*)((nint)objectPtr + (nint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isChargeBurn));
-		}
-		set
-		{
-			IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			*(bool*)((nint)objectPtr + (nint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isChargeBurn)) = value;
-		}
-	}
-
-	public unsafe float BurnNeedTime
-	{
-		get
-		{
-			IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			return *(float*)((nint)objectPtr + (nint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BurnNeedTime));
-		}
-		set
-		{
-			IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			*(float*)((nint)objectPtr + (nint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BurnNeedTime)) = value;
-		}
-	}
-
-	public unsafe float BurnNowTime
-	{
-		get
-		{
-			IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			return *(float*)((nint)objectPtr + (nint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BurnNowTime));
-		}
-		set
-		{
-			IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			*(float*)((nint)objectPtr + (nint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BurnNowTime)) = value;
-		}
-	}
-
-	public unsafe TextMeshProUGUI txtPoisonCount
-	{
-		get
-		{
-			IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr fieldValue = *(IntPtr*)((nint)objectPtr + (nint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_txtPoisonCount));
-			TextMeshProUGUI result;
-			if (fieldValue == IntPtr.Zero)
-			{
-				result = null;
-			}
-			else
-			{
-				result = Il2CppObjectPool.Get<TextMeshProUGUI>(fieldValue);
-			}
-			return result;
-		}
-		set
-		{
-			IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)((byte*)objectPtr + (nint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_txtPoisonCount)), IL2CPP.Il2CppObjectBaseToPtr(value));
-		}
-	}
-
-	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 415153, XrefRangeEnd = 415157, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe void FrostbiteStop()
-	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr exception = default(IntPtr);
-		IntPtr* args = default(IntPtr*);
-		IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FrostbiteStop_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
-		Il2CppException.RaiseExceptionIfNecessary(exception);
-	}
-
-	[CallerCount(1)]
-	[CachedScanResults(RefRangeStart = 415160, RefRangeEnd = 415161, XrefRangeStart = 415157, XrefRangeEnd = 415160, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe void ShockStop()
-	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr exception = default(IntPtr);
-		IntPtr* args = default(IntPtr*);
-		IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShockStop_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
-		Il2CppException.RaiseExceptionIfNecessary(exception);
-	}
-
-	[CallerCount(2)]
-	[CachedScanResults(RefRangeStart = 415192, RefRangeEnd = 415194, XrefRangeStart = 415167, XrefRangeEnd = 415192, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe int GetMaxShockStack()
-	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr exception = default(IntPtr);
-		IntPtr* args = default(IntPtr*);
-		IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetMaxShockStack_Public_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
-		Il2CppException.RaiseExceptionIfNecessary(exception);
-		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(returned);
-	}
-
-	[CallerCount(3)]
-	[CachedScanResults(RefRangeStart = 415325, RefRangeEnd = 415328, XrefRangeStart = 415254, XrefRangeEnd = 415325, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe int GetMaxPoisonStack()
-	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr exception = default(IntPtr);
-		IntPtr* args = default(IntPtr*);
-		IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetMaxPoisonStack_Public_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
-		Il2CppException.RaiseExceptionIfNecessary(exception);
-		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(returned);
-	}
-
-	[CallerCount(1)]
-	[CachedScanResults(RefRangeStart = 415329, RefRangeEnd = 415330, XrefRangeStart = 415328, XrefRangeEnd = 415329, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe bool CheckPoisonMaxStack()
-	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr exception = default(IntPtr);
-		IntPtr* args = default(IntPtr*);
-		IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckPoisonMaxStack_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
-		Il2CppException.RaiseExceptionIfNecessary(exception);
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(returned);
-	}
-
-	[CallerCount(1)]
-	[CachedScanResults(RefRangeStart = 415349, RefRangeEnd = 415350, XrefRangeStart = 415340, XrefRangeEnd = 415349, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe float GetPoisonGaugeGainMultiplier()
-	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr exception = default(IntPtr);
-		IntPtr* args = default(IntPtr*);
-		IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPoisonGaugeGainMultiplier_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
-		Il2CppException.RaiseExceptionIfNecessary(exception);
-		return *(float*)(void*)IL2CPP.il2cpp_object_unbox(returned);
-	}
-
-	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 415391, XrefRangeEnd = 415413, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe StatusEffects()
-		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<StatusEffects>.NativeClassPtr))
-	{
-		IntPtr exception = default(IntPtr);
-		IntPtr* args = default(IntPtr*);
-		IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
-		Il2CppException.RaiseExceptionIfNecessary(exception);
-	}
-
-	public StatusEffects(IntPtr pointer)
-		: base(pointer)
-	{
+		Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "StatusEffects");
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr);
+		NativeFieldInfoPtr_DRUNK_TIMER_MIN_FILL_AMOUNT = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, "DRUNK_TIMER_MIN_FILL_AMOUNT");
+		NativeFieldInfoPtr_DRUNK_TIMER_MAX_FILL_AMOUNT = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, "DRUNK_TIMER_MAX_FILL_AMOUNT");
+		NativeFieldInfoPtr_objUpper = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, "objUpper");
+		NativeFieldInfoPtr_bleedPanel = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, "bleedPanel");
+		NativeFieldInfoPtr_shockPanel = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, "shockPanel");
+		NativeFieldInfoPtr_poisonPanel = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, "poisonPanel");
+		NativeFieldInfoPtr_drunkPanel = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, "drunkPanel");
+		NativeFieldInfoPtr_cvsStatus = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, "cvsStatus");
+		NativeFieldInfoPtr_bleedCountPanel = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, "bleedCountPanel");
+		NativeFieldInfoPtr_bleedCountBoard = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, "bleedCountBoard");
+		NativeFieldInfoPtr_isInWhere = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, "isInWhere");
+		NativeFieldInfoPtr_isBurn = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, "isBurn");
+		NativeFieldInfoPtr_IconBurn = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, "IconBurn");
+		NativeFieldInfoPtr_IconBurnTimer = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, "IconBurnTimer");
+		NativeFieldInfoPtr_Burning = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, "Burning");
+		NativeFieldInfoPtr_BurningEffect = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, "BurningEffect");
+		NativeFieldInfoPtr_isChargeBurn = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, "isChargeBurn");
+		NativeFieldInfoPtr_BurnNeedTime = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, "BurnNeedTime");
+		NativeFieldInfoPtr_BurnNowTime = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, "BurnNowTime");
+		NativeFieldInfoPtr_txtPoisonCount = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, "txtPoisonCount");
+		NativeFieldInfoPtr_IconDrunk = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, "IconDrunk");
+		NativeFieldInfoPtr_IconDrunkImage = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, "IconDrunkImage");
+		NativeFieldInfoPtr_IconDrunkTimer = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, "IconDrunkTimer");
+		NativeFieldInfoPtr_txtDrunkCount = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, "txtDrunkCount");
+		NativeFieldInfoPtr_DrunkStack = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, "DrunkStack");
+		NativeFieldInfoPtr_forceDrunkVisible = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, "forceDrunkVisible");
+		NativeFieldInfoPtr_IconBleeds = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, "IconBleeds");
+		NativeFieldInfoPtr_IconBleed = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, "IconBleed");
+		NativeFieldInfoPtr_IconBleedCount = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, "IconBleedCount");
+		NativeFieldInfoPtr_txtBleedCount = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, "txtBleedCount");
+		NativeFieldInfoPtr_IconBleedTimer = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, "IconBleedTimer");
+		NativeFieldInfoPtr_BleedEffect = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, "BleedEffect");
+		NativeFieldInfoPtr_txtshockCount = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, "txtshockCount");
+		NativeFieldInfoPtr_Bleeding = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, "Bleeding");
+		NativeFieldInfoPtr_isChargeBleed = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, "isChargeBleed");
+		NativeFieldInfoPtr_BleedNeedTime = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, "BleedNeedTime");
+		NativeFieldInfoPtr_BleedNowTime = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, "BleedNowTime");
+		NativeFieldInfoPtr_BleedWaitTime = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, "BleedWaitTime");
+		NativeFieldInfoPtr_BleedPercent = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, "BleedPercent");
+		NativeFieldInfoPtr_isFrozen = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, "isFrozen");
+		NativeFieldInfoPtr_IconFrozen = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, "IconFrozen");
+		NativeFieldInfoPtr_FrozenCount = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, "FrozenCount");
+		NativeFieldInfoPtr_Frozen = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, "Frozen");
+		NativeFieldInfoPtr_FrozenStartTime = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, "FrozenStartTime");
+		NativeFieldInfoPtr_FrozenEffect = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, "FrozenEffect");
+		NativeFieldInfoPtr_FrozenEffectAnim = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, "FrozenEffectAnim");
+		NativeFieldInfoPtr_FrozenParticle = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, "FrozenParticle");
+		NativeFieldInfoPtr_FrozendID = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, "FrozendID");
+		NativeFieldInfoPtr_FrozenCoolTimer = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, "FrozenCoolTimer");
+		NativeFieldInfoPtr_isShocked = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, "isShocked");
+		NativeFieldInfoPtr_IconShock = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, "IconShock");
+		NativeFieldInfoPtr_Shock = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, "Shock");
+		NativeFieldInfoPtr_ShockStack = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, "ShockStack");
+		NativeFieldInfoPtr_ShockMaxStack = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, "ShockMaxStack");
+		NativeFieldInfoPtr_isPoison = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, "isPoison");
+		NativeFieldInfoPtr_IconPoison = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, "IconPoison");
+		NativeFieldInfoPtr_IconPoisonTimer = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, "IconPoisonTimer");
+		NativeFieldInfoPtr_EffectPoison = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, "EffectPoison");
+		NativeFieldInfoPtr_PoisonTime = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, "PoisonTime");
+		NativeFieldInfoPtr_PoisonDamageFixed = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, "PoisonDamageFixed");
+		NativeFieldInfoPtr_PoisonStack = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, "PoisonStack");
+		NativeFieldInfoPtr_poisonMaxStack = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, "poisonMaxStack");
+		NativeFieldInfoPtr_isInPoisonSpace = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, "isInPoisonSpace");
+		NativeFieldInfoPtr_PosionSpaceSpeed = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, "PosionSpaceSpeed");
+		NativeFieldInfoPtr_PoisonSpaceStack = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, "PoisonSpaceStack");
+		NativeFieldInfoPtr_PoisonSpaceSourceID = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, "PoisonSpaceSourceID");
+		NativeFieldInfoPtr_PoisonNeedTime = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, "PoisonNeedTime");
+		NativeFieldInfoPtr_PoisonWaitTime = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, "PoisonWaitTime");
+		NativeFieldInfoPtr_PoisonNowTime = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, "PoisonNowTime");
+		NativeFieldInfoPtr_Poison = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, "Poison");
+		NativeFieldInfoPtr_isStun = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, "isStun");
+		NativeFieldInfoPtr_IconStun = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, "IconStun");
+		NativeFieldInfoPtr_Stun = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, "Stun");
+		NativeFieldInfoPtr_StunEndTime = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, "StunEndTime");
+		NativeFieldInfoPtr_isAttackLock = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, "isAttackLock");
+		NativeFieldInfoPtr_EffectAttackLock = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, "EffectAttackLock");
+		NativeFieldInfoPtr_AttackLock = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, "AttackLock");
+		NativeFieldInfoPtr_isAttacking = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, "isAttacking");
+		NativeFieldInfoPtr_isFear = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, "isFear");
+		NativeFieldInfoPtr_EffectFear = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, "EffectFear");
+		NativeFieldInfoPtr_Fear = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, "Fear");
+		NativeFieldInfoPtr_isSlow = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, "isSlow");
+		NativeFieldInfoPtr_EffectSlow = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, "EffectSlow");
+		NativeFieldInfoPtr_ListSlowinfo = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, "ListSlowinfo");
+		NativeFieldInfoPtr_SlowMoveSpeedKey = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, "SlowMoveSpeedKey");
+		NativeFieldInfoPtr_slowOwner = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, "slowOwner");
+		NativeFieldInfoPtr_slowPlayer = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, "slowPlayer");
+		NativeFieldInfoPtr_slowMonster = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, "slowMonster");
+		NativeFieldInfoPtr_objBuffDamage = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, "objBuffDamage");
+		NativeFieldInfoPtr_objBuffSpeed = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, "objBuffSpeed");
+		NativeFieldInfoPtr_HealEffect = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, "HealEffect");
+		NativeFieldInfoPtr_objPurpleShield = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, "objPurpleShield");
+		NativeFieldInfoPtr_sprPurpleShield = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, "sprPurpleShield");
+		NativeFieldInfoPtr_isSpeicalStatus = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, "isSpeicalStatus");
+		NativeFieldInfoPtr_onFrozen = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, "onFrozen");
+		NativeMethodInfoPtr_ResetEffect_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, 100687256);
+		NativeMethodInfoPtr_CanvasCheck_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, 100687257);
+		NativeMethodInfoPtr_CheckStatusOn_Public_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, 100687258);
+		NativeMethodInfoPtr_SetEffectSize_Public_Void_Collider2D_Vector2_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, 100687259);
+		NativeMethodInfoPtr_SpriteMaskSetCheck_Private_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, 100687260);
+		NativeMethodInfoPtr_SpriteMaskSet_Private_Void_SpriteMask_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, 100687261);
+		NativeMethodInfoPtr_ConfigureSlowOwner_Public_Void_PlayerMovement_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, 100687262);
+		NativeMethodInfoPtr_ConfigureSlowOwner_Public_Void_Monster_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, 100687263);
+		NativeMethodInfoPtr_AddSlow_Public_Void_Single_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, 100687264);
+		NativeMethodInfoPtr_UpdateSlow_Public_Void_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, 100687265);
+		NativeMethodInfoPtr_StopSlow_Public_Void_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, 100687266);
+		NativeMethodInfoPtr_ApplySlowMultiplier_Private_Void_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, 100687267);
+		NativeMethodInfoPtr_NormalizeSlowPercent_Private_Static_Single_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, 100687268);
+		NativeMethodInfoPtr_SetSlowActive_Private_Void_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, 100687269);
+		NativeMethodInfoPtr_NotifySlowEnded_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, 100687270);
+		NativeMethodInfoPtr_BurningSet_Private_Void_Collider2D_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, 100687271);
+		NativeMethodInfoPtr_BurningStart_Public_Void_SpriteMask_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, 100687272);
+		NativeMethodInfoPtr_BurningStop_Public_Void_SpriteMask_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, 100687273);
+		NativeMethodInfoPtr_BurningEffectOn_Public_Void_Monster_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, 100687274);
+		NativeMethodInfoPtr_BurningEffectOff_Public_Void_Monster_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, 100687275);
+		NativeMethodInfoPtr_SetBurningEffect_Private_Void_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, 100687276);
+		NativeMethodInfoPtr_GetBurnGaugeGainMultiplier_Public_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, 100687277);
+		NativeMethodInfoPtr_BleedSet_Private_Void_Collider2D_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, 100687278);
+		NativeMethodInfoPtr_BleedStart_Public_BleedInfo_Single_SpriteMask_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, 100687279);
+		NativeMethodInfoPtr_BleedStop_Public_Void_SpriteMask_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, 100687280);
+		NativeMethodInfoPtr_CheckBleedIcon_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, 100687281);
+		NativeMethodInfoPtr_BleedAllStop_Public_Void_SpriteMask_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, 100687282);
+		NativeMethodInfoPtr_CheckIsBleeding_Private_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, 100687283);
+		NativeMethodInfoPtr_CheckIsRonin_Public_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, 100687284);
+		NativeMethodInfoPtr_CheckIsVampire_Private_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, 100687285);
+		NativeMethodInfoPtr_CheckIsShock_Private_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, 100687286);
+		NativeMethodInfoPtr_CheckIsPoison_Private_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, 100687287);
+		NativeMethodInfoPtr_SetDrunkStack_Public_Void_Int32_Boolean_Nullable_1_Color_Nullable_1_Color_Single_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, 100687288);
+		NativeMethodInfoPtr_DrunkStop_Public_Void_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, 100687289);
+		NativeMethodInfoPtr_CheckIsDrunk_Private_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, 100687290);
+		NativeMethodInfoPtr_SetDrunkTimer_Private_Void_Single_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, 100687291);
+		NativeMethodInfoPtr_GetBleedCount_Public_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, 100687292);
+		NativeMethodInfoPtr_GetBleedDamage_Public_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, 100687293);
+		NativeMethodInfoPtr_GetStabBleedDamage_Public_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, 100687294);
+		NativeMethodInfoPtr_FrozenSet_Private_Void_Collider2D_Vector2_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, 100687295);
+		NativeMethodInfoPtr_FrozenStart_Public_Void_SpriteMask_Int32_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, 100687296);
+		NativeMethodInfoPtr_FrozenStop_Public_Void_SpriteMask_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, 100687297);
+		NativeMethodInfoPtr_FrostbiteStart_Public_Void_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, 100687298);
+		NativeMethodInfoPtr_FrostbiteStop_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, 100687299);
+		NativeMethodInfoPtr_ShockStop_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, 100687300);
+		NativeMethodInfoPtr_ShockStackUp_Public_Void_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, 100687301);
+		NativeMethodInfoPtr_GetMaxShockStack_Public_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, 100687302);
+		NativeMethodInfoPtr_PoisonStop_Public_Void_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, 100687303);
+		NativeMethodInfoPtr_PoisonDamage_Public_Int32_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, 100687304);
+		NativeMethodInfoPtr_GetPoisonExplosionDamage_Public_Int32_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, 100687305);
+		NativeMethodInfoPtr_PoisonStackUp_Public_Void_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, 100687306);
+		NativeMethodInfoPtr_PoisonStackDown_Public_Void_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, 100687307);
+		NativeMethodInfoPtr_GetMaxPoisonStack_Public_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, 100687308);
+		NativeMethodInfoPtr_CheckPoisonMaxStack_Public_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, 100687309);
+		NativeMethodInfoPtr_SetPoisonTimePercent_Public_Void_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, 100687310);
+		NativeMethodInfoPtr_GetPoisonGaugeGainMultiplier_Public_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, 100687311);
+		NativeMethodInfoPtr_HealSet_Private_Void_Collider2D_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, 100687312);
+		NativeMethodInfoPtr_Heal_Public_Void_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, 100687313);
+		NativeMethodInfoPtr_AddPlayerBleed_Public_Boolean_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, 100687314);
+		NativeMethodInfoPtr_GetStatusTypeBySkillTag_Public_Static_StatusType_SkillTag_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, 100687315);
+		NativeMethodInfoPtr_GetStatusChanceBySkillTag_Public_Static_Single_SkillTag_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, 100687316);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatusEffects>.NativeClassPtr, 100687317);
 	}
 }

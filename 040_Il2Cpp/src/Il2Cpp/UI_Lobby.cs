@@ -1,333 +1,240 @@
 using System;
+using System.Runtime.CompilerServices;
+using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Common.XrefScans;
 using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Attributes;
+using Il2CppInterop.Runtime.Injection;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
-using UnityEngine.Events;
+using UnityEngine.EventSystems;
 using UnityEngine.UI;
 
-namespace Il2Cpp;
-
-public partial class UI_Lobby : MonoBehaviour
+namespace Il2Cpp
 {
-    [Serializable]
-    [ObfuscatedName("UI_Lobby+<>c")]
-    public sealed class __c : global::Il2CppSystem.Object
+    public partial class UI_Lobby : MonoBehaviour
     {
-        private static readonly nint NativeFieldInfoPtr___9;
-        private static readonly nint NativeFieldInfoPtr___9__56_2;
-        private static readonly nint NativeFieldInfoPtr___9__62_0;
-        private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
-        private static readonly nint NativeMethodInfoPtr__Awake_b__56_2_Internal_Void_0;
-        private static readonly nint NativeMethodInfoPtr__LobbyStartCor_b__62_0_Internal_Boolean_0;
+        private static readonly IntPtr NativeFieldInfoPtr__instance;
+        private static readonly IntPtr NativeFieldInfoPtr_btnCallShortCut;
+        private static readonly IntPtr NativeFieldInfoPtr_cgCanvas;
+        private static readonly IntPtr NativeFieldInfoPtr_cgLines;
+        private static readonly IntPtr NativeFieldInfoPtr_rectIconParent;
+        private static readonly IntPtr NativeFieldInfoPtr__listIconLines;
+        private static readonly IntPtr NativeFieldInfoPtr_LobbyIconShortCutAnim;
+        private static readonly IntPtr NativeFieldInfoPtr_lobbyBanner;
+        private static readonly IntPtr NativeFieldInfoPtr_ui_MoneyBox;
+        private static readonly IntPtr NativeFieldInfoPtr_btnCallCafe;
+        private static readonly IntPtr NativeFieldInfoPtr_btnCallTwitterOpen;
+        private static readonly IntPtr NativeFieldInfoPtr_btnCallTwitterTwit;
+        private static readonly IntPtr NativeFieldInfoPtr_btnDiscord;
+        private static readonly IntPtr NativeFieldInfoPtr_btnBook;
+        private static readonly IntPtr NativeFieldInfoPtr_btnReinforce;
+        private static readonly IntPtr NativeFieldInfoPtr_btnStore;
+        private static readonly IntPtr NativeFieldInfoPtr_btnRune;
+        private static readonly IntPtr NativeFieldInfoPtr_objRuneLocker;
+        private static readonly IntPtr NativeFieldInfoPtr_btnNewWarriorMission;
+        private static readonly IntPtr NativeFieldInfoPtr_dotNewWarriorMission;
+        private static readonly IntPtr NativeFieldInfoPtr_btnEvent;
+        private static readonly IntPtr NativeFieldInfoPtr_eventLobbyRedDot;
+        private static readonly IntPtr NativeFieldInfoPtr_huntingEventSlots;
+        private static readonly IntPtr NativeFieldInfoPtr_btnEvent2;
+        private static readonly IntPtr NativeFieldInfoPtr_scoreEventRedDot;
+        private static readonly IntPtr NativeFieldInfoPtr_btnEvent3;
+        private static readonly IntPtr NativeFieldInfoPtr_periodEventRedDot;
+        private static readonly IntPtr NativeFieldInfoPtr_btnCallMission;
+        private static readonly IntPtr NativeFieldInfoPtr_btnCallIntoDungeon;
+        private static readonly IntPtr NativeFieldInfoPtr_firstPurchaseRewardIcon;
+        private static readonly IntPtr NativeFieldInfoPtr_btnAttendanceEvent;
+        private static readonly IntPtr NativeFieldInfoPtr_dotAttendanceEvent;
+        private static readonly IntPtr NativeFieldInfoPtr_RunMailBoxButton;
+        private static readonly IntPtr NativeFieldInfoPtr_btnSettlementPass;
+        private static readonly IntPtr NativeFieldInfoPtr_loadingCartoonData;
+        private static readonly IntPtr NativeFieldInfoPtr_gamepadHudFocusGroup;
+        private static readonly IntPtr NativeFieldInfoPtr_rectPosition;
+        private static readonly IntPtr NativeFieldInfoPtr_TWITTER_ADDRESS;
+        private static readonly IntPtr NativeMethodInfoPtr_get_Instance_Public_Static_get_UI_Lobby_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_Canvas_Public_get_CanvasGroup_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_LobbyBanner_Public_get_UI_LobbyBannerAlways_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_BtnEvent_Public_get_Button_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_EventLobbyRedDot_Public_get_RedDot_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_BtnEvent2_Public_get_Button_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_ScoreEventRedDot_Public_get_RedDot_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_BtnEvent3_Public_get_Button_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_PeriodEventRedDot_Public_get_RedDot_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Awake_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Start_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_OnDestroy_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_HandleKeyboardGamepadInput_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_TryEnterLobbyHudFocus_Private_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_LobbyStartCor_Private_IEnumerator_0;
+        private static readonly IntPtr NativeMethodInfoPtr_RefreshNewWarriorMissionRedDot_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_RefreshStampMissionRedDot_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_RefreshAttendanceEventBtn_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_UpdateAttendanceEventRedDot_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_RefreshNewWarriorIcon_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_SetBomberAssaultEventNotification_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_SetBingoEventNotification_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_SetSettlementPassIcon_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_SetHuntingEventIcon_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_BindHuntingEventButtons_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_IsUsingHuntingEventSlots_Private_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_RefreshHuntingEventSlots_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_RefreshHuntingEventRedDots_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_OnHuntingEventGoodsChanged_Private_Void_EHuntingEventType_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ShouldShowHuntingEventLobbyRedDot_Private_Boolean_EHuntingEventType_0;
+        private static readonly IntPtr NativeMethodInfoPtr_AddEvent_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_RemoveEvent_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ClickButtonShortCut_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ButtonShortCut_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_UpdateIconActive_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ButtonCallCafe_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ButtonCallTwitterOpen_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ButtonCallTwitterTwit_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ButtonCallPreorder_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ButtonCallNewWarriorMission_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ButtonCallStampMission_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ButtonDiscord_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ButtonCallMission_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ButtonCallIntoDungeon_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ButtonCallCodex_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ButtonCallReinforce_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ButtonCallStore_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ButtonCallRune_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_RefreshRuneLocker_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ButtonCallHuntingEvent_Private_Void_Button_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ButtonCallScoreEvent_Private_Void_Button_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ButtonCallPeriodEvent_Private_Void_Button_0;
+        private static readonly IntPtr NativeMethodInfoPtr_InitFirstPurchaseRewardIcon_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ButtonCallGunslingerMissionViewer_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_UpdatePeriodEventMissionRedDot_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_UpdateScoreEventRedDot_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr__Awake_b__56_0_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr__Awake_b__56_1_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr__Start_b__57_0_Private_Void_IAppContext_0;
+        private static readonly IntPtr NativeMethodInfoPtr__BindHuntingEventButtons_b__72_0_Private_Void_0;
 
-        static __c()
+        static UI_Lobby()
         {
-            Il2CppClassPointerStore<__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<UI_Lobby>.NativeClassPtr, "<>c");
-            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c>.NativeClassPtr);
-            NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9");
-            NativeFieldInfoPtr___9__56_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__56_2");
-            NativeFieldInfoPtr___9__62_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__62_0");
-            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c>.NativeClassPtr, 100678278);
-            NativeMethodInfoPtr__Awake_b__56_2_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c>.NativeClassPtr, 100678279);
-            NativeMethodInfoPtr__LobbyStartCor_b__62_0_Internal_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c>.NativeClassPtr, 100678280);
+            Il2CppClassPointerStore<UI_Lobby>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "UI_Lobby");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UI_Lobby>.NativeClassPtr);
+            IntPtr classPtr = Il2CppClassPointerStore<UI_Lobby>.NativeClassPtr;
+
+            UI_Lobby.NativeFieldInfoPtr__instance = IL2CPP.GetIl2CppField(classPtr, "_instance");
+            UI_Lobby.NativeFieldInfoPtr_btnCallShortCut = IL2CPP.GetIl2CppField(classPtr, "btnCallShortCut");
+            UI_Lobby.NativeFieldInfoPtr_cgCanvas = IL2CPP.GetIl2CppField(classPtr, "cgCanvas");
+            UI_Lobby.NativeFieldInfoPtr_cgLines = IL2CPP.GetIl2CppField(classPtr, "cgLines");
+            UI_Lobby.NativeFieldInfoPtr_rectIconParent = IL2CPP.GetIl2CppField(classPtr, "rectIconParent");
+            UI_Lobby.NativeFieldInfoPtr__listIconLines = IL2CPP.GetIl2CppField(classPtr, "_listIconLines");
+            UI_Lobby.NativeFieldInfoPtr_LobbyIconShortCutAnim = IL2CPP.GetIl2CppField(classPtr, "LobbyIconShortCutAnim");
+            UI_Lobby.NativeFieldInfoPtr_lobbyBanner = IL2CPP.GetIl2CppField(classPtr, "lobbyBanner");
+            UI_Lobby.NativeFieldInfoPtr_ui_MoneyBox = IL2CPP.GetIl2CppField(classPtr, "ui_MoneyBox");
+            UI_Lobby.NativeFieldInfoPtr_btnCallCafe = IL2CPP.GetIl2CppField(classPtr, "btnCallCafe");
+            UI_Lobby.NativeFieldInfoPtr_btnCallTwitterOpen = IL2CPP.GetIl2CppField(classPtr, "btnCallTwitterOpen");
+            UI_Lobby.NativeFieldInfoPtr_btnCallTwitterTwit = IL2CPP.GetIl2CppField(classPtr, "btnCallTwitterTwit");
+            UI_Lobby.NativeFieldInfoPtr_btnDiscord = IL2CPP.GetIl2CppField(classPtr, "btnDiscord");
+            UI_Lobby.NativeFieldInfoPtr_btnBook = IL2CPP.GetIl2CppField(classPtr, "btnBook");
+            UI_Lobby.NativeFieldInfoPtr_btnReinforce = IL2CPP.GetIl2CppField(classPtr, "btnReinforce");
+            UI_Lobby.NativeFieldInfoPtr_btnStore = IL2CPP.GetIl2CppField(classPtr, "btnStore");
+            UI_Lobby.NativeFieldInfoPtr_btnRune = IL2CPP.GetIl2CppField(classPtr, "btnRune");
+            UI_Lobby.NativeFieldInfoPtr_objRuneLocker = IL2CPP.GetIl2CppField(classPtr, "objRuneLocker");
+            UI_Lobby.NativeFieldInfoPtr_btnNewWarriorMission = IL2CPP.GetIl2CppField(classPtr, "btnNewWarriorMission");
+            UI_Lobby.NativeFieldInfoPtr_dotNewWarriorMission = IL2CPP.GetIl2CppField(classPtr, "dotNewWarriorMission");
+            UI_Lobby.NativeFieldInfoPtr_btnEvent = IL2CPP.GetIl2CppField(classPtr, "btnEvent");
+            UI_Lobby.NativeFieldInfoPtr_eventLobbyRedDot = IL2CPP.GetIl2CppField(classPtr, "eventLobbyRedDot");
+            UI_Lobby.NativeFieldInfoPtr_huntingEventSlots = IL2CPP.GetIl2CppField(classPtr, "huntingEventSlots");
+            UI_Lobby.NativeFieldInfoPtr_btnEvent2 = IL2CPP.GetIl2CppField(classPtr, "btnEvent2");
+            UI_Lobby.NativeFieldInfoPtr_scoreEventRedDot = IL2CPP.GetIl2CppField(classPtr, "scoreEventRedDot");
+            UI_Lobby.NativeFieldInfoPtr_btnEvent3 = IL2CPP.GetIl2CppField(classPtr, "btnEvent3");
+            UI_Lobby.NativeFieldInfoPtr_periodEventRedDot = IL2CPP.GetIl2CppField(classPtr, "periodEventRedDot");
+            UI_Lobby.NativeFieldInfoPtr_btnCallMission = IL2CPP.GetIl2CppField(classPtr, "btnCallMission");
+            UI_Lobby.NativeFieldInfoPtr_btnCallIntoDungeon = IL2CPP.GetIl2CppField(classPtr, "btnCallIntoDungeon");
+            UI_Lobby.NativeFieldInfoPtr_firstPurchaseRewardIcon = IL2CPP.GetIl2CppField(classPtr, "firstPurchaseRewardIcon");
+            UI_Lobby.NativeFieldInfoPtr_btnAttendanceEvent = IL2CPP.GetIl2CppField(classPtr, "btnAttendanceEvent");
+            UI_Lobby.NativeFieldInfoPtr_dotAttendanceEvent = IL2CPP.GetIl2CppField(classPtr, "dotAttendanceEvent");
+            UI_Lobby.NativeFieldInfoPtr_RunMailBoxButton = IL2CPP.GetIl2CppField(classPtr, "RunMailBoxButton");
+            UI_Lobby.NativeFieldInfoPtr_btnSettlementPass = IL2CPP.GetIl2CppField(classPtr, "btnSettlementPass");
+            UI_Lobby.NativeFieldInfoPtr_loadingCartoonData = IL2CPP.GetIl2CppField(classPtr, "loadingCartoonData");
+            UI_Lobby.NativeFieldInfoPtr_gamepadHudFocusGroup = IL2CPP.GetIl2CppField(classPtr, "gamepadHudFocusGroup");
+            UI_Lobby.NativeFieldInfoPtr_rectPosition = IL2CPP.GetIl2CppField(classPtr, "rectPosition");
+            UI_Lobby.NativeFieldInfoPtr_TWITTER_ADDRESS = IL2CPP.GetIl2CppField(classPtr, "TWITTER_ADDRESS");
+
+            UI_Lobby.NativeMethodInfoPtr_get_Instance_Public_Static_get_UI_Lobby_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100678215);
+            UI_Lobby.NativeMethodInfoPtr_get_Canvas_Public_get_CanvasGroup_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100678216);
+            UI_Lobby.NativeMethodInfoPtr_get_LobbyBanner_Public_get_UI_LobbyBannerAlways_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100678217);
+            UI_Lobby.NativeMethodInfoPtr_get_BtnEvent_Public_get_Button_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100678218);
+            UI_Lobby.NativeMethodInfoPtr_get_EventLobbyRedDot_Public_get_RedDot_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100678219);
+            UI_Lobby.NativeMethodInfoPtr_get_BtnEvent2_Public_get_Button_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100678220);
+            UI_Lobby.NativeMethodInfoPtr_get_ScoreEventRedDot_Public_get_RedDot_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100678221);
+            UI_Lobby.NativeMethodInfoPtr_get_BtnEvent3_Public_get_Button_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100678222);
+            UI_Lobby.NativeMethodInfoPtr_get_PeriodEventRedDot_Public_get_RedDot_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100678223);
+            UI_Lobby.NativeMethodInfoPtr_Awake_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100678224);
+            UI_Lobby.NativeMethodInfoPtr_Start_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100678225);
+            UI_Lobby.NativeMethodInfoPtr_OnDestroy_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100678226);
+            UI_Lobby.NativeMethodInfoPtr_Update_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100678227);
+            UI_Lobby.NativeMethodInfoPtr_HandleKeyboardGamepadInput_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100678228);
+            UI_Lobby.NativeMethodInfoPtr_TryEnterLobbyHudFocus_Private_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100678229);
+            UI_Lobby.NativeMethodInfoPtr_LobbyStartCor_Private_IEnumerator_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100678230);
+            UI_Lobby.NativeMethodInfoPtr_RefreshNewWarriorMissionRedDot_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100678231);
+            UI_Lobby.NativeMethodInfoPtr_RefreshStampMissionRedDot_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100678232);
+            UI_Lobby.NativeMethodInfoPtr_RefreshAttendanceEventBtn_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100678233);
+            UI_Lobby.NativeMethodInfoPtr_UpdateAttendanceEventRedDot_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100678234);
+            UI_Lobby.NativeMethodInfoPtr_RefreshNewWarriorIcon_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100678235);
+            UI_Lobby.NativeMethodInfoPtr_SetBomberAssaultEventNotification_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100678236);
+            UI_Lobby.NativeMethodInfoPtr_SetBingoEventNotification_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100678237);
+            UI_Lobby.NativeMethodInfoPtr_SetSettlementPassIcon_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100678238);
+            UI_Lobby.NativeMethodInfoPtr_SetHuntingEventIcon_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100678239);
+            UI_Lobby.NativeMethodInfoPtr_BindHuntingEventButtons_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100678240);
+            UI_Lobby.NativeMethodInfoPtr_IsUsingHuntingEventSlots_Private_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100678241);
+            UI_Lobby.NativeMethodInfoPtr_RefreshHuntingEventSlots_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100678242);
+            UI_Lobby.NativeMethodInfoPtr_RefreshHuntingEventRedDots_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100678243);
+            UI_Lobby.NativeMethodInfoPtr_OnHuntingEventGoodsChanged_Private_Void_EHuntingEventType_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100678244);
+            UI_Lobby.NativeMethodInfoPtr_ShouldShowHuntingEventLobbyRedDot_Private_Boolean_EHuntingEventType_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100678245);
+            UI_Lobby.NativeMethodInfoPtr_AddEvent_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100678246);
+            UI_Lobby.NativeMethodInfoPtr_RemoveEvent_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100678247);
+            UI_Lobby.NativeMethodInfoPtr_ClickButtonShortCut_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100678248);
+            UI_Lobby.NativeMethodInfoPtr_ButtonShortCut_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100678249);
+            UI_Lobby.NativeMethodInfoPtr_UpdateIconActive_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100678250);
+            UI_Lobby.NativeMethodInfoPtr_ButtonCallCafe_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100678251);
+            UI_Lobby.NativeMethodInfoPtr_ButtonCallTwitterOpen_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100678252);
+            UI_Lobby.NativeMethodInfoPtr_ButtonCallTwitterTwit_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100678253);
+            UI_Lobby.NativeMethodInfoPtr_ButtonCallPreorder_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100678254);
+            UI_Lobby.NativeMethodInfoPtr_ButtonCallNewWarriorMission_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100678255);
+            UI_Lobby.NativeMethodInfoPtr_ButtonCallStampMission_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100678256);
+            UI_Lobby.NativeMethodInfoPtr_ButtonDiscord_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100678257);
+            UI_Lobby.NativeMethodInfoPtr_ButtonCallMission_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100678258);
+            UI_Lobby.NativeMethodInfoPtr_ButtonCallIntoDungeon_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100678259);
+            UI_Lobby.NativeMethodInfoPtr_ButtonCallCodex_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100678260);
+            UI_Lobby.NativeMethodInfoPtr_ButtonCallReinforce_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100678261);
+            UI_Lobby.NativeMethodInfoPtr_ButtonCallStore_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100678262);
+            UI_Lobby.NativeMethodInfoPtr_ButtonCallRune_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100678263);
+            UI_Lobby.NativeMethodInfoPtr_RefreshRuneLocker_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100678264);
+            UI_Lobby.NativeMethodInfoPtr_ButtonCallHuntingEvent_Private_Void_Button_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100678265);
+            UI_Lobby.NativeMethodInfoPtr_ButtonCallScoreEvent_Private_Void_Button_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100678266);
+            UI_Lobby.NativeMethodInfoPtr_ButtonCallPeriodEvent_Private_Void_Button_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100678267);
+            UI_Lobby.NativeMethodInfoPtr_InitFirstPurchaseRewardIcon_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100678268);
+            UI_Lobby.NativeMethodInfoPtr_ButtonCallGunslingerMissionViewer_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100678269);
+            UI_Lobby.NativeMethodInfoPtr_UpdatePeriodEventMissionRedDot_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100678270);
+            UI_Lobby.NativeMethodInfoPtr_UpdateScoreEventRedDot_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100678271);
+            UI_Lobby.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100678272);
+            UI_Lobby.NativeMethodInfoPtr__Awake_b__56_0_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100678273);
+            UI_Lobby.NativeMethodInfoPtr__Awake_b__56_1_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100678274);
+            UI_Lobby.NativeMethodInfoPtr__Start_b__57_0_Private_Void_IAppContext_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100678275);
+            UI_Lobby.NativeMethodInfoPtr__BindHuntingEventButtons_b__72_0_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100678276);
         }
-
-        [CallerCount(3509)]
-        [CachedScanResults(RefRangeStart = 46, RefRangeEnd = 3555, XrefRangeStart = 46, XrefRangeEnd = 3555, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe __c()
-            : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c>.NativeClassPtr))
+        
+        public unsafe static UI_Lobby Instance
         {
-            IntPtr intPtr = default(IntPtr);
-            IntPtr* intPtr2 = null;
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
-        }
-
-        [CallerCount(0)]
-        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 304677, XrefRangeEnd = 304686, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe void _Awake_b__56_2()
-        {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default(IntPtr);
-            IntPtr* intPtr2 = null;
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Awake_b__56_2_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
-        }
-
-        [CallerCount(0)]
-        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 304686, XrefRangeEnd = 304689, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe bool _LobbyStartCor_b__62_0()
-        {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default(IntPtr);
-            IntPtr* intPtr2 = null;
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__LobbyStartCor_b__62_0_Internal_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3);
-        }
-
-        public __c(IntPtr pointer)
-            : base(pointer)
-        {
-        }
-
-        public static unsafe UI_Lobby.__c __9
-        {
+            [CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 304866, XrefRangeEnd = 304868, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             get
             {
-                IntPtr value = default(IntPtr);
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9, &value);
-                return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<UI_Lobby.__c>(value);
-            }
-            set
-            {
-                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
-            }
-        }
-
-        public static unsafe UnityAction __9__56_2
-        {
-            get
-            {
-                IntPtr value = default(IntPtr);
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__56_2, &value);
-                return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<UnityAction>(value);
-            }
-            set
-            {
-                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__56_2, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
-            }
-        }
-
-        public static unsafe global::Il2CppSystem.Func<bool> __9__62_0
-        {
-            get
-            {
-                IntPtr value = default(IntPtr);
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__62_0, &value);
-                return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Func<bool>>(value);
-            }
-            set
-            {
-                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__62_0, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
-            }
-        }
-    }
-
-    [ObfuscatedName("UI_Lobby+<>c__DisplayClass57_0")]
-    public sealed class __c__DisplayClass57_0 : global::Il2CppSystem.Object
-    {
-        private static readonly nint NativeFieldInfoPtr_i;
-        private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
-        private static readonly nint NativeMethodInfoPtr__Start_b__1_Internal_Boolean_0;
-        private static readonly nint NativeMethodInfoPtr__Start_b__2_Internal_Void_IngameAlarmContentButtonUI_0;
-
-        static __c__DisplayClass57_0()
-        {
-            Il2CppClassPointerStore<__c__DisplayClass57_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<UI_Lobby>.NativeClassPtr, "<>c__DisplayClass57_0");
-            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass57_0>.NativeClassPtr);
-            NativeFieldInfoPtr_i = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass57_0>.NativeClassPtr, "i");
-            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c__DisplayClass57_0>.NativeClassPtr, 100678281);
-            NativeMethodInfoPtr__Start_b__1_Internal_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c__DisplayClass57_0>.NativeClassPtr, 100678282);
-            NativeMethodInfoPtr__Start_b__2_Internal_Void_IngameAlarmContentButtonUI_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c__DisplayClass57_0>.NativeClassPtr, 100678283);
-        }
-
-        [CallerCount(3509)]
-        [CachedScanResults(RefRangeStart = 46, RefRangeEnd = 3555, XrefRangeStart = 46, XrefRangeEnd = 3555, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe __c__DisplayClass57_0()
-            : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass57_0>.NativeClassPtr))
-        {
-            IntPtr intPtr = default(IntPtr);
-            IntPtr* intPtr2 = null;
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
-        }
-
-        [CallerCount(0)]
-        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 304689, XrefRangeEnd = 304695, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe bool _Start_b__1()
-        {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default(IntPtr);
-            IntPtr* intPtr2 = null;
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Start_b__1_Internal_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3);
-        }
-
-        [CallerCount(0)]
-        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 304695, XrefRangeEnd = 304713, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe void _Start_b__2(BraraRo.DS.UI.Common.IngameAlarmContentButtonUI btn)
-        {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default(IntPtr);
-            IntPtr* intPtr2 = stackalloc IntPtr[1];
-            *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(btn);
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Start_b__2_Internal_Void_IngameAlarmContentButtonUI_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
-        }
-
-        public __c__DisplayClass57_0(IntPtr pointer)
-            : base(pointer)
-        {
-        }
-
-        public unsafe global::BraraRo.DS.IAppContext i
-        {
-            get
-            {
-                nint num = *(nint*)((nint)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_i));
-                return (num == 0L) ? null : Il2CppObjectPool.Get<global::BraraRo.DS.IAppContext>(num);
-            }
-            set
-            {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_i)), IL2CPP.Il2CppObjectBaseToPtr(value));
-            }
-        }
-    }
-
-    [ObfuscatedName("UI_Lobby+<>c__DisplayClass72_0")]
-    public sealed class __c__DisplayClass72_0 : global::Il2CppSystem.Object
-    {
-        private static readonly nint NativeFieldInfoPtr_button;
-        private static readonly nint NativeFieldInfoPtr___4__this;
-        private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
-        private static readonly nint NativeMethodInfoPtr__BindHuntingEventButtons_b__1_Internal_Void_0;
-
-        static __c__DisplayClass72_0()
-        {
-            Il2CppClassPointerStore<__c__DisplayClass72_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<UI_Lobby>.NativeClassPtr, "<>c__DisplayClass72_0");
-            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass72_0>.NativeClassPtr);
-            NativeFieldInfoPtr_button = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass72_0>.NativeClassPtr, "button");
-            NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass72_0>.NativeClassPtr, "<>4__this");
-            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c__DisplayClass72_0>.NativeClassPtr, 100678284);
-            NativeMethodInfoPtr__BindHuntingEventButtons_b__1_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c__DisplayClass72_0>.NativeClassPtr, 100678285);
-        }
-
-        [CallerCount(3509)]
-        [CachedScanResults(RefRangeStart = 46, RefRangeEnd = 3555, XrefRangeStart = 46, XrefRangeEnd = 3555, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe __c__DisplayClass72_0()
-            : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass72_0>.NativeClassPtr))
-        {
-            IntPtr intPtr = default(IntPtr);
-            IntPtr* intPtr2 = null;
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
-        }
-
-        [CallerCount(0)]
-        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 304713, XrefRangeEnd = 304715, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe void _BindHuntingEventButtons_b__1()
-        {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default(IntPtr);
-            IntPtr* intPtr2 = null;
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__BindHuntingEventButtons_b__1_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
-        }
-
-        public __c__DisplayClass72_0(IntPtr pointer)
-            : base(pointer)
-        {
-        }
-
-        public unsafe Button button
-        {
-            get
-            {
-                nint num = *(nint*)((nint)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_button));
-                return (num == 0L) ? null : Il2CppObjectPool.Get<Button>(num);
-            }
-            set
-            {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_button)), IL2CPP.Il2CppObjectBaseToPtr(value));
-            }
-        }
-
-        public unsafe UI_Lobby __4__this
-        {
-            get
-            {
-                nint num = *(nint*)((nint)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
-                return (num == 0L) ? null : Il2CppObjectPool.Get<UI_Lobby>(num);
-            }
-            set
-            {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
-            }
-        }
-    }
-
-    public sealed partial class LineInfo : global::Il2CppSystem.ValueType
-    {
-        public unsafe global::Il2CppSystem.Collections.Generic.List<RectTransform> icons
-        {
-            get
-            {
-                nint num = *(nint*)((nint)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_icons));
-                return (num == 0L) ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.List<RectTransform>>(num);
-            }
-            set
-            {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_icons)), IL2CPP.Il2CppObjectBaseToPtr(value));
-            }
-        }
-    }
-
-    [Serializable]
-    public sealed class HuntingEventLobbySlot : global::Il2CppSystem.ValueType
-    {
-        private static readonly nint NativeFieldInfoPtr_button;
-        private static readonly nint NativeFieldInfoPtr_redDot;
-
-        static HuntingEventLobbySlot()
-        {
-            Il2CppClassPointerStore<HuntingEventLobbySlot>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<UI_Lobby>.NativeClassPtr, "HuntingEventLobbySlot");
-            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<HuntingEventLobbySlot>.NativeClassPtr);
-            NativeFieldInfoPtr_button = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HuntingEventLobbySlot>.NativeClassPtr, "button");
-            NativeFieldInfoPtr_redDot = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HuntingEventLobbySlot>.NativeClassPtr, "redDot");
-        }
-
-        public HuntingEventLobbySlot(IntPtr pointer)
-            : base(pointer)
-        {
-        }
-
-        public HuntingEventLobbySlot()
-            : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<HuntingEventLobbySlot>.NativeClassPtr))
-        {
-        }
-
-        public unsafe Button button
-        {
-            get
-            {
-                nint num = *(nint*)((nint)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_button));
-                return (num == 0L) ? null : Il2CppObjectPool.Get<Button>(num);
-            }
-            set
-            {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_button)), IL2CPP.Il2CppObjectBaseToPtr(value));
-            }
-        }
-
-        public unsafe RedDot redDot
-        {
-            get
-            {
-                nint num = *(nint*)((nint)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_redDot));
-                return (num == 0L) ? null : Il2CppObjectPool.Get<RedDot>(num);
-            }
-            set
-            {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_redDot)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IntPtr value = IL2CPP.il2cpp_runtime_invoke(UI_Lobby.NativeMethodInfoPtr_get_Instance_Public_Static_get_UI_Lobby_0, (IntPtr)0, null, out IntPtr value2);
+                Il2CppException.RaiseExceptionIfNecessary(value2);
+                return (value == (IntPtr)0) ? null : Il2CppObjectPool.Get<UI_Lobby>(value);
             }
         }
     }

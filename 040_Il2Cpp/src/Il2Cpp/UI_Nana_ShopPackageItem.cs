@@ -1,295 +1,378 @@
-using System;
-using System.Runtime.CompilerServices;
-using System.Security;
-using Il2CppInterop.Common;
-using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Common.Runtime;
-using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Injection;
-using Il2CppInterop.Runtime.InteropTypes;
-using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Runtime;
-using Il2Cpp;
-using UnityEngine;
-
 namespace Il2Cpp;
 
-public partial class UI_Nana_ShopPackageItem : MonoBehaviour
+public unsafe partial class UI_Nana_ShopPackageItem : UnityEngine.MonoBehaviour
 {
-	public unsafe IAPProductDataSO ProductDataSO
-	{
-		[CallerCount(3)]
-		[CachedScanResults(RefRangeStart = 4873, RefRangeEnd = 4876, XrefRangeStart = 4873, XrefRangeEnd = 4876, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		get
-		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* intPtr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ProductDataSO_Public_get_IAPProductDataSO_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr val = intPtr2;
-			return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<IAPProductDataSO>(val) : null;
-		}
-	}
+    private static readonly nint NativeFieldInfoPtr__price;
+    private static readonly nint NativeFieldInfoPtr_suppressSoldOutReorder;
+    private static readonly nint NativeFieldInfoPtr_productDataSO;
+    private static readonly nint NativeFieldInfoPtr_button;
+    private static readonly nint NativeFieldInfoPtr_objView;
+    private static readonly nint NativeFieldInfoPtr_rectTransform;
+    private static readonly nint NativeFieldInfoPtr_newBackgroundIndex;
+    private static readonly nint NativeFieldInfoPtr_frameColor;
+    private static readonly nint NativeFieldInfoPtr_titleBGColor;
+    private static readonly nint NativeFieldInfoPtr_middleBGColor;
+    private static readonly nint NativeFieldInfoPtr_middleBlurColor;
+    private static readonly nint NativeFieldInfoPtr_txtName;
+    private static readonly nint NativeFieldInfoPtr_imgIcon;
+    private static readonly nint NativeFieldInfoPtr_newBox;
+    private static readonly nint NativeFieldInfoPtr_hotBox;
+    private static readonly nint NativeFieldInfoPtr_timeBox;
+    private static readonly nint NativeFieldInfoPtr_stepupBox;
+    private static readonly nint NativeFieldInfoPtr_recommendBox;
+    private static readonly nint NativeFieldInfoPtr_isNew;
+    private static readonly nint NativeFieldInfoPtr_isHot;
+    private static readonly nint NativeFieldInfoPtr_isTime;
+    private static readonly nint NativeFieldInfoPtr_isFree;
+    private static readonly nint NativeFieldInfoPtr_txtLimitTime;
+    private static readonly nint NativeFieldInfoPtr_txtValue;
+    private static readonly nint NativeFieldInfoPtr_txtValue2;
+    private static readonly nint NativeFieldInfoPtr_txtPrice;
+    private static readonly nint NativeFieldInfoPtr_objHaveItem;
+    private static readonly nint NativeFieldInfoPtr_objSoldOut;
+    private static readonly nint NativeFieldInfoPtr_isShowEdgeTag;
+    private static readonly nint NativeFieldInfoPtr_objEdgeTag;
+    private static readonly nint NativeFieldInfoPtr_isShowRemaining;
+    private static readonly nint NativeFieldInfoPtr_objRemaining;
+    private static readonly nint NativeFieldInfoPtr_isShowTopText;
+    private static readonly nint NativeFieldInfoPtr_objTopText;
+    private static readonly nint NativeFieldInfoPtr_isShowSubscriptionRemain;
+    private static readonly nint NativeFieldInfoPtr_txtSubscriptionRemain;
+    private static readonly nint NativeFieldInfoPtr_isSpecialDetailImage;
+    private static readonly nint NativeFieldInfoPtr_specialDetailImage;
+    private static readonly nint NativeFieldInfoPtr_infos;
+    private static readonly nint NativeFieldInfoPtr_showCharIcon;
+    private static readonly nint NativeFieldInfoPtr_imgCharIcon;
+    private static readonly nint NativeFieldInfoPtr_txtCharName;
+    private static readonly nint NativeFieldInfoPtr_imgCharPortrait;
+    private static readonly nint NativeFieldInfoPtr_objCharIconSub;
+    private static readonly nint NativeFieldInfoPtr_txtCharNameSub;
+    private static readonly nint NativeFieldInfoPtr_imgCharPortraitSub;
+    private static readonly nint NativeFieldInfoPtr_isStepUp;
+    private static readonly nint NativeFieldInfoPtr_objStepUpLocker;
+    private static readonly nint NativeFieldInfoPtr_objStepUpArrow;
+    private static readonly nint NativeFieldInfoPtr_isRedDot;
+    private static readonly nint NativeFieldInfoPtr_objRedDot;
+    private static readonly nint NativeFieldInfoPtr__activationOnInit;
+    private static readonly nint NativeFieldInfoPtr__daily;
 
-	public unsafe UnityEngine.UI.Button _Button
-	{
-		[CallerCount(15)]
-		[CachedScanResults(RefRangeStart = 52503, RefRangeEnd = 52518, XrefRangeStart = 52503, XrefRangeEnd = 52518, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		get
-		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* intPtr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get__Button_Public_get_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr val = intPtr2;
-			return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<UnityEngine.UI.Button>(val) : null;
-		}
-	}
+    private static readonly nint NativeMethodInfoPtr_get_ProductDataSO_Public_get_IAPProductDataSO_0;
+    private static readonly nint NativeMethodInfoPtr_get__Button_Public_get_Button_0;
+    private static readonly nint NativeMethodInfoPtr_get_ObjSoldOut_Public_get_GameObject_0;
+    private static readonly nint NativeMethodInfoPtr_Awake_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_OnDestroy_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_AddEvent_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_RemoveEvent_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_RefreshCaldatoCatalogPrice_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_RefreshAfterPurchaseCompleted_Private_Void_IAPProductDataSO_0;
+    private static readonly nint NativeMethodInfoPtr_RefreshAfterPurchaseCompletedCor_Private_IEnumerator_0;
+    private static readonly nint NativeMethodInfoPtr_ShouldRefreshAfterPurchase_Private_Boolean_IAPProductDataSO_0;
+    private static readonly nint NativeMethodInfoPtr_GetRectTransform_Public_Virtual_Final_New_RectTransform_0;
+    private static readonly nint NativeMethodInfoPtr_SetVisible_Public_Virtual_Final_New_Void_Boolean_0;
+    private static readonly nint NativeMethodInfoPtr_CheckVisibleOnOff_Public_Virtual_Final_New_Void_0;
+    private static readonly nint NativeMethodInfoPtr_TryGetDirectionalFocusTarget_Public_Virtual_Final_New_Boolean_GameObject_Vector2_GameObject_Transform_byref_GameObject_0;
+    private static readonly nint NativeMethodInfoPtr_TryGetOwnerList_Private_Boolean_byref_UI_Nana_List_0;
+    private static readonly nint NativeMethodInfoPtr_IsSourceInsideThisItem_Private_Boolean_GameObject_0;
+    private static readonly nint NativeMethodInfoPtr_InitWithData_Public_Void_IAPProductDataSO_0;
+    private static readonly nint NativeMethodInfoPtr_SetSuppressSoldOutReorder_Public_Void_Boolean_0;
+    private static readonly nint NativeMethodInfoPtr_InitWithDailyShopData_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_InitDailyShopItem_Private_Void_DailyShop_0;
+    private static readonly nint NativeMethodInfoPtr_SetDailyShopPriceAndIcon_Private_Void_DailyShop_0;
+    private static readonly nint NativeMethodInfoPtr_SetDailyShopButton_Private_Void_DailyShop_0;
+    private static readonly nint NativeMethodInfoPtr_Init_Public_Void_0;
+    private static readonly nint NativeMethodInfoPtr_InitChainUnlockPackages_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_ApplyColor_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_GetShopColorPreset_Private_ShopColorPresetSO_0;
+    private static readonly nint NativeMethodInfoPtr_SetBox_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_GetGemValue_Public_Static_Int32_Gem_0;
+    private static readonly nint NativeMethodInfoPtr_InitButton_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_SetPackagePrice_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_UpdateTranslate_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_GetSaleStartTime_Private_DateTime_0;
+    private static readonly nint NativeMethodInfoPtr_GetLimitTime_Private_DateTime_0;
+    private static readonly nint NativeMethodInfoPtr_GetSpecialTimeLimitTime_Private_DateTime_0;
+    private static readonly nint NativeMethodInfoPtr_CheckLimitTime_Private_Boolean_0;
+    private static readonly nint NativeMethodInfoPtr_CheckAndSetLimitTime_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_GetRemainingTime_Public_TimeSpan_0;
+    private static readonly nint NativeMethodInfoPtr_get_HasTimeLimitDisplay_Private_get_Boolean_0;
+    private static readonly nint NativeMethodInfoPtr_UpdateLimitTimeText_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_SetButton_Private_Void_UnityAction_0;
+    private static readonly nint NativeMethodInfoPtr_SetButtonViewList_Public_Void_UnityAction_IAPProductDataSO_0;
+    private static readonly nint NativeMethodInfoPtr_SetButtonSubscriptionViewList_Public_Void_IAPProductDataSO_0;
+    private static readonly nint NativeMethodInfoPtr_SetButtonViewListAndUnderInfo_Public_Void_UnityAction_String_0;
+    private static readonly nint NativeMethodInfoPtr_ShowButtonViewList_Public_Void_UnityAction_0;
+    private static readonly nint NativeMethodInfoPtr_CallViewDetailList_Public_Void_UnityAction_String_Boolean_0;
+    private static readonly nint NativeMethodInfoPtr_SetButtonViewDetailList_Public_Void_UnityAction_String_Boolean_0;
+    private static readonly nint NativeMethodInfoPtr_SetButtonViewMileageDetailListFromSO_Private_Void_UnityAction_String_Boolean_0;
+    private static readonly nint NativeMethodInfoPtr_IsRuneMaterialGemNormalBulkProduct_Private_Static_Boolean_IAPProductDataSO_0;
+    private static readonly nint NativeMethodInfoPtr_SetButtonRuneMaterialGemBulkPurchase_Private_Void_IAPProductDataSO_0;
+    private static readonly nint NativeMethodInfoPtr_OpenRuneMaterialGemBulkPurchase_Private_Void_IAPProductDataSO_0;
+    private static readonly nint NativeMethodInfoPtr_GetRuneShopLocalizedText_Private_Static_String_String_String_0;
+    private static readonly nint NativeMethodInfoPtr_SetButtonViewDetailListFromSOCustomPrice_Private_Void_UnityAction_String_IAPProductDataSO_Boolean_0;
+    private static readonly nint NativeMethodInfoPtr_SetButtonViewList_Private_Void_Sprite_String_UnityAction_0;
+    private static readonly nint NativeMethodInfoPtr_SetSoldOut_Private_Void_Boolean_0;
+    private static readonly nint NativeMethodInfoPtr_SetHaveItemText_Private_Void_Boolean_0;
+    private static readonly nint NativeMethodInfoPtr_CheckAndSetSoldOut_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_CheckSubscriptionDate_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_SetInfo_Private_Void_IAPProductDataSO_0;
+    private static readonly nint NativeMethodInfoPtr_SetInfoADs_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_SetInfoBan_Private_Void_Int32_Boolean_0;
+    private static readonly nint NativeMethodInfoPtr_GetMakeInfoBan_Public_Static_CellInfo_Int32_String_Boolean_0;
+    private static readonly nint NativeMethodInfoPtr_SetInfoGem_Private_Void_Int32_Boolean_0;
+    private static readonly nint NativeMethodInfoPtr_GetMakeInfoGem_Public_Static_CellInfo_Int32_Boolean_String_0;
+    private static readonly nint NativeMethodInfoPtr_SetInfoSoulStone_Private_Void_Int32_0;
+    private static readonly nint NativeMethodInfoPtr_GetMakeInfoSoulStone_Public_Static_CellInfo_Int32_String_0;
+    private static readonly nint NativeMethodInfoPtr_SetInfoPrayerStone_Private_Void_Int32_Boolean_0;
+    private static readonly nint NativeMethodInfoPtr_SetInfoRuneMaterial_Private_Void_GoodsType_Int32_0;
+    private static readonly nint NativeMethodInfoPtr_GetRuneMaterialGoodsName_Private_Static_String_GoodsType_0;
+    private static readonly nint NativeMethodInfoPtr_GetRuneMaterialGoodsDescription_Private_Static_String_GoodsType_0;
+    private static readonly nint NativeMethodInfoPtr_GetMakeInfoPrayerStone_Public_Static_CellInfo_Int32_String_0;
+    private static readonly nint NativeMethodInfoPtr_GetMakeInfoBreachStone_Public_Static_CellInfo_Int32_String_0;
+    private static readonly nint NativeMethodInfoPtr_SetInfoSongpyeon_Private_Void_Int32_0;
+    private static readonly nint NativeMethodInfoPtr_SetInfoEvent2501Goods_Private_Void_Int32_0;
+    private static readonly nint NativeMethodInfoPtr_SetInfoSnowmanScore_Private_Void_Int32_0;
+    private static readonly nint NativeMethodInfoPtr_SetInfoPeriodEventGoods_Private_Void_EPeriodEvent_Int32_Int32_0;
+    private static readonly nint NativeMethodInfoPtr_SetInfoHuntingEventGoods_Private_Void_EHuntingEventType_Int32_0;
+    private static readonly nint NativeMethodInfoPtr_SetInfoScoreEventGoods_Private_Void_EScoreEventType_Int32_0;
+    private static readonly nint NativeMethodInfoPtr_SetInfoSkinGiftCoupon_Private_Void_Int32_0;
+    private static readonly nint NativeMethodInfoPtr_SetInfoSkinSelectorCoupon_Private_Void_Int32_0;
+    private static readonly nint NativeMethodInfoPtr_SetInfoPassSkinSelectorCoupon_Private_Void_Int32_0;
+    private static readonly nint NativeMethodInfoPtr_SetInfoRevivalPassCoupon_Private_Void_Int32_0;
+    private static readonly nint NativeMethodInfoPtr_SetInfoCharacterSelectorCoupon_Private_Void_Int32_0;
+    private static readonly nint NativeMethodInfoPtr_SetInfoLimitedCharacterSelectorCoupon_Private_Void_Int32_0;
+    private static readonly nint NativeMethodInfoPtr_SetInfoCharacterSkinSelectorCoupon_Private_Void_Int32_0;
+    private static readonly nint NativeMethodInfoPtr_SetInfoWeaponSelectorCoupon_Private_Void_Int32_0;
+    private static readonly nint NativeMethodInfoPtr_SetInfoSoulStoneCoupon_Private_Void_GoodsType_Int32_0;
+    private static readonly nint NativeMethodInfoPtr_GetMakeInfoSoulStoneCoupon_Public_Static_CellInfo_GoodsType_Int32_String_0;
+    private static readonly nint NativeMethodInfoPtr_SetInfoCharacter_Private_Void_CharacterName_0;
+    private static readonly nint NativeMethodInfoPtr_GetMakeInfoCharacter_Public_Static_CellInfo_CharacterName_String_0;
+    private static readonly nint NativeMethodInfoPtr_SetInfoWeapon_Private_Void_CharacterName_Int32_0;
+    private static readonly nint NativeMethodInfoPtr_GetMakeInfoWeapon_Public_Static_CellInfo_CharacterName_Int32_String_0;
+    private static readonly nint NativeMethodInfoPtr_SetInfoCharacterSkin_Private_Void_CharacterName_Int32_0;
+    private static readonly nint NativeMethodInfoPtr_GetMakeInfoCharacterSkin_Public_Static_CellInfo_CharacterName_Int32_String_0;
+    private static readonly nint NativeMethodInfoPtr_SetInfoPet_Private_Void_Int32_0;
+    private static readonly nint NativeMethodInfoPtr_GetMakeInfoPet_Public_Static_CellInfo_Int32_String_0;
+    private static readonly nint NativeMethodInfoPtr_SetInfoSkill_Private_Void_Int32_0;
+    private static readonly nint NativeMethodInfoPtr_SetInfoArtifact_Private_Void_Int32_0;
+    private static readonly nint NativeMethodInfoPtr_SetInfoPetGiftCoupon_Private_Void_Int32_0;
+    private static readonly nint NativeMethodInfoPtr_GetMakeInfoPetGiftCoupon_Public_Static_CellInfo_Int32_String_0;
+    private static readonly nint NativeMethodInfoPtr_GetMakeInfoWeaponSelectorCoupon_Public_Static_CellInfo_Int32_String_0;
+    private static readonly nint NativeMethodInfoPtr_GetItemByCellInfoData_Public_Static_Void_CellInfoData_0;
+    private static readonly nint NativeMethodInfoPtr_ConvertToGetRewardCellInfo_Public_Static_CellInfo_CellInfo_0;
+    private static readonly nint NativeMethodInfoPtr_ConvertListToGetRewardCellInfo_Public_Static_List_1_CellInfo_List_1_CellInfo_0;
+    private static readonly nint NativeMethodInfoPtr_SetImage_Private_Void_Sprite_0;
+    private static readonly nint NativeMethodInfoPtr_ApplyImageScale_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_ResetCharacterIconState_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_SetCharacterIcon_Private_Void_CharacterName_Nullable_1_CharacterName_0;
+    private static readonly nint NativeMethodInfoPtr_GetSharedWeaponSubCharacter_Private_Nullable_1_CharacterName_CharacterName_Int32_0;
+    private static readonly nint NativeMethodInfoPtr_GetPackageProduct_Private_IAPProductDataSO_0;
+    private static readonly nint NativeMethodInfoPtr_GetPackageProductName_Private_String_0;
+    private static readonly nint NativeMethodInfoPtr_CheckSOPurchaseConditions_Private_Boolean_IAPProductDataSO_0;
+    private static readonly nint NativeMethodInfoPtr_HandleButtonAction_Private_Void_IAPProductDataSO_0;
+    private static readonly nint NativeMethodInfoPtr_OpenSeasonPassBuy_Private_Void_IAPProductDataSO_0;
+    private static readonly nint NativeMethodInfoPtr_InitButtonFromSO_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_ApplyProductData_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_UpdateRemainingCountFromSO_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_IsUniqueRuneGachaCouponBiweeklyProduct_Private_Boolean_0;
+    private static readonly nint NativeMethodInfoPtr_GetUniqueRuneGachaCouponResetRemainText_Private_String_0;
+    private static readonly nint NativeMethodInfoPtr_ApplyValueTextFromSO_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_SetBaseValueText_Private_Void_String_Int32_0;
+    private static readonly nint NativeMethodInfoPtr_SetBonusValueText_Private_Void_String_Int32_0;
+    private static readonly nint NativeMethodInfoPtr_ApplyCharacterIconFromSO_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_ApplyProductName_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_GetItemDescriptionText_Public_String_0;
+    private static readonly nint NativeMethodInfoPtr_GetProductItemIcon_Public_Static_Sprite_ProductItem_0;
+    private static readonly nint NativeMethodInfoPtr_GetHuntingEventTypeFromItemCode_Private_Static_EHuntingEventType_Int32_0;
+    private static readonly nint NativeMethodInfoPtr_GetScoreEventTypeFromItemCode_Private_Static_EScoreEventType_Int32_0;
+    private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+    private static readonly nint NativeMethodInfoPtr__SetButton_b__97_0_Private_Void_0;
 
-	public unsafe GameObject ObjSoldOut
-	{
-		[CallerCount(0)]
-		get
-		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* intPtr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ObjSoldOut_Public_get_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr val = intPtr2;
-			return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<GameObject>(val) : null;
-		}
-	}
-
-	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 237779, XrefRangeEnd = 237814, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe void Awake()
-	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr* intPtr = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-	}
-
-	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 237814, XrefRangeEnd = 237819, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe void OnDestroy()
-	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr* intPtr = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDestroy_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-	}
-
-	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 237819, XrefRangeEnd = 237845, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe void AddEvent()
-	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr* intPtr = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddEvent_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-	}
-
-	[CallerCount(2)]
-	[CachedScanResults(RefRangeStart = 237871, RefRangeEnd = 237873, XrefRangeStart = 237845, XrefRangeEnd = 237871, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe void RemoveEvent()
-	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr* intPtr = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveEvent_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-	}
-
-	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 237873, XrefRangeEnd = 237878, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe void RefreshCaldatoCatalogPrice()
-	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr* intPtr = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RefreshCaldatoCatalogPrice_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-	}
-
-	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 237878, XrefRangeEnd = 237894, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe void RefreshAfterPurchaseCompleted(IAPProductDataSO purchasedProduct)
-	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(purchasedProduct);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RefreshAfterPurchaseCompleted_Private_Void_IAPProductDataSO_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-	}
-
-	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 237894, XrefRangeEnd = 237899, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe Il2CppSystem.Collections.IEnumerator RefreshAfterPurchaseCompletedCor()
-	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr* intPtr = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RefreshAfterPurchaseCompletedCor_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-		IntPtr val = intPtr2;
-		return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(val) : null;
-	}
-
-	[CallerCount(1)]
-	[CachedScanResults(RefRangeStart = 237930, RefRangeEnd = 237931, XrefRangeStart = 237899, XrefRangeEnd = 237930, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe bool ShouldRefreshAfterPurchase(IAPProductDataSO purchasedProduct)
-	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(purchasedProduct);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShouldRefreshAfterPurchase_Private_Boolean_IAPProductDataSO_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
-	}
-
-	[CallerCount(26)]
-	[CachedScanResults(RefRangeStart = 122091, RefRangeEnd = 122117, XrefRangeStart = 122091, XrefRangeEnd = 122117, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public virtual unsafe RectTransform GetRectTransform()
-	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr* intPtr = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRectTransform_Public_Virtual_Final_New_RectTransform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-		IntPtr val = intPtr2;
-		return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<RectTransform>(val) : null;
-	}
-
-	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 237936, XrefRangeEnd = 237953, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public virtual unsafe void CheckVisibleOnOff()
-	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr* intPtr = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckVisibleOnOff_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-	}
-
-	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 238002, XrefRangeEnd = 238013, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe bool IsSourceInsideThisItem(GameObject source)
-	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(source);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsSourceInsideThisItem_Private_Boolean_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
-	}
-
-	[CallerCount(2)]
-	[CachedScanResults(RefRangeStart = 238016, RefRangeEnd = 238018, XrefRangeStart = 238013, XrefRangeEnd = 238016, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe void InitWithData(IAPProductDataSO so)
-	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(so);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitWithData_Public_Void_IAPProductDataSO_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-	}
-
-	[CallerCount(2)]
-	[CachedScanResults(RefRangeStart = 238030, RefRangeEnd = 238032, XrefRangeStart = 238018, XrefRangeEnd = 238030, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe void InitWithDailyShopData()
-	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr* intPtr = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitWithDailyShopData_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-	}
-
-	[CallerCount(22)]
-	[CachedScanResults(RefRangeStart = 238268, RefRangeEnd = 238290, XrefRangeStart = 238228, XrefRangeEnd = 238268, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe void Init()
-	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr* intPtr = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Init_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-	}
-
-	[CallerCount(1)]
-	[CachedScanResults(RefRangeStart = 238327, RefRangeEnd = 238328, XrefRangeStart = 238290, XrefRangeEnd = 238327, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe void InitChainUnlockPackages()
-	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr* intPtr = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitChainUnlockPackages_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-	}
-
-	[CallerCount(2)]
-	[CachedScanResults(RefRangeStart = 238385, RefRangeEnd = 238387, XrefRangeStart = 238328, XrefRangeEnd = 238385, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe void ApplyColor()
-	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr* intPtr = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyColor_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-	}
-
-	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 238387, XrefRangeEnd = 238396, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe ShopColorPresetSO GetShopColorPreset()
-	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr* intPtr = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetShopColorPreset_Private_ShopColorPresetSO_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-		IntPtr val = intPtr2;
-		return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<ShopColorPresetSO>(val) : null;
-	}
-
-	[CallerCount(1)]
-	[CachedScanResults(RefRangeStart = 238429, RefRangeEnd = 238430, XrefRangeStart = 238396, XrefRangeEnd = 238429, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe void SetBox()
-	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr* intPtr = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetBox_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-	}
-
-	[CallerCount(2)]
-	[CachedScanResults(RefRangeStart = 238449, RefRangeEnd = 238451, XrefRangeStart = 238435, XrefRangeEnd = 238449, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe void InitButton()
-	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr* intPtr = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitButton_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-	}
-
-	[CallerCount(1)]
-	[CachedScanResults(RefRangeStart = 238483, RefRangeEnd = 238484, XrefRangeStart = 238451, XrefRangeEnd = 238483, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe void SetPackagePrice()
-	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr* intPtr = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPackagePrice_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-	}
-
-	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 238484, XrefRangeEnd = 238485, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe void UpdateTranslate()
-	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr* intPtr = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateTranslate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-	}
-
-	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 238485, XrefRangeEnd = 238494, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe Il2CppSystem.DateTime GetSaleStartTime()
-	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr* intPtr = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSaleStartTime_Private_DateTime_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(Il2CppSystem.DateTime*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
-	}
+    static UI_Nana_ShopPackageItem()
+    {
+        Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "UI_Nana_ShopPackageItem");
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr);
+        NativeFieldInfoPtr__price = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, "_price");
+        NativeFieldInfoPtr_suppressSoldOutReorder = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, "suppressSoldOutReorder");
+        NativeFieldInfoPtr_productDataSO = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, "productDataSO");
+        NativeFieldInfoPtr_button = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, "button");
+        NativeFieldInfoPtr_objView = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, "objView");
+        NativeFieldInfoPtr_rectTransform = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, "rectTransform");
+        NativeFieldInfoPtr_newBackgroundIndex = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, "newBackgroundIndex");
+        NativeFieldInfoPtr_frameColor = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, "frameColor");
+        NativeFieldInfoPtr_titleBGColor = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, "titleBGColor");
+        NativeFieldInfoPtr_middleBGColor = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, "middleBGColor");
+        NativeFieldInfoPtr_middleBlurColor = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, "middleBlurColor");
+        NativeFieldInfoPtr_txtName = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, "txtName");
+        NativeFieldInfoPtr_imgIcon = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, "imgIcon");
+        NativeFieldInfoPtr_newBox = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, "newBox");
+        NativeFieldInfoPtr_hotBox = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, "hotBox");
+        NativeFieldInfoPtr_timeBox = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, "timeBox");
+        NativeFieldInfoPtr_stepupBox = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, "stepupBox");
+        NativeFieldInfoPtr_recommendBox = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, "recommendBox");
+        NativeFieldInfoPtr_isNew = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, "isNew");
+        NativeFieldInfoPtr_isHot = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, "isHot");
+        NativeFieldInfoPtr_isTime = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, "isTime");
+        NativeFieldInfoPtr_isFree = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, "isFree");
+        NativeFieldInfoPtr_txtLimitTime = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, "txtLimitTime");
+        NativeFieldInfoPtr_txtValue = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, "txtValue");
+        NativeFieldInfoPtr_txtValue2 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, "txtValue2");
+        NativeFieldInfoPtr_txtPrice = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, "txtPrice");
+        NativeFieldInfoPtr_objHaveItem = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, "objHaveItem");
+        NativeFieldInfoPtr_objSoldOut = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, "objSoldOut");
+        NativeFieldInfoPtr_isShowEdgeTag = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, "isShowEdgeTag");
+        NativeFieldInfoPtr_objEdgeTag = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, "objEdgeTag");
+        NativeFieldInfoPtr_isShowRemaining = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, "isShowRemaining");
+        NativeFieldInfoPtr_objRemaining = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, "objRemaining");
+        NativeFieldInfoPtr_isShowTopText = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, "isShowTopText");
+        NativeFieldInfoPtr_objTopText = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, "objTopText");
+        NativeFieldInfoPtr_isShowSubscriptionRemain = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, "isShowSubscriptionRemain");
+        NativeFieldInfoPtr_txtSubscriptionRemain = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, "txtSubscriptionRemain");
+        NativeFieldInfoPtr_isSpecialDetailImage = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, "isSpecialDetailImage");
+        NativeFieldInfoPtr_specialDetailImage = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, "specialDetailImage");
+        NativeFieldInfoPtr_infos = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, "infos");
+        NativeFieldInfoPtr_showCharIcon = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, "showCharIcon");
+        NativeFieldInfoPtr_imgCharIcon = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, "imgCharIcon");
+        NativeFieldInfoPtr_txtCharName = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, "txtCharName");
+        NativeFieldInfoPtr_imgCharPortrait = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, "imgCharPortrait");
+        NativeFieldInfoPtr_objCharIconSub = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, "objCharIconSub");
+        NativeFieldInfoPtr_txtCharNameSub = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, "txtCharNameSub");
+        NativeFieldInfoPtr_imgCharPortraitSub = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, "imgCharPortraitSub");
+        NativeFieldInfoPtr_isStepUp = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, "isStepUp");
+        NativeFieldInfoPtr_objStepUpLocker = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, "objStepUpLocker");
+        NativeFieldInfoPtr_objStepUpArrow = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, "objStepUpArrow");
+        NativeFieldInfoPtr_isRedDot = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, "isRedDot");
+        NativeFieldInfoPtr_objRedDot = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, "objRedDot");
+        NativeFieldInfoPtr__activationOnInit = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, "_activationOnInit");
+        NativeFieldInfoPtr__daily = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, "_daily");
+        NativeMethodInfoPtr_get_ProductDataSO_Public_get_IAPProductDataSO_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, false, "get_ProductDataSO", "IAPProductDataSO");
+        NativeMethodInfoPtr_get__Button_Public_get_Button_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, false, "get__Button", "UnityEngine.UI.Button");
+        NativeMethodInfoPtr_get_ObjSoldOut_Public_get_GameObject_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, false, "get_ObjSoldOut", "GameObject");
+        NativeMethodInfoPtr_Awake_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, false, "Awake", "System.Void");
+        NativeMethodInfoPtr_OnDestroy_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, false, "OnDestroy", "System.Void");
+        NativeMethodInfoPtr_AddEvent_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, false, "AddEvent", "System.Void");
+        NativeMethodInfoPtr_RemoveEvent_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, false, "RemoveEvent", "System.Void");
+        NativeMethodInfoPtr_RefreshCaldatoCatalogPrice_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, false, "RefreshCaldatoCatalogPrice", "System.Void");
+        NativeMethodInfoPtr_RefreshAfterPurchaseCompleted_Private_Void_IAPProductDataSO_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, false, "RefreshAfterPurchaseCompleted", "System.Void", "IAPProductDataSO");
+        NativeMethodInfoPtr_RefreshAfterPurchaseCompletedCor_Private_IEnumerator_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, false, "RefreshAfterPurchaseCompletedCor", "System.Collections.IEnumerator");
+        NativeMethodInfoPtr_ShouldRefreshAfterPurchase_Private_Boolean_IAPProductDataSO_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, false, "ShouldRefreshAfterPurchase", "System.Boolean", "IAPProductDataSO");
+        NativeMethodInfoPtr_GetRectTransform_Public_Virtual_Final_New_RectTransform_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, false, "GetRectTransform", "RectTransform");
+        NativeMethodInfoPtr_SetVisible_Public_Virtual_Final_New_Void_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, false, "SetVisible", "System.Void", "System.Boolean");
+        NativeMethodInfoPtr_CheckVisibleOnOff_Public_Virtual_Final_New_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, false, "CheckVisibleOnOff", "System.Void");
+        NativeMethodInfoPtr_TryGetDirectionalFocusTarget_Public_Virtual_Final_New_Boolean_GameObject_Vector2_GameObject_Transform_byref_GameObject_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, false, "TryGetDirectionalFocusTarget", "System.Boolean", "GameObject", "Vector2", "GameObject", "Transform", "GameObject&");
+        NativeMethodInfoPtr_TryGetOwnerList_Private_Boolean_byref_UI_Nana_List_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, false, "TryGetOwnerList", "System.Boolean", "UI_Nana_List&");
+        NativeMethodInfoPtr_IsSourceInsideThisItem_Private_Boolean_GameObject_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, false, "IsSourceInsideThisItem", "System.Boolean", "GameObject");
+        NativeMethodInfoPtr_InitWithData_Public_Void_IAPProductDataSO_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, false, "InitWithData", "System.Void", "IAPProductDataSO");
+        NativeMethodInfoPtr_SetSuppressSoldOutReorder_Public_Void_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, false, "SetSuppressSoldOutReorder", "System.Void", "System.Boolean");
+        NativeMethodInfoPtr_InitWithDailyShopData_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, false, "InitWithDailyShopData", "System.Void");
+        NativeMethodInfoPtr_InitDailyShopItem_Private_Void_DailyShop_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, false, "InitDailyShopItem", "System.Void", "DailyShop");
+        NativeMethodInfoPtr_SetDailyShopPriceAndIcon_Private_Void_DailyShop_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, false, "SetDailyShopPriceAndIcon", "System.Void", "DailyShop");
+        NativeMethodInfoPtr_SetDailyShopButton_Private_Void_DailyShop_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, false, "SetDailyShopButton", "System.Void", "DailyShop");
+        NativeMethodInfoPtr_Init_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, false, "Init", "System.Void");
+        NativeMethodInfoPtr_InitChainUnlockPackages_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, false, "InitChainUnlockPackages", "System.Void");
+        NativeMethodInfoPtr_ApplyColor_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, false, "ApplyColor", "System.Void");
+        NativeMethodInfoPtr_GetShopColorPreset_Private_ShopColorPresetSO_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, false, "GetShopColorPreset", "ShopColorPresetSO");
+        NativeMethodInfoPtr_SetBox_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, false, "SetBox", "System.Void");
+        NativeMethodInfoPtr_GetGemValue_Public_Static_Int32_Gem_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, false, "GetGemValue", "System.Int32", "Gem");
+        NativeMethodInfoPtr_InitButton_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, false, "InitButton", "System.Void");
+        NativeMethodInfoPtr_SetPackagePrice_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, false, "SetPackagePrice", "System.Void");
+        NativeMethodInfoPtr_UpdateTranslate_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, false, "UpdateTranslate", "System.Void");
+        NativeMethodInfoPtr_GetSaleStartTime_Private_DateTime_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, false, "GetSaleStartTime", "System.DateTime");
+        NativeMethodInfoPtr_GetLimitTime_Private_DateTime_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, false, "GetLimitTime", "System.DateTime");
+        NativeMethodInfoPtr_GetSpecialTimeLimitTime_Private_DateTime_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, false, "GetSpecialTimeLimitTime", "System.DateTime");
+        NativeMethodInfoPtr_CheckLimitTime_Private_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, false, "CheckLimitTime", "System.Boolean");
+        NativeMethodInfoPtr_CheckAndSetLimitTime_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, false, "CheckAndSetLimitTime", "System.Void");
+        NativeMethodInfoPtr_GetRemainingTime_Public_TimeSpan_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, false, "GetRemainingTime", "System.TimeSpan");
+        NativeMethodInfoPtr_get_HasTimeLimitDisplay_Private_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, false, "get_HasTimeLimitDisplay", "System.Boolean");
+        NativeMethodInfoPtr_UpdateLimitTimeText_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, false, "UpdateLimitTimeText", "System.Void");
+        NativeMethodInfoPtr_SetButton_Private_Void_UnityAction_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, false, "SetButton", "System.Void", "UnityAction");
+        NativeMethodInfoPtr_SetButtonViewList_Public_Void_UnityAction_IAPProductDataSO_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, false, "SetButtonViewList", "System.Void", "UnityAction", "IAPProductDataSO");
+        NativeMethodInfoPtr_SetButtonSubscriptionViewList_Public_Void_IAPProductDataSO_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, false, "SetButtonSubscriptionViewList", "System.Void", "IAPProductDataSO");
+        NativeMethodInfoPtr_SetButtonViewListAndUnderInfo_Public_Void_UnityAction_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, false, "SetButtonViewListAndUnderInfo", "System.Void", "UnityAction", "System.String");
+        NativeMethodInfoPtr_ShowButtonViewList_Public_Void_UnityAction_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, false, "ShowButtonViewList", "System.Void", "UnityAction");
+        NativeMethodInfoPtr_CallViewDetailList_Public_Void_UnityAction_String_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, false, "CallViewDetailList", "System.Void", "UnityAction", "System.String", "System.Boolean");
+        NativeMethodInfoPtr_SetButtonViewDetailList_Public_Void_UnityAction_String_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, false, "SetButtonViewDetailList", "System.Void", "UnityAction", "System.String", "System.Boolean");
+        NativeMethodInfoPtr_SetButtonViewMileageDetailListFromSO_Private_Void_UnityAction_String_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, false, "SetButtonViewMileageDetailListFromSO", "System.Void", "UnityAction", "System.String", "System.Boolean");
+        NativeMethodInfoPtr_IsRuneMaterialGemNormalBulkProduct_Private_Static_Boolean_IAPProductDataSO_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, false, "IsRuneMaterialGemNormalBulkProduct", "System.Boolean", "IAPProductDataSO");
+        NativeMethodInfoPtr_SetButtonRuneMaterialGemBulkPurchase_Private_Void_IAPProductDataSO_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, false, "SetButtonRuneMaterialGemBulkPurchase", "System.Void", "IAPProductDataSO");
+        NativeMethodInfoPtr_OpenRuneMaterialGemBulkPurchase_Private_Void_IAPProductDataSO_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, false, "OpenRuneMaterialGemBulkPurchase", "System.Void", "IAPProductDataSO");
+        NativeMethodInfoPtr_GetRuneShopLocalizedText_Private_Static_String_String_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, false, "GetRuneShopLocalizedText", "System.String", "System.String", "System.String");
+        NativeMethodInfoPtr_SetButtonViewDetailListFromSOCustomPrice_Private_Void_UnityAction_String_IAPProductDataSO_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, false, "SetButtonViewDetailListFromSOCustomPrice", "System.Void", "UnityAction", "System.String", "IAPProductDataSO", "System.Boolean");
+        NativeMethodInfoPtr_SetButtonViewList_Private_Void_Sprite_String_UnityAction_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, false, "SetButtonViewList", "System.Void", "Sprite", "System.String", "UnityAction");
+        NativeMethodInfoPtr_SetSoldOut_Private_Void_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, false, "SetSoldOut", "System.Void", "System.Boolean");
+        NativeMethodInfoPtr_SetHaveItemText_Private_Void_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, false, "SetHaveItemText", "System.Void", "System.Boolean");
+        NativeMethodInfoPtr_CheckAndSetSoldOut_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, false, "CheckAndSetSoldOut", "System.Void");
+        NativeMethodInfoPtr_CheckSubscriptionDate_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, false, "CheckSubscriptionDate", "System.Void");
+        NativeMethodInfoPtr_SetInfo_Private_Void_IAPProductDataSO_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, false, "SetInfo", "System.Void", "IAPProductDataSO");
+        NativeMethodInfoPtr_SetInfoADs_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, false, "SetInfoADs", "System.Void");
+        NativeMethodInfoPtr_SetInfoBan_Private_Void_Int32_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, false, "SetInfoBan", "System.Void", "System.Int32", "System.Boolean");
+        NativeMethodInfoPtr_GetMakeInfoBan_Public_Static_CellInfo_Int32_String_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, false, "GetMakeInfoBan", "CellInfo", "System.Int32", "System.String", "System.Boolean");
+        NativeMethodInfoPtr_SetInfoGem_Private_Void_Int32_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, false, "SetInfoGem", "System.Void", "System.Int32", "System.Boolean");
+        NativeMethodInfoPtr_GetMakeInfoGem_Public_Static_CellInfo_Int32_Boolean_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, false, "GetMakeInfoGem", "CellInfo", "System.Int32", "System.Boolean", "System.String");
+        NativeMethodInfoPtr_SetInfoSoulStone_Private_Void_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, false, "SetInfoSoulStone", "System.Void", "System.Int32");
+        NativeMethodInfoPtr_GetMakeInfoSoulStone_Public_Static_CellInfo_Int32_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, false, "GetMakeInfoSoulStone", "CellInfo", "System.Int32", "System.String");
+        NativeMethodInfoPtr_SetInfoPrayerStone_Private_Void_Int32_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, false, "SetInfoPrayerStone", "System.Void", "System.Int32", "System.Boolean");
+        NativeMethodInfoPtr_SetInfoRuneMaterial_Private_Void_GoodsType_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, false, "SetInfoRuneMaterial", "System.Void", "GoodsType", "System.Int32");
+        NativeMethodInfoPtr_GetRuneMaterialGoodsName_Private_Static_String_GoodsType_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, false, "GetRuneMaterialGoodsName", "System.String", "GoodsType");
+        NativeMethodInfoPtr_GetRuneMaterialGoodsDescription_Private_Static_String_GoodsType_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, false, "GetRuneMaterialGoodsDescription", "System.String", "GoodsType");
+        NativeMethodInfoPtr_GetMakeInfoPrayerStone_Public_Static_CellInfo_Int32_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, false, "GetMakeInfoPrayerStone", "CellInfo", "System.Int32", "System.String");
+        NativeMethodInfoPtr_GetMakeInfoBreachStone_Public_Static_CellInfo_Int32_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, false, "GetMakeInfoBreachStone", "CellInfo", "System.Int32", "System.String");
+        NativeMethodInfoPtr_SetInfoSongpyeon_Private_Void_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, false, "SetInfoSongpyeon", "System.Void", "System.Int32");
+        NativeMethodInfoPtr_SetInfoEvent2501Goods_Private_Void_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, false, "SetInfoEvent2501Goods", "System.Void", "System.Int32");
+        NativeMethodInfoPtr_SetInfoSnowmanScore_Private_Void_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, false, "SetInfoSnowmanScore", "System.Void", "System.Int32");
+        NativeMethodInfoPtr_SetInfoPeriodEventGoods_Private_Void_EPeriodEvent_Int32_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, false, "SetInfoPeriodEventGoods", "System.Void", "EPeriodEvent", "System.Int32", "System.Int32");
+        NativeMethodInfoPtr_SetInfoHuntingEventGoods_Private_Void_EHuntingEventType_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, false, "SetInfoHuntingEventGoods", "System.Void", "EHuntingEventType", "System.Int32");
+        NativeMethodInfoPtr_SetInfoScoreEventGoods_Private_Void_EScoreEventType_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, false, "SetInfoScoreEventGoods", "System.Void", "EScoreEventType", "System.Int32");
+        NativeMethodInfoPtr_SetInfoSkinGiftCoupon_Private_Void_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, false, "SetInfoSkinGiftCoupon", "System.Void", "System.Int32");
+        NativeMethodInfoPtr_SetInfoSkinSelectorCoupon_Private_Void_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, false, "SetInfoSkinSelectorCoupon", "System.Void", "System.Int32");
+        NativeMethodInfoPtr_SetInfoPassSkinSelectorCoupon_Private_Void_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, false, "SetInfoPassSkinSelectorCoupon", "System.Void", "System.Int32");
+        NativeMethodInfoPtr_SetInfoRevivalPassCoupon_Private_Void_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, false, "SetInfoRevivalPassCoupon", "System.Void", "System.Int32");
+        NativeMethodInfoPtr_SetInfoCharacterSelectorCoupon_Private_Void_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, false, "SetInfoCharacterSelectorCoupon", "System.Void", "System.Int32");
+        NativeMethodInfoPtr_SetInfoLimitedCharacterSelectorCoupon_Private_Void_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, false, "SetInfoLimitedCharacterSelectorCoupon", "System.Void", "System.Int32");
+        NativeMethodInfoPtr_SetInfoCharacterSkinSelectorCoupon_Private_Void_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, false, "SetInfoCharacterSkinSelectorCoupon", "System.Void", "System.Int32");
+        NativeMethodInfoPtr_SetInfoWeaponSelectorCoupon_Private_Void_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, false, "SetInfoWeaponSelectorCoupon", "System.Void", "System.Int32");
+        NativeMethodInfoPtr_SetInfoSoulStoneCoupon_Private_Void_GoodsType_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, false, "SetInfoSoulStoneCoupon", "System.Void", "GoodsType", "System.Int32");
+        NativeMethodInfoPtr_GetMakeInfoSoulStoneCoupon_Public_Static_CellInfo_GoodsType_Int32_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, false, "GetMakeInfoSoulStoneCoupon", "CellInfo", "GoodsType", "System.Int32", "System.String");
+        NativeMethodInfoPtr_SetInfoCharacter_Private_Void_CharacterName_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, false, "SetInfoCharacter", "System.Void", "CharacterName");
+        NativeMethodInfoPtr_GetMakeInfoCharacter_Public_Static_CellInfo_CharacterName_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, false, "GetMakeInfoCharacter", "CellInfo", "CharacterName", "System.String");
+        NativeMethodInfoPtr_SetInfoWeapon_Private_Void_CharacterName_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, false, "SetInfoWeapon", "System.Void", "CharacterName", "System.Int32");
+        NativeMethodInfoPtr_GetMakeInfoWeapon_Public_Static_CellInfo_CharacterName_Int32_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, false, "GetMakeInfoWeapon", "CellInfo", "CharacterName", "System.Int32", "System.String");
+        NativeMethodInfoPtr_SetInfoCharacterSkin_Private_Void_CharacterName_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, false, "SetInfoCharacterSkin", "System.Void", "CharacterName", "System.Int32");
+        NativeMethodInfoPtr_GetMakeInfoCharacterSkin_Public_Static_CellInfo_CharacterName_Int32_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, false, "GetMakeInfoCharacterSkin", "CellInfo", "CharacterName", "System.Int32", "System.String");
+        NativeMethodInfoPtr_SetInfoPet_Private_Void_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, false, "SetInfoPet", "System.Void", "System.Int32");
+        NativeMethodInfoPtr_GetMakeInfoPet_Public_Static_CellInfo_Int32_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, false, "GetMakeInfoPet", "CellInfo", "System.Int32", "System.String");
+        NativeMethodInfoPtr_SetInfoSkill_Private_Void_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, false, "SetInfoSkill", "System.Void", "System.Int32");
+        NativeMethodInfoPtr_SetInfoArtifact_Private_Void_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, false, "SetInfoArtifact", "System.Void", "System.Int32");
+        NativeMethodInfoPtr_SetInfoPetGiftCoupon_Private_Void_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, false, "SetInfoPetGiftCoupon", "System.Void", "System.Int32");
+        NativeMethodInfoPtr_GetMakeInfoPetGiftCoupon_Public_Static_CellInfo_Int32_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, false, "GetMakeInfoPetGiftCoupon", "CellInfo", "System.Int32", "System.String");
+        NativeMethodInfoPtr_GetMakeInfoWeaponSelectorCoupon_Public_Static_CellInfo_Int32_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, false, "GetMakeInfoWeaponSelectorCoupon", "CellInfo", "System.Int32", "System.String");
+        NativeMethodInfoPtr_GetItemByCellInfoData_Public_Static_Void_CellInfoData_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, false, "GetItemByCellInfoData", "System.Void", "UI_ChangeItem.CellInfoData");
+        NativeMethodInfoPtr_ConvertToGetRewardCellInfo_Public_Static_CellInfo_CellInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, false, "ConvertToGetRewardCellInfo", "UI_GetReward_ItemBox.CellInfo", "UI_ChangeItem.CellInfo");
+        NativeMethodInfoPtr_ConvertListToGetRewardCellInfo_Public_Static_List_1_CellInfo_List_1_CellInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, false, "ConvertListToGetRewardCellInfo", "System.Collections.Generic.List<UI_GetReward_ItemBox.CellInfo>", "System.Collections.Generic.List<UI_ChangeItem.CellInfo>");
+        NativeMethodInfoPtr_SetImage_Private_Void_Sprite_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, false, "SetImage", "System.Void", "Sprite");
+        NativeMethodInfoPtr_ApplyImageScale_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, false, "ApplyImageScale", "System.Void");
+        NativeMethodInfoPtr_ResetCharacterIconState_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, false, "ResetCharacterIconState", "System.Void");
+        NativeMethodInfoPtr_SetCharacterIcon_Private_Void_CharacterName_Nullable_1_CharacterName_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, false, "SetCharacterIcon", "System.Void", "CharacterName", "Nullable<CharacterName>");
+        NativeMethodInfoPtr_GetSharedWeaponSubCharacter_Private_Nullable_1_CharacterName_CharacterName_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, false, "GetSharedWeaponSubCharacter", "Nullable<CharacterName>", "CharacterName", "System.Int32");
+        NativeMethodInfoPtr_GetPackageProduct_Private_IAPProductDataSO_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, false, "GetPackageProduct", "IAPProductDataSO");
+        NativeMethodInfoPtr_GetPackageProductName_Private_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, false, "GetPackageProductName", "System.String");
+        NativeMethodInfoPtr_CheckSOPurchaseConditions_Private_Boolean_IAPProductDataSO_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, false, "CheckSOPurchaseConditions", "System.Boolean", "IAPProductDataSO");
+        NativeMethodInfoPtr_HandleButtonAction_Private_Void_IAPProductDataSO_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, false, "HandleButtonAction", "System.Void", "IAPProductDataSO");
+        NativeMethodInfoPtr_OpenSeasonPassBuy_Private_Void_IAPProductDataSO_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, false, "OpenSeasonPassBuy", "System.Void", "IAPProductDataSO");
+        NativeMethodInfoPtr_InitButtonFromSO_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, false, "InitButtonFromSO", "System.Void");
+        NativeMethodInfoPtr_ApplyProductData_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, false, "ApplyProductData", "System.Void");
+        NativeMethodInfoPtr_UpdateRemainingCountFromSO_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, false, "UpdateRemainingCountFromSO", "System.Void");
+        NativeMethodInfoPtr_IsUniqueRuneGachaCouponBiweeklyProduct_Private_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, false, "IsUniqueRuneGachaCouponBiweeklyProduct", "System.Boolean");
+        NativeMethodInfoPtr_GetUniqueRuneGachaCouponResetRemainText_Private_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, false, "GetUniqueRuneGachaCouponResetRemainText", "System.String");
+        NativeMethodInfoPtr_ApplyValueTextFromSO_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, false, "ApplyValueTextFromSO", "System.Void");
+        NativeMethodInfoPtr_SetBaseValueText_Private_Void_String_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, false, "SetBaseValueText", "System.Void", "System.String", "System.Int32");
+        NativeMethodInfoPtr_SetBonusValueText_Private_Void_String_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, false, "SetBonusValueText", "System.Void", "System.String", "System.Int32");
+        NativeMethodInfoPtr_ApplyCharacterIconFromSO_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, false, "ApplyCharacterIconFromSO", "System.Void");
+        NativeMethodInfoPtr_ApplyProductName_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, false, "ApplyProductName", "System.Void");
+        NativeMethodInfoPtr_GetItemDescriptionText_Public_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, false, "GetItemDescriptionText", "System.String");
+        NativeMethodInfoPtr_GetProductItemIcon_Public_Static_Sprite_ProductItem_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, false, "GetProductItemIcon", "Sprite", "ProductItem");
+        NativeMethodInfoPtr_GetHuntingEventTypeFromItemCode_Private_Static_EHuntingEventType_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, false, "GetHuntingEventTypeFromItemCode", "EHuntingEventType", "System.Int32");
+        NativeMethodInfoPtr_GetScoreEventTypeFromItemCode_Private_Static_EScoreEventType_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, false, "GetScoreEventTypeFromItemCode", "EScoreEventType", "System.Int32");
+        NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, false, ".ctor", "System.Void");
+        NativeMethodInfoPtr__SetButton_b__97_0_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_Nana_ShopPackageItem>.NativeClassPtr, false, "<SetButton>b__97_0", "System.Void");
+    }
 }

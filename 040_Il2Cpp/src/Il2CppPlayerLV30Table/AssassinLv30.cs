@@ -1,447 +1,359 @@
-using System;
-using System.Runtime.CompilerServices;
-using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Runtime;
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using UnityEngine;
+using UnityEngine.UI;
 using Il2CppInterop.Runtime.Attributes;
+using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Runtime;
-using UnityEngine;
+using Il2CppPlayerLV30Table;
 
-namespace Il2Cpp;
-
-public class AssassinLv30 : CharacterLv30
+namespace Il2CppPlayerLV30Table
 {
-	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 328792, XrefRangeEnd = 328796, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public static unsafe Il2CppSystem.Collections.Generic.Dictionary<int, Il2CppPlayerLV30Table.AssassinLv30> GetMap()
+	// Namespace: PlayerLV30Table
+	public class AssassinLv30 : Il2CppSystem.Object
 	{
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetMap_Public_Static_Dictionary_2_Int32_AssassinLv30_0, IntPtr.Zero, null, out var exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<int, Il2CppPlayerLV30Table.AssassinLv30>>(intPtr);
-	}
-
-	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 328802, XrefRangeEnd = 328819, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public new unsafe void Awake()
-	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-	}
-
-	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 328819, XrefRangeEnd = 328834, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public new unsafe void OnDestroy()
-	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDestroy_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-	}
-
-	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 328834, XrefRangeEnd = 328864, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe void Init()
-	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Init_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-	}
-
-	[CallerCount(1)]
-	[CachedScanResults(RefRangeStart = 328869, RefRangeEnd = 328870, XrefRangeStart = 328865, XrefRangeEnd = 328869, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe float GetEnhanceMarkEffectDamage(Monster mob)
-	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(mob);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetEnhanceMarkEffectDamage_Public_Single_Monster_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
-	}
-
-	[CallerCount(1)]
-	[CachedScanResults(RefRangeStart = 328888, RefRangeEnd = 328889, XrefRangeStart = 328870, XrefRangeEnd = 328888, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe float GetMarkDamageAmplificationMag()
-	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetMarkDamageAmplificationMag_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
-	}
-
-	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 328889, XrefRangeEnd = 328904, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe void RecoverWeaponSkillCooldownOnKill(Monster monster)
-	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(monster);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RecoverWeaponSkillCooldownOnKill_Public_Void_Monster_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-	}
-
-	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 328919, XrefRangeEnd = 328929, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe float GetMarkDamageBoostDuration()
-	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetMarkDamageBoostDuration_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
-	}
-
-	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 328929, XrefRangeEnd = 328939, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe float GetMarkProtectionDuration()
-	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetMarkProtectionDuration_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
-	}
-
-	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 328939, XrefRangeEnd = 328949, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe float GetDashUnlimitedDuration()
-	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetDashUnlimitedDuration_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
-	}
-
-	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 328949, XrefRangeEnd = 328959, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe float GetDashUnlimitedCooldown()
-	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetDashUnlimitedCooldown_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
-	}
-
-	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 328959, XrefRangeEnd = 328969, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe float GetMarkCooldownReduction()
-	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetMarkCooldownReduction_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
-	}
-
-	[CallerCount(0)]
-	public unsafe bool CanInstantRetriggerDaggerOnDashKill()
-	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CanInstantRetriggerDaggerOnDashKill_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
-	}
-
-	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 328969, XrefRangeEnd = 328979, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe float GetCooldownReductionOnMarkActivation()
-	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCooldownReductionOnMarkActivation_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
-	}
-
-	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 328979, XrefRangeEnd = 328989, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe int GetMarkBuffMaxStacks()
-	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetMarkBuffMaxStacks_Public_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
-	}
-
-	[CallerCount(0)]
-	public unsafe int GetMarkDurability()
-	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetMarkDurability_Public_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
-	}
-
-	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 329003, XrefRangeEnd = 329017, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe float GetSkillChance()
-	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetSkillChance_Public_Virtual_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
-	}
-
-	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 329017, XrefRangeEnd = 329027, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe float GetNormalDamageMag()
-	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetNormalDamageMag_Public_Virtual_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
-	}
-
-	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 329027, XrefRangeEnd = 329037, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe float GetDashAttackDamageMag()
-	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDashAttackDamageMag_Public_Virtual_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
-	}
-
-	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 329037, XrefRangeEnd = 329047, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe int GetDashMoreCount()
-	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDashMoreCount_Public_Virtual_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
-	}
-
-	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 329047, XrefRangeEnd = 329058, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe float GetDashCoolTime()
-	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDashCoolTime_Public_Virtual_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
-	}
-
-	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 329058, XrefRangeEnd = 329072, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe int GetSkillHaste()
-	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetSkillHaste_Public_Virtual_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
-	}
-
-	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 329072, XrefRangeEnd = 329086, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe int GetWeaponSkillHaste()
-	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetWeaponSkillHaste_Public_Virtual_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
-	}
-
-	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 329086, XrefRangeEnd = 329101, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe bool CheckRedoMainSkillChance()
-	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CheckRedoMainSkillChance_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
-	}
-
-	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 329101, XrefRangeEnd = 329116, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe bool CheckRedoSubSkillChance()
-	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CheckRedoSubSkillChance_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
-	}
-
-	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 329116, XrefRangeEnd = 329121, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe float GetCriticalChance()
-	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetCriticalChance_Public_Virtual_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
-	}
-
-	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 329121, XrefRangeEnd = 329126, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe float GetCriticalDamageMag()
-	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetCriticalDamageMag_Public_Virtual_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
-	}
-
-	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 329126, XrefRangeEnd = 329130, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe AssassinLv30()
-		: base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AssassinLv30>.NativeClassPtr))
-	{
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-	}
-
-	public AssassinLv30(IntPtr pointer)
-		: base(pointer)
-	{
-	}
-
-	private static readonly IntPtr NativeFieldInfoPtr_p;
-
-	private static readonly IntPtr NativeFieldInfoPtr_enhanceMarkEffectDamage;
-
-	private static readonly IntPtr NativeFieldInfoPtr_lastTarget;
-
-	private static readonly IntPtr NativeMethodInfoPtr_GetMap_Public_Static_Dictionary_2_Int32_AssassinLv30_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_GetPointValue_Public_Virtual_Single_Int32_Int32_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Void_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_OnDestroy_Protected_Void_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_Init_Public_Virtual_Void_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_SetEnhanceMarkEffectDamage_Public_Void_Single_Monster_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_GetEnhanceMarkEffectDamage_Public_Single_Monster_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_GetMarkDamageAmplificationMag_Public_Single_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_RecoverWeaponSkillCooldownOnKill_Public_Void_Monster_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_RecoverWeaponSkillCooldownWhenMarkActivated_Public_Void_Int32_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_GetMarkDamageBoostDuration_Public_Single_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_GetMarkProtectionDuration_Public_Single_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_GetDashUnlimitedDuration_Public_Single_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_GetDashUnlimitedCooldown_Public_Single_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_GetMarkCooldownReduction_Public_Single_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_CanInstantRetriggerDaggerOnDashKill_Public_Boolean_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_GetCooldownReductionOnMarkActivation_Public_Single_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_GetMarkBuffMaxStacks_Public_Int32_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_GetMarkDurability_Public_Int32_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_GetComboAttackDamage_Public_Single_Int32_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_GetSkillChance_Public_Virtual_Single_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_GetNormalDamageMag_Public_Virtual_Single_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_GetDashAttackDamageMag_Public_Virtual_Single_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_GetDashMoreCount_Public_Virtual_Int32_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_GetDashCoolTime_Public_Virtual_Single_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_GetSkillHaste_Public_Virtual_Int32_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_GetWeaponSkillHaste_Public_Virtual_Int32_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_CheckRedoMainSkillChance_Public_Virtual_Boolean_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_CheckRedoSubSkillChance_Public_Virtual_Boolean_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_GetCriticalChance_Public_Virtual_Single_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_GetCriticalDamageMag_Public_Virtual_Single_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
-
-	static AssassinLv30()
-	{
-		Il2CppClassPointerStore<AssassinLv30>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "AssassinLv30");
-		IntPtr classPtr = Il2CppClassPointerStore<AssassinLv30>.NativeClassPtr;
-		IL2CPP.il2cpp_runtime_class_init(classPtr);
-		NativeFieldInfoPtr_p = IL2CPP.GetIl2CppField(classPtr, "p");
-		NativeFieldInfoPtr_enhanceMarkEffectDamage = IL2CPP.GetIl2CppField(classPtr, "enhanceMarkEffectDamage");
-		NativeFieldInfoPtr_lastTarget = IL2CPP.GetIl2CppField(classPtr, "lastTarget");
-		NativeMethodInfoPtr_GetMap_Public_Static_Dictionary_2_Int32_AssassinLv30_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100680148);
-		NativeMethodInfoPtr_GetPointValue_Public_Virtual_Single_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100680149);
-		NativeMethodInfoPtr_Awake_Protected_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100680150);
-		NativeMethodInfoPtr_OnDestroy_Protected_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100680151);
-		NativeMethodInfoPtr_Init_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100680152);
-		NativeMethodInfoPtr_SetEnhanceMarkEffectDamage_Public_Void_Single_Monster_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100680153);
-		NativeMethodInfoPtr_GetEnhanceMarkEffectDamage_Public_Single_Monster_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100680154);
-		NativeMethodInfoPtr_GetMarkDamageAmplificationMag_Public_Single_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100680155);
-		NativeMethodInfoPtr_RecoverWeaponSkillCooldownOnKill_Public_Void_Monster_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100680156);
-		NativeMethodInfoPtr_RecoverWeaponSkillCooldownWhenMarkActivated_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100680157);
-		NativeMethodInfoPtr_GetMarkDamageBoostDuration_Public_Single_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100680158);
-		NativeMethodInfoPtr_GetMarkProtectionDuration_Public_Single_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100680159);
-		NativeMethodInfoPtr_GetDashUnlimitedDuration_Public_Single_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100680160);
-		NativeMethodInfoPtr_GetDashUnlimitedCooldown_Public_Single_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100680161);
-		NativeMethodInfoPtr_GetMarkCooldownReduction_Public_Single_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100680162);
-		NativeMethodInfoPtr_CanInstantRetriggerDaggerOnDashKill_Public_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100680163);
-		NativeMethodInfoPtr_GetCooldownReductionOnMarkActivation_Public_Single_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100680164);
-		NativeMethodInfoPtr_GetMarkBuffMaxStacks_Public_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100680165);
-		NativeMethodInfoPtr_GetMarkDurability_Public_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100680166);
-		NativeMethodInfoPtr_GetComboAttackDamage_Public_Single_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100680167);
-		NativeMethodInfoPtr_GetSkillChance_Public_Virtual_Single_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100680168);
-		NativeMethodInfoPtr_GetNormalDamageMag_Public_Virtual_Single_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100680169);
-		NativeMethodInfoPtr_GetDashAttackDamageMag_Public_Virtual_Single_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100680170);
-		NativeMethodInfoPtr_GetDashMoreCount_Public_Virtual_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100680171);
-		NativeMethodInfoPtr_GetDashCoolTime_Public_Virtual_Single_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100680172);
-		NativeMethodInfoPtr_GetSkillHaste_Public_Virtual_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100680173);
-		NativeMethodInfoPtr_GetWeaponSkillHaste_Public_Virtual_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100680174);
-		NativeMethodInfoPtr_CheckRedoMainSkillChance_Public_Virtual_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100680175);
-		NativeMethodInfoPtr_CheckRedoSubSkillChance_Public_Virtual_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100680176);
-		NativeMethodInfoPtr_GetCriticalChance_Public_Virtual_Single_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100680177);
-		NativeMethodInfoPtr_GetCriticalDamageMag_Public_Virtual_Single_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100680178);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100680179);
-	}
-
-	public unsafe PlayerMovement p
-	{
-		get
+		private static readonly IntPtr NativeFieldInfoPtr_isLoaded;
+		private static readonly IntPtr NativeFieldInfoPtr_spreadSheetID;
+		private static readonly IntPtr NativeFieldInfoPtr_sheetID;
+		private static readonly IntPtr NativeFieldInfoPtr_reader;
+		private static readonly IntPtr NativeFieldInfoPtr_AssassinLv30Map;
+		private static readonly IntPtr NativeFieldInfoPtr_AssassinLv30List;
+		private static readonly IntPtr NativeFieldInfoPtr_id;
+		private static readonly IntPtr NativeFieldInfoPtr_time;
+		private static readonly IntPtr NativeFieldInfoPtr_value1;
+		private static readonly IntPtr NativeFieldInfoPtr_value2;
+		private static readonly IntPtr NativeFieldInfoPtr_value3;
+		private static readonly IntPtr NativeFieldInfoPtr_max;
+		private static readonly IntPtr NativeFieldInfoPtr_price;
+		private static readonly IntPtr NativeMethodInfoPtr_Write_Public_Static_Void_AssassinLv30_Action_0;
+		private static readonly IntPtr NativeMethodInfoPtr_LoadFromGoogle_Public_Static_Void_Action_2_List_1_AssassinLv30_Dictionary_2_Int32_AssassinLv30_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_Load_Public_Static_Void_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+		static AssassinLv30()
 		{
-			IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_p));
-			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<PlayerMovement>(intPtr);
+			Il2CppClassPointerStore<AssassinLv30>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "PlayerLV30Table", "AssassinLv30");
+			IntPtr classPtr = Il2CppClassPointerStore<AssassinLv30>.NativeClassPtr;
+			IL2CPP.il2cpp_runtime_class_init(classPtr);
+			NativeFieldInfoPtr_isLoaded = IL2CPP.GetIl2CppField(classPtr, "isLoaded");
+			NativeFieldInfoPtr_spreadSheetID = IL2CPP.GetIl2CppField(classPtr, "spreadSheetID");
+			NativeFieldInfoPtr_sheetID = IL2CPP.GetIl2CppField(classPtr, "sheetID");
+			NativeFieldInfoPtr_reader = IL2CPP.GetIl2CppField(classPtr, "reader");
+			NativeFieldInfoPtr_AssassinLv30Map = IL2CPP.GetIl2CppField(classPtr, "AssassinLv30Map");
+			NativeFieldInfoPtr_AssassinLv30List = IL2CPP.GetIl2CppField(classPtr, "AssassinLv30List");
+			NativeFieldInfoPtr_id = IL2CPP.GetIl2CppField(classPtr, "id");
+			NativeFieldInfoPtr_time = IL2CPP.GetIl2CppField(classPtr, "time");
+			NativeFieldInfoPtr_value1 = IL2CPP.GetIl2CppField(classPtr, "value1");
+			NativeFieldInfoPtr_value2 = IL2CPP.GetIl2CppField(classPtr, "value2");
+			NativeFieldInfoPtr_value3 = IL2CPP.GetIl2CppField(classPtr, "value3");
+			NativeFieldInfoPtr_max = IL2CPP.GetIl2CppField(classPtr, "max");
+			NativeFieldInfoPtr_price = IL2CPP.GetIl2CppField(classPtr, "price");
+			NativeMethodInfoPtr_Write_Public_Static_Void_AssassinLv30_Action_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100701473);
+			NativeMethodInfoPtr_LoadFromGoogle_Public_Static_Void_Action_2_List_1_AssassinLv30_Dictionary_2_Int32_AssassinLv30_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100701474);
+			NativeMethodInfoPtr_Load_Public_Static_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100701475);
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100701476);
 		}
-		set
-		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_p)), IL2CPP.Il2CppObjectBaseToPtr(value));
-		}
-	}
 
-	public unsafe float enhanceMarkEffectDamage
-	{
-		get
+		private static unsafe T GetStaticObject<T>(IntPtr field) where T : Il2CppObjectBase
 		{
-			return *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_enhanceMarkEffectDamage));
+			IntPtr ptr;
+			IL2CPP.il2cpp_field_static_get_value(field, &ptr);
+			return ptr == IntPtr.Zero ? null : Il2CppObjectPool.Get<T>(ptr);
 		}
-		set
-		{
-			*(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_enhanceMarkEffectDamage)) = value;
-		}
-	}
 
-	public unsafe Monster lastTarget
-	{
-		get
+		private static unsafe void SetStaticObject(IntPtr field, Il2CppObjectBase value)
 		{
-			IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lastTarget));
-			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Monster>(intPtr);
+			IL2CPP.il2cpp_field_static_set_value(field, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
-		set
+
+		private static unsafe string GetStaticString(IntPtr field)
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lastTarget)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr ptr;
+			IL2CPP.il2cpp_field_static_get_value(field, &ptr);
+			return IL2CPP.Il2CppStringToManaged(ptr);
+		}
+
+		private static unsafe void SetStaticString(IntPtr field, string value)
+		{
+			IL2CPP.il2cpp_field_static_set_value(field, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
+		}
+
+		private unsafe byte* FieldAddress(IntPtr field)
+		{
+			return (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(field);
+		}
+
+		// Properties
+		public static unsafe bool isLoaded
+		{
+			get
+			{
+				bool value;
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_isLoaded, &value);
+				return value;
+			}
+		}
+
+		public static string spreadSheetID
+		{
+			set { SetStaticString(NativeFieldInfoPtr_spreadSheetID, value); }
+			get { return GetStaticString(NativeFieldInfoPtr_spreadSheetID); }
+		}
+
+		public static string sheetID
+		{
+			set { SetStaticString(NativeFieldInfoPtr_sheetID, value); }
+			get { return GetStaticString(NativeFieldInfoPtr_sheetID); }
+		}
+
+		public static BraraRo.ZG.UnityFileReader reader
+		{
+			set { SetStaticObject(NativeFieldInfoPtr_reader, value); }
+			get { return GetStaticObject<BraraRo.ZG.UnityFileReader>(NativeFieldInfoPtr_reader); }
+		}
+
+		public static Il2CppSystem.Collections.Generic.Dictionary<int, AssassinLv30> AssassinLv30Map
+		{
+			set { SetStaticObject(NativeFieldInfoPtr_AssassinLv30Map, value); }
+			get { return GetStaticObject<Il2CppSystem.Collections.Generic.Dictionary<int, AssassinLv30>>(NativeFieldInfoPtr_AssassinLv30Map); }
+		}
+
+		public static Il2CppSystem.Collections.Generic.List<AssassinLv30> AssassinLv30List
+		{
+			set { SetStaticObject(NativeFieldInfoPtr_AssassinLv30List, value); }
+			get { return GetStaticObject<Il2CppSystem.Collections.Generic.List<AssassinLv30>>(NativeFieldInfoPtr_AssassinLv30List); }
+		}
+
+		public unsafe int id
+		{
+			set { *(int*)FieldAddress(NativeFieldInfoPtr_id) = value; }
+			get { return *(int*)FieldAddress(NativeFieldInfoPtr_id); }
+		}
+
+		public unsafe float time
+		{
+			set { *(float*)FieldAddress(NativeFieldInfoPtr_time) = value; }
+			get { return *(float*)FieldAddress(NativeFieldInfoPtr_time); }
+		}
+
+		public unsafe float value1
+		{
+			set { *(float*)FieldAddress(NativeFieldInfoPtr_value1) = value; }
+			get { return *(float*)FieldAddress(NativeFieldInfoPtr_value1); }
+		}
+
+		public unsafe float value2
+		{
+			set { *(float*)FieldAddress(NativeFieldInfoPtr_value2) = value; }
+			get { return *(float*)FieldAddress(NativeFieldInfoPtr_value2); }
+		}
+
+		public unsafe float value3
+		{
+			set { *(float*)FieldAddress(NativeFieldInfoPtr_value3) = value; }
+			get { return *(float*)FieldAddress(NativeFieldInfoPtr_value3); }
+		}
+
+		public unsafe int max
+		{
+			set { *(int*)FieldAddress(NativeFieldInfoPtr_max) = value; }
+			get { return *(int*)FieldAddress(NativeFieldInfoPtr_max); }
+		}
+
+		public unsafe int price
+		{
+			set { *(int*)FieldAddress(NativeFieldInfoPtr_price) = value; }
+			get { return *(int*)FieldAddress(NativeFieldInfoPtr_price); }
+		}
+
+		// Constructors
+		[CallerCount(3509)]
+		[CachedScanResults(RefRangeStart = 46, RefRangeEnd = 3555, XrefRangeStart = 46, XrefRangeEnd = 3555, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		public unsafe AssassinLv30() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AssassinLv30>.NativeClassPtr))
+		{
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, null, out var exc);
+			if (exc != IntPtr.Zero) throw new Il2CppInterop.Runtime.Il2CppException(exc);
+		}
+
+		public AssassinLv30(IntPtr pointer) : base(pointer)
+		{
+		}
+
+		// Methods
+		[CallerCount(0)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 634450, XrefRangeEnd = 634480, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		public static unsafe void Write(AssassinLv30 data, Il2CppSystem.Action onWriteCallback = null)
+		{
+			void** __args = stackalloc void*[2];
+			 *((IntPtr*) __args + 0) = ((Il2CppObjectBase)data)?.Pointer ?? IntPtr.Zero;
+			 *((IntPtr*) __args + 1) = ((Il2CppObjectBase)onWriteCallback)?.Pointer ?? IntPtr.Zero;
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Write_Public_Static_Void_AssassinLv30_Action_0, IntPtr.Zero, (void**) __args, out var exc);
+			if (exc != IntPtr.Zero) throw new Il2CppInterop.Runtime.Il2CppException(exc);
+		}
+
+		// Nested type: PlayerLV30Table.AssassinLv30/OnLoadedFromGoogleSheets
+		public sealed class OnLoadedFromGoogleSheets : Il2CppSystem.MulticastDelegate
+		{
+			private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0;
+			private static readonly IntPtr NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_List_1_AssassinLv30_Dictionary_2_Int32_AssassinLv30_0;
+			private static readonly IntPtr NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_List_1_AssassinLv30_Dictionary_2_Int32_AssassinLv30_AsyncCallback_Object_0;
+			private static readonly IntPtr NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0;
+
+			static OnLoadedFromGoogleSheets()
+			{
+				Il2CppClassPointerStore<AssassinLv30.OnLoadedFromGoogleSheets>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<AssassinLv30>.NativeClassPtr, "OnLoadedFromGoogleSheets");
+				IntPtr classPtr = Il2CppClassPointerStore<AssassinLv30.OnLoadedFromGoogleSheets>.NativeClassPtr;
+				NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100701478);
+				NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_List_1_AssassinLv30_Dictionary_2_Int32_AssassinLv30_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100701479);
+				NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_List_1_AssassinLv30_Dictionary_2_Int32_AssassinLv30_AsyncCallback_Object_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100701480);
+				NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100701481);
+			}
+
+			// Constructors
+			public OnLoadedFromGoogleSheets(IntPtr pointer) : base(pointer)
+			{
+			}
+
+			// Methods
+			[CallerCount(0)]
+			public unsafe void Invoke(Il2CppSystem.Collections.Generic.List<AssassinLv30> loadedList, Il2CppSystem.Collections.Generic.Dictionary<int, AssassinLv30> loadedDictionary)
+			{
+				IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				void** __args = stackalloc void*[2];
+				 *((IntPtr*) __args + 0) = ((Il2CppObjectBase)loadedList)?.Pointer ?? IntPtr.Zero;
+				 *((IntPtr*) __args + 1) = ((Il2CppObjectBase)loadedDictionary)?.Pointer ?? IntPtr.Zero;
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_List_1_AssassinLv30_Dictionary_2_Int32_AssassinLv30_0, thisPtr, (void**) __args, out var exc);
+				if (exc != IntPtr.Zero) throw new Il2CppInterop.Runtime.Il2CppException(exc);
+			}
+
+			[CallerCount(0)]
+			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+			public unsafe Il2CppSystem.IAsyncResult BeginInvoke(Il2CppSystem.Collections.Generic.List<AssassinLv30> loadedList, Il2CppSystem.Collections.Generic.Dictionary<int, AssassinLv30> loadedDictionary, Il2CppSystem.AsyncCallback callback, Il2CppSystem.Object @object)
+			{
+				IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				void** __args = stackalloc void*[4];
+				 *((IntPtr*) __args + 0) = ((Il2CppObjectBase)loadedList)?.Pointer ?? IntPtr.Zero;
+				 *((IntPtr*) __args + 1) = ((Il2CppObjectBase)loadedDictionary)?.Pointer ?? IntPtr.Zero;
+				 *((IntPtr*) __args + 2) = ((Il2CppObjectBase)callback)?.Pointer ?? IntPtr.Zero;
+				 *((IntPtr*) __args + 3) = ((Il2CppObjectBase)@object)?.Pointer ?? IntPtr.Zero;
+				var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_List_1_AssassinLv30_Dictionary_2_Int32_AssassinLv30_AsyncCallback_Object_0, thisPtr, (void**) __args, out var exc);
+				if (exc != IntPtr.Zero) throw new Il2CppInterop.Runtime.Il2CppException(exc);
+				return __result != IntPtr.Zero ? Il2CppObjectPool.Get<Il2CppSystem.IAsyncResult>(__result) : null;
+			}
+
+			[CallerCount(2)]
+			[CachedScanResults(RefRangeStart = 35269, RefRangeEnd = 35271, XrefRangeStart = 35269, XrefRangeEnd = 35271, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+			public unsafe void EndInvoke(Il2CppSystem.IAsyncResult result)
+			{
+				IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				void** __args = stackalloc void*[1];
+				 *((IntPtr*) __args + 0) = ((Il2CppObjectBase)result)?.Pointer ?? IntPtr.Zero;
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, thisPtr, (void**) __args, out var exc);
+				if (exc != IntPtr.Zero) throw new Il2CppInterop.Runtime.Il2CppException(exc);
+			}
+
+			// Cast operators
+			public static implicit operator AssassinLv30.OnLoadedFromGoogleSheets(Action<Il2CppSystem.Collections.Generic.List<AssassinLv30>, Il2CppSystem.Collections.Generic.Dictionary<int, AssassinLv30>> d) => DelegateSupport.ConvertDelegate<AssassinLv30.OnLoadedFromGoogleSheets>(d);
+
+			public static AssassinLv30.OnLoadedFromGoogleSheets operator +(AssassinLv30.OnLoadedFromGoogleSheets a, AssassinLv30.OnLoadedFromGoogleSheets b) => Il2CppSystem.Delegate.Combine(a, b).Cast<AssassinLv30.OnLoadedFromGoogleSheets>();
+
+			public static AssassinLv30.OnLoadedFromGoogleSheets operator -(AssassinLv30.OnLoadedFromGoogleSheets a, AssassinLv30.OnLoadedFromGoogleSheets b) => Il2CppSystem.Delegate.Remove(a, b)?.Cast<AssassinLv30.OnLoadedFromGoogleSheets>();
+		}
+
+		// Nested type: PlayerLV30Table.AssassinLv30/<>c__DisplayClass15_0
+		[ObfuscatedName("PlayerLV30Table.AssassinLv30+<>c__DisplayClass15_0")]
+		public sealed class LoadFromGoogleClosure : Il2CppSystem.Object
+		{
+			private static readonly IntPtr NativeFieldInfoPtr_callbackParamList;
+			private static readonly IntPtr NativeFieldInfoPtr_callbackParamMap;
+			private static readonly IntPtr NativeFieldInfoPtr_updateCurrentData;
+			private static readonly IntPtr NativeFieldInfoPtr_onLoaded;
+			private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+			private static readonly IntPtr NativeMethodInfoPtr__LoadFromGoogle_b__0_Internal_Void_GetTableResult_String_0;
+
+			static LoadFromGoogleClosure()
+			{
+				Il2CppClassPointerStore<AssassinLv30.LoadFromGoogleClosure>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<AssassinLv30>.NativeClassPtr, "<>c__DisplayClass15_0");
+				IntPtr classPtr = Il2CppClassPointerStore<AssassinLv30.LoadFromGoogleClosure>.NativeClassPtr;
+				IL2CPP.il2cpp_runtime_class_init(classPtr);
+				NativeFieldInfoPtr_callbackParamList = IL2CPP.GetIl2CppField(classPtr, "callbackParamList");
+				NativeFieldInfoPtr_callbackParamMap = IL2CPP.GetIl2CppField(classPtr, "callbackParamMap");
+				NativeFieldInfoPtr_updateCurrentData = IL2CPP.GetIl2CppField(classPtr, "updateCurrentData");
+				NativeFieldInfoPtr_onLoaded = IL2CPP.GetIl2CppField(classPtr, "onLoaded");
+				NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100701482);
+				NativeMethodInfoPtr__LoadFromGoogle_b__0_Internal_Void_GetTableResult_String_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100701483);
+			}
+
+			private unsafe byte* FieldAddress(IntPtr field)
+			{
+				return (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(field);
+			}
+
+			private unsafe T GetObjectField<T>(IntPtr field) where T : Il2CppObjectBase
+			{
+				IntPtr ptr = *(IntPtr*)FieldAddress(field);
+				return ptr == IntPtr.Zero ? null : Il2CppObjectPool.Get<T>(ptr);
+			}
+
+			private void SetObjectField(IntPtr field, Il2CppObjectBase value)
+			{
+				IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(field), IL2CPP.Il2CppObjectBaseToPtr(value));
+			}
+
+			// Properties
+			public Il2CppSystem.Collections.Generic.List<AssassinLv30> callbackParamList
+			{
+				set { SetObjectField(NativeFieldInfoPtr_callbackParamList, value); }
+				get { return GetObjectField<Il2CppSystem.Collections.Generic.List<AssassinLv30>>(NativeFieldInfoPtr_callbackParamList); }
+			}
+
+			public Il2CppSystem.Collections.Generic.Dictionary<int, AssassinLv30> callbackParamMap
+			{
+				set { SetObjectField(NativeFieldInfoPtr_callbackParamMap, value); }
+				get { return GetObjectField<Il2CppSystem.Collections.Generic.Dictionary<int, AssassinLv30>>(NativeFieldInfoPtr_callbackParamMap); }
+			}
+
+			public unsafe bool updateCurrentData
+			{
+				set { *(bool*)FieldAddress(NativeFieldInfoPtr_updateCurrentData) = value; }
+				get { return *(bool*)FieldAddress(NativeFieldInfoPtr_updateCurrentData); }
+			}
+
+			public Il2CppSystem.Action<Il2CppSystem.Collections.Generic.List<AssassinLv30>, Il2CppSystem.Collections.Generic.Dictionary<int, AssassinLv30>> onLoaded
+			{
+				set { SetObjectField(NativeFieldInfoPtr_onLoaded, value); }
+				get { return GetObjectField<Il2CppSystem.Action<Il2CppSystem.Collections.Generic.List<AssassinLv30>, Il2CppSystem.Collections.Generic.Dictionary<int, AssassinLv30>>>(NativeFieldInfoPtr_onLoaded); }
+			}
+
+			// Constructors
+			[CallerCount(3509)]
+			[CachedScanResults(RefRangeStart = 46, RefRangeEnd = 3555, XrefRangeStart = 46, XrefRangeEnd = 3555, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+			public unsafe LoadFromGoogleClosure() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AssassinLv30.LoadFromGoogleClosure>.NativeClassPtr))
+			{
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, null, out var exc);
+				if (exc != IntPtr.Zero) throw new Il2CppInterop.Runtime.Il2CppException(exc);
+			}
+
+			public LoadFromGoogleClosure(IntPtr pointer) : base(pointer)
+			{
+			}
+
+			// Methods
+			[CallerCount(0)]
+			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 634318, XrefRangeEnd = 634450, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+			public unsafe void OnTableLoaded(Il2Cpp.GetTableResult data, string json)
+			{
+				void** __args = stackalloc void*[2];
+				 *((IntPtr*) __args + 0) = ((Il2CppObjectBase)data)?.Pointer ?? IntPtr.Zero;
+				 *((IntPtr*) __args + 1) = IL2CPP.ManagedStringToIl2Cpp(json);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__LoadFromGoogle_b__0_Internal_Void_GetTableResult_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out var exc);
+				if (exc != IntPtr.Zero) throw new Il2CppInterop.Runtime.Il2CppException(exc);
+			}
 		}
 	}
 }
