@@ -1,284 +1,317 @@
 using System;
-using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Runtime;
-using Il2CppNewtonsoft.Json.Linq;
-using Il2CppPuppeteerSharp.Helpers;
-using Il2CppPuppeteerSharp.Messaging;
-using Il2CppSystem.Collections.Concurrent;
-using Il2CppSystem.Collections.Generic;
-using Il2CppSystem.Threading.Tasks;
+using Il2CppPuppeteerSharp.Input;
 
 namespace Il2CppPuppeteerSharp
 {
-	public partial class Page : Il2CppSystem.Object
-	{
-		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1431269, XrefRangeEnd = 1431280, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public unsafe void OnTargetCrashed()
-		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr exception;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnTargetCrashed_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
-			Il2CppException.RaiseExceptionIfNecessary(exception);
-		}
+    /// <summary>
+    /// Page provides methods to interact with a single tab or extension background page in Chromium.
+    /// </summary>
+    public partial class Page : Il2CppSystem.Object
+    {
+        /// <summary>
+        /// Adds a handler for JavaScript dialogs opened by the page.
+        /// </summary>
+        public virtual unsafe void add_Dialog(Il2CppSystem.EventHandler<DialogEventArgs> value)
+        {
+            var il2cppException = default(IntPtr);
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_Dialog_Public_Virtual_Final_New_add_Void_EventHandler_1_DialogEventArgs_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out il2cppException);
+            if (il2cppException != IntPtr.Zero)
+                throw new Il2CppInterop.Runtime.Il2CppException(il2cppException);
+        }
+        
+        /// <summary>
+        /// Removes a handler for JavaScript dialogs opened by the page.
+        /// </summary>
+        public virtual unsafe void remove_Dialog(Il2CppSystem.EventHandler<DialogEventArgs> value)
+        {
+            var il2cppException = default(IntPtr);
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_Dialog_Public_Virtual_Final_New_rem_Void_EventHandler_1_DialogEventArgs_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out il2cppException);
+            if (il2cppException != IntPtr.Zero)
+                throw new Il2CppInterop.Runtime.Il2CppException(il2cppException);
+        }
+        
+        /// <summary>
+        /// Adds a handler for requests issued by the page.
+        /// </summary>
+        public virtual unsafe void add_Request(Il2CppSystem.EventHandler<RequestEventArgs> value)
+        {
+            var il2cppException = default(IntPtr);
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_Request_Public_Virtual_Final_New_add_Void_EventHandler_1_RequestEventArgs_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out il2cppException);
+            if (il2cppException != IntPtr.Zero)
+                throw new Il2CppInterop.Runtime.Il2CppException(il2cppException);
+        }
+        
+        /// <summary>
+        /// Removes a handler for requests issued by the page.
+        /// </summary>
+        public virtual unsafe void remove_Request(Il2CppSystem.EventHandler<RequestEventArgs> value)
+        {
+            var il2cppException = default(IntPtr);
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_Request_Public_Virtual_Final_New_rem_Void_EventHandler_1_RequestEventArgs_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out il2cppException);
+            if (il2cppException != IntPtr.Zero)
+                throw new Il2CppInterop.Runtime.Il2CppException(il2cppException);
+        }
+        
+        public unsafe CDPSession Client
+        {
+            get
+            {
+                var il2cppException = default(IntPtr);
+                var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Client_Public_get_CDPSession_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out il2cppException);
+                if (il2cppException != IntPtr.Zero)
+                    throw new Il2CppInterop.Runtime.Il2CppException(il2cppException);
+                
+                return ptr == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<CDPSession>(ptr);
+            }
+        }
+        
+        public virtual unsafe IFrame MainFrame
+        {
+            get
+            {
+                var il2cppException = default(IntPtr);
+                var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MainFrame_Public_Virtual_Final_New_get_IFrame_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out il2cppException);
+                if (il2cppException != IntPtr.Zero)
+                    throw new Il2CppInterop.Runtime.Il2CppException(il2cppException);
+                
+                return ptr == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<IFrame>(ptr);
+            }
+        }
+        
+        /// <summary>
+        /// Gets the page's URL
+        /// </summary>
+        public virtual unsafe string Url
+        {
+           get
+            {
+                var il2cppException = default(IntPtr);
+                var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Url_Public_Virtual_Final_New_get_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out il2cppException);
+                if (il2cppException != IntPtr.Zero)
+                    throw new Il2CppInterop.Runtime.Il2CppException(il2cppException);
+                
+                return IL2CPP.Il2CppStringToManaged(ptr);
+            }
+        }
+        
+        public virtual unsafe ITarget Target
+        {
+            get
+            {
+                var il2cppException = default(IntPtr);
+                var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Target_Public_Virtual_Final_New_get_ITarget_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out il2cppException);
+                if (il2cppException != IntPtr.Zero)
+                    throw new Il2CppInterop.Runtime.Il2CppException(il2cppException);
+                
+                return ptr == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<ITarget>(ptr);
+            }
+        }
+        
+        /// <summary>
+        /// <see cref="IKeyboard"/> instance for the page.
+        /// </summary>
+        public virtual unsafe IKeyboard Keyboard
+        {
+            get
+            {
+                var il2cppException = default(IntPtr);
+                var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Keyboard_Public_Virtual_Final_New_get_IKeyboard_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out il2cppException);
+                if (il2cppException != IntPtr.Zero)
+                    throw new Il2CppInterop.Runtime.Il2CppException(il2cppException);
+                
+                return ptr == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<IKeyboard>(ptr);
+            }
+        }
+        
+        /// <summary>
+        /// <see cref="IMouse"/> instance for the page.
+        /// </summary>
+        public virtual unsafe IMouse Mouse
+        {
+            get
+            {
+                var il2cppException = default(IntPtr);
+                var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Mouse_Public_Virtual_Final_New_get_IMouse_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out il2cppException);
+                if (il2cppException != IntPtr.Zero)
+                    throw new Il2CppInterop.Runtime.Il2CppException(il2cppException);
+                
+                return ptr == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<IMouse>(ptr);
+            }
+        }
+        
+        /// <summary>
+        /// Gets or sets the page's viewport options
+        /// </summary>
+        public virtual unsafe ViewPortOptions Viewport
+        {
+            get
+            {
+                var il2cppException = default(IntPtr);
+                var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Viewport_Public_Virtual_Final_New_get_ViewPortOptions_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out il2cppException);
+                if (il2cppException != IntPtr.Zero)
+                    throw new Il2CppInterop.Runtime.Il2CppException(il2cppException);
+                
+                return ptr == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<ViewPortOptions>(ptr);
+            }
+            
+            
+            set
+            {
+                var il2cppException = default(IntPtr);
+                IntPtr* args = stackalloc IntPtr[1];
+                args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Viewport_Private_set_Void_ViewPortOptions_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out il2cppException);
+                if (il2cppException != IntPtr.Zero)
+                    throw new Il2CppInterop.Runtime.Il2CppException(il2cppException);
+                
+            }
+        }
+        
+        public virtual unsafe IBrowser Browser
+        {
+            get
+            {
+                var il2cppException = default(IntPtr);
+                var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Browser_Public_Virtual_Final_New_get_IBrowser_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out il2cppException);
+                if (il2cppException != IntPtr.Zero)
+                    throw new Il2CppInterop.Runtime.Il2CppException(il2cppException);
+                
+                return ptr == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<IBrowser>(ptr);
+            }
+        }
 
-		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1431280, XrefRangeEnd = 1431285, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public unsafe void EmitMetrics(PerformanceMetricsResponse metrics)
-		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* args = stackalloc IntPtr[1];
-			args[0] = IL2CPP.Il2CppObjectBaseToPtr(metrics);
-			IntPtr exception;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EmitMetrics_Private_Void_PerformanceMetricsResponse_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
-			Il2CppException.RaiseExceptionIfNecessary(exception);
-		}
-
-		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1431285, XrefRangeEnd = 1431294, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public unsafe void HandleException(EvaluateExceptionResponseDetails exceptionDetails)
-		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* args = stackalloc IntPtr[1];
-			args[0] = IL2CPP.Il2CppObjectBaseToPtr(exceptionDetails);
-			IntPtr exception;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleException_Private_Void_EvaluateExceptionResponseDetails_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
-			Il2CppException.RaiseExceptionIfNecessary(exception);
-		}
-
-		[CallerCount(2)]
-		[CachedScanResults(RefRangeStart = 1431320, RefRangeEnd = 1431322, XrefRangeStart = 1431294, XrefRangeEnd = 1431320, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public unsafe string GetExceptionMessage(EvaluateExceptionResponseDetails exceptionDetails)
-		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* args = stackalloc IntPtr[1];
-			args[0] = IL2CPP.Il2CppObjectBaseToPtr(exceptionDetails);
-			IntPtr exception;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetExceptionMessage_Private_String_EvaluateExceptionResponseDetails_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
-			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return IL2CPP.Il2CppStringToManaged(result);
-		}
-
-		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1431322, XrefRangeEnd = 1431330, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public unsafe void OnDialog(PageJavascriptDialogOpeningResponse message)
-		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* args = stackalloc IntPtr[1];
-			args[0] = IL2CPP.Il2CppObjectBaseToPtr(message);
-			IntPtr exception;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDialog_Private_Void_PageJavascriptDialogOpeningResponse_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
-			Il2CppException.RaiseExceptionIfNecessary(exception);
-		}
-
-		[CallerCount(1)]
-		[CachedScanResults(RefRangeStart = 1431356, RefRangeEnd = 1431357, XrefRangeStart = 1431330, XrefRangeEnd = 1431356, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public unsafe Task OnConsoleAPIAsync(PageConsoleResponse message)
-		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* args = stackalloc IntPtr[1];
-			args[0] = IL2CPP.Il2CppObjectBaseToPtr(message);
-			IntPtr exception;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnConsoleAPIAsync_Private_Task_PageConsoleResponse_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
-			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Task>(result);
-		}
-
-		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1431369, XrefRangeEnd = 1431372, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public unsafe Task _CloseAsync_b__195_0(Task<JObject> task)
-		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* args = stackalloc IntPtr[1];
-			args[0] = IL2CPP.Il2CppObjectBaseToPtr(task);
-			IntPtr exception;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__CloseAsync_b__195_0_Private_Task_Task_1_JObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
-			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Task>(result);
-		}
-
-		[CallerCount(0)]
-		public unsafe void _InitializeAsync_b__241_0(Il2CppSystem.Object a, FrameEventArgs e)
-		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* args = stackalloc IntPtr[2];
-			args[0] = IL2CPP.Il2CppObjectBaseToPtr(a);
-			args[1] = IL2CPP.Il2CppObjectBaseToPtr(e);
-			IntPtr exception;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__InitializeAsync_b__241_0_Private_Void_Object_FrameEventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
-			Il2CppException.RaiseExceptionIfNecessary(exception);
-		}
-
-		[CallerCount(0)]
-		public unsafe void _InitializeAsync_b__241_1(Il2CppSystem.Object a, FrameEventArgs e)
-		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* args = stackalloc IntPtr[2];
-			args[0] = IL2CPP.Il2CppObjectBaseToPtr(a);
-			args[1] = IL2CPP.Il2CppObjectBaseToPtr(e);
-			IntPtr exception;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__InitializeAsync_b__241_1_Private_Void_Object_FrameEventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
-			Il2CppException.RaiseExceptionIfNecessary(exception);
-		}
-
-		[CallerCount(0)]
-		public unsafe void _InitializeAsync_b__241_2(Il2CppSystem.Object a, FrameEventArgs e)
-		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* args = stackalloc IntPtr[2];
-			args[0] = IL2CPP.Il2CppObjectBaseToPtr(a);
-			args[1] = IL2CPP.Il2CppObjectBaseToPtr(e);
-			IntPtr exception;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__InitializeAsync_b__241_2_Private_Void_Object_FrameEventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
-			Il2CppException.RaiseExceptionIfNecessary(exception);
-		}
-
-		[CallerCount(0)]
-		public unsafe void _InitializeAsync_b__241_3(Il2CppSystem.Object a, RequestEventArgs e)
-		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* args = stackalloc IntPtr[2];
-			args[0] = IL2CPP.Il2CppObjectBaseToPtr(a);
-			args[1] = IL2CPP.Il2CppObjectBaseToPtr(e);
-			IntPtr exception;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__InitializeAsync_b__241_3_Private_Void_Object_RequestEventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
-			Il2CppException.RaiseExceptionIfNecessary(exception);
-		}
-
-		[CallerCount(0)]
-		public unsafe void _InitializeAsync_b__241_4(Il2CppSystem.Object a, RequestEventArgs e)
-		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* args = stackalloc IntPtr[2];
-			args[0] = IL2CPP.Il2CppObjectBaseToPtr(a);
-			args[1] = IL2CPP.Il2CppObjectBaseToPtr(e);
-			IntPtr exception;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__InitializeAsync_b__241_4_Private_Void_Object_RequestEventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
-			Il2CppException.RaiseExceptionIfNecessary(exception);
-		}
-
-		[CallerCount(0)]
-		public unsafe void _InitializeAsync_b__241_5(Il2CppSystem.Object a, ResponseCreatedEventArgs e)
-		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* args = stackalloc IntPtr[2];
-			args[0] = IL2CPP.Il2CppObjectBaseToPtr(a);
-			args[1] = IL2CPP.Il2CppObjectBaseToPtr(e);
-			IntPtr exception;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__InitializeAsync_b__241_5_Private_Void_Object_ResponseCreatedEventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
-			Il2CppException.RaiseExceptionIfNecessary(exception);
-		}
-
-		[CallerCount(0)]
-		public unsafe void _InitializeAsync_b__241_6(Il2CppSystem.Object a, RequestEventArgs e)
-		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* args = stackalloc IntPtr[2];
-			args[0] = IL2CPP.Il2CppObjectBaseToPtr(a);
-			args[1] = IL2CPP.Il2CppObjectBaseToPtr(e);
-			IntPtr exception;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__InitializeAsync_b__241_6_Private_Void_Object_RequestEventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
-			Il2CppException.RaiseExceptionIfNecessary(exception);
-		}
-
-		[CallerCount(0)]
-		public unsafe void _InitializeAsync_b__241_7(Il2CppSystem.Object a, RequestEventArgs e)
-		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* args = stackalloc IntPtr[2];
-			args[0] = IL2CPP.Il2CppObjectBaseToPtr(a);
-			args[1] = IL2CPP.Il2CppObjectBaseToPtr(e);
-			IntPtr exception;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__InitializeAsync_b__241_7_Private_Void_Object_RequestEventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
-			Il2CppException.RaiseExceptionIfNecessary(exception);
-		}
-
-		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1431372, XrefRangeEnd = 1431377, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public unsafe Task _AddConsoleMessageAsync_b__262_0(IJSHandle v)
-		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* args = stackalloc IntPtr[1];
-			args[0] = IL2CPP.Il2CppObjectBaseToPtr(v);
-			IntPtr exception;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__AddConsoleMessageAsync_b__262_0_Private_Task_IJSHandle_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
-			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Task>(result);
-		}
-
-		public Page(IntPtr pointer) : base(pointer)
-		{
-		}
-
-		public unsafe static IEnumerable<string> SupportedMetrics
-		{
-			get
-			{
-				IntPtr sourcePtr;
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_SupportedMetrics, (void*)(&sourcePtr));
-				return sourcePtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<IEnumerable<string>>(sourcePtr);
-			}
-			set
-			{
-				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_SupportedMetrics, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
-			}
-		}
-
-		public unsafe static Dictionary<string, Il2CppSystem.Decimal> _unitToPixels
-		{
-			get
-			{
-				IntPtr sourcePtr;
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__unitToPixels, (void*)(&sourcePtr));
-				return sourcePtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Dictionary<string, Il2CppSystem.Decimal>>(sourcePtr);
-			}
-			set
-			{
-				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__unitToPixels, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
-			}
-		}
-
-		public unsafe TaskQueue _screenshotTaskQueue
-		{
-			get
-			{
-				IntPtr sourcePtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__screenshotTaskQueue));
-				return sourcePtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<TaskQueue>(sourcePtr);
-			}
-			set
-			{
-				IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(self, (IntPtr)((byte*)self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__screenshotTaskQueue)), IL2CPP.Il2CppObjectBaseToPtr(value));
-			}
-		}
-
-		public unsafe EmulationManager _emulationManager
-		{
-			get
-			{
-				IntPtr sourcePtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__emulationManager));
-				return sourcePtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<EmulationManager>(sourcePtr);
-			}
-			set
-			{
-				IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(self, (IntPtr)((byte*)self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__emulationManager)), IL2CPP.Il2CppObjectBaseToPtr(value));
-			}
-		}
-
-		public unsafe ConcurrentDictionary<string, Il2CppSystem.Delegate> _pageBindings
-		{
-			get
-			{
-				IntPtr sourcePtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__pageBindings));
-				return sourcePtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<ConcurrentDictionary<string, Il2CppSystem.Delegate>>(sourcePtr);
-			}
-			set
-			{
-				IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(self, (IntPtr)((byte*)self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__pageBindings)), IL2CPP.Il2CppObjectBaseToPtr(value));
-			}
-		}
-	}
+        public unsafe bool HasPopupEventListeners
+        {
+            get
+            {
+                var il2cppException = default(IntPtr);
+                var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HasPopupEventListeners_Internal_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out il2cppException);
+                if (il2cppException != IntPtr.Zero)
+                    throw new Il2CppInterop.Runtime.Il2CppException(il2cppException);
+                
+                return *(bool*)IL2CPP.il2cpp_object_unbox(ptr);
+            }
+        }
+        
+        public unsafe FrameManager FrameManager
+        {
+           get
+            {
+                var il2cppException = default(IntPtr);
+                var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FrameManager_Internal_get_FrameManager_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out il2cppException);
+                if (il2cppException != IntPtr.Zero)
+                    throw new Il2CppInterop.Runtime.Il2CppException(il2cppException);
+                
+                return ptr == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<FrameManager>(ptr);
+            }
+            
+            
+           set
+            {
+                var il2cppException = default(IntPtr);
+                IntPtr* args = stackalloc IntPtr[1];
+                args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_FrameManager_Private_set_Void_FrameManager_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out il2cppException);
+                if (il2cppException != IntPtr.Zero)
+                    throw new Il2CppInterop.Runtime.Il2CppException(il2cppException);
+                
+            }
+        }
+        
+        /// <summary>
+        /// Navigates to an URL
+        /// </summary>
+        /// <param name="url">URL to navigate page to. The url should include scheme, e.g. <c>https://</c></param>
+        /// <param name="options">Navigation parameters.</param>
+        /// <returns>Task which resolves to the main resource response.</returns>
+        public virtual unsafe Il2CppSystem.Threading.Tasks.Task<IResponse> GoToAsync(string url, NavigationOptions options)
+        {
+            var il2cppException = default(IntPtr);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.ManagedStringToIl2Cpp(url);
+            args[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(options);
+            var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GoToAsync_Public_Virtual_Final_New_Task_1_IResponse_String_NavigationOptions_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out il2cppException);
+            if (il2cppException != IntPtr.Zero)
+                throw new Il2CppInterop.Runtime.Il2CppException(il2cppException);
+            
+            return ptr == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Threading.Tasks.Task<IResponse>>(ptr);
+        }
+        
+        /// <summary>
+        /// Navigates to an URL
+        /// </summary>
+        public virtual unsafe Il2CppSystem.Threading.Tasks.Task<IResponse> GoToAsync(string url, Il2CppSystem.Nullable<int> timeout = default(Il2CppSystem.Nullable<int>), Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<WaitUntilNavigation> waitUntil = default(Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<WaitUntilNavigation>))
+        {
+            var il2cppException = default(IntPtr);
+            IntPtr* args = stackalloc IntPtr[3];
+            args[0] = IL2CPP.ManagedStringToIl2Cpp(url);
+            args[1] = timeout == null ? IL2CPP.il2cpp_object_unbox(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<int>>.NativeClassPtr)) : IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(timeout));
+            args[2] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(waitUntil);
+            var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GoToAsync_Public_Virtual_Final_New_Task_1_IResponse_String_Nullable_1_Int32_Il2CppStructArray_1_WaitUntilNavigation_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out il2cppException);
+            if (il2cppException != IntPtr.Zero)
+                throw new Il2CppInterop.Runtime.Il2CppException(il2cppException);
+            
+            return ptr == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Threading.Tasks.Task<IResponse>>(ptr);
+        }
+        
+        /// <summary>
+        /// Sets the viewport.
+        /// </summary>
+        /// <returns>The viewport async.</returns>
+        /// <param name="viewport">Viewport.</param>
+        public virtual unsafe Il2CppSystem.Threading.Tasks.Task SetViewportAsync(ViewPortOptions viewport)
+        {
+            var il2cppException = default(IntPtr);
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(viewport);
+            var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetViewportAsync_Public_Virtual_Final_New_Task_ViewPortOptions_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out il2cppException);
+            if (il2cppException != IntPtr.Zero)
+                throw new Il2CppInterop.Runtime.Il2CppException(il2cppException);
+            
+            return ptr == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Threading.Tasks.Task>(ptr);
+        }
+        
+        /// <summary>
+        /// Capture a screenshot of this page.
+        /// </summary>
+        /// <param name="options">Screenshot options.</param>
+        /// <returns>Task which resolves to the captured image as a base64 string.</returns>
+        public virtual unsafe Il2CppSystem.Threading.Tasks.Task<string> ScreenshotBase64Async(ScreenshotOptions options)
+        {
+            var il2cppException = default(IntPtr);
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(options);
+            var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ScreenshotBase64Async_Public_Virtual_Final_New_Task_1_String_ScreenshotOptions_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out il2cppException);
+            if (il2cppException != IntPtr.Zero)
+                throw new Il2CppInterop.Runtime.Il2CppException(il2cppException);
+            
+            return ptr == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Threading.Tasks.Task<string>>(ptr);
+        }
+        
+        /// <summary>
+        /// Captures the screenshot data.
+        /// </summary>
+        /// <returns>The screenshot data async.</returns>
+        /// <param name="options">Options.</param>
+        public virtual unsafe Il2CppSystem.Threading.Tasks.Task<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<byte>> ScreenshotDataAsync(ScreenshotOptions options)
+        {
+            var il2cppException = default(IntPtr);
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(options);
+            var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ScreenshotDataAsync_Public_Virtual_Final_New_Task_1_Il2CppStructArray_1_Byte_ScreenshotOptions_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out il2cppException);
+            if (il2cppException != IntPtr.Zero)
+                throw new Il2CppInterop.Runtime.Il2CppException(il2cppException);
+            
+            return ptr == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Threading.Tasks.Task<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<byte>>>(ptr);
+        }
+    }
 }
