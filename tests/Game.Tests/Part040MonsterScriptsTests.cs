@@ -240,13 +240,21 @@ namespace Game.Tests
 			parent.transform.position = new Vector3(3f, 1f, 0f);
 			go.transform.position = new Vector3(1f, 2f, 0f);
 			NativeRuntime.GetMethodByName(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Get_Object"), "ImmortalEnemyAttackWarning", new string[0]).Handler = c => warning.Pointer;
-			EngineHost.Advance(0.1f);
+			EngineHost.Advance(0.25f);
+			projectile.warningPhase1Time = projectile.warningPhase2Time = 0.5f;
 			var dive = (System.Collections.IEnumerator)projectile.DiagonalDiveAttackWarning();
 			dive.MoveNext();
 			Assert.True(warning.GetComponent<SpriteRenderer>().flipX);
 			Assert.Equal(parent.Pointer, LastCall(follow.Pointer, "ConstraintTransformWithObject").Arguments[0]);
 			new Il2CppSystem.Collections.IEnumerator(LastCall(projectile.Pointer, "StartCoroutine").Arguments[0]).MoveNext();
+			var warn = new Il2CppSystem.Collections.IEnumerator(LastCall(projectile.Pointer, "StartCoroutine").Arguments[0]);
+			int frames = 0;
+			while (warn.MoveNext() && warning != null)
+			{
+				frames++;
+			}
 			Assert.Equal(new Vector3(1f, 2f, 0f), *(Vector3*)LastCall(projectile.Pointer, "StrikeDown").Arguments[0]);
+			Assert.Equal(4, frames);
 			Assert.True(warning == null);
 
 			for (int i = 0; i < 20; i++)

@@ -66,7 +66,7 @@ public partial class M403Projectile : MonoBehaviour
 
     private IEnumerator WarningCoroutine()
     {
-        System.Action warning = () =>
+        IEnumerator warning()
         {
             float time = 0f;
 
@@ -85,6 +85,7 @@ public partial class M403Projectile : MonoBehaviour
                         warningEffect.transform.position, new Vector3(groundLayer.value, warningEffect.transform.position.y),
                         moveAlpha
                     );
+                yield return null;
             }
 
             time = 0f;
@@ -98,12 +99,13 @@ public partial class M403Projectile : MonoBehaviour
                         warningEffect.transform.position, new Vector3(groundLayer.value, 0),
                         moveAlpha
                     );
+                yield return null;
             }
 
             Destroy(warningEffect);
-        };
+        }
 
-        warning();
+        yield return StartCoroutine(warning());
         yield return new WaitForSeconds(warningPhase2Time + warningPhase3Time + warningPhase4Time);
     }
 

@@ -172,9 +172,9 @@ namespace BehaviorDesigner.Runtime.Tasks
 
 				if (i == healPoint)
 				{
-					blastPoints[0].GetComponentsInChildren<SpriteRenderer>()[1].color *= Color.green;
-					blastPoints[0].GetComponentsInChildren<AudioSource>()[1].enabled = true;
-					blastPoints[0].GetComponentsInChildren<Animator>()[1].SetBool("tutorial", true);
+					blastPoints[i % 2].GetComponentsInChildren<SpriteRenderer>()[1].color *= Color.green;
+					blastPoints[i % 2].GetComponentsInChildren<AudioSource>()[1].enabled = true;
+					blastPoints[i % 2].GetComponentsInChildren<Animator>()[1].SetBool("tutorial", true);
 				}
 				
 				object yield;
